@@ -1,0 +1,45 @@
+#pragma warning disable 1591
+
+namespace ValvaLor.Cobalt.Droid {
+    public partial class Resource {
+        
+        public partial class Drawable {
+            
+            static Drawable() {
+                global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+            }
+            
+            private Drawable() {
+            }
+        }
+        
+        public class Font {
+            
+            // aapt resource value: 0x7f090000
+            public const int asdk_roboto_regular = 2131296256;
+            
+            // aapt resource value: 0x7f090001
+            public const int asdk_tele_grotesk_bold = 2131296257;
+            
+            // aapt resource value: 0x7f090002
+            public const int asdk_tele_grotesk_ultra = 2131296258;
+            
+            // aapt resource value: 0x7f090003
+            public const int tele_neo_bold = 2131296259;
+            
+            // aapt resource value: 0x7f090004
+            public const int tele_neo_extra_bold = 2131296260;
+            
+            // aapt resource value: 0x7f090005
+            public const int tele_neo_regular = 2131296261;
+            
+            static Font() {
+                global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+            }
+            
+            private Font() {
+            }
+        }
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,16 @@
+using Xamarin.Forms;
+
+namespace ValvaLor.Core.Effects
+{
+    /// <summary>
+    /// The platform projects must export an effect under group "ValvaLor" with this class name, or
+    /// the effect resolves to nothing.
+    /// </summary>
+    public class LabelWordWrapEffect : RoutingEffect
+    {
+        public LabelWordWrapEffect() : base($"ValvaLor.{nameof(LabelWordWrapEffect)}")
+        {
+            
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace ValvaLor.Core.Helpers
+{
+    /// <summary>
+    /// Colour scheme for a view; DarkWithGreySub is a dark scheme with grey secondary text.
+    /// </summary>
+    public enum ColorState
+    {
+        Dark,
+        Light,
+        DarkWithGreySub
+    }
+}

@@ -1,0 +1,15 @@
+namespace ValvaLor.Core.Helpers
+{
+    /// <summary>
+    /// Which layout property receives a safe-area inset.
+    /// </summary>
+    public enum InsetType
+    {
+        None,
+        Padding,
+        Margin,
+        Height,
+        BottomMargin,
+        BottomPadding
+    }
+}

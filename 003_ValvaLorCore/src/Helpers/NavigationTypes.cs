@@ -1,0 +1,12 @@
+namespace ValvaLor.Core.Helpers
+{
+    public enum NavigationTypes
+    {
+        /// <summary>
+        /// Which navigation button a page shows.
+        /// </summary>
+        Close,
+        Back,
+        None
+    }
+}

@@ -1,0 +1,50 @@
+namespace ValvaLor.Core.Helpers
+{
+    public enum TransitionType
+    {
+        /// <summary>
+        /// Invalid CustomTransitionType_None Value
+        /// </summary>
+        None = -1,
+
+        /// <summary>
+        /// Default Transition
+        /// </summary>
+        Default = 0,
+
+        /// <summary>
+        /// The fade.
+        /// </summary>
+        Fade = 1,
+
+        /// <summary>
+        /// The flip.
+        /// </summary>
+        Flip = 2,
+
+        /// <summary>
+        /// The scale.
+        /// </summary>
+        Scale = 3,
+
+        /// <summary>
+        /// The slide from left.
+        /// </summary>
+        SlideFromLeft = 4,
+
+        /// <summary>
+        /// The slide from right.
+        /// </summary>
+        SlideFromRight = 5,
+
+        /// <summary>
+        /// The slide from top.
+        /// </summary>
+        SlideFromTop = 6,
+
+        /// <summary>
+        /// This is Modal
+        /// </summary>
+        Modal = 7
+    }
+}

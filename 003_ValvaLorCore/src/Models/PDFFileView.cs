@@ -1,0 +1,13 @@
+using System;
+
+namespace ValvaLor.Core.Models
+{
+    /// <summary>
+    /// Location and title of a PDF to show.
+    /// </summary>
+    public class PDFFileView
+    {
+        public string Uri { get; set; } 
+        public string Title { get; set; }
+    }
+}

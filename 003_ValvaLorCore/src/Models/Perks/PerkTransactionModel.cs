@@ -1,0 +1,16 @@
+using System;
+using ValvaLor.Shared.Contracts.Api.Models;
+
+namespace ValvaLor.Core.Models.Perks {
+    /// <summary>
+    /// One perk-related transaction; IsPromotion marks promotional credits.
+    /// </summary>
+    public class PerkTransactionModel : IPerkTransaction {
+        public string Type { get; set; }
+        public string Description { get; set; }
+        public decimal Amount { get; set; }
+        public DateTime CreateDate { get; set; }
+        public DateTime StatusDate { get; set; }
+        public bool IsPromotion { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using ValvaLor.Shared.Contracts.Api.Models;
+
+namespace ValvaLor.Core.Models.Settings
+{
+    /// <summary>
+    /// Lowercase property names follow the interface they implement.
+    /// </summary>
+    public class SecurityQuestionDetail : ISecurityQuestionDetail
+    {
+        public long securityQuestionId { get; set; }
+        public string interpolationText { get; set; }
+    }
+}

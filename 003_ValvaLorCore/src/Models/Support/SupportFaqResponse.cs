@@ -1,0 +1,13 @@
+using ValvaLor.Core.Responses;
+using ValvaLor.Shared.Contracts.Api.Responses;
+using System.Collections.Generic;
+using ValvaLor.Shared.Contracts.Api.Models;
+
+namespace ValvaLor.Core.Models.Support {
+    /// <summary>
+    /// Adds the FAQ entries to the shared response base.
+    /// </summary>
+    public class SupportFaqResponse : ResponseBase, ISupportFaqResponse {
+        public IEnumerable<IFaq> Results { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using ValvaLor.Shared.Contracts.Api.Models;
+
+namespace ValvaLor.Core.Models.Transactions
+{
+    /// <summary>
+    /// One balance point for a chart, with the date kept as the API's string.
+    /// </summary>
+    public class AccountBalanceModel : IAccountBalance
+    {
+        public string Date { get; set; }
+        public decimal Total { get; set; }
+    }
+}

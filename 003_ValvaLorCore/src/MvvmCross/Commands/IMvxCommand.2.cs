@@ -1,0 +1,13 @@
+using System.Windows.Input;
+
+namespace MvvmCross.Commands
+{
+    /// <summary>
+    /// Typed form without an Execute overload or IsRunning.
+    /// </summary>
+    public interface IMvxCommand<T>
+        : ICommand
+    {
+        void RaiseCanExecuteChanged();
+    }
+}

@@ -1,0 +1,79 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using MvvmCross.Forms.Views;
+using MvvmCross.Localization;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+namespace MvvmCross.Forms.Bindings
+{
+    /// <summary>
+    /// See <see href="https://www.mvvmcross.com/documentation/text-localizations"/> for viewing some documentation about localizing texts.
+    /// </summary>
+    [ContentProperty("Source")]
+    public class MvxLang : IMarkupExtension
+    {
+        public static string TransitioningViewModel { private get; set; }
+        private static readonly IMvxTextProvider _textProvider = Mvx.IoCProvider.Resolve<IMvxTextProvider>();
+
+        public string Source { get; set; }
+
+        public string Base { get; set; }
+
+        public IValueConverter Converter { get; set; }
+
+        public Object ProvideValue(IServiceProvider serviceProvider)
+        {
+            var provideValueTarget = serviceProvider.GetService(typeof(IProvideValueTarget)) as IProvideValueTarget;
+            var rootObjectProvider = serviceProvider.GetService(typeof(IRootObjectProvider)) as IRootObjectProvider;
+
+            object targetObject = null;
+
+            if (rootObjectProvider == null)
+            {
+                // Without a root object provider, the root is read by reflection from the last
+                // item of the target's ParentObjects.
+                var dpInfo = provideValueTarget.GetType().GetTypeInfo().DeclaredProperties.FirstOrDefault(dp => dp.Name.Contains("ParentObjects"));
+                var parentObjects = dpInfo.GetValue(provideValueTarget) as System.Collections.Generic.IEnumerable<object>;
+
+                var valuesList = parentObjects.ToList();
+
+                targetObject = valuesList.Last();
+            }
+            else
+                targetObject = rootObjectProvider.RootObject;
+
+            string vmName = string.Empty;
+
+            // Elements outside a typed page or view use the static TransitioningViewModel, so it
+            // must be set before such XAML is loaded.
+            if (!(targetObject is MvxContentPage || targetObject is MvxContentView))
+            {
+                vmName = TransitioningViewModel;
+            }
+            else
+            {
+                VisualElement act = (VisualElement)targetObject;
+                // Takes the first generic argument of the direct base type. LoginView :
+                // MvxContentPage<LoginViewModel> gives "LoginViewModel". A deeper subclass throws,
+                // because its base type is not generic.
+                vmName = act.GetType().BaseType.GetGenericArguments()[0].Name;
+            }
+
+            // A non-empty Base always wins over the derived name.
+            if (!String.IsNullOrEmpty(Base)) vmName = Base;
+
+            if (!String.IsNullOrEmpty(vmName))
+            {
+                if (Converter != null)
+                    return Converter.Convert(_textProvider.GetText(vmName, Source), typeof(Label), null, null);
+                else
+                    return _textProvider.GetText(vmName, Source);
+            }
+            else
+            {
+                return string.Empty;
+            }
+        }
+    }
+}

@@ -1,0 +1,88 @@
+using ValvaLor.Core.Helpers;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+
+namespace MvvmCross.ViewModels
+{
+    public class MvxNotifyPropertyChanged : INotifyPropertyChanged
+    {
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        /// <summary>
+        /// Assigns and raises even when the value is unchanged, and always returns true.
+        /// </summary>
+        public bool SetProperty<T>(ref T property, T value, [CallerMemberName] string propertyName = "")
+        {
+            property = value;
+            RaisePropertyChanged(propertyName);
+            return true;
+        }
+
+        public void RaisePropertyChanged([CallerMemberName] string propertyName = "")
+        {
+            if (ThreadHelper.IsOnUIThread())
+            {
+              PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+            }
+            else
+            {
+                // Off the UI thread the event is queued, so OnPropertyChanged below may run before
+                // the handlers do.
+                ThreadHelper.RunOnUIThread(() =>
+                {
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+                });
+            }
+
+            OnPropertyChanged(propertyName);
+        }
+
+        public virtual void OnPropertyChanged(string propertyName) { }
+    }
+
+    public class MvxObservableCollection<T> : ObservableCollection<T>
+    {
+        public MvxObservableCollection()
+        {
+        }
+        public MvxObservableCollection(IEnumerable<T> collection) : base(collection)
+        {
+        }
+        /// <summary>
+        /// Calls Add once per item, so one CollectionChanged notification fires for each element.
+        /// </summary>
+        public void AddRange(ICollection<T> collection)
+        {
+            foreach (var item in collection)
+            {
+                base.Add(item);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Shares one args instance per property name. Entries are never removed.
+    /// </summary>
+    public sealed class PropertyChangedEventArgsCache
+    {
+        public static PropertyChangedEventArgsCache Instance { get; } = new PropertyChangedEventArgsCache();
+
+        private readonly Dictionary<string, PropertyChangedEventArgs> _cache = new Dictionary<string, PropertyChangedEventArgs>();
+
+        private PropertyChangedEventArgsCache() { }
+
+        public PropertyChangedEventArgs Get(string propertyName)
+        {
+            // Locked because the single shared instance can be called from several threads.
+            lock (_cache)
+            {
+                if (_cache.TryGetValue(propertyName, out PropertyChangedEventArgs value)) return value;
+                value = new PropertyChangedEventArgs(propertyName);
+                _cache.Add(propertyName, value);
+                return value;
+            }
+        }
+    }
+}

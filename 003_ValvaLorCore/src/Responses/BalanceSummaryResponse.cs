@@ -1,0 +1,23 @@
+using ValvaLor.Shared.Api;
+using ValvaLor.Shared.Api.Models;
+using ValvaLor.Shared.Contracts.Api.Responses;
+using System.Collections.Generic;
+using System.Net;
+using ValvaLor.Shared.Contracts.Api.Models;
+
+namespace ValvaLor.Core.Responses
+{
+    /// <summary>
+    /// Account data together with the same status fields as ResponseBase.
+    /// </summary>
+    public class BalanceSummaryResponse : Account, IBalanceSummaryResponse
+    {
+        public int? Code { get; set; }
+
+        public string Message { get; set; }
+
+        public HttpStatusCode StatusCode { get; set; }
+
+        public Dictionary<string, object> Params { get; set; }
+    }
+}

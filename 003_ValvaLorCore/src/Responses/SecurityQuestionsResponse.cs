@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+using ValvaLor.Shared.Contracts.Api.Models;
+using ValvaLor.Shared.Contracts.Api.Responses;
+
+namespace ValvaLor.Core.Responses
+{
+    public class SecurityQuestionsResponse : ResponseBase, ISecurityQuestionsResponse
+    {
+        public IEnumerable<ISecurityQuestionDetail> Questions { get; set; }
+    }
+}

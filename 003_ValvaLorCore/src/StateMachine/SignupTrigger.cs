@@ -1,0 +1,18 @@
+namespace ValvaLor.Core.StateMachine
+{
+    /// <summary>
+    /// Triggers for the sign-up state machine; StartLogin hands control over to the login flow.
+    /// </summary>
+    public enum SignupTrigger
+    {
+        //flow
+        StartSignup,
+        SignupCancelled,
+
+        // background signup
+        SignupSuccess,
+        SignupFailed,
+
+        StartLogin,
+    }
+}

@@ -1,0 +1,25 @@
+using ValvaLor.Core.Validations;
+using ValvaLor.Shared.Contracts.Api.Models;
+using ValvaLor.Shared.Contracts.Api.Requests;
+using ValvaLor.Shared.Contracts.Api.Services;
+using MvvmCross.Plugin.Messenger;
+using MvvmCross.Navigation;
+using MvvmCross.Commands;
+using ValvaLor.Core.Extensions;
+using Acr.UserDialogs;
+
+namespace ValvaLor.Core.ViewModels.Dashboard
+{
+    /// <summary>
+    /// Static confirmation screen. It has no state or commands, and all base dependencies are
+    /// passed as null.
+    /// </summary>
+    public class OverdraftProtectionEnabledViewModel : BaseViewModel
+    {
+        protected override string CaptureId => string.Empty;
+
+        public OverdraftProtectionEnabledViewModel() : base(null, null, null, null, null, false)
+        {
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using ValvaLor.Core.Views.Money.Spend;
+using ValvaLor.Core.Views.ViewCells;
+
+using MvvmCross.Forms.Bindings;
+using MvvmCross.Forms.Presenters.Attributes;
+using MvvmCross.Forms.Views;
+
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace ValvaLor.Core.Views.AddMoney
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    [MvxContentPagePresentation(WrapInNavigationPage = false, Animated = true, Selected = true)]
+    public partial class AddMoneyTransferInWorkflowPage : MvxContentPage<ViewModels.AddMoney.AddMoneyTransferInWorkflowViewModel>
+    {
+    }
+}

@@ -1,0 +1,79 @@
+using ValvaLor.Core.Domain.Entities.Cards;
+using ValvaLor.Core.Models.Cards;
+using ValvaLor.Core.ViewModels.Cards;
+using MvvmCross.Forms.Views;
+using System;
+using Xamarin.Essentials;
+using Xamarin.Forms;
+using CardGroup = ValvaLor.Api.Models.CardGroup;
+
+namespace ValvaLor.Core.Views.Cards
+{
+    public partial class ManageCardPage : MvxContentPage<ManageCardViewModel>
+    {
+        public ManageCardPage()
+        {
+            InitializeComponent();
+            // Content is replaced after InitializeComponent, so any layout declared in XAML is
+            // discarded.
+            Content = BuildContent();
+        }
+
+        private View BuildContent()
+        {
+            var backButton = new Button { Text = "Back" };
+            backButton.SetBinding(Button.CommandProperty, nameof(ManageCardViewModel.BackCommand));
+
+            var expiringLabel = new Label { Text = "This card is expiring or has expired." };
+            // The path is a string because it reaches through the bound Card object; it resolves
+            // against the page's BindingContext, and a null Card leaves the label at its default
+            // visibility.
+            expiringLabel.SetBinding(VisualElement.IsVisibleProperty, "Card.IsExpiringOrExpired");
+
+            var blockOption = CreateOption("Block card", OptionState.Block);
+
+            var disableOption = CreateOption("Disable card", OptionState.Disable);
+            // Only the disable option is bound to visibility; the other options always show.
+            disableOption.SetBinding(VisualElement.IsVisibleProperty, nameof(ManageCardViewModel.CanDisable));
+
+            var replaceOption = CreateOption("Replace card", OptionState.Replace);
+            var lostOption = CreateOption("Report lost", OptionState.ReportLost);
+            var stolenOption = CreateOption("Report stolen", OptionState.ReportStolen);
+
+            var confirmButton = new Button { Text = "Confirm" };
+            confirmButton.SetBinding(Button.CommandProperty, nameof(ManageCardViewModel.ConfirmCommand));
+
+            var cancelButton = new Button { Text = "Cancel" };
+            // Cancel reuses BackCommand, so Cancel and Back behave identically.
+            cancelButton.SetBinding(Button.CommandProperty, nameof(ManageCardViewModel.BackCommand));
+
+            return new ScrollView
+            {
+                Content = new StackLayout
+                {
+                    Children =
+                    {
+                        backButton,
+                        expiringLabel,
+                        blockOption,
+                        disableOption,
+                        replaceOption,
+                        lostOption,
+                        stolenOption,
+                        confirmButton,
+                        cancelButton
+                    }
+                }
+            };
+        }
+
+        private static Button CreateOption(string text, OptionState state)
+        {
+            // CommandParameter carries the option's state, so every option shares one command and
+            // the view model tells them apart only by this value.
+            var option = new Button { Text = text, CommandParameter = state };
+            option.SetBinding(Button.CommandProperty, nameof(ManageCardViewModel.OptionSelectedCommand));
+            return option;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using ValvaLor.Core.Controls;
+using ValvaLor.Core.ViewModels.ClickSwitch;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+
+namespace ValvaLor.Core.Views.ClickSwitch
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class ClickSwitchAddNewDepositorPage : MvvmCross.Forms.Views.MvxContentPage<ClickSwitchAddNewDepositorViewModel>
+    {
+        /// <summary>
+        /// Page carries no logic; binding and behaviour come from
+        /// ClickSwitchAddNewDepositorViewModel via MvxContentPage.
+        /// </summary>
+        public ClickSwitchAddNewDepositorPage()
+        {
+            // Must run first in the constructor so XAML-declared controls exist before anything
+            // touches them.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using ValvaLor.Core.ViewModels.ClickSwitch;
+using MvvmCross.Forms.Views;
+using Xamarin.Forms.Xaml;
+
+namespace ValvaLor.Core.Views.ClickSwitch
+{
+	[XamlCompilation(XamlCompilationOptions.Compile)]
+	public partial class ClickSwitchPDFPage : MvxContentPage<ClickSwitchPDFViewModel>
+	{
+		public ClickSwitchPDFPage()
+		{
+			// Builds the header and PDF viewer declared in the compiled XAML.
+			InitializeComponent();
+		}
+	}
+}

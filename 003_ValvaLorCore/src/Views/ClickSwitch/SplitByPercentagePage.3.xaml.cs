@@ -1,0 +1,11 @@
+using MvvmCross.Forms.Views;
+using ValvaLor.Core.ViewModels.ClickSwitch;
+using Xamarin.CommunityToolkit.Extensions;
+using ValvaLor.Core.Resources;
+
+namespace ValvaLor.Core.Views.ClickSwitch
+{
+    public partial class SplitByPercentagePage : MvxContentPage<SplitByPercentageViewModel>
+    {
+    }
+}

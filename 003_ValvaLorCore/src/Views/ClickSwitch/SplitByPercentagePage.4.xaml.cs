@@ -1,0 +1,26 @@
+using ValvaLor.Core.Constants.AnalyticKeys;
+using ValvaLor.Core.Constants.AnalyticKeys.Categories;
+using ValvaLor.Core.Constants.AnalyticKeys.Screens;
+using ValvaLor.Core.Services.Analytics;
+using ValvaLor.Core.ViewModels.ClickSwitch;
+using MvvmCross.Forms.Views;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace ValvaLor.Core.Views.ClickSwitch
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class SplitByPercentagePage : MvxContentPage<SplitByPercentageViewModel>
+    {
+        /// <summary>
+        /// The page relies on its MvvmCross base to supply the view model that the markup binds to
+        /// through the page reference.
+        /// </summary>
+        public SplitByPercentagePage()
+        {
+            // Builds the compiled markup tree; bindings and triggers defined there exist only
+            // after this call.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using ValvaLor.Core.ViewModels.ClickSwitch;
+using MvvmCross.Forms.Views;
+using Xamarin.Forms.Xaml;
+
+namespace ValvaLor.Core.Views.ClickSwitch
+{
+    [XamlFilePath("Views/ClickSwitch/ViewDetailsSummaryPage.xaml")]
+    public partial class ViewDetailsSummaryPage : MvxContentPage<ViewDetailsSummaryViewModel>
+    {
+        /// <summary>
+        /// The MvvmCross generic base binds this page to ViewDetailsSummaryViewModel, which
+        /// supplies the summary shown.
+        /// </summary>
+        public ViewDetailsSummaryPage()
+        {
+            // Loads the XAML layout; the named elements are null until this has run.
+            InitializeComponent();
+        }
+    }
+}

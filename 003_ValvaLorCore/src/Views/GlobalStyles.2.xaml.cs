@@ -1,0 +1,9 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace ValvaLor.Core.Views
+{
+    public partial class GlobalStyles : ResourceDictionary
+    {
+    }
+}

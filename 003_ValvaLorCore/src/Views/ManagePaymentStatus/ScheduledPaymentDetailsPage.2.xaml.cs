@@ -1,0 +1,92 @@
+using ValvaLor.Core.ViewModels.ManagePaymentStatus;
+using MvvmCross.Forms.Views;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using ValvaLor.Core.Utils;
+using ValvaLor.Core.Interfaces.Extensions;
+using ValvaLor.Core.Models;
+
+namespace ValvaLor.Core.Views.ManagePaymentStatus
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class ScheduledPaymentDetailsPage : MvxContentPage<ScheduledPaymentDetailsViewModel>, IPageTransition
+    {
+        public ScheduledPaymentDetailsPage()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// PaymentDetail bindings use string paths, so renaming those members gives no compile
+        /// error, unlike the nameof bindings.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            var titleLabel = new Label();
+            titleLabel.SetBinding(Label.TextProperty, nameof(ScheduledPaymentDetailsViewModel.TransactionTitle));
+
+            var headerBackButton = new Button();
+            headerBackButton.SetBinding(Button.CommandProperty, nameof(ScheduledPaymentDetailsViewModel.BackCommand));
+
+            var transactionHeaderLabel = new Label();
+            transactionHeaderLabel.SetBinding(Label.TextProperty, nameof(ScheduledPaymentDetailsViewModel.TransactionHeader));
+
+            var transactionSubTypeLabel = new Label();
+            transactionSubTypeLabel.SetBinding(Label.TextProperty, "PaymentDetail.TransactionSubType");
+
+            var transactionAmountLabel = new Label();
+            transactionAmountLabel.SetBinding(Label.TextProperty, "PaymentDetail.TransactionAmount");
+
+            var transactionDateLabel = new Label();
+            transactionDateLabel.SetBinding(Label.TextProperty, "PaymentDetail.TransactionDate");
+
+            var paymentFrequencyLabel = new Label();
+            paymentFrequencyLabel.SetBinding(Label.TextProperty, nameof(ScheduledPaymentDetailsViewModel.PaymentFrequency));
+
+            var fromAccountLabel = new Label();
+            fromAccountLabel.SetBinding(Label.TextProperty, "PaymentDetail.FromAccountName");
+
+            var toAccountLabel = new Label();
+            toAccountLabel.SetBinding(Label.TextProperty, "PaymentDetail.ToAccountName");
+
+            var cancelPaymentButton = new Button();
+            cancelPaymentButton.SetBinding(Button.CommandProperty, nameof(ScheduledPaymentDetailsViewModel.CancelPaymentCommand));
+
+            var cancelAllFuturePaymentsButton = new Button();
+            cancelAllFuturePaymentsButton.SetBinding(Button.CommandProperty, nameof(ScheduledPaymentDetailsViewModel.CancelAllFuturePaymentsCommand));
+
+            var cancelAllFuturePaymentsSecondaryButton = new Button();
+            cancelAllFuturePaymentsSecondaryButton.SetBinding(Button.CommandProperty, nameof(ScheduledPaymentDetailsViewModel.CancelAllFuturePaymentsCommand));
+
+            var cancelTransferButton = new Button();
+            cancelTransferButton.SetBinding(Button.CommandProperty, nameof(ScheduledPaymentDetailsViewModel.CancelTransferCommand));
+
+            var backButton = new Button();
+            backButton.SetBinding(Button.CommandProperty, nameof(ScheduledPaymentDetailsViewModel.BackCommand));
+
+            Content = new ScrollView
+            {
+                Content = new StackLayout
+                {
+                    Children =
+                    {
+                        titleLabel,
+                        headerBackButton,
+                        transactionHeaderLabel,
+                        transactionSubTypeLabel,
+                        transactionAmountLabel,
+                        transactionDateLabel,
+                        paymentFrequencyLabel,
+                        fromAccountLabel,
+                        toAccountLabel,
+                        cancelPaymentButton,
+                        cancelAllFuturePaymentsButton,
+                        cancelAllFuturePaymentsSecondaryButton,
+                        cancelTransferButton,
+                        backButton
+                    }
+                }
+            };
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using MvvmCross.Forms.Views;
+using ValvaLor.Core.ViewModels.Money.Money2Money;
+using Xamarin.Forms;
+
+namespace ValvaLor.Core.Views.Money.Money2Money
+{
+    public partial class PaymentActivityPage : MvxContentPage<PaymentActivityViewModel>
+    {
+        object LoadDataTemplate()
+        {
+            var dateHeaderStyle = new Label();
+            dateHeaderStyle.SetBinding(
+                Label.TextProperty,
+                new Binding("Date", converter: (IValueConverter)GetStaticResource("DateValueConverter")));
+            dateHeaderStyle.TextColor = (Color)GetStaticResource("Black");
+            dateHeaderStyle.BackgroundColor = (Color)GetStaticResource("LighterGrey");
+            // Colors set directly above outrank this style's setters, so the style cannot change
+            // them.
+            dateHeaderStyle.Style = (Style)GetStaticResource("DateHeaderStyle");
+            return dateHeaderStyle;
+        }
+
+        object GetStaticResource(string key)
+        {
+            // Page resources take precedence over application resources; a key found in neither
+            // makes the application lookup throw.
+            if (Resources != null && Resources.TryGetValue(key, out var value))
+                return value;
+            return Application.Current.Resources[key];
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System.Runtime.CompilerServices;
+
+using Xamarin.CommunityToolkit.Converters;
+using Xamarin.Essentials;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using ValvaLor.Api;
+using ValvaLor.Core.Helpers;
+using ValvaLor.Core.Controls;
+using ValvaLor.Core.Models.Banking;
+using ValvaLor.Core.Models.Repower;
+using ValvaLor.Core.ViewModels.Repower;
+using ValvaLor.Core.ViewModels.Banking;
+using ValvaLor.Core.Views.Banking.TransferPaymentStepViews;
+using ValvaLor.Core.Views.Banking.BillPaySubViews;
+using ValvaLor.Core.Views.Repower.SubViews;
+using ValvaLor.Core.Views.Repower.CashDepositSubViews;
+using ValvaLor.Core.Views.Banking.MyMoneyViews;
+using ValvaLor.Core.Extensions;
+using ValvaLor.TestData;
+using ValvaLor.Core.Messaging;
+using Xamarin.CommunityToolkit.UI.Views;
+using Xamarin.CommunityToolkit.Helpers;
+using Microsoft.AppCenter.Crashes;
+using Microsoft.AppCenter.Analytics;
+using FFImageLoading.Transformations;
+
+namespace ValvaLor.Core.Views.Repower
+{
+	[XamlCompilation(XamlCompilationOptions.Compile)]
+	[global::Xamarin.Forms.Xaml.XamlFilePath("Views/Repower/CashDepositSearchTabPage.xaml")]
+	public partial class CashDepositSearchTabPage : TabbedContentView<CashDepositSearchTabViewModel>
+	{
+		[System.CodeDom.Compiler.GeneratedCode("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
+		private global::ValvaLor.Core.Controls.TabbedContentView<global::ValvaLor.Core.ViewModels.Repower.CashDepositSearchTabViewModel> @this;
+
+		[System.CodeDom.Compiler.GeneratedCode("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
+		private void __InitComponentRuntime()
+		{
+			global::Xamarin.Forms.Xaml.Extensions.LoadFromXaml(this, typeof(global::ValvaLor.Core.Views.Repower.CashDepositSearchTabPage));
+			@this = global::Xamarin.Forms.NameScopeExtensions.FindByName<global::ValvaLor.Core.Controls.TabbedContentView<global::ValvaLor.Core.ViewModels.Repower.CashDepositSearchTabViewModel>>((global::Xamarin.Forms.Element)this, "this");
+		}
+	}
+}

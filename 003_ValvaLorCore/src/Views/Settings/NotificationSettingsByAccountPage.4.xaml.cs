@@ -1,0 +1,48 @@
+using ValvaLor.Core.Models.Settings;
+using ValvaLor.Core.ViewModels.Settings;
+using MvvmCross.Forms.Views;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace ValvaLor.Core.Views.Settings
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class NotificationSettingsByAccountPage : MvxContentPage<NotificationSettingsByAccountViewModel>
+    {
+        private DataTemplate CreateGroupHeaderTemplate()
+        {
+            // The factory runs once per header cell, so each group gets its own label instance.
+            return new DataTemplate(() =>
+            {
+                var headerLabel = new Label
+                {
+                    AutomationId = "GroupHeaderLabel",
+                    Margin = new Thickness(0, 16, 0, 0),
+                    TextColor = (Color)FindResource("Grey"),
+                    FontFamily = (string)FindResource("PrimaryFontBolder"),
+                    FontSize = 12
+                };
+                // Binds against each group object, so every header shows that group's Heading.
+                headerLabel.SetBinding(Label.TextProperty, nameof(NotificationUseCaseGroupModel.Heading));
+
+                return new ViewCell { View = headerLabel };
+            });
+        }
+
+        /// <summary>
+        /// Looks up the key on the page's own resources first, then the application's, so a
+        /// page-level entry overrides an app-wide one. A missing key throws rather than returning
+        /// null, so the casts in the header template never see null.
+        /// </summary>
+        private object FindResource(string key)
+        {
+            if (Resources != null && Resources.TryGetValue(key, out var pageValue))
+                return pageValue;
+
+            if (Application.Current?.Resources != null && Application.Current.Resources.TryGetValue(key, out var appValue))
+                return appValue;
+
+            throw new XamlParseException($"StaticResource not found for key {key}");
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using ValvaLor.Core.ViewModels.SharedAccounts;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace ValvaLor.Core.Views.SharedAccounts
+{
+    [XamlFilePath("Views/SharedAccounts/CloseOneMoreStepPage.xaml")]
+    public partial class CloseOneMoreStepPage
+    {
+        /// <summary>
+        /// View model type and all bindings are declared in the paired XAML.
+        /// </summary>
+        public CloseOneMoreStepPage()
+        {
+              // Loads the XAML; must run before any named element is touched.
+              InitializeComponent();
+        }
+    }
+}

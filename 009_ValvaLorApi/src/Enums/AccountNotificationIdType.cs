@@ -1,0 +1,31 @@
+namespace ValvaLor.Api.Enums
+{
+    /// <summary>
+    /// Members after Unknown take implicit values 1 to 20 in declaration order, so inserting or
+    /// reordering members changes the numbers that match backend ids.
+    /// </summary>
+    public enum AccountNotificationIdType
+    {
+        Unknown = 0,
+        RestrictedAccount,
+        UpcomingPayment,
+        MissedPayment,
+        PaymentDeclined,
+        MakeALoanPayment,
+        AccountClosedVisbileUntil,
+        NegativeBalanceAccount,
+        ChargedOffLoanAccount,
+        ChargedOffLoanAccountCTA,
+        MissedPaymentCTA,
+        ClosedAccountVisibleForCast,
+        NegativeBalanceAccount_Truncated,
+        PaidOffLoanAccount,
+        UserFiledForBankruptcy,
+        PaidOffLoanAccountForCast,
+        PushNotificationRegistrationModal,
+        PushNotificationRegistrationRetryModal,
+        UserFiledForBankruptcyCTA,
+        ReturnedCard,
+        E1099IntTaxForm,
+    }
+}

@@ -1,0 +1,12 @@
+namespace ValvaLor.Api.Enums
+{
+    /// <summary>
+    /// Starts at 1, so a default value of 0 matches no named member.
+    /// </summary>
+    public enum AccountNotificationType
+    {
+        OrangeBanner = 1,
+        Modal,
+        CustomerTextAlert
+    }
+}

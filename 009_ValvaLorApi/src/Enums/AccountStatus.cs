@@ -1,0 +1,36 @@
+namespace ValvaLor.Api.Enums
+{
+    /// <summary>
+    /// Represents the account status values
+    /// Update this enum to support new values returned from the backend
+    /// </summary>
+    public enum AccountStatus
+    {
+        /// <summary>
+        /// None (0) is the default for a field that is never set.
+        /// </summary>
+        None = 0, 
+        Approved=1,
+        Closed=2,
+        Chargeoff=3,
+        ClosedWithBalancesRemaining=4,
+        Dormant=5,
+        Inactive=6,
+        Originating=7,
+        Active=8,
+        NonAccrual=9,
+        LoanDenied=10,
+        Assumed=11,
+        /// <summary>
+        /// Values 12 to 19 are unused; the verification states start at 20.
+        /// </summary>
+        PendingVerification=20,
+        ReadyToVerify=21,
+        Verified =22,
+        VerificationFailed=23,
+        Rejected=24,
+        Blocked=25,
+        PaidOff=26
+        
+    }
+}

@@ -1,0 +1,34 @@
+using System.ComponentModel;
+
+namespace ValvaLor.Api.Enums
+{
+    /// <summary>
+    /// Represents the account type values
+    /// Update this enum accordingly to support new values returned from the backend
+    /// </summary>
+    public enum AccountType
+    {
+        /// <summary>
+        /// Starts at 1. Later members number implicitly (HighYieldSavings is 2, Loan is 9), so new
+        /// members go at the end.
+        /// </summary>
+        [Description("Checking")]
+        FreeChecking = 1,
+        [Description("Savings")]
+        HighYieldSavings,
+        [Description("Old line of credit")]
+        OldLineOfCredit,
+        [Description("External checking")]
+        ExternalChecking,
+        [Description("External savings")]
+        ExternalSavings,
+        [Description("Line of credit")]
+        LineOfCredit,
+        [Description("Secondary checking")]
+        SecondaryChecking,
+        [Description("Now checking")]
+        NowChecking,
+        [Description("Loan")]
+        Loan
+    }
+}

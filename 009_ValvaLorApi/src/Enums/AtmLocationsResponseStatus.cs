@@ -1,0 +1,10 @@
+namespace ValvaLor.Api.Enums
+{
+    public enum AtmLocationsResponseStatus
+    {
+        /// <summary>
+        /// This is a backend status code, not an index.
+        /// </summary>
+        Unavailable = 180000
+    }
+}

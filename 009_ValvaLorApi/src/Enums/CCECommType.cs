@@ -1,0 +1,13 @@
+namespace ValvaLor.Api.Enums
+{
+    public enum CCECommType
+    {
+        /// <summary>
+        /// Values are explicit, so the order of members does not matter.
+        /// </summary>
+        Servicing = 0,
+        Marketing = 1,
+        Notifications = 2,
+        General = 3
+    }
+}

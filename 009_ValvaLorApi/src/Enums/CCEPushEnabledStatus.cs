@@ -1,0 +1,16 @@
+namespace ValvaLor.Api.Enums
+{
+    public enum CCEPushEnabledStatus
+    {
+        /// <summary>
+        /// NotSet (0) is the default value.
+        /// </summary>
+        NotSet = 0,
+        Enabled = 1,
+        TryAgainLater = 2,
+        Disabled = 3,
+        FeatureDisabled = 4,
+        EnabledButNotForThisDevice = 5,
+        EmailOnly = 6
+    }
+}

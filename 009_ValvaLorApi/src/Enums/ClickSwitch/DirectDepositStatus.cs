@@ -1,0 +1,15 @@
+namespace ValvaLor.Api.Enums.ClickSwitch
+{
+    /// <summary>
+    /// This has the same name as ValvaLor.Api.Enums.DirectDepositStatus but different values, so
+    /// the namespace decides which one is meant.
+    /// </summary>
+    public enum DirectDepositStatus
+    {
+        InProgress = 1,
+        Submitted = 2,
+        Canceled = 3,
+        Inactive = 4,
+        Complete = 5
+    }
+}

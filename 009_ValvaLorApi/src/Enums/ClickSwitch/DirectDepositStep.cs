@@ -1,0 +1,17 @@
+namespace ValvaLor.Api.Enums.ClickSwitch
+{
+    public enum DirectDepositStep
+    {
+        /// <summary>
+        /// NotStarted is 0. Steps run in numeric order up to CompleteSent (7).
+        /// </summary>
+        NotStarted = 0,
+        SearchDepositor = 1,
+        CreateDepositor = 2,
+        DynamicForm = 3,
+        Account = 4,
+        Splitting = 5,
+        Complete = 6,
+        CompleteSent = 7
+    }
+}

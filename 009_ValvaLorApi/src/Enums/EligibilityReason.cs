@@ -1,0 +1,14 @@
+namespace ValvaLor.Api.Enums
+{
+    public enum EligibilityReason
+    {
+        /// <summary>
+        /// Eligible is 0, which is also the default.
+        /// </summary>
+        Eligible = 0,
+        Unknown = 1,
+        WirelessButNotEligible = 2,
+        NonWireless = 3,
+        AlreadyRegistered = 4
+    }
+}

@@ -1,0 +1,24 @@
+using System.ComponentModel;
+
+namespace ValvaLor.Api.Enums
+{
+    /// <summary>
+    /// Members are listed from highest to lowest, but their values are explicit, so the order does
+    /// not matter. OneTime is 0.
+    /// </summary>
+    public enum Frequency
+    {
+        [Description("Unavailable")]
+        Unavailable = 5,
+        [Description("Recurring monthly")]
+        OnceAMonth = 4,
+        [Description("Twice a month")]
+        TwiceAMonth = 3,
+        [Description("Once in 2 weeks")]
+        OnceIn2Weeks = 2,
+        [Description("Recurring weekly")]
+        OnceAWeek = 1,
+        [Description("One-time")]
+        OneTime = 0
+    }
+}

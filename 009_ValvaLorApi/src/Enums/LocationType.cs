@@ -1,0 +1,11 @@
+namespace ValvaLor.Api.Enums
+{
+    public enum LocationType
+    {
+        /// <summary>
+        /// Implicit values: Atm is 0.
+        /// </summary>
+        Atm,
+        CashDeposit
+    }
+}

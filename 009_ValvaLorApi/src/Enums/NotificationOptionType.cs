@@ -1,0 +1,29 @@
+namespace ValvaLor.Api.Enums
+{
+    public enum NotificationOptionType
+    {
+        /// <summary>
+        /// Starts at 1, and later members number implicitly up to GoToGetMoreMoney (19). New
+        /// members belong at the end.
+        /// </summary>
+        DontAskAgain = 1,
+        RemindMeLater,
+        GoToUrl,
+        GoToAddMoney,
+        GoToDirectDeposit,
+        GoToActivateCard,
+        GoToManagePayees,
+        GoToMoveMoney,
+        ViewInterest,
+        MakePayment,
+        SetupBillPay,
+        SetupAutoPay,
+        ExitModal,
+        GoToMyPerks,
+        GoToAtm,
+        GoToRepower,
+        GoToAccountDetails,
+        GoToNotificationSettings,
+        GoToGetMoreMoney
+    }
+}

@@ -1,0 +1,13 @@
+namespace ValvaLor.Api.Enums
+{
+    public enum PayeeType
+    {
+        /// <summary>
+        /// Values are explicit, from 0 to 3.
+        /// </summary>
+        Personal = 0,
+        BusinessPersonal = 1,
+        Business = 2,
+        Unavailable = 3
+    }
+}

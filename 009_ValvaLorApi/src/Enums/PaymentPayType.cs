@@ -1,0 +1,19 @@
+using System.ComponentModel;
+
+namespace ValvaLor.Api.Enums
+{
+    public enum PaymentPayType
+    {
+        /// <summary>
+        /// Same numbers as PaymentMethod. The Description holds the display label.
+        /// </summary>
+        [Description("Check")]
+        Check = 0,
+        [Description("Electronic")]
+        Epay = 1,
+        [Description("Email SMS")]
+        EmailSms = 2,
+        [Description("Unavailable")]
+        Unavailable = 3
+    }
+}

@@ -1,0 +1,37 @@
+namespace ValvaLor.Api.Enums
+{
+    public enum PerkState
+    {
+        /// <summary>
+        /// Groups are numbered by thousands: 1000 interest, 2000 GYB, 3000 sign up, 4000 auto pay,
+        /// 5000 BYOD.
+        /// </summary>
+        PerkNotActive = -1,
+
+        PerkNeedsRegistration = 0,
+
+        /// <summary>
+        /// No one needs to do any thing, everything is working as planned, earning interest
+        /// </summary>
+        InterestNoActionRequired = 1000,
+        InterestNotEarningAccountNeedsFunding = 1001,
+        ActiveFromDeposits = 1002,
+        InterestNotEarningNeedsQualifyingSwipes = 1003,
+        InterestEarningNeedsQualifyingSwipes = 1004,
+
+        /// <summary>
+        /// No one needs to do any thing, everything is working as planned, earning GYB
+        /// </summary>
+        GybNoActionRequired = 2000,
+        GybNegativeBalance = 2001,
+        GybDisabled = 2002,
+        GybNeedsQualifyingSwipes = 2003,
+
+        SignUpQualifiedAndFunded = 3000,
+        AutoPayEnrolled = 4000,
+        AutoPayNotEnrolled = 4001,
+        ByodInterestZeroPct = 5000,
+        ByodInterestNoLongerZeroPct = 5001,
+        ByodPaidOff = 5002
+    }
+}

@@ -1,0 +1,13 @@
+namespace ValvaLor.Api.Enums
+{
+    public enum SharedAccountInvitationType
+    {
+        /// <summary>
+        /// Implicit values: Unknown is 0 and All is 3.
+        /// </summary>
+        Unknown,
+        Sent,
+        Received,
+        All
+    }
+}

@@ -1,0 +1,16 @@
+namespace ValvaLor.Api.Enums
+{
+    public enum TransactionStatus
+    {
+        /// <summary>
+        /// Starts at 1, so 0 matches no named member.
+        /// </summary>
+        Completed = 1,
+        ErrorCorrected = 2,
+        Pending = 3,
+        Rejected = 4,
+        Reverse = 5,
+        Waived = 6,
+        PendingExternal = 7
+    }
+}

@@ -1,0 +1,7 @@
+namespace ValvaLor.Api.Models
+{
+    public class AddThread
+    {
+        public string Message { get; set; }
+    }
+}

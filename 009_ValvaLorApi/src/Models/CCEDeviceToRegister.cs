@@ -1,0 +1,11 @@
+namespace ValvaLor.Api.Models
+{
+    public class CCEDeviceToRegister
+    {
+        public bool IsAndroid { get; set; }
+
+        public string Token { get; set; }
+
+        public string DeviceID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ValvaLor.Api.Requests
+{
+    public class ActivateVirtualCardRequest
+    {
+        public string Pin { get; set; }
+    }
+}

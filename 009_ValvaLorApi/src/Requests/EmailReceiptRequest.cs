@@ -1,0 +1,7 @@
+namespace ValvaLor.Api.Requests
+{
+    public class EmailReceiptRequest
+    {
+        public string Email { get; set; }
+    }
+}

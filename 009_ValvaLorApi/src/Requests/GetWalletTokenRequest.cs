@@ -1,0 +1,9 @@
+namespace ValvaLor.Api.Requests
+{
+    public class GetWalletTokenRequest
+    {
+        public string Device { get; set; }
+
+        public int WalletProviderTypeId { get; set; }
+    }
+}

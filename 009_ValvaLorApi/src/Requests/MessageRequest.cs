@@ -1,0 +1,9 @@
+namespace ValvaLor.Api.Requests
+{
+    public class MessageRequest
+    {
+        public string SupportMessage { get; set; }
+
+        public string Category { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ValvaLor.Api.Requests
+{
+    public class PersonPerkQualifierRequest
+    {
+        public string Qualifier { get; set; }
+    }
+}

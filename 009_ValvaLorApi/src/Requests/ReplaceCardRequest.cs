@@ -1,0 +1,7 @@
+namespace ValvaLor.Api.Requests
+{
+    public class ReplaceCardRequest
+    {
+        public long CardId { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ValvaLor.Api.Requests
+{
+    public class RetrieveCardInfoForAndroidRequest
+    {
+        public long CardId { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ValvaLor.Api.Requests
+{
+    public class TrustedFlagRequest
+    {
+        public bool IsTrusted { get; set; }
+    }
+}

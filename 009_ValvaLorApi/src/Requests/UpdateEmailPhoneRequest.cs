@@ -1,0 +1,9 @@
+namespace ValvaLor.Api.Requests
+{
+    public class UpdateEmailPhoneRequest
+    {
+        public string PrimaryEmail { get; set; }
+
+        public string PrimaryPhoneNumber { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ValvaLor.Api.Requests
+{
+    public class VerifyOtpRequest
+    {
+        public string Otp { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace ValvaLor.Api.Requests
+{
+    public class VerifyOtpWithResetPasswordRequest
+    {
+        public string Otp { get; set; }
+
+        public string Token { get; set; }
+
+        public string Password { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+using System.Net;
+using ValvaLor.Api.Models;
+using Newtonsoft.Json;
+
+namespace ValvaLor.Api.Responses
+{
+    /// <summary>
+    /// Adds the response status members directly, because the class already derives from the
+    /// validation item.
+    /// </summary>
+    public class AccountValidationResponse : AccountValidationItem, IResponseBase
+    {
+        public int Code { get; set; }
+        public string Message { get; set; }
+
+        public System.Net.HttpStatusCode StatusCode { get; set; }
+
+        public System.Collections.Generic.Dictionary<string, object> Params { get; set; }
+
+        public System.Exception HandledException { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+using System.Net;
+using ValvaLor.Api.Models;
+using Newtonsoft.Json;
+
+namespace ValvaLor.Api.Responses
+{
+    /// <summary>
+    /// Derives from the transaction detail model, so the response status members must be declared
+    /// here.
+    /// </summary>
+    public class FriendTransactionDetailResponse : FriendTransactionDetail, IResponseBase
+    {
+        public int Code { get; set; }
+        public string Message { get; set; }
+
+        public System.Net.HttpStatusCode StatusCode { get; set; }
+
+        public System.Collections.Generic.Dictionary<string, object> Params { get; set; }
+
+        public System.Exception HandledException { get; set; }
+    }
+}

@@ -1,0 +1,21 @@
+using System.Net;
+using ValvaLor.Api.Models;
+using Newtonsoft.Json;
+
+namespace ValvaLor.Api.Responses
+{
+    /// <summary>
+    /// Derives from the contact model, so response status members are declared here.
+    /// </summary>
+    public class GetContactResponse : RightNowContact, IResponseBase
+    {
+        public int Code { get; set; }
+        public string Message { get; set; }
+
+        public System.Net.HttpStatusCode StatusCode { get; set; }
+
+        public System.Collections.Generic.Dictionary<string, object> Params { get; set; }
+
+        public System.Exception HandledException { get; set; }
+    }
+}
