@@ -9,6 +9,7 @@ namespace ValvaLor.Api.Enums
         Unknown = 1,
         WirelessButNotEligible = 2,
         NonWireless = 3,
-        AlreadyRegistered = 4
+        AlreadyRegistered = 4,
+        Ineligible = 5
     }
 }

@@ -6,7 +6,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using ValvaLor.Api.Endpoints;
 using ValvaLor.Api.Exceptions;
-using ValvaLor.Api.Extensions;
 using ValvaLor.Api.Handlers;
 using ValvaLor.Api.Interfaces.Configuration;
 using ValvaLor.Api.Interfaces.Services;
@@ -59,7 +58,7 @@ namespace ValvaLor.Api.Services
             var settings = new RefitSettings
             {
                 HttpMessageHandlerFactory = () => handler,
-                AuthorizationHeaderValueGetter = () => GetAuthorizationToken(),
+                AuthorizationHeaderValueGetter = (request, ct) => new ValueTask<string>(GetAuthorizationToken()),
                 ContentSerializer = new Refit.NewtonsoftJsonContentSerializer(jsonSettings)
             };
 

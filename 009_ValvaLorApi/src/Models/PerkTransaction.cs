@@ -1,11 +1,11 @@
 using System;
 using ValvaLor.Shared.Contracts.Api.Models;
 
-namespace ValvaLor.Core.Models.Perks {
+namespace ValvaLor.Api.Models {
     /// <summary>
     /// One perk-related transaction; IsPromotion marks promotional credits.
     /// </summary>
-    public class PerkTransactionModel : IPerkTransaction {
+    public class PerkTransaction : IPerkTransaction {
         public string Type { get; set; }
         public string Description { get; set; }
         public decimal Amount { get; set; }

@@ -1,6 +1,6 @@
 using ValvaLor.Shared.Contracts.Api.Requests;
 
-namespace ValvaLor.Core.Requests
+namespace ValvaLor.Api.Requests
 {
     public class UpdateAddressesRequest : IUpdateAddressesRequest
     {

@@ -1,0 +1,9 @@
+namespace ValvaLor.Api.Interfaces.Services
+{
+    /// <summary>
+    /// Marks the API services.
+    /// </summary>
+    public interface IServiceBase
+    {
+    }
+}

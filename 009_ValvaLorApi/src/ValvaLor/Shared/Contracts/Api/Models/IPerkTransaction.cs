@@ -1,0 +1,9 @@
+namespace ValvaLor.Shared.Contracts.Api.Models
+{
+    /// <summary>
+    /// A perk-related transaction, as both API versions give it.
+    /// </summary>
+    public interface IPerkTransaction
+    {
+    }
+}
