@@ -14,7 +14,7 @@ using ValvaLor.Api.Requests;
 using ValvaLor.Api.Models;
 using ValvaLor.Api.Endpoints;namespace Refit.Implementation {
 ///<inheritdoc />
-internal static partial class Generated
+internal static partial class GeneratedValvaLor_Api
 {
     partial class ValvaLorApiEndpointsIResourceEndpoint
         : global::ValvaLor.Api.Endpoints.IResourceEndpoint

@@ -9,7 +9,7 @@ namespace Refit.Implementation {
     using global::System.Threading.Tasks;
     using global::Refit;
 
-    internal static partial class Generated
+    internal static partial class GeneratedValvaLor_Api
     {
         /// <inheritdoc />
         private partial class ValvaLorApiEndpointsICardEndpoint : global::ValvaLor.Api.Endpoints.ICardEndpoint

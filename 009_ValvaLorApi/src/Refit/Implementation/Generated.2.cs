@@ -14,7 +14,7 @@ using ValvaLor.Api.Requests;
 using ValvaLor.Api.Responses;
 
 namespace Refit.Implementation {
-    static partial class Generated {
+    static partial class GeneratedValvaLor_Api {
         partial class ValvaLorApiEndpointsIPerkEndpoint : IPerkEndpoint, IEndpointBase
         {
             public Task<PersonPerkQualificationResponse> GetQualificationResponse(CancellationToken cancellationToken)

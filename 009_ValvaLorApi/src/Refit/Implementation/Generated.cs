@@ -16,7 +16,7 @@ namespace Refit.Implementation
     using ValvaLor.Api.Requests;
     using ValvaLor.Api.Responses;
 
-    internal static partial class Generated
+    internal static partial class GeneratedValvaLor_Api
     {
         partial class ValvaLorApiEndpointsIAccountEndpoint : ValvaLor.Api.Endpoints.IAccountEndpoint
         {

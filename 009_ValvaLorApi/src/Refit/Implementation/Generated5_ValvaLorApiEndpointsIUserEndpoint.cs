@@ -1,7 +1,7 @@
 namespace Refit.Implementation
 {
 #pragma warning restore
-    internal static partial class Generated {
+    internal static partial class GeneratedValvaLor_Api {
 
         private partial class ValvaLorApiEndpointsIUserEndpoint : global::ValvaLor.Api.Endpoints.IUserEndpoint, global::ValvaLor.Api.Endpoints.IEndpointBase
         {

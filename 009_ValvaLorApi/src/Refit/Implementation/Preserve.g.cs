@@ -13,7 +13,7 @@ using Refit;
 #pragma warning disable
 namespace Refit.Implementation
 {
-    internal static partial class Generated
+    internal static partial class GeneratedValvaLor_Api
     {
         partial class ValvaLorApiEndpointsIClickSwitchEndpoint : global::ValvaLor.Api.Endpoints.IClickSwitchEndpoint, global::ValvaLor.Api.Endpoints.IEndpointBase
         {

@@ -3,7 +3,7 @@
 namespace Refit.Implementation {
 using System;
 
-internal static partial class Generated {
+internal static partial class GeneratedValvaLor_Api {
     partial class ValvaLorApiEndpointsILoginEndpoint
         : global::ValvaLor.Api.Endpoints.ILoginEndpoint, global::ValvaLor.Api.Endpoints.IEndpointBase
     {

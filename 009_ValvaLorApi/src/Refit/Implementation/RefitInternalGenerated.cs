@@ -12,7 +12,7 @@ namespace Refit.Implementation {
     using Newtonsoft.Json;
     using Refit;
 
-    internal static partial class Generated
+    internal static partial class GeneratedValvaLor_Api
     {
     /// <inheritdoc />
     private partial class ValvaLorApiEndpointsIMoneyEndpoint : global::ValvaLor.Api.Endpoints.IMoneyEndpoint, global::ValvaLor.Api.Endpoints.IEndpointBase
@@ -241,7 +241,7 @@ namespace Refit.Implementation {
     #pragma warning disable
     #nullable enable annotations
     #nullable disable warnings
-    internal static partial class Generated
+    internal static partial class GeneratedValvaLor_Api
     {
     /// <inheritdoc />
     [SuppressMessage("ReSharper", "RedundantNameQualifier")]
@@ -323,7 +323,7 @@ namespace Refit.Implementation {
     #pragma warning disable
     #nullable enable annotations
     #nullable disable warnings
-    internal static partial class Generated
+    internal static partial class GeneratedValvaLor_Api
     {
     /// <inheritdoc />
     [SuppressMessage("ReSharper", "RedundantNameQualifier")]
@@ -401,7 +401,7 @@ namespace Refit.Implementation {
     #pragma warning disable
     #nullable enable annotations
     #nullable disable warnings
-    internal static partial class Generated
+    internal static partial class GeneratedValvaLor_Api
     {
     /// <inheritdoc />
     [SuppressMessage("ReSharper", "RedundantNameQualifier")]
@@ -459,7 +459,7 @@ namespace Refit.Implementation {
     #pragma warning disable
     #nullable enable annotations
     #nullable disable warnings
-    internal static partial class Generated
+    internal static partial class GeneratedValvaLor_Api
     {
     /// <inheritdoc />
     [SuppressMessage("ReSharper", "RedundantNameQualifier")]
@@ -517,7 +517,7 @@ namespace Refit.Implementation {
     #pragma warning disable
     #nullable enable annotations
     #nullable disable warnings
-    internal static partial class Generated
+    internal static partial class GeneratedValvaLor_Api
     {
     /// <inheritdoc />
     [SuppressMessage("ReSharper", "RedundantNameQualifier")]

@@ -12,7 +12,7 @@ using ValvaLor.Api.Responses;
 
 namespace Refit.Implementation
 {
-    internal static partial class Generated
+    internal static partial class GeneratedValvaLor_Api
     {
         /// <inheritdoc />
         private partial class ValvaLorApiEndpointsIAccountEndpoint
