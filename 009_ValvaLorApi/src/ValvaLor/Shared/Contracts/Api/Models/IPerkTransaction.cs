@@ -1,3 +1,5 @@
+using System;
+
 namespace ValvaLor.Shared.Contracts.Api.Models
 {
     /// <summary>
@@ -5,5 +7,11 @@ namespace ValvaLor.Shared.Contracts.Api.Models
     /// </summary>
     public interface IPerkTransaction
     {
+        string Type { get; set; }
+        string Description { get; set; }
+        decimal Amount { get; set; }
+        DateTime CreateDate { get; set; }
+        DateTime StatusDate { get; set; }
+        bool IsPromotion { get; set; }
     }
 }
