@@ -9,6 +9,10 @@ namespace ValvaLor.Api.Models
     {
         public int? Id { get; set; }
 
+        public int IncidentId { get; set; }
+
+        public string ContactName { get; set; }
+
         public string FileName { get; set; }
 
         public string ContentType { get; set; }

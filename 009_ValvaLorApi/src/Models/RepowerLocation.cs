@@ -19,6 +19,8 @@ namespace ValvaLor.Api.Models
 
         public int ZipCode { get; set; }
 
+        public string State { get; set; }
+
         public string StateName { get; set; }
 
         public string StateCode { get; set; }
