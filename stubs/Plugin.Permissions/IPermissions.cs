@@ -1,0 +1,23 @@
+// Stand-in for Plugin.Permissions.Abstractions: the permission check the locator view model calls.
+using System.Threading.Tasks;
+
+namespace Plugin.Permissions.Abstractions
+{
+    public enum Permission
+    {
+        Unknown,
+        LocationWhenInUse
+    }
+
+    public enum PermissionStatus
+    {
+        Denied,
+        Granted,
+        Unknown
+    }
+
+    public interface IPermissions
+    {
+        Task<PermissionStatus> CheckPermissionStatusAsync(Permission permission);
+    }
+}
