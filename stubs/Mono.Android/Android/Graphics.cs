@@ -1,0 +1,15 @@
+// Stand-in for Android.Graphics.Color of Android's Mono.Android: an ARGB value.
+namespace Android.Graphics
+{
+    public partial struct Color
+    {
+        public Color(int argb) { A = (byte)(argb >> 24); R = (byte)(argb >> 16); G = (byte)(argb >> 8); B = (byte)argb; }
+        public Color(byte r, byte g, byte b, byte a = 255) { A = a; R = r; G = g; B = b; }
+        public byte A, R, G, B;
+        public int ToArgb() => (A << 24) | (R << 16) | (G << 8) | B;
+        public static Color Transparent => new Color(0);
+        public static Color White => new Color(255, 255, 255);
+        public static Color Black => new Color(0, 0, 0);
+        public static Color ParseColor(string colorString) => new Color(System.Convert.ToInt32(colorString.TrimStart('#').PadLeft(8, 'F').Substring(0, 8), 16) | (colorString.Length <= 7 ? unchecked((int)0xFF000000) : 0));
+    }
+}

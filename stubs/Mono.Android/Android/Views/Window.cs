@@ -1,0 +1,48 @@
+// Stand-in for Android.Views.ContextThemeWrapper, Window and their flags of Android's Mono.Android: flags are kept, nothing is drawn.
+using System;
+using Android.Content;
+using Android.Runtime;
+
+namespace Android.Views
+{
+    public partial class ContextThemeWrapper : ContextWrapper
+    {
+        public ContextThemeWrapper(Context @base, int themeResId) : base(@base) { ThemeResId = themeResId; }
+        protected ContextThemeWrapper(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        public int ThemeResId { get; private set; }
+        public virtual void SetTheme(int resid) => ThemeResId = resid;
+    }
+
+    public interface IWindowManager : IJavaObject { }
+
+    public partial class Window : Java.Lang.Object
+    {
+        public WindowManagerFlags Flags { get; private set; }
+        public SoftInput SoftInputMode { get; private set; }
+        public virtual View DecorView { get; } = new View(null);
+        public virtual IWindowManager WindowManager => null;
+        public virtual void AddFlags(WindowManagerFlags flags) => Flags |= flags;
+        public virtual void ClearFlags(WindowManagerFlags flags) => Flags &= ~flags;
+        public virtual void SetFlags(WindowManagerFlags flags, WindowManagerFlags mask) => Flags = (Flags & ~mask) | (flags & mask);
+        public virtual void SetSoftInputMode(SoftInput mode) => SoftInputMode = mode;
+        public virtual void SetStatusBarColor(Android.Graphics.Color color) => StatusBarColor = color;
+        public Android.Graphics.Color StatusBarColor { get; set; }
+    }
+
+    [Flags]
+    public enum WindowManagerFlags
+    {
+        AllowLockWhileScreenOn = 1, DimBehind = 2, BlurBehind = 4, NotFocusable = 8, NotTouchable = 16, NotTouchModal = 32,
+        KeepScreenOn = 128, LayoutInScreen = 256, LayoutNoLimits = 512, Fullscreen = 1024, ForceNotFullscreen = 2048,
+        Secure = 8192, TranslucentStatus = 67108864, TranslucentNavigation = 134217728, DrawsSystemBarBackgrounds = int.MinValue,
+    }
+
+    [Flags]
+    public enum SoftInput { StateUnspecified = 0, StateUnchanged = 1, StateHidden = 2, StateAlwaysHidden = 3, StateVisible = 4, StateAlwaysVisible = 5, AdjustUnspecified = 0, AdjustResize = 16, AdjustPan = 32, AdjustNothing = 48 }
+
+    [Flags]
+    public enum SystemUiFlags { Visible = 0, LowProfile = 1, HideNavigation = 2, Fullscreen = 4, LayoutStable = 256, LayoutHideNavigation = 512, LayoutFullscreen = 1024, Immersive = 2048, ImmersiveSticky = 4096, LightStatusBar = 8192 }
+
+    [Flags]
+    public enum StatusBarVisibility { Visible = 0, Hidden = 1 }
+}
