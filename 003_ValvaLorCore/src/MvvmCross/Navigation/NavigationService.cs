@@ -20,7 +20,6 @@ using Xamarin.Forms;
 using IViewModel = MvvmCross.Forms.Views.IViewModel;
 using ValvaLor.Core.Effects;
 using ValvaLor.Core.Interfaces.Services;
-using MvvmCross.IoC;
 
 namespace MvvmCross.Navigation
 {
@@ -124,6 +123,13 @@ namespace MvvmCross.Navigation
                 if (hint is MvxRefreshRootTabHint refreshHint)
                 {
                     await RefreshRootTab();
+
+                    return;
+                }
+
+                if (hint is MvxRemovePresentationHint removeHint)
+                {
+                    await RemoveFromStack(removeHint.ViewModelToRemove);
                 }
             }
         }
@@ -139,6 +145,27 @@ namespace MvvmCross.Navigation
                     var removedPage = _basePage.Navigation.NavigationStack[i];
 
                     RemovePageFromStack(removedPage);
+                }
+
+                return Task.CompletedTask;
+            });
+        }
+
+        /// <summary>
+        /// Takes every page below the top whose view model is of the given type out of the stack.
+        /// </summary>
+        private Task RemoveFromStack(Type viewModelType)
+        {
+            return ThreadHelper.RunOnUIThreadAsync(() =>
+            {
+                for (int i = _basePage.Navigation.NavigationStack.Count - 2; i >= 0; i--)
+                {
+                    var page = _basePage.Navigation.NavigationStack[i];
+
+                    var vm = page is IViewModel vmPage ? vmPage.GetViewModel() : page.BindingContext;
+
+                    if (vm?.GetType() == viewModelType)
+                        RemovePageFromStack(page);
                 }
 
                 return Task.CompletedTask;
@@ -888,7 +915,7 @@ namespace MvvmCross.Navigation
 
             // Resolved from the container because this method is static and cannot use the
             // injected field.
-            if (MvvmCross.Mvx.IoCProvider.TryResolve(out IPlatformService _platformService))
+            if (Mvx.IoCProvider.TryResolve(out IPlatformService _platformService))
                 _platformService.UpdateStatusBar(statusBarColor);
         }
     }

@@ -1,11 +1,48 @@
 using ValvaLor.Core.Helpers;
+using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
+using MvvmCross.Navigation;
 
 namespace MvvmCross.ViewModels
 {
+    /// <summary>
+    /// Base of every view model. The navigation service calls Prepare, then Initialize, then the
+    /// view calls the appearing hooks; the navigation service sets Id when it pushes the page.
+    /// </summary>
+    public abstract class MvxViewModel : MvxNotifyPropertyChanged, IMvxViewModel
+    {
+        public IMvxNavigationService NavigationService { get; set; }
+
+        public Guid Id { get; set; } = Guid.NewGuid();
+
+        public virtual void Prepare() { }
+
+        public virtual Task Initialize() => Task.CompletedTask;
+
+        /// <summary>
+        /// Asked before the page is pushed; false cancels the navigation.
+        /// </summary>
+        public virtual Task<bool> CanNavigate() => Task.FromResult(true);
+
+        public virtual void ViewAppearing() { }
+
+        public virtual void ViewAppeared() { }
+
+        public virtual void ViewDisappeared() { }
+
+        public virtual void ViewDestroy(bool viewFinishing = true) { }
+
+        public virtual void OnNavigated() { }
+
+        public virtual void OnRemoved() { }
+
+        public virtual void OnBackNavigated() { }
+    }
+
     public class MvxNotifyPropertyChanged : INotifyPropertyChanged
     {
         public event PropertyChangedEventHandler PropertyChanged;
