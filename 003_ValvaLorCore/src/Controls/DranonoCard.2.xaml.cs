@@ -1,6 +1,7 @@
+using ValvaLor.Shared.Contracts.Api.Responses;
 using System.Windows.Input;
 using ValvaLor.Core.Helpers;
-using ValvaLor.Shared.Contracts.Api.Responses;
+using ValvaLor.Api.Responses;
 using Xamarin.Forms;
 
 namespace ValvaLor.Core.Controls

@@ -1,7 +1,8 @@
+using ValvaLor.Shared.Contracts.Api.Responses;
 using System.Windows.Input;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.ViewModels.Cards;
-using ValvaLor.Shared.Contracts.Api.Responses;
+using ValvaLor.Api.Responses;
 using MvvmCross;
 using MvvmCross.Localization;
 using Xamarin.Forms;

@@ -1,6 +1,7 @@
+using ValvaLor.Shared.Contracts.Api.Models;
 using ValvaLor.Core.Models.PayBills;
 using ValvaLor.Core.Models.Transfers;
-using ValvaLor.Shared.Contracts.Api.Models;
+using ValvaLor.Api.Models;
 using System;
 
 namespace ValvaLor.Core.Models

@@ -1,5 +1,6 @@
-using ValvaLor.Shared.Contracts.Api.Models;
 using ValvaLor.Shared.Contracts.Api.Requests;
+using ValvaLor.Api.Models;
+using ValvaLor.Api.Requests;
 
 namespace ValvaLor.Core.Models
 {
@@ -8,6 +9,6 @@ namespace ValvaLor.Core.Models
         public long FromAccountId { get; set; }
         public long ToAccountId { get; set; }
         public decimal Amount { get; set; }
-        public ISchedulingInfo SchedulingInfo { get; set; }
+        public SchedulingInfo SchedulingInfo { get; set; }
     }
 }

@@ -1,4 +1,5 @@
 using ValvaLor.Shared.Contracts.Api.Requests;
+using ValvaLor.Api.Requests;
 
 namespace ValvaLor.Core.Models
 {

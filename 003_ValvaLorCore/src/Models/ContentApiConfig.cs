@@ -1,3 +1,4 @@
+using ValvaLor.Shared.Contracts.Api.Models;
 using ValvaLor.Shared.Contracts.Api;
 
 namespace ValvaLor.Core.Models

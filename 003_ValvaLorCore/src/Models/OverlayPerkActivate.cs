@@ -1,5 +1,6 @@
 using ValvaLor.Shared.Contracts.Api.Models;
-using ValvaLor.Shared.Contracts.Api.Responses;
+using ValvaLor.Api.Models;
+using ValvaLor.Api.Responses;
 
 namespace ValvaLor.Core.Models {
     /// <summary>
@@ -8,7 +9,7 @@ namespace ValvaLor.Core.Models {
     /// </summary>
     public class OverlayPerkActivate {
         public INotification PerkNotification { get; set; }
-        public IPersonPerkQualificationResponse Response { get; set; }
+        public PersonPerkQualificationResponse Response { get; set; }
         public byte[] BackgroundImage { get; set; }
     }
 }

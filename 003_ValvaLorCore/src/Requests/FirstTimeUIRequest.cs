@@ -1,6 +1,8 @@
-using System.Collections.Generic;
 using ValvaLor.Shared.Contracts.Api.Models;
 using ValvaLor.Shared.Contracts.Api.Requests;
+using System.Collections.Generic;
+using ValvaLor.Api.Models;
+using ValvaLor.Api.Requests;
 
 namespace ValvaLor.Core.Requests
 {

@@ -1,5 +1,6 @@
-using ValvaLor.Shared.Contracts.Api.Models;
 using ValvaLor.Shared.Contracts.Api.Requests;
+using ValvaLor.Api.Models;
+using ValvaLor.Api.Requests;
 
 namespace ValvaLor.Core.Requests
 {

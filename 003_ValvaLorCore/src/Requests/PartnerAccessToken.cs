@@ -1,4 +1,4 @@
-using ValvaLor.Shared.Contracts.Api.Requests;
+using ValvaLor.Api.Requests;
 using Newtonsoft.Json;
 
 namespace ValvaLor.Core.Requests

@@ -1,5 +1,6 @@
-using ValvaLor.Shared.Contracts.Api.Models;
 using ValvaLor.Shared.Contracts.Api.Responses;
+using ValvaLor.Api.Models;
+using ValvaLor.Api.Responses;
 
 namespace ValvaLor.Core.Responses
 {

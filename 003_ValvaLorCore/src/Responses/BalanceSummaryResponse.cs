@@ -1,9 +1,10 @@
+using ValvaLor.Shared.Contracts.Api.Responses;
 using ValvaLor.Shared.Api;
 using ValvaLor.Shared.Api.Models;
-using ValvaLor.Shared.Contracts.Api.Responses;
+using ValvaLor.Api.Responses;
 using System.Collections.Generic;
 using System.Net;
-using ValvaLor.Shared.Contracts.Api.Models;
+using ValvaLor.Api.Models;
 
 namespace ValvaLor.Core.Responses
 {

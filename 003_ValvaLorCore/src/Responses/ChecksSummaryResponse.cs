@@ -1,8 +1,10 @@
+using ValvaLor.Shared.Contracts.Api.Models;
+using ValvaLor.Shared.Contracts.Api.Responses;
 using System.Collections.Generic;
 using ValvaLor.Shared.Api.Helpers;
 using ValvaLor.Shared.Api.Models;
-using ValvaLor.Shared.Contracts.Api.Models;
-using ValvaLor.Shared.Contracts.Api.Responses;
+using ValvaLor.Api.Models;
+using ValvaLor.Api.Responses;
 using Newtonsoft.Json;
 
 namespace ValvaLor.Core.Responses

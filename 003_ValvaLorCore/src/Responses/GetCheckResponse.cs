@@ -1,5 +1,6 @@
-using System;
 using ValvaLor.Shared.Contracts.Api.Responses;
+using System;
+using ValvaLor.Api.Responses;
 
 namespace ValvaLor.Core.Responses
 {

@@ -1,4 +1,4 @@
-using ValvaLor.Shared.Contracts.Api.Responses;
+using ValvaLor.Api.Responses;
 using System.Collections.Generic;
 using System.Net;
 

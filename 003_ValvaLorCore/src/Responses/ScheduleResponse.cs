@@ -1,6 +1,7 @@
+using ValvaLor.Shared.Contracts.Api.Responses;
 using System;
 using System.Collections.Generic;
-using ValvaLor.Shared.Contracts.Api.Responses;
+using ValvaLor.Api.Responses;
 
 namespace ValvaLor.Core.Responses
 {

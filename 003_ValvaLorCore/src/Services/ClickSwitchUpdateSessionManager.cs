@@ -1,7 +1,7 @@
 using System.Threading.Tasks;
 using ValvaLor.Core.Models.ClickSwitch;
-using ValvaLor.Shared.Contracts.Api.Models;
-using ValvaLor.Shared.Contracts.Api.Services;
+using ValvaLor.Api.Models;
+using ValvaLor.Api.Interfaces.Services;
 
 namespace ValvaLor.Core.Services
 {

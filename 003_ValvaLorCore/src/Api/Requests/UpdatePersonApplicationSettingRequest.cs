@@ -1,10 +1,11 @@
-using ValvaLor.Shared.Contracts.Api.Models;
 using ValvaLor.Shared.Contracts.Api.Requests;
+using ValvaLor.Api.Models;
+using ValvaLor.Api.Requests;
 
 namespace ValvaLor.Core.Api.Requests
 {
     public class UpdatePersonApplicationSettingRequest : IUpdatePersonApplicationSettingRequest
     {
-        public IPersonApplicationSetting Setting { get; set; }
+        public PersonApplicationSetting Setting { get; set; }
     }
 }

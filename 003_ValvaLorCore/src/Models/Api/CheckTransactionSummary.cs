@@ -1,5 +1,6 @@
-using System;
 using ValvaLor.Shared.Contracts.Api.Models;
+using System;
+using ValvaLor.Api.Models;
 
 namespace ValvaLor.Core.Models.Api {
     /// <summary>

@@ -1,5 +1,6 @@
-using ValvaLor.Shared.Contracts.Api.Models;
 using ValvaLor.Shared.Contracts.Api.Requests;
+using ValvaLor.Api.Models;
+using ValvaLor.Api.Requests;
 using System.Collections.Generic;
 
 namespace ValvaLor.Core.Models.ClickSwitch
@@ -16,9 +17,9 @@ namespace ValvaLor.Core.Models.ClickSwitch
 		/// <summary>
 		/// The accounts the deposit is switched to, alongside the chosen depositor.
 		/// </summary>
-		public IEnumerable<IDepositAccount> DepositAccounts { get; set; }
+		public IEnumerable<DepositAccount> DepositAccounts { get; set; }
 
-		public IDepositor Depositor { get; set; }
+		public Depositor Depositor { get; set; }
 
 		public int PersonId {get;set;}
 
@@ -30,6 +31,6 @@ namespace ValvaLor.Core.Models.ClickSwitch
 
 		public bool Success { get; set; }
 
-		public IEnumerable<IErrorInfo> ErrorList { get; set; }
+		public IEnumerable<ErrorInfo> ErrorList { get; set; }
 	}
 }

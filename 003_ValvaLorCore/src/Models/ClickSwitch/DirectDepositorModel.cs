@@ -1,5 +1,6 @@
-using ValvaLor.Shared.Contracts.Api.Models;
 using ValvaLor.Shared.Contracts.Api.Requests;
+using ValvaLor.Api.Models;
+using ValvaLor.Api.Requests;
 using System.Collections.Generic;
 
 namespace ValvaLor.Core.Models.ClickSwitch
@@ -48,6 +49,6 @@ namespace ValvaLor.Core.Models.ClickSwitch
 		/// </summary>
 		public bool Success {get;set;}
 
-		public IEnumerable<IErrorInfo> ErrorList {get;set;}
+		public IEnumerable<ErrorInfo> ErrorList {get;set;}
 	}
 }

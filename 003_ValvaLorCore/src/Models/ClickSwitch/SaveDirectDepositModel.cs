@@ -1,6 +1,7 @@
-using System.Collections.Generic;
-using ValvaLor.Shared.Contracts.Api.Models;
 using ValvaLor.Shared.Contracts.Api.Requests;
+using System.Collections.Generic;
+using ValvaLor.Api.Models;
+using ValvaLor.Api.Requests;
 
 namespace ValvaLor.Core.Models.ClickSwitch
 {
@@ -9,7 +10,7 @@ namespace ValvaLor.Core.Models.ClickSwitch
 	/// </summary>
 	public class SaveDirectDepositModel : ISaveDirectDepositRequest
 	{
-		public IEnumerable<IErrorInfo> ErrorList { get; set; }
+		public IEnumerable<ErrorInfo> ErrorList { get; set; }
 
 		public bool Success { get; set; }
 
@@ -25,8 +26,8 @@ namespace ValvaLor.Core.Models.ClickSwitch
 
 		public int DirectDepositStepId { get; set; }
 
-		public IEnumerable<IDepositAccount> DepositAccounts { get; set; }
+		public IEnumerable<DepositAccount> DepositAccounts { get; set; }
 
-		public IDepositor Depositor { get; set; }
+		public Depositor Depositor { get; set; }
 	}
 }

@@ -1,5 +1,6 @@
-using System.Collections.Generic;
 using ValvaLor.Shared.Contracts.Api.Models;
+using System.Collections.Generic;
+using ValvaLor.Api.Models;
 
 namespace ValvaLor.Core.Models.Cui
 {
@@ -27,7 +28,7 @@ namespace ValvaLor.Core.Models.Cui
         /// Options are the buttons offered with the notification.
         /// </summary>
         public IEnumerable<IOption> Options { get; set; }
-        public IEnumerable<INotificationCuiPanelUrl> NotificationCuiPanelUrl { get; set; }
+        public IEnumerable<NotificationCuiPanelUrl> NotificationCuiPanelUrl { get; set; }
 
     }
 }

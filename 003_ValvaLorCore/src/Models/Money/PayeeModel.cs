@@ -1,5 +1,6 @@
-using ValvaLor.Shared.Api.Models;
 using ValvaLor.Shared.Contracts.Api.Models;
+using ValvaLor.Shared.Api.Models;
+using ValvaLor.Api.Models;
 
 namespace ValvaLor.Core.Models.Money
 {
@@ -8,7 +9,7 @@ namespace ValvaLor.Core.Models.Money
     /// </summary>
     public class PayeeModel : PayeeBaseModel, IPayee
     {
-        public IAddress MailingAddress { get; set; }
-        public IRecurringPayment RecurringPayment { get; set; }
+        public Address MailingAddress { get; set; }
+        public RecurringPayment RecurringPayment { get; set; }
     }
 }

@@ -1,7 +1,7 @@
 using ValvaLor.Core.Interfaces.Models;
-using ValvaLor.Shared.Contracts.Api.Models;
-using ValvaLor.Shared.Contracts.Api.Responses;
-using ValvaLor.Shared.Contracts.Api.Services;
+using ValvaLor.Api.Models;
+using ValvaLor.Api.Responses;
+using ValvaLor.Api.Interfaces.Services;
 using System;
 using System.Threading.Tasks;
 using ValvaLor.Shared.Contracts.Helpers;
@@ -14,7 +14,7 @@ namespace ValvaLor.Core.Models.Perks
     /// </summary>
     public class PerkContainerModel : IPerkContainerModel {
         private readonly IPerkService _perkService;
-        private IPersonPerkResponse _response = null;
+        private PersonPerkResponse _response = null;
         /// <summary>
         /// Guards the fetch so parallel callers cannot trigger two service calls.
         /// </summary>
@@ -27,7 +27,7 @@ namespace ValvaLor.Core.Models.Perks
         /// <summary>
         /// Returns the cached response, fetching it once on first call.
         /// </summary>
-        public async Task<IPersonPerkResponse> Get()
+        public async Task<PersonPerkResponse> Get()
         {
             using (await _lock.LockAsync())
             {

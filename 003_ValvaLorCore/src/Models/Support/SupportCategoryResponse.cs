@@ -1,5 +1,6 @@
-using ValvaLor.Core.Responses;
 using ValvaLor.Shared.Contracts.Api.Responses;
+using ValvaLor.Core.Responses;
+using ValvaLor.Api.Responses;
 using System.Collections.Generic;
 
 namespace ValvaLor.Core.Models.Support

@@ -1,4 +1,5 @@
 using ValvaLor.Shared.Contracts.Api.Models;
+using ValvaLor.Api.Models;
 
 namespace ValvaLor.Core.Models.Transactions
 {

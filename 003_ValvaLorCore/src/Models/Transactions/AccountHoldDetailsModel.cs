@@ -1,4 +1,5 @@
 using ValvaLor.Shared.Contracts.Api.Models;
+using ValvaLor.Api.Models;
 using System;
 
 namespace ValvaLor.Core.Models.Transactions

@@ -1,9 +1,10 @@
+using ValvaLor.Shared.Contracts.Api.Models;
 using System;
 using ValvaLor.Core.Interfaces.Services;
-using ValvaLor.Shared.Contracts.Api.Models;
-using ValvaLor.Shared.Contracts.Api.Requests;
-using ValvaLor.Shared.Contracts.Api.Responses;
-using ValvaLor.Shared.Contracts.Api.Services;
+using ValvaLor.Api.Models;
+using ValvaLor.Api.Requests;
+using ValvaLor.Api.Responses;
+using ValvaLor.Api.Interfaces.Services;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;

@@ -1,7 +1,9 @@
-using System.Net;
-using System.Collections.Generic;
 using ValvaLor.Shared.Contracts.Api.Models;
 using ValvaLor.Shared.Contracts.Api.Responses;
+using System.Net;
+using System.Collections.Generic;
+using ValvaLor.Api.Models;
+using ValvaLor.Api.Responses;
 
 namespace ValvaLor.Core.Models.Transfers {
     /// <summary>

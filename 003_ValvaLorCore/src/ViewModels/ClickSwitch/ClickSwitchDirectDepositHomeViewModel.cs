@@ -1,3 +1,4 @@
+using ValvaLor.Shared.Contracts.Api.Models;
 using System;
 using System.Linq;
 using System.Threading.Tasks;
@@ -5,10 +6,10 @@ using Acr.UserDialogs;
 using ValvaLor.Core.Models;
 using MvvmCross.Commands;
 using System.Collections.Generic;
-using ValvaLor.Shared.Contracts.Api.Models;
-using ValvaLor.Shared.Contracts.Api.Services;
-using ValvaLor.Shared.Contracts.Api.Requests;
-using ValvaLor.Shared.Contracts.Api.Responses;
+using ValvaLor.Api.Models;
+using ValvaLor.Api.Interfaces.Services;
+using ValvaLor.Api.Requests;
+using ValvaLor.Api.Responses;
 using Priority = ValvaLor.Shared.Contracts.Api.Models.Priority;
 
 namespace ValvaLor.Core.ViewModels.ClickSwitch

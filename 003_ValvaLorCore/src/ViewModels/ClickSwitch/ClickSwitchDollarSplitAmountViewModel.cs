@@ -1,10 +1,11 @@
+using ValvaLor.Shared.Contracts.Api.Models;
 using ValvaLor.Core.Models;
 using ValvaLor.Core.Services;
 using ValvaLor.Core.Utils;
 using ValvaLor.Core.ViewModels.ClickSwitch;
 using ValvaLor.Core.ViewModels.Shared;
-using ValvaLor.Shared.Contracts.Api.Models;
-using ValvaLor.Shared.Contracts.Api.Services;
+using ValvaLor.Api.Models;
+using ValvaLor.Api.Interfaces.Services;
 using MvvmCross.Commands;
 using System;
 using System.Collections.Generic;
@@ -176,7 +177,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
             get => new MvxAsyncCommand(async () =>
             {
                 SessionInfo.DirectDepositStepId = 5;
-                var depositAccounts = new List<IDepositAccount>();
+                var depositAccounts = new List<DepositAccount>();
 
                 // With no remainder account chosen, nothing is sent or navigated.
                 var overflowAccount = SelectedAccounts.FirstOrDefault(x => x.IsSelected);
@@ -258,7 +259,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
             SessionInfo = parameter.directDepositData;
         }
 
-        private void AddSplit(bool isOverflow, SplitAccountModel account, List<IDepositAccount> depositAccounts)
+        private void AddSplit(bool isOverflow, SplitAccountModel account, List<DepositAccount> depositAccounts)
         {
             // Type's text must parse as an integer index into _accountTypeValues. Otherwise the
             // account is left out of depositAccounts without notice.

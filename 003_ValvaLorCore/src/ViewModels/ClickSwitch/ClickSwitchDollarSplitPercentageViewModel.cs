@@ -1,10 +1,11 @@
+using ValvaLor.Shared.Contracts.Api.Models;
 using MvvmCross.Commands;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using ValvaLor.Core.ViewModels.Dashboard;
-using ValvaLor.Shared.Contracts.Api.Models;
-using ValvaLor.Shared.Contracts.Api.Services;
+using ValvaLor.Api.Models;
+using ValvaLor.Api.Interfaces.Services;
 using ValvaLor.Core.Models.ClickSwitch;
 using ValvaLor.Core.Utils;
 using ValvaLor.Core.Helpers;
@@ -123,7 +124,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
              {
                  SessionInfo.DirectDepositStepId = 5; //set to completed
 
-                 List<IDepositAccount> depositAccounts = new List<IDepositAccount>();
+                 List<DepositAccount> depositAccounts = new List<DepositAccount>();
 
                  SplitAccountModel quickSplitAccount = null;
                  var isQuickSplit = true;

@@ -1,5 +1,5 @@
 using ValvaLor.Interfaces.Services;
-using ValvaLor.Shared.Contracts.Api.Models;
+using ValvaLor.Api.Models;
 using Acr.UserDialogs;
 using MvvmCross.Commands;
 using Xamarin.Forms;

@@ -1,9 +1,10 @@
+using ValvaLor.Shared.Contracts.Api.Models;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Acr.UserDialogs;
-using ValvaLor.Shared.Contracts.Api.Models;
-using ValvaLor.Shared.Contracts.Api.Services;
+using ValvaLor.Api.Models;
+using ValvaLor.Api.Interfaces.Services;
 using MvvmCross.Commands;
 using MvvmCross.ViewModels;
 using ValvaLor.Core.Models;

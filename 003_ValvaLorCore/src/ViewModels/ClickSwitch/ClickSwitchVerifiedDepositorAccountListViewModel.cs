@@ -1,3 +1,4 @@
+using ValvaLor.Shared.Contracts.Api.Models;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,9 +9,9 @@ using ValvaLor.Core.Models;
 using ValvaLor.Core.Models.ClickSwitch;
 using ValvaLor.Core.Services;
 using ValvaLor.Core.ViewModels.Shared;
-using ValvaLor.Shared.Contracts.Api.Models;
-using ValvaLor.Shared.Contracts.Api.Responses;
-using ValvaLor.Shared.Contracts.Api.Services;
+using ValvaLor.Api.Models;
+using ValvaLor.Api.Responses;
+using ValvaLor.Api.Interfaces.Services;
 using MvvmCross.Commands;
 using Xamarin.Forms;
 using ValvaLor.Core.ViewModels.Cells.Accounts;
@@ -197,7 +198,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
         public IMvxAsyncCommand QuickSplitCommand => new MvxAsyncCommand(async () =>
         {
             // pass in the most up to date depositor session info and gets the most up to date version of it
-            await NavigationService.Navigate<QuickSplitViewModel, IDirectDepositData, IDepositAccount>(SessionInfo);
+            await NavigationService.Navigate<QuickSplitViewModel, IDirectDepositData, DepositAccount>(SessionInfo);
             await LoadAccounts();
             foreach (var account in SelectedAccounts)
             {
@@ -319,7 +320,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
                     if (depositSplitSelection != null && depositSplitSelection.SupportsRemainder)
                     {
 
-                        List<IDepositAccount> depositAccounts = new List<IDepositAccount>();
+                        List<DepositAccount> depositAccounts = new List<DepositAccount>();
                         var depositAccount = new DepositAccountModel()
                         {
                             AccountId = (int)SelectedAccount.Id,
@@ -334,7 +335,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
                     }
                     else if (depositSplitSelection != null && depositSplitSelection.SupportsPercentage)
                     {
-                        List<IDepositAccount> depositAccounts = new List<IDepositAccount>();
+                        List<DepositAccount> depositAccounts = new List<DepositAccount>();
                         // One account at 100 percent takes the whole paycheck.
                         var depositAccount = new DepositAccountModel()
                         {
@@ -363,7 +364,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
                 {
                     SessionInfo.DirectDepositStepId = 4;
 
-                    List<IDepositAccount> depositAccounts = new List<IDepositAccount>();
+                    List<DepositAccount> depositAccounts = new List<DepositAccount>();
                     var depositAccount = new DepositAccountModel
                     {
                         AccountId = (int)SelectedAccount.Id,

@@ -1,8 +1,8 @@
 using Acr.UserDialogs;
 using ValvaLor.Core.Interfaces.Services;
 using ValvaLor.Core.ViewModels.Dashboard;
-using ValvaLor.Shared.Contracts.Api.Models;
-using ValvaLor.Shared.Contracts.Api.Services;
+using ValvaLor.Api.Models;
+using ValvaLor.Api.Interfaces.Services;
 using MvvmCross.Commands;
 using System;
 

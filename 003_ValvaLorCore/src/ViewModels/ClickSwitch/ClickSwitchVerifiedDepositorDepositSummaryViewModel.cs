@@ -1,3 +1,4 @@
+using ValvaLor.Shared.Contracts.Api.Models;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -5,9 +6,9 @@ using Acr.UserDialogs;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.Services;
 using ValvaLor.Core.Models.ClickSwitch;
-using ValvaLor.Shared.Contracts.Api.Models;
-using ValvaLor.Shared.Contracts.Api.Responses;
-using ValvaLor.Shared.Contracts.Api.Services;
+using ValvaLor.Api.Models;
+using ValvaLor.Api.Responses;
+using ValvaLor.Api.Interfaces.Services;
 using MvvmCross.Commands;
 using Newtonsoft.Json;
 using Xamarin.Forms;
@@ -36,7 +37,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
         string _accountDetails;
         List<IFormField> _formFieldsList;
         IDirectDepositData _sessionInfo;
-        List<IDepositAccount> _splitDepositAccounts;
+        List<DepositAccount> _splitDepositAccounts;
         List<IAccount> _selectedAccounts;
 
         protected override string CaptureId
@@ -219,7 +220,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
             }
         }
 
-        public List<IDepositAccount> SplitDepositAccounts
+        public List<DepositAccount> SplitDepositAccounts
         {
             get => _splitDepositAccounts;
             private set => SetProperty(ref _splitDepositAccounts, value);
@@ -426,7 +427,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
             }
 
             // Stays empty when the session has no deposit accounts, so bindings never see null.
-            SplitDepositAccounts = new List<IDepositAccount>();
+            SplitDepositAccounts = new List<DepositAccount>();
 
             if (SessionInfo?.DepositAccounts != null)
             {

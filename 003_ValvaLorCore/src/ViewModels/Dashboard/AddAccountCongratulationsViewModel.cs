@@ -1,9 +1,10 @@
-using Acr.UserDialogs;
-using ValvaLor.Shared.Contracts.Api.Enums;
-using ValvaLor.Shared.Contracts.Api.Models;
 using ValvaLor.Shared.Contracts.Api.Requests;
-using ValvaLor.Shared.Contracts.Api.Responses;
-using ValvaLor.Shared.Contracts.Api.Services;
+using Acr.UserDialogs;
+using ValvaLor.Api.Enums;
+using ValvaLor.Api.Models;
+using ValvaLor.Api.Requests;
+using ValvaLor.Api.Responses;
+using ValvaLor.Api.Interfaces.Services;
 using MvvmCross.Commands;
 using MvvmCross.Navigation;
 using System;

@@ -1,7 +1,8 @@
-using ValvaLor.Core.Validations;
-using ValvaLor.Shared.Contracts.Api.Models;
 using ValvaLor.Shared.Contracts.Api.Requests;
-using ValvaLor.Shared.Contracts.Api.Services;
+using ValvaLor.Core.Validations;
+using ValvaLor.Api.Models;
+using ValvaLor.Api.Requests;
+using ValvaLor.Api.Interfaces.Services;
 using MvvmCross.Commands;
 using MvvmCross.Navigation;
 using MvvmCross.Plugin.Messenger;

@@ -1,7 +1,7 @@
 using ValvaLor.Core.Validations;
-using ValvaLor.Shared.Contracts.Api.Models;
-using ValvaLor.Shared.Contracts.Api.Requests;
-using ValvaLor.Shared.Contracts.Api.Services;
+using ValvaLor.Api.Models;
+using ValvaLor.Api.Requests;
+using ValvaLor.Api.Interfaces.Services;
 using MvvmCross.Plugin.Messenger;
 using MvvmCross.Navigation;
 using MvvmCross.Commands;

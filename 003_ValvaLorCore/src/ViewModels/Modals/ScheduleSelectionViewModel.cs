@@ -1,3 +1,4 @@
+using ValvaLor.Shared.Contracts.Api.Responses;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -6,11 +7,11 @@ using MvvmCross.Commands;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Models.Modals;
 using ValvaLor.Core.ViewModels.MoveMoney;
-using ValvaLor.Shared.Contracts.Api.Services;
+using ValvaLor.Api.Interfaces.Services;
 using Acr.UserDialogs;
 using System.Threading;
-using ValvaLor.Shared.Contracts.Api.Models;
-using ValvaLor.Shared.Contracts.Api.Responses;
+using ValvaLor.Api.Models;
+using ValvaLor.Api.Responses;
 using ValvaLor.Shared.Contracts.Data;
 
 namespace ValvaLor.Core.ViewModels.Modals

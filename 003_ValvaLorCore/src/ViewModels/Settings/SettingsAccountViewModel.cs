@@ -1,3 +1,4 @@
+using ValvaLor.Shared.Contracts.Api.Requests;
 using System.Threading.Tasks;
 using MvvmCross;
 using MvvmCross.Commands;
@@ -7,11 +8,11 @@ using ValvaLor.Core.ViewModels.Shared;
 using ValvaLor.Shared.Api;
 using ValvaLor.Shared.Api.Services;
 using ValvaLor.Shared.Contracts.Api;
-using ValvaLor.Shared.Contracts.Api.Models;
+using ValvaLor.Api.Models;
 using ValvaLor.Shared.Contracts.Api.Paths;
-using ValvaLor.Shared.Contracts.Api.Requests;
-using ValvaLor.Shared.Contracts.Api.Responses;
-using ValvaLor.Shared.Contracts.Api.Services;
+using ValvaLor.Api.Requests;
+using ValvaLor.Api.Responses;
+using ValvaLor.Api.Interfaces.Services;
 
 namespace ValvaLor.Core.ViewModels.Settings
 {

@@ -1,3 +1,4 @@
+using ValvaLor.Shared.Contracts.Api.Models;
 using SkiaSharp;
 using System;
 using System.Collections.Generic;
@@ -9,8 +10,8 @@ using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.Services;
 using ValvaLor.Core.Models;
 using ValvaLor.Core.Models.Transactions;
-using ValvaLor.Shared.Contracts.Api.Services;
-using ValvaLor.Shared.Contracts.Api.Models;
+using ValvaLor.Api.Interfaces.Services;
+using ValvaLor.Api.Models;
 using Entry = ValvaLor.Core.Controls.Chart.Entry;
 
 namespace ValvaLor.Core.ViewModels.Transactions

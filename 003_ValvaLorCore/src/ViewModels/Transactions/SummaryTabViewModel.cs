@@ -1,3 +1,4 @@
+using ValvaLor.Shared.Contracts.Api.Models;
 using System;
 using System.Collections.Generic;
 using System.Net;
@@ -6,13 +7,13 @@ using Acr.UserDialogs;
 using ValvaLor.Core.Controls;
 using ValvaLor.Core.ViewModels.Home;
 using ValvaLor.Core.ViewModels.Perks;
-using ValvaLor.Shared.Contracts.Api.Models;
-using ValvaLor.Shared.Contracts.Api.Responses;
-using ValvaLor.Shared.Contracts.Api.Services;
+using ValvaLor.Api.Models;
+using ValvaLor.Api.Responses;
+using ValvaLor.Api.Interfaces.Services;
 using MvvmCross.Commands;
 using MvvmCross.ViewModels;
 using ValvaLor.Core.Models.Transactions;
-using ValvaLor.Shared.Contracts.Api.Requests;
+using ValvaLor.Api.Requests;
 using ValvaLor.Shared.Contracts.Api.Extensions;
 using static ValvaLor.Core.Helpers.ViewExtensions;
 
@@ -30,7 +31,7 @@ namespace ValvaLor.Core.ViewModels.Transactions
         private readonly IAccountStateModel _accountStateModel;
         private readonly IUserDialogs _userDialogs;
 
-        IPersonPerkResponse _perkResponse;
+        PersonPerkResponse _perkResponse;
         MvxNotifyTask _summaryTask;
         public MvxNotifyTask SummaryTask
         {

@@ -1,5 +1,5 @@
 using Xamarin.Forms;
-using ValvaLor.Shared.Contracts.Api.Models;
+using ValvaLor.Api.Models;
 using ValvaLor.Core.ViewModels.Settings;
 
 namespace ValvaLor.Core.Views.Settings

@@ -1,7 +1,8 @@
+using ValvaLor.Shared.Contracts.Api.Requests;
 using ValvaLor.Core.Models;
 using ValvaLor.Core.Models.Money.ManageAccounts;
-using ValvaLor.Shared.Contracts.Api.Requests;
-using ValvaLor.Shared.Contracts.Api.Services;
+using ValvaLor.Api.Requests;
+using ValvaLor.Api.Interfaces.Services;
 using MvvmCross.Commands;
 using MvvmCross.Navigation;
 using System;

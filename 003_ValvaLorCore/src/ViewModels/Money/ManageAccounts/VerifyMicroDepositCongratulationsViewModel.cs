@@ -1,8 +1,9 @@
+using ValvaLor.Shared.Contracts.Api.Models;
 using MvvmCross.Commands;
 using MvvmCross.Navigation;
 using ValvaLor.Core.ViewModels.Modals;
-using ValvaLor.Shared.Contracts.Api.Models;
-using ValvaLor.Shared.Contracts.Api.Services;
+using ValvaLor.Api.Models;
+using ValvaLor.Api.Interfaces.Services;
 using MvvmCross.Presenters.Hints;
 using System;
 using MvvmCross.Base;

@@ -1,7 +1,7 @@
 using System.Diagnostics.Contracts;
 using ValvaLor.Core.Models;
-using ValvaLor.Shared.Contracts.Api.Models;
-using ValvaLor.Shared.Contracts.Api.Services;
+using ValvaLor.Api.Models;
+using ValvaLor.Api.Interfaces.Services;
 using MvvmCross.Commands;
 using MvvmCross.Navigation;
 

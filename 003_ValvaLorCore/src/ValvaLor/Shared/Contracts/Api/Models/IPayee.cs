@@ -1,0 +1,15 @@
+using ValvaLor.Api.Models;
+using ValvaLor.Core.Models.Money;
+using ValvaLor.Shared.Api.Models;
+
+namespace ValvaLor.Shared.Contracts.Api.Models
+{
+    /// <summary>
+    /// What PayeeModel holds, as the screens read it.
+    /// </summary>
+    public interface IPayee
+    {
+        Address MailingAddress { get; set; }
+        RecurringPayment RecurringPayment { get; set; }
+    }
+}

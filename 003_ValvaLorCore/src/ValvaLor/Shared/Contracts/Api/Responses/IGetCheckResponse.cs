@@ -1,0 +1,19 @@
+using System;
+using ValvaLor.Api.Responses;
+using ValvaLor.Core.Responses;
+
+namespace ValvaLor.Shared.Contracts.Api.Responses
+{
+    /// <summary>
+    /// What GetCheckResponse holds, as the screens read it.
+    /// </summary>
+    public interface IGetCheckResponse
+    {
+        string Number { get; set; }
+        DateTime Date { get; set; }
+        decimal Amount { get; set; }
+        byte[] FrontImage { get; set; }
+        byte[] BackImage { get; set; }
+        string MimeType { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+using ValvaLor.Api.Models;
+using ValvaLor.Api.Responses;
+using ValvaLor.Core.Responses;
+
+namespace ValvaLor.Shared.Contracts.Api.Responses
+{
+    /// <summary>
+    /// What SecurityQuestionsResponse holds, as the screens read it.
+    /// </summary>
+    public interface ISecurityQuestionsResponse
+    {
+        IEnumerable<ISecurityQuestionDetail> Questions { get; set; }
+    }
+}
