@@ -1,7 +1,7 @@
 using ValvaLor.Shared.Contracts.Api.Requests;
 using ValvaLor.Api.Requests;
 
-namespace ValvaLor.Core.Requests
+namespace ValvaLor.Api.Requests
 {
     public class UpdateAddressesRequest : IUpdateAddressesRequest
     {
