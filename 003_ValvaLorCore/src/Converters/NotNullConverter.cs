@@ -1,0 +1,16 @@
+using System;
+using System.Globalization;
+using Xamarin.Forms;
+
+namespace ValvaLor.Core.Converters
+{
+    /// <summary>
+    /// True for any value that is not null.
+    /// </summary>
+    public class NotNullConverter : IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture) => value != null;
+
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture) => throw new NotSupportedException();
+    }
+}
