@@ -58,11 +58,9 @@ namespace ValvaLor.Core.ViewModels.Login
 
             _loginState.Trigger(LoginTrigger.Logout, (data) =>
             {
-                // Untrusts the device and sets the forget flag on the same data passed to the
-                // Logout trigger, so the logout flow sees both.
-                data.UntrustDevice().SetForgetDevice(true);
-
-                return Task.FromResult(data);
+                // Untrusts the device and sets the forget flag on the data passed to the Logout
+                // trigger, so the logout flow sees both.
+                return Task.FromResult(data.UntrustDevice(true).SetForgetDevice(true));
             }, "ForgetDeviceCommand");
         }));
     }
