@@ -74,6 +74,8 @@ namespace ValvaLor.Core.ViewModels.Money.ManagePaymentStatus
             if (parameter is SelectableAccount selectable)
             {
                 _account = selectable.StatementAccountModel;
+                // Prepare may come more than once with the same account holder; one handler is kept.
+                selectable.PropertyChanged -= SelectedAccountChanged;
                 selectable.PropertyChanged += SelectedAccountChanged;
             }
         }
