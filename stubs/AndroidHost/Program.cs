@@ -1,0 +1,191 @@
+// The launcher of the app on this machine: Android's part (Launcher), the screen as text (Screen) and the
+// user's input, one line at a time from stdin, so a file piped in runs a job.
+//   tap <n|text>            tap an element (a bare number or text does the same)
+//   type <n|text> = <text>  type into an entry (or choose a picker option, set a date); type <text>: the first entry
+//   back                    the back key;  open <url>  a link for the app;  home / resume
+//   wait [ms]               let the app work;  show  show the screen again;  quit
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using Android.App;
+using Android.Content;
+using Xamarin.Forms.Internals;
+using Xamarin.Forms.Platform.Android;
+
+namespace AndroidHost
+{
+    public static class Program
+    {
+        static UiLoop ui;
+        static Launcher launcher;
+        static Screen screen;
+        static readonly Dictionary<string, string> outsideExtras = new Dictionary<string, string>();
+        static string outsideData;
+        static readonly System.Runtime.CompilerServices.ConditionalWeakTable<PromptArguments, string> prompted = new System.Runtime.CompilerServices.ConditionalWeakTable<PromptArguments, string>();
+        static int quietMs = int.TryParse(Environment.GetEnvironmentVariable("VALVALOR_IDLE_MS"), out var q) ? q : 600;
+
+        public static int Main(string[] args) => Run(Assembly.Load("ValvaLor.Cobalt.Droid"), Console.In, Console.Out);
+
+        public static int Run(Assembly app, System.IO.TextReader input, System.IO.TextWriter output)
+        {
+            ui = new UiLoop { Crashed = e => output.WriteLine($"!! {e.GetType().Name}: {e.Message}\n{e.StackTrace}") };
+            launcher = new Launcher(app);
+            Activity.RequestPosted += _ => ui.Post(__ => launcher.ProcessRequests(), null);
+            string problem = null;
+            ui.Run(() => problem = launcher.Start());
+            if (problem != null) { output.WriteLine(problem); return 1; }
+            Settle();
+            output.Write(Show());
+            string line;
+            while (!launcher.Ended && (line = input.ReadLine()) != null)
+            {
+                line = line.Trim();
+                if (line.Length == 0 || line.StartsWith("#")) continue;
+                output.WriteLine("> " + line);
+                var verb = line.Split(' ')[0].ToLowerInvariant();
+                var rest = line.Substring(verb.Length).Trim();
+                if (verb == "quit" || verb == "exit") break;
+                if (verb == "wait") { Thread.Sleep(int.TryParse(rest, out var ms) ? ms : 1000); Settle(); output.Write(Show()); continue; }
+                string said = null;
+                ui.Run(() => said = Do(verb, rest, line));
+                if (said != null) output.WriteLine(said);
+                Settle();
+                if (!launcher.Ended) output.Write(Show());
+            }
+            if (launcher.Ended) output.WriteLine("(the app has finished)");
+            return 0;
+        }
+
+        static void Settle() => ui.WaitIdle(quietMs, 30000, () => PopupManager.IsBusy && PopupManager.Pending.Count == 0);
+
+        static string Show()
+        {
+            string text = null;
+            ui.Run(() =>
+            {
+                launcher.ProcessRequests();
+                Platform.Refresh();
+                screen = new Screen();
+                if (launcher.InBackground) { text = "(the app is in the background: 'resume' to open it)\n"; return; }
+                if (launcher.Outside != null) Outside(screen, launcher.Outside);
+                else
+                {
+                    var popup = PopupManager.Pending.LastOrDefault();
+                    if (launcher.Top is FormsAppCompatActivity) screen.Page();
+                    else screen.Dialog($"activity {launcher.Top?.GetType().Name}", null, new (string, Action)[0]);
+                    if (popup != null) { Popup(screen, popup); }
+                    if (PopupManager.IsBusy) screen.Dialog("Please wait…", null, new (string, Action)[0]);
+                }
+                text = screen.ToString();
+            });
+            return "\n" + text;
+        }
+
+        static void Popup(Screen s, object popup)
+        {
+            switch (popup)
+            {
+                case AlertArguments a:
+                    var buttons = new List<(string, Action)>();
+                    if (a.Accept != null) buttons.Add((a.Accept, () => PopupManager.Close(a, true)));
+                    if (a.Cancel != null) buttons.Add((a.Cancel, () => PopupManager.Close(a, false)));
+                    s.Dialog(a.Title, a.Message, buttons);
+                    break;
+                case ActionSheetArguments sheet:
+                    var options = sheet.Buttons.Where(b => b != null).Select(b => (b, (Action)(() => PopupManager.Close(sheet, b)))).ToList();
+                    if (sheet.Destruction != null) options.Add((sheet.Destruction, () => PopupManager.Close(sheet, sheet.Destruction)));
+                    if (sheet.Cancel != null) options.Add((sheet.Cancel, () => PopupManager.Close(sheet, sheet.Cancel)));
+                    s.Dialog(sheet.Title, null, options);
+                    break;
+                case PromptArguments p:
+                    if (!prompted.TryGetValue(p, out var typed)) typed = p.InitialValue;
+                    s.Dialog(p.Title, p.Message, new (string, Action)[] { (p.Accept ?? "OK", () => PopupManager.Close(p, typed)), (p.Cancel ?? "Cancel", () => PopupManager.Close(p, null)) },
+                        ($"entry \"{p.Placeholder}\": {typed}", (Action<string>)(t => prompted.AddOrUpdate(p, t))));
+                    break;
+            }
+        }
+
+        // An outside app the app opened (a browser, the dialer, a picker, a camera...): the user answers
+        // it, with a data Uri and extras where it returns something, then goes back to the app.
+        static void Outside(Screen s, ActivityRequest request)
+        {
+            var intent = request.Intent;
+            var what = intent?.Component?.ClassName ?? intent?.Action switch
+            {
+                Intent.ActionView => "Browser",
+                Intent.ActionDial or Intent.ActionCall => "Phone",
+                Intent.ActionPick => "Picker",
+                Intent.ActionGetContent or Intent.ActionOpenDocument => "Files",
+                Intent.ActionSend or Intent.ActionSendto or Intent.ActionChooser => "Share",
+                var other => other ?? "Outside app"
+            };
+            var extras = intent?.Extras?.KeySet().Select(k => $"{k}={intent.Extras.Get(k)}");
+            var shows = string.Join("  ", new[] { intent?.DataString, intent?.Type, extras == null ? null : string.Join(", ", extras) }.Where(x => !string.IsNullOrEmpty(x)));
+            var buttons = new List<(string, Action)>();
+            if (request.Kind == ActivityRequestKind.StartForResult)
+                buttons.Add(("Done", () =>
+                {
+                    var data = new Intent();
+                    if (outsideData != null) data.SetData(Android.Net.Uri.Parse(outsideData));
+                    foreach (var kv in outsideExtras) data.PutExtra(kv.Key, kv.Value);
+                    outsideData = null; outsideExtras.Clear();
+                    launcher.ReturnFromOutside(Result.Ok, data);
+                }));
+            buttons.Add((request.Kind == ActivityRequestKind.StartForResult ? "Cancel" : "Back to the app", () => { outsideData = null; outsideExtras.Clear(); launcher.ReturnFromOutside(Result.Canceled, null); }));
+            s.Dialog($"{what} (outside the app)", shows, buttons,
+                request.Kind == ActivityRequestKind.StartForResult ? ($"answer: {outsideData} {string.Join(" ", outsideExtras.Select(kv => kv.Key + "=" + kv.Value))}  (type a Uri, or name=value for an extra)",
+                    (Action<string>)(t => { var i = t.IndexOf('='); if (i > 0 && !t.Contains("://")) outsideExtras[t.Substring(0, i).Trim()] = t.Substring(i + 1).Trim(); else outsideData = t; })) : null);
+        }
+
+        static Item Find(string target)
+        {
+            var items = screen?.Items ?? new Item[0];
+            if (int.TryParse(target, out var n)) return n >= 1 && n <= items.Count ? items[n - 1] : null;
+            string Bare(string s) => s.Trim('(', ')', '<', '>', '›', ' ', '*');
+            return items.FirstOrDefault(i => string.Equals(Bare(i.Text), target, StringComparison.OrdinalIgnoreCase))
+                ?? items.FirstOrDefault(i => i.Text.IndexOf(target, StringComparison.OrdinalIgnoreCase) >= 0);
+        }
+
+        static string Do(string verb, string rest, string line)
+        {
+            switch (verb)
+            {
+                case "back": launcher.Back(); return null;
+                case "show": return null;
+                case "home": launcher.Top?.MoveTaskToBack(true); return null;
+                case "resume": launcher.Reopen(); return null;
+                case "open": launcher.OpenLink(rest); return null;
+                case "type":
+                    string target, value;
+                    var eq = rest.IndexOf(" = ", StringComparison.Ordinal);
+                    if (eq >= 0) { target = rest.Substring(0, eq).Trim(); value = rest.Substring(eq + 3); }
+                    else
+                    {
+                        var sp = rest.IndexOf(' ');
+                        var first = sp < 0 ? rest : rest.Substring(0, sp);
+                        if (int.TryParse(first, out _)) { target = first; value = sp < 0 ? "" : rest.Substring(sp + 1); }
+                        else { target = null; value = rest; }
+                    }
+                    var field = target == null ? screen.Items.FirstOrDefault(i => i.Type != null) : Find(target);
+                    if (field?.Type == null) return $"(nothing to type into: {target})";
+                    field.Type(value);
+                    return null;
+                case "tap":
+                    return Tap(rest);
+                default:
+                    return Tap(line);
+            }
+        }
+
+        static string Tap(string target)
+        {
+            var item = Find(target);
+            if (item == null) return $"(no such element: {target})";
+            if (item.Tap == null) return $"(nothing happens when {item.Text} is tapped)";
+            item.Tap();
+            return null;
+        }
+    }
+}

@@ -1,0 +1,96 @@
+// Stand-in for Xamarin.Forms.Platform.Android.Platform: the headless screen draws nothing, so in place of
+// the renderers' attach/detach it enables the pages shown and sends them Appearing/Disappearing as they come
+// and go (the main page, through NavigationPage/TabbedPage/FlyoutPage/CarouselPage, and the modal stack).
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Threading;
+
+namespace Xamarin.Forms.Platform.Android
+{
+    public partial class Platform
+    {
+        static List<Page> shown = new List<Page>();
+        static readonly HashSet<object> watched = new HashSet<object>();
+        static SynchronizationContext ui;
+        static int queued;
+
+        public static Application Application { get; private set; }
+        // Raised on the UI thread after the pages shown changed.
+        public static event Action Changed;
+
+        internal static void Load(Application application)
+        {
+            Application = application;
+            ui = SynchronizationContext.Current;
+            Watch(application);
+            application.ModalPushed += (s, e) => Queue();
+            application.ModalPopped += (s, e) => Queue();
+            application.DescendantAdded += (s, e) => Queue();
+            application.DescendantRemoved += (s, e) => Queue();
+        }
+
+        static void Watch(INotifyPropertyChanged element)
+        {
+            if (!watched.Add(element)) return;
+            element.PropertyChanged += (s, e) =>
+            {
+                if (e.PropertyName == nameof(Application.MainPage) || e.PropertyName == nameof(NavigationPage.CurrentPage)
+                    || e.PropertyName == nameof(FlyoutPage.IsPresented) || e.PropertyName == nameof(FlyoutPage.Detail))
+                    Queue();
+            };
+        }
+
+        static void Queue()
+        {
+            if (ui == null) { Refresh(); return; }
+            if (Interlocked.Exchange(ref queued, 1) == 0)
+                ui.Post(_ => { queued = 0; Refresh(); }, null);
+        }
+
+        // The page on top (the last modal page, else the main page).
+        public static Page TopPage
+        {
+            get
+            {
+                var main = Application?.MainPage;
+                var modals = main?.Navigation.ModalStack;
+                return modals != null && modals.Count > 0 ? modals[modals.Count - 1] : main;
+            }
+        }
+
+        // The pages shown, from the top page down through its containers to the page in front.
+        public static IReadOnlyList<Page> ShownPages()
+        {
+            var list = new List<Page>();
+            for (var page = TopPage; page != null && !list.Contains(page);)
+            {
+                list.Add(page);
+                switch (page)
+                {
+                    case FlyoutPage f: page = f.IsPresented ? f.Flyout : f.Detail; break;
+                    case IPageContainer<Page> c: page = c.CurrentPage; break;
+                    default: page = null; break;
+                }
+            }
+            return list;
+        }
+
+        public static void Refresh()
+        {
+            var now = ShownPages().ToList();
+            foreach (var page in Enumerable.Reverse(shown).Where(p => !now.Contains(p)).ToList())
+                ((IPageController)page).SendDisappearing();
+            foreach (var page in now)
+            {
+                Watch(page);
+                page.IsPlatformEnabled = true;
+            }
+            shown = now;
+            if (now.Count > 0) ((IPageController)now[0]).SendAppearing();
+            foreach (var page in now) ((IPageController)page).SendAppearing();
+            Changed?.Invoke();
+        }
+    }
+}
