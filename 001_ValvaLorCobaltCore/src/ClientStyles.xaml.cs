@@ -5,7 +5,6 @@ using Xamarin.Forms.Xaml;
 
 namespace ValvaLor.Cobalt.Core
 {
-    [XamlFilePath("ClientStyles.xaml")]
     public partial class ClientStyles : ResourceDictionary
     {
         public ClientStyles()
