@@ -5,48 +5,52 @@ using System.Threading.Tasks;
 using ValvaLor.Api.Models;
 using ValvaLor.Api.Responses;
 using ValvaLor.Core.Helpers;
+using ValvaLor.Core.ViewModels.Cells.Money;
 
 namespace ValvaLor.Core.ViewModels.Modals
 {
     /// <summary>
-    /// Popup with the routing number (of the first checking account) and each account's number to
-    /// copy, from the accounts its caller loaded.
+    /// Shows the routing number of the primary checking account and the number of every checking
+    /// and savings account, each of which can be copied; a copy is logged.
     /// </summary>
     public class RoutingAndAccountNumberViewModel : BaseViewModel<AccountsResponse>
     {
-        private Account _account;
-        private IList<Account> _accounts;
+        protected override string CaptureId => string.Empty;
 
-        protected override string CaptureId => "routingAndAccountNumber.view";
-
-        public Account Account
+        public RoutingAndAccountNumberViewModel() : base(null, false)
         {
-            get => _account;
-            set => SetProperty(ref _account, value);
         }
 
-        public IList<Account> Accounts
-        {
-            get => _accounts;
-            set => SetProperty(ref _accounts, value);
-        }
+        public Account Account { get; private set; }
 
-        public string AccountNumberDesc => GetText(Accounts?.Count > 1 ? "AccountNumbersLabel" : "AccountNumberLabel");
+        public IList<TransferMoneyCellViewModel> Accounts { get; private set; } = new List<TransferMoneyCellViewModel>();
 
-        public Func<string, Task> CopyPerformed => logValue =>
+        public string AccountNumberDesc => GetText(nameof(AccountNumberDesc));
+
+        public string CopyRoutingLogText => "routingAndAccountNumber.copyRouting";
+
+        public string CopyAccountLogText => "routingAndAccountNumber.copyAccount";
+
+        public Func<string, Task> CopyPerformed => data =>
         {
-            LogCommand(logValue, null, FunctionalLoggingEventType.clicked);
+            LogCommand(data, null, FunctionalLoggingEventType.clicked);
             return Task.CompletedTask;
         };
 
-        public string CopyAccountLogText => "routingAndAccountNumber.copyAccount";
-        public string CopyRoutingLogText => "routingAndAccountNumber.copyRouting";
-
         public override void Prepare(AccountsResponse parameter)
         {
-            Accounts = (parameter?.CheckingAccounts ?? Enumerable.Empty<Account>())
-                .Concat(parameter?.SavingsAccounts ?? Enumerable.Empty<Account>()).ToList();
-            Account = Accounts.FirstOrDefault();
+            var accounts = (parameter?.CheckingAccounts ?? Enumerable.Empty<Account>())
+                .Concat(parameter?.SavingsAccounts ?? Enumerable.Empty<Account>())
+                .ToList();
+
+            Account = parameter?.CheckingAccounts?.FirstOrDefault();
+            Accounts = accounts.Select(x => new TransferMoneyCellViewModel
+            {
+                Name = x.Name,
+                AccountNumber = x.AccountNumber,
+                Type = x.Type,
+                Status = x.Status
+            }).ToList();
         }
     }
 }
