@@ -3,8 +3,6 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using Acr.UserDialogs;
 using ValvaLor.Core.Helpers;
-using ValvaLor.Core.Models.Common;
-using ValvaLor.Shared.Api.Models;
 using ValvaLor.Api.Models;
 using ValvaLor.Api.Interfaces.Services;
 using MvvmCross.Commands;

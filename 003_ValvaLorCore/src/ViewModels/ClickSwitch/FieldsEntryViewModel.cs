@@ -5,7 +5,6 @@ using System.Text.RegularExpressions;
 using ValvaLor.Api.Enums.ClickSwitch;
 using ValvaLor.Api.Models.ClickSwitch;
 using ValvaLor.Core.Helpers;
-using ValvaLor.Core.Interfaces.Model;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Models.ClickSwitch;
 using ValvaLor.Core.ModelLayer;

@@ -1,12 +1,10 @@
 using System;
 using ValvaLor.Api.Models.ClickSwitch;
-using ValvaLor.Api.Services.ClickSwitch;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.ModelLayer;
 using Microsoft.Extensions.Configuration;
 using MvvmCross.Commands;
-using MvvmCross.Core.Navigation;
 using MvvmCross.ViewModels;
 
 namespace ValvaLor.Core.ViewModels.ClickSwitch

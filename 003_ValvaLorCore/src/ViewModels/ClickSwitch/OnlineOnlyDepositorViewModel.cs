@@ -9,10 +9,7 @@ using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Interfaces.Services;
 using ValvaLor.Core.ModelLayer;
 using ValvaLor.Core.Services;
-using MvvmCross.Base;
 using MvvmCross.Commands;
-using MvvmCross.Converters;
-using MvvmCross.Core.Navigation;
 using MvvmCross.ViewModels;
 
 namespace ValvaLor.Core.ViewModels.ClickSwitch

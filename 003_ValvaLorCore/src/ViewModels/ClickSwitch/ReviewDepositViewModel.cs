@@ -12,8 +12,6 @@ using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Interfaces.Services;
 using ValvaLor.Core.ModelLayer;
-using ValvaLor.Core.ViewModels.BillPay;
-using ValvaLor.Core.ViewModels.Global.Abstract;
 using MvvmCross.Commands;
 using Newtonsoft.Json.Linq;
 using Xamarin.Forms;

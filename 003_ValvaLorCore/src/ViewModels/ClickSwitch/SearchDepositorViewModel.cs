@@ -1,7 +1,5 @@
 using ValvaLor.Api.Constants;
 using ValvaLor.Api.Models.ClickSwitch;
-using ValvaLor.Core.Events;
-using ValvaLor.Core.Exceptions;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.ModelLayer;

@@ -8,8 +8,6 @@ using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.ModelLayer;
 using ValvaLor.Core.Models.ClickSwitch;
-using ValvaLor.Core.Resources.Strings;
-using ValvaLor.Core.ViewModels.Quickview;
 using MvvmCross.Commands;
 using Xamarin.Essentials;
 

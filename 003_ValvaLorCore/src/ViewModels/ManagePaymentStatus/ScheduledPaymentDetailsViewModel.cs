@@ -1,5 +1,4 @@
 using ValvaLor.Api.Enums;
-using ValvaLor.Core.Enums;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.ViewModels.Money.ManagePaymentStatus;
 using MvvmCross.Commands;
@@ -14,11 +13,7 @@ using ValvaLor.Core.Models;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration;
 using ValvaLor.Core.ViewModels.Modals;
-using ValvaLor.Core.ViewModels.Money.PaymentTransfer;
 using ValvaLor.Shared.Contracts.Data;
-using MvvmCross.Plugin.Messenger;
-using MvvmCross.Plugin.Messenger.Interfaces;
-using ValvaLor.Core.Services.API;
 using ValvaLor.Core.Models.Transactions;
 
 namespace ValvaLor.Core.ViewModels.ManagePaymentStatus

@@ -9,10 +9,8 @@ using MvvmCross.Navigation;
 using ValvaLor.Api.Enums;
 using ValvaLor.Api.Responses;
 using ValvaLor.Core.Interfaces.ModelLayer;
-using ValvaLor.Core.Interfaces.ServiceLayer;
 using ValvaLor.Core.Models.Money;
 using ValvaLor.Shared.Contracts.Data;
-using ValvaLor.Shared.Contracts.Workflow;
 using ValvaLor.Core.ViewModels.Money.MoveMoney;
 using ValvaLor.Core.ViewModels.Modals;
 

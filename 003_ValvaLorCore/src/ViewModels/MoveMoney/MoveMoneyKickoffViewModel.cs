@@ -16,7 +16,6 @@ using ValvaLor.Core.Models.Money;
 using ValvaLor.Core.ViewModels.Dashboard;
 using ValvaLor.Core.ViewModels.Modals;
 using ValvaLor.Core.ViewModels.Money;
-using ValvaLor.Core.ViewModels.Money.ExternalAccounts;
 using ValvaLor.Core.ViewModels.Money.ManageAccounts;
 using ValvaLor.Core.ViewModels.Money.ManagePaymentStatus;
 using ValvaLor.Core.ViewModels.Money.Money2Money;

@@ -9,7 +9,6 @@ using ValvaLor.Api.Responses;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.Services;
 using ValvaLor.Core.Models;
-using ValvaLor.Core.Extensions;
 using ValvaLor.Core.Models.Perks;
 using ValvaLor.Api.Interfaces.Services;
 using ValvaLor.Core.ViewModels.Perks.Modal;

@@ -1,5 +1,4 @@
 using ValvaLor.Api.Responses;
-using ValvaLor.Core.Exceptions;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.Models;
 using ValvaLor.Core.Interfaces.Services;

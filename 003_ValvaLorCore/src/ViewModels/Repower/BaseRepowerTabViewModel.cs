@@ -1,5 +1,4 @@
 using ValvaLor.Core.Controls;
-using ValvaLor.Core.Exceptions;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.Services;
 using ValvaLor.Core.Models.Repower;

@@ -1,7 +1,6 @@
 using System;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;
-using ValvaLor.Shared.Models;
 using ValvaLor.Shared.Contracts.Storage;
 using MvvmCross.Commands;
 

@@ -1,12 +1,10 @@
 using System;
 using ValvaLor.Api.Enums;
-using ValvaLor.Core.Base;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Models;
 using ValvaLor.Core.Models.Cards;
 using ValvaLor.Core.ViewModels.Modals;
-using ValvaLor.Core.ViewModels.Services;
 using MvvmCross.Commands;
 
 namespace ValvaLor.Core.ViewModels.Settings

@@ -1,12 +1,9 @@
 using System;
 using Acr.UserDialogs;
 using ValvaLor.Api.Responses;
-using ValvaLor.Core.Base;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Models;
-using ValvaLor.Core.ViewModels.Alert;
-using ValvaLor.Core.ViewModels.Auth;
 using MvvmCross.Commands;
 using MvvmCross.Logging;
 using MvvmCross.ViewModels;

@@ -12,7 +12,6 @@ using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Interfaces.StateMachines;
 using ValvaLor.Core.StateMachine;
-using ValvaLor.Core.ViewModels.Onboarding;
 using ValvaLor.Shared.Contracts.Storage;
 using Microsoft.AppCenter.Crashes;
 using Plugin.Fingerprint.Abstractions;

@@ -1,5 +1,4 @@
 using ValvaLor.Core.Helpers;
-using ValvaLor.Core.Models.Analytics;
 using MvvmCross.Commands;
 using MvvmCross.ViewModels;
 

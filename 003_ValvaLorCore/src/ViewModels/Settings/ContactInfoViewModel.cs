@@ -7,7 +7,6 @@ using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Interfaces.Services;
 using ValvaLor.Core.Models;
 using ValvaLor.Core.Models.Settings;
-using ValvaLor.Core.Safety;
 using ValvaLor.Core.Services;
 using ValvaLor.Core.Validations;
 using ValvaLor.Core.ViewModels.Cards;

@@ -1,14 +1,11 @@
 using ValvaLor.Api.Enums;
 using ValvaLor.Api.Models;
 using ValvaLor.Api.Responses;
-using ValvaLor.Core.Configuration;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Interfaces.Services;
 using ValvaLor.Core.Models;
-using ValvaLor.Core.Models.Common;
 using ValvaLor.Core.Models.Settings;
-using ValvaLor.Core.Resources;
 using ValvaLor.Core.ViewModels.Perks;
 using MvvmCross.Commands;
 using Newtonsoft.Json;

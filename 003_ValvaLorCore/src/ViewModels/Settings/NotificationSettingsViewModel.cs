@@ -1,4 +1,3 @@
-using ValvaLor.Core.Enums;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Interfaces.Services;

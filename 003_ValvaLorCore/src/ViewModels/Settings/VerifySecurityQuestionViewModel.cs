@@ -1,7 +1,6 @@
 using ValvaLor.Api.Requests;
 using ValvaLor.Api.Responses;
 using ValvaLor.Core.Behaviors;
-using ValvaLor.Core.Extensions;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Interfaces.Services;

@@ -3,11 +3,9 @@ using ValvaLor.Api.Enums;
 using ValvaLor.Api.Models;
 using ValvaLor.Api.Requests;
 using ValvaLor.Api.Responses;
-using ValvaLor.Core.Extensions;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Models.Cards;
-using ValvaLor.Core.Repositories;
 using MvvmCross.Commands;
 
 namespace ValvaLor.Core.ViewModels.SharedAccounts

@@ -5,7 +5,6 @@ using Acr.UserDialogs;
 using ValvaLor.Api.Enums;
 using ValvaLor.Api.Requests;
 using ValvaLor.Api.Responses;
-using ValvaLor.Core.Extensions;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.Services;
 using ValvaLor.Core.ViewModels.Dashboard;

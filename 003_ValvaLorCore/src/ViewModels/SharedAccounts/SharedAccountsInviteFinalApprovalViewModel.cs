@@ -3,14 +3,12 @@ using System.Net.Http;
 using ValvaLor.Api.Responses;
 using ValvaLor.Api.Models;
 using ValvaLor.Api.Requests;
-using ValvaLor.Core.Extensions;
 using MvvmCross.Commands;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.ViewModels.Dashboard;
 using ValvaLor.Api.Enums;
 using ValvaLor.Core.Models;
 using ValvaLor.Core.Interfaces.ModelLayer;
-using ValvaLor.Core.Services.Api;
 using static ValvaLor.Core.Services.Api.ConfigurationService;
 
 namespace ValvaLor.Core.ViewModels.SharedAccounts

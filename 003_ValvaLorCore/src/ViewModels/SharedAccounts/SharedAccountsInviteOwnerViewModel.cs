@@ -1,11 +1,9 @@
 using System;
 using System.Net.Http;
-using ValvaLor.Api.Clients.Interfaces;
 using ValvaLor.Api.Enums;
 using ValvaLor.Api.Models;
 using ValvaLor.Api.Requests;
 using ValvaLor.Api.Responses;
-using ValvaLor.Core.Extensions;
 using ValvaLor.Core.Helpers;
 using System.Net;
 using ValvaLor.Core.ViewModels.Dashboard;
@@ -21,7 +19,6 @@ using System.Text.RegularExpressions;
 using ValvaLor.Core.ViewModels.Money.Money2Money;
 using ValvaLor.Core.Models.Money;
 using ValvaLor.Core.Interfaces.ModelLayer;
-using ValvaLor.Core.Services.Api;
 using static ValvaLor.Core.Services.Api.ConfigurationService;
 
 namespace ValvaLor.Core.ViewModels.SharedAccounts

@@ -1,6 +1,5 @@
 using System;
 using MvvmCross.Commands;
-using ValvaLor.Core.Extensions;
 using ValvaLor.Api.Enums;
 using ValvaLor.Api.Models;
 using ValvaLor.Core.Interfaces.ModelLayer;
@@ -8,10 +7,8 @@ using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Models;
 using ValvaLor.Api.Requests;
 using ValvaLor.Api.Responses;
-using ValvaLor.Core.Services.Api;
 using Acr.UserDialogs;
 using Refit;
-using ValvaLor.Api.Clients.Interfaces;
 using static ValvaLor.Core.Services.Api.ConfigurationService;
 
 namespace ValvaLor.Core.ViewModels.SharedAccounts

@@ -1,5 +1,4 @@
 using MvvmCross.Commands;
-using ValvaLor.Core.Extensions;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.ViewModels.Dashboard;
 

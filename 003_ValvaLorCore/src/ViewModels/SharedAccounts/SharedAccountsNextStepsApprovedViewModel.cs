@@ -1,10 +1,8 @@
 using System;
 using System.Net.Http;
 using MvvmCross.Commands;
-using ValvaLor.Api.Clients.Interfaces;
 using ValvaLor.Api.Models;
 using ValvaLor.Api.Responses;
-using ValvaLor.Core.Extensions;
 using ValvaLor.Core.Helpers;
 using MvvmCross.Presenters.Hints;
 using static ValvaLor.Core.Helpers.Pages;

@@ -2,7 +2,6 @@ using System;
 using System.Net.Http;
 using MvvmCross.Commands;
 using ValvaLor.Api.Responses;
-using ValvaLor.Core.Extensions;
 using MvvmCross.Presenters.Hints;
 using ValvaLor.Core.ViewModels.Dashboard;
 

@@ -1,14 +1,10 @@
 using System;
 using System.Net.Http;
-using ValvaLor.Api.Clients.Interfaces;
 using ValvaLor.Api.Models;
 using ValvaLor.Api.Responses;
 using MvvmCross.Commands;
 using ValvaLor.Core.Helpers;
-using ValvaLor.Core.Extensions;
 using Refit;
-using ValvaLor.Core.Services.Api;
-using ValvaLor.ApiExceptions.Exceptions;
 using ValvaLor.Core.ViewModels.Dashboard;
 using ValvaLor.Core.Interfaces.Services;
 using ValvaLor.Core.ViewModels.Money.Money2Money;

@@ -1,7 +1,6 @@
 using System;
 using System.Net.Http;
 using ValvaLor.Api.Responses;
-using ValvaLor.Core.Extensions;
 using MvvmCross.Commands;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.ViewModels.Dashboard;

@@ -1,5 +1,4 @@
 using System;
-using ValvaLor.Core.Extensions;
 using MvvmCross.Commands;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Interfaces.Services;

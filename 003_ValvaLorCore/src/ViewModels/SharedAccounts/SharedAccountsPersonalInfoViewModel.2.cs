@@ -1,7 +1,6 @@
 using Acr.UserDialogs;
 using ValvaLor.Api.Enums;
 using ValvaLor.Api.Responses;
-using ValvaLor.Core.Base;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Interfaces.Services;

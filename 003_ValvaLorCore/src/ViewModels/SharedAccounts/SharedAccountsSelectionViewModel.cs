@@ -3,13 +3,11 @@ using System.Linq;
 using System.Threading.Tasks;
 using ValvaLor.Api.Enums;
 using ValvaLor.Api.Responses;
-using ValvaLor.Core.Base;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Interfaces.Services;
 using ValvaLor.Core.Models.Money;
 using ValvaLor.Core.ViewModels.Money;
-using ValvaLor.Core.ViewModels.Services;
 using MvvmCross.Commands;
 
 namespace ValvaLor.Core.ViewModels.SharedAccounts

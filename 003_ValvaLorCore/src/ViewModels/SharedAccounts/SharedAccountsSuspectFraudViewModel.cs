@@ -1,4 +1,3 @@
-using ValvaLor.Core.Base;
 using ValvaLor.Core.Interfaces.Services;
 using MvvmCross.Commands;
 

@@ -1,5 +1,4 @@
 using ValvaLor.Api.Enums;
-using ValvaLor.Core.Base;
 using ValvaLor.Core.Models;
 using MvvmCross.Commands;
 using MvvmCross.ViewModels;

@@ -1,5 +1,3 @@
-using ValvaLor.Core.Views.Money.Spend;
-using ValvaLor.Core.Views.ViewCells;
 
 using MvvmCross.Forms.Bindings;
 using MvvmCross.Forms.Presenters.Attributes;

@@ -1,4 +1,3 @@
-using ValvaLor.Core.Views.Base;
 using MvvmCross.Forms.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,8 +1,6 @@
 using ValvaLor.Core.Interfaces;
-using ValvaLor.Core.Resources.Strings;
 using ValvaLor.Core.ViewModels;
 using ValvaLor.Core.ViewModels.ClickSwitch;
-using ValvaLor.Shared.Contracts.Constants;
 using MvvmCross.Forms.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -2,7 +2,6 @@ using System;
 using ValvaLor.Core.Behaviors;
 using ValvaLor.Core.Controls;
 using ValvaLor.Core.Helpers;
-using ValvaLor.Core.ModelBuilders.ClickSwitch;
 using ValvaLor.Core.ViewModels.ClickSwitch;
 using MvvmCross;
 using MvvmCross.Forms.Presenters.Attributes;

@@ -5,7 +5,6 @@ using Xamarin.CommunityToolkit.UI.Views.Options;
 using MvvmCross.Forms.Views;
 using ValvaLor.Core.ViewModels.ClickSwitch;
 using ValvaLor.Core.Models.ClickSwitch;
-using ValvaLor.Core.Services.ClickSwitch;
 
 // Page displaying the 'Other Setup Options' screen
 namespace ValvaLor.Core.Views.ClickSwitch

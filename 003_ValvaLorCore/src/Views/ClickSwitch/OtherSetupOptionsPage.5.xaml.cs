@@ -1,18 +1,13 @@
 using MvvmCross.Forms.Views;
 using MvvmCross.Presenters;
-using MvvmCross.Presenters.Attributes;
 using Xamarin.CommunityToolkit.Extensions;
 using ValvaLor.Core.ViewModels.ClickSwitch;
 using SkiaSharp;
 using SkiaSharp.Views.Forms;
 using Xamarin.Essentials;
 using MvvmCross.ViewModels;
-using ValvaLor.Core.Core.ViewModels;
-using ValvaLor.Core.Core.Utilities.Interfaces;
-using ValvaLor.Core.Core.Utilities.Services;
 using Xamarin.CommunityToolkit.UI.Views.Options.TextTransformations;
 using static ValvaLor.Core.Core.Utilities.Services.UrlService;
-using ValvaLor.Core.ViewModels.RegistrationDynamicInput;
 using PancakeView = Xamarin.Forms.PancakeView.PancakeView;
 using Xamarin.Forms.Extended;
 using Xamarin.Forms;

@@ -1,6 +1,4 @@
 using MvvmCross;
-using MvvmCross.Base;
-using MvvmCross.Binding.BindingContext;
 using MvvmCross.Commands;
 using MvvmCross.Forms.Views;
 using Xamarin.Forms.Xaml;

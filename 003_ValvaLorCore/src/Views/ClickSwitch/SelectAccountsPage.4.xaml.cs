@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 using MvvmCross.Forms.Views;
 using MvvmCross.Forms.Presenters.Attributes;
 using ValvaLor.Core.ViewModels.ClickSwitch;
-using ValvaLor.Core.Configuration;
 using ValvaLor.Core.Controls;
 using ValvaLor.Core.Models;
 

@@ -1,7 +1,6 @@
 using MvvmCross.Forms.Views;
 using ValvaLor.Core.ViewModels.ClickSwitch;
 using Xamarin.CommunityToolkit.Extensions;
-using ValvaLor.Core.Resources;
 
 namespace ValvaLor.Core.Views.ClickSwitch
 {

@@ -1,7 +1,3 @@
-using ValvaLor.Core.Constants.AnalyticKeys;
-using ValvaLor.Core.Constants.AnalyticKeys.Categories;
-using ValvaLor.Core.Constants.AnalyticKeys.Screens;
-using ValvaLor.Core.Services.Analytics;
 using ValvaLor.Core.ViewModels.ClickSwitch;
 using MvvmCross.Forms.Views;
 using Xamarin.Forms;

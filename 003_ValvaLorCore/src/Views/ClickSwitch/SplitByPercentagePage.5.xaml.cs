@@ -1,7 +1,6 @@
 #nullable disable
 
 using ValvaLor.Core.Behaviors;
-using ValvaLor.Core.Resources.Strings;
 using ValvaLor.Core.ViewModels.ClickSwitch;
 using MvvmCross.Forms.Views;
 using Xamarin.Forms;

@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using ValvaLor.Core.Resources.Styles;
 using MvvmCross.ViewModels;
 using Xamarin.Forms.Xaml;
 using System.Web;

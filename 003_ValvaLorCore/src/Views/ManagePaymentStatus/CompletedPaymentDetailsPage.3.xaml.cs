@@ -1,7 +1,6 @@
 using ValvaLor.Core.Interfaces.Extensions;
 using ValvaLor.Core.ViewModels.ManagePaymentStatus;
 using MvvmCross.Forms.Views;
-using MvvmCross.Presenters.Attributes;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

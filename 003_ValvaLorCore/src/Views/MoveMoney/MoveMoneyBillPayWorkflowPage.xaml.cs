@@ -9,7 +9,6 @@ using ValvaLor.Api.Enums;
 using ValvaLor.Core.Controls;
 using ValvaLor.Core.Controls.Menu;
 using ValvaLor.Core.Converters;
-using ValvaLor.Core.ViewModels.Anonym;
 using ValvaLor.Core.ViewModels.MoveMoney;
 
 namespace ValvaLor.Core.Views.MoveMoney

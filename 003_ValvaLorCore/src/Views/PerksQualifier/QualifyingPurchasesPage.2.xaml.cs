@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml;
 using ValvaLor.Core.Interfaces.Extensions;
 using Microsoft.AppCenter.Analytics;
 using ValvaLor.Core.Helpers;
-using ValvaLor.Core.Extensions;
 
 namespace ValvaLor.Core.Views.PerksQualifier
 {

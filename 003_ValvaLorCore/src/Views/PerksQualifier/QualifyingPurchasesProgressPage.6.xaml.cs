@@ -1,6 +1,5 @@
 using ValvaLor.Core.Interfaces.Extensions;
 using ValvaLor.Core.ViewModels.PerksQualifier;
-using ValvaLor.Core.Views.PartialViews;
 using MvvmCross.Forms.Bindings;
 using MvvmCross.Forms.Views;
 using Xamarin.Forms;

@@ -11,7 +11,6 @@ using Microsoft.AppCenter.Crashes;
 using MvvmCross;
 using MvvmCross.Commands;
 using MvvmCross.Forms.Bindings;
-using MvvmCross.Forms.Core;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;

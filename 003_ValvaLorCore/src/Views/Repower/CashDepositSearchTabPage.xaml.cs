@@ -13,11 +13,9 @@ using Xamarin.Essentials;
 using MvvmCross.Logging;
 using MvvmCross.Commands;
 using MvvmCross.ViewModels;
-using ValvaLor.Core.Models.Analytics;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Models.Repower;
 using ValvaLor.Core.Models.Cards;
-using ValvaLor.Core.Resources.Strings.Shared;
 
 namespace ValvaLor.Core.Views.Repower
 {

@@ -1,6 +1,3 @@
-using ValvaLor.Core.Items;
-using ValvaLor.Core.Items.Menu;
-using ValvaLor.Core.Managers;
 using ValvaLor.Core.ViewModels.Repower;
 using FFImageLoading.Forms;
 using MvvmCross.Forms.Views;

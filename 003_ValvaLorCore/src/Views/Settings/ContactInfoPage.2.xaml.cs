@@ -2,7 +2,6 @@ using MvvmCross.Forms.Views;
 using Xamarin.CommunityToolkit.Behaviors;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using ValvaLor.Core.Models.Customers.Edit;
 using ValvaLor.Core.Services;
 using ValvaLor.Core.ViewModels.Settings;
 

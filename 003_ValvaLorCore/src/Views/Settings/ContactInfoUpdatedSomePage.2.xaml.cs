@@ -1,7 +1,6 @@
 using ValvaLor.Core.Controls;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.Extensions;
-using ValvaLor.Core.Resources;
 using ValvaLor.Core.ViewModels.Settings;
 using MvvmCross.Forms.Bindings;
 using MvvmCross.Forms.Presenters.Attributes;

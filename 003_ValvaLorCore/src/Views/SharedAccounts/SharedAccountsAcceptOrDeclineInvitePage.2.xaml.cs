@@ -1,7 +1,6 @@
 using MvvmCross.Forms.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using ValvaLor.Core.Extensions;
 using ValvaLor.Core.ViewModels.SharedAccounts;
 
 namespace ValvaLor.Core.Views.SharedAccounts

@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using ValvaLor.Core.Constants;
 using ValvaLor.Core.ViewModels.SharedAccounts;
 using MvvmCross.Commands;
 using Xamarin.Forms;

@@ -1,5 +1,4 @@
 using MvvmCross.Forms.Bindings;
-using MvvmCross.Plugin;
 using MvvmCross.ViewModels;
 using MvvmCross.Forms.Views;
 using Xamarin.Forms;

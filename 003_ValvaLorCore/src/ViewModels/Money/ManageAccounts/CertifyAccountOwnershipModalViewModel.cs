@@ -1,6 +1,5 @@
 using System;
 using ValvaLor.Core.Interfaces.ModelLayer;
-using ValvaLor.Core.ViewModels.Money.ExternalAccounts;
 using MvvmCross.Commands;
 
 namespace ValvaLor.Core.ViewModels.Money.ManageAccounts

@@ -1,5 +1,4 @@
 using ValvaLor.Core.Helpers;
-using ValvaLor.Core.ViewModels.Money.ExternalAccounts;
 
 namespace ValvaLor.Core.ViewModels.Money.ManageAccounts
 {

@@ -1,6 +1,5 @@
 using ValvaLor.Shared.Contracts.Api.Requests;
 using ValvaLor.Core.Models;
-using ValvaLor.Core.Models.Money.ManageAccounts;
 using ValvaLor.Api.Requests;
 using ValvaLor.Api.Interfaces.Services;
 using MvvmCross.Commands;
@@ -8,9 +7,7 @@ using MvvmCross.Navigation;
 using System;
 using System.Diagnostics.Contracts;
 using ValvaLor.Shared.Contracts.Api;
-using MvvmCross.Presenters.Attributes;
 using MvvmCross.Presenters.Hints;
-using MvvmCross.Base;
 using MvvmCross.ViewModels;
 
 namespace ValvaLor.Core.ViewModels.Money.ManageAccounts

@@ -6,7 +6,6 @@ using ValvaLor.Api.Models;
 using ValvaLor.Api.Interfaces.Services;
 using MvvmCross.Presenters.Hints;
 using System;
-using MvvmCross.Base;
 using MvvmCross.ViewModels;
 
 namespace ValvaLor.Core.ViewModels.Money.ManageAccounts

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using MvvmCross.Commands;
 
 using ValvaLor.Api.Models;
-using ValvaLor.Core.Helpers.ApiMessageCodes;
 using ValvaLor.Core.Interfaces.Services;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Api.Enums;

@@ -6,7 +6,6 @@ using MvvmCross.Commands;
 using ValvaLor.Api.Models;
 using ValvaLor.Api.Responses;
 using ValvaLor.Core.Helpers;
-using ValvaLor.Core.Helpers.ApiMessageCodes;
 using ValvaLor.Core.Interfaces.ModelLayer;
 
 namespace ValvaLor.Core.ViewModels.Money.Money2Money

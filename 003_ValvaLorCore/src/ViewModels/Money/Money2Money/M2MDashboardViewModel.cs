@@ -3,7 +3,6 @@ using ValvaLor.Api.Models;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Models.Money;
-using ValvaLor.Core.ViewModels.Accounts;
 using ValvaLor.Core.ViewModels.Money;
 using ValvaLor.Core.ViewModels.MoveMoney;
 using MvvmCross.Commands;

@@ -1,5 +1,4 @@
 using ValvaLor.Core.Interfaces.Services;
-using ValvaLor.Core.ViewModels.Accounts;
 using MvvmCross.Commands;
 
 namespace ValvaLor.Core.ViewModels.Money.Money2Money

@@ -6,7 +6,6 @@ using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Interfaces.Services;
 using ValvaLor.Core.Models.Money;
-using ValvaLor.Core.ViewModels.Accounts;
 using ValvaLor.Core.ViewModels.MoveMoney;
 using MvvmCross.Commands;
 using MvvmCross.Logging;

@@ -4,7 +4,6 @@ using System.Web;
 using Acr.UserDialogs;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;
-using ValvaLor.Core.Models.UserReferral;
 using MvvmCross.Commands;
 
 namespace ValvaLor.Core.ViewModels.Perks.Modal

@@ -1,5 +1,4 @@
 using ValvaLor.Api.Enums;
-using ValvaLor.Api.Helpers;
 using ValvaLor.Core.Behaviors;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;

@@ -1,12 +1,9 @@
 using MvvmCross.Forms.Views;
 using ValvaLor.Core.ViewModels.Money.ManageAccounts;
-using ValvaLor.Core.ViewModels.Other;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Xamarin.CommunityToolkit.Effects;
-using ValvaLor.Core.Services.Implementations;
 using Acr.UserDialogs;
-using ValvaLor.Api.DataContracts;
 
 namespace ValvaLor.Core.Views.Money.ManageAccounts
 {

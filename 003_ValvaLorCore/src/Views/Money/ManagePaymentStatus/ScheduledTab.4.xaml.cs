@@ -9,8 +9,6 @@ using ValvaLor.Core.ViewModels;
 using System.Collections.Generic;
 using ValvaLor.Core.Services;
 using ValvaLor.Core.Controls;
-using ValvaLor.Core.Views.Account;
-using ValvaLor.Core.Views.Managealerts;
 using Acr.UserDialogs;
 
 namespace ValvaLor.Core.Views.Money.ManagePaymentStatus

@@ -1,8 +1,6 @@
-using ValvaLor.Core.ViewModels.Main;
 using ValvaLor.Core.ViewModels.Money.Money2Money;
 using Microsoft.AppCenter.Crashes;
 using MvvmCross;
-using MvvmCross.Base;
 using MvvmCross.Forms.Presenters;
 using MvvmCross.Forms.Presenters.Attributes;
 using MvvmCross.Forms.Views;

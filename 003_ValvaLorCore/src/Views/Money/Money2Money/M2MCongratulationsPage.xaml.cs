@@ -7,7 +7,6 @@ using Plugin.Settings;
 
 using ValvaLor.Core.ViewModels;
 using ValvaLor.Core.ViewModels.Money2Money;
-using ValvaLor.Core.Models.Utilities;
 
 using MvvmCross.Forms.Views;
 

@@ -3,7 +3,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using ValvaLor.Core.Framework;
 using ValvaLor.Core.ViewModels;
-using ValvaLor.Core.ViewModels.Authenticated;
 using ValvaLor.Api.Enums;
 using MvvmCross.Forms.Bindings;
 using MvvmCross.Forms.Views;

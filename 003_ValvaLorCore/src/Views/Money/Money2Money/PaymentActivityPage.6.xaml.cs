@@ -1,8 +1,6 @@
 using ValvaLor.Core.Models;
 using ValvaLor.Core.ViewModels.Money.Money2Money;
 using Microsoft.AppCenter.Analytics;
-using MvvmCross.Base;
-using MvvmCross.Binding.BindingContext;
 using MvvmCross.Forms.Views;
 using MvvmCross.ViewModels;
 using Xamarin.Forms;

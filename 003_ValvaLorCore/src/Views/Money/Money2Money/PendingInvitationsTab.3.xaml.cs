@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using ValvaLor.Api.Models;
-using ValvaLor.Core.Adjustments;
-using ValvaLor.Core.Constants;
 using ValvaLor.Core.Controls;
 using ValvaLor.Core.Framework;
 using ValvaLor.Core.ViewModels.Money.Money2Money;

@@ -1,6 +1,4 @@
 using ValvaLor.Api.Models;
-using ValvaLor.Core.Models.Config;
-using ValvaLor.Core.Views.Base;
 using Xamarin.Forms;
 using Xamarin.Forms.PancakeView;
 using Xamarin.Forms.Xaml;
