@@ -73,8 +73,8 @@ namespace ValvaLor.Core.ViewModels.Money.ManagePaymentStatus
                 return;
             }
 
-            var accounts = (response.CheckingAccounts ?? Enumerable.Empty<Api.Models.Account>())
-                .Concat(response.SavingsAccounts ?? Enumerable.Empty<Api.Models.Account>());
+            var accounts = (response.CheckingAccounts ?? Enumerable.Empty<ValvaLor.Api.Models.Account>())
+                .Concat(response.SavingsAccounts ?? Enumerable.Empty<ValvaLor.Api.Models.Account>());
             AccountList = accounts.Select(a => new StatementAccountModel
             {
                 Id = a.Id,
