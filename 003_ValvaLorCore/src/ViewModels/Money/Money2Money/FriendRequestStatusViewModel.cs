@@ -2,6 +2,8 @@ using System.Collections.Generic;
 using MvvmCross.Commands;
 
 using ValvaLor.Api.Models;
+using ValvaLor.Core.Helpers;
+using static ValvaLor.Core.Helpers.ApiMessageCodes;
 using ValvaLor.Core.Interfaces.Services;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Api.Enums;

@@ -6,6 +6,7 @@ using MvvmCross.Commands;
 using ValvaLor.Api.Models;
 using ValvaLor.Api.Responses;
 using ValvaLor.Core.Helpers;
+using static ValvaLor.Core.Helpers.ApiMessageCodes;
 using ValvaLor.Core.Interfaces.ModelLayer;
 
 namespace ValvaLor.Core.ViewModels.Money.Money2Money
