@@ -22,12 +22,12 @@ namespace ValvaLor.Core.ViewModels.Perks
     /// Intro screen for the perks program. Prepare maps the qualification response to a Status, and
     /// that Status drives the labels, the carousel pages and what the continue button does.
     /// </summary>
-    public class PerkRegistrationViewModel : BaseViewModel<IPersonPerkQualificationResponse>
+    public class PerkRegistrationViewModel : BaseViewModel<PersonPerkQualificationResponse>
     {
         private readonly IPerkService _perkService;
         private readonly IUserDialogs _userDialogs;
         private readonly IPlatformService _platformService;
-        private IPersonPerkQualificationResponse _personPerkQualificationResponse;
+        private PersonPerkQualificationResponse _personPerkQualificationResponse;
         private readonly IScreenshotService _screenshotService;
         private readonly Config _config;
         
@@ -79,7 +79,7 @@ namespace ValvaLor.Core.ViewModels.Perks
             set => SetProperty(ref _status, value);
         }
         
-        public override void Prepare(IPersonPerkQualificationResponse parameter)
+        public override void Prepare(PersonPerkQualificationResponse parameter)
         {
             _personPerkQualificationResponse = parameter;
             // Only these three eligibility and reason pairs set Status. Any other pair leaves
