@@ -29,7 +29,7 @@ namespace ValvaLor.Core.Framework
         Task TriggerAsync(
             TriggerEnum trigger,
             Func<Data, Task<Data>> action = null,
-            [CallerMemberName]string caller = ""
+            [CallerMemberName]string methodName = ""
             );
 
          void OnTransition(StateEnum from, StateEnum to, Func<Data, Task<Data>> action);

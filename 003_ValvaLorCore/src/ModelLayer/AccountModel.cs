@@ -7,20 +7,15 @@ using MvvmCross.Logging;
 
 namespace ValvaLor.Core.ModelLayer
 {
-    using ValvaLor.Shared.Contracts.Services.RestServices;
-    using ValvaLor.Api.Interfaces.Requests;
     using ValvaLor.Api.Interfaces.Services;
     using ValvaLor.Api.Models;
     using ValvaLor.Api.Requests;
     using ValvaLor.Api.Responses;
     using ValvaLor.Core.Helpers;
     using ValvaLor.Core.Interfaces.ModelLayer;
-    using ValvaLor.Core.Interfaces.ViewModelLayer.Account;
     using ValvaLor.Core.Interfaces.Services;
     using ValvaLor.Core.Models;
-    using ValvaLor.Mvvm.Helpers;
     using ValvaLor.Shared.Contracts.Helpers;
-    using ValvaLor.Storage;
     using Newtonsoft.Json;
     using System;
     using System.Collections.Generic;
@@ -29,10 +24,8 @@ namespace ValvaLor.Core.ModelLayer
     using Xamarin.Forms;
     using ValvaLor.Api.Enums;
     using Xamarin.Essentials;
-    using ValvaLor.Core.Constants;
     using ValvaLor.Core.Models.Transactions;
     using System.Security.Claims;
-    using ValvaLor.Api.Responses.Services.SharedAccountServices.RecieveSharedAccountInvitation.ConfirmInvitation;
 
     public class AccountModel : BaseModel, IAccountModel
     {

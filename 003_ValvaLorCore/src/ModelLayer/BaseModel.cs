@@ -1,6 +1,5 @@
 using ValvaLor.Api.Exceptions;
 using ValvaLor.Api.Responses;
-using ValvaLor.Core.Statics;
 using MvvmCross.Logging;
 using MvvmCross.Navigation;
 using Refit;
@@ -11,7 +10,6 @@ using System.Threading.Tasks;
 using ValvaLor.Core.Interfaces.StateMachines;
 using MvvmCross;
 using ValvaLor.Core.StateMachine;
-using ValvaLor.Core.ModelLayer.Resilience;
 using ValvaLor.Core.Views.Support;
 using ValvaLor.Core.ViewModels.Support;
 

@@ -16,7 +16,6 @@ using ValvaLor.Core.Models.Cards;
 using ValvaLor.Core.ViewModels.Cards;
 using ValvaLor.Core.ViewModels.Modals;
 using ValvaLor.Core.ViewModels.Settings;
-using ValvaLor.Shared.Contracts.BaseTypes.Lambdas.Shared;
 using ValvaLor.Shared.Contracts.Data;
 using MvvmCross.Localization;
 using MvvmCross.Logging;

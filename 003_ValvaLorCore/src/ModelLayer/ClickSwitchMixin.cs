@@ -1,5 +1,4 @@
 using ValvaLor.Api.Enums.ClickSwitch;
-using MvvmCross.Base;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

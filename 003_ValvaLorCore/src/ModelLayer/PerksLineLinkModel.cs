@@ -5,7 +5,6 @@ using ValvaLor.Api.Interfaces.Services;
 using ValvaLor.Api.Responses;
 using MvvmCross.Logging;
 using MvvmCross.Navigation;
-using ValvaLor.Core.Models.Bases;
 
 namespace ValvaLor.Core.ModelLayer
 {

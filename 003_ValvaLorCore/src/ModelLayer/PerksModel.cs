@@ -3,7 +3,6 @@ using ValvaLor.Api.Exceptions;
 using ValvaLor.Api.Interfaces.Services;
 using ValvaLor.Api.Requests;
 using ValvaLor.Api.Responses;
-using ValvaLor.Core.Exceptions;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Interfaces.Services;

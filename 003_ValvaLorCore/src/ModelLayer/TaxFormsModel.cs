@@ -10,10 +10,8 @@ using ValvaLor.Api.Models;
 using ValvaLor.Api.Responses;
 using ValvaLor.Api.Enums;
 using ValvaLor.Core.Interfaces.ModelLayer;
-using ValvaLor.Core.Contracts.Helpers;
 using MvvmCross.Logging;
 using MvvmCross.Navigation;
-using MvvmCross.Plugin;
 using ValvaLor.Shared.Contracts.Helpers;
 
 namespace ValvaLor.Core.ModelLayer

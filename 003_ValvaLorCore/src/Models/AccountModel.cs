@@ -1,5 +1,4 @@
 using ValvaLor.Shared.Contracts.Api.Models;
-using ValvaLor.Core.Models.PayBills;
 using ValvaLor.Core.Models.Transfers;
 using ValvaLor.Api.Models;
 using System;

@@ -1,6 +1,5 @@
 using ValvaLor.Api.Enums;
 using ValvaLor.Shared.Contracts.Data;
-using MvvmCross.UI;
 using System;
 
 namespace ValvaLor.Core.Models

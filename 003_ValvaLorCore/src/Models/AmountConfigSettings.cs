@@ -1,5 +1,4 @@
 using ValvaLor.Shared.Contracts.Data;
-using MvvmCross.UI;
 
 namespace ValvaLor.Core.Models
 {

@@ -4,7 +4,6 @@ using ValvaLor.Core.Interfaces.Models;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Interfaces.Services;
 using ValvaLor.Shared.Contracts.Data;
-using ValvaLor.Shared.Contracts.Models;
 using ValvaLor.Shared.Contracts.Services;
 using MvvmCross;
 using System;

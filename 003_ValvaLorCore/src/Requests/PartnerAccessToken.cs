@@ -1,3 +1,4 @@
+using ValvaLor.Core.Interfaces.Models;
 using ValvaLor.Api.Requests;
 using Newtonsoft.Json;
 

@@ -1,6 +1,5 @@
 using ValvaLor.Shared.Contracts.Api.Responses;
 using ValvaLor.Shared.Api;
-using ValvaLor.Shared.Api.Models;
 using ValvaLor.Api.Responses;
 using System.Collections.Generic;
 using System.Net;

@@ -2,7 +2,6 @@ using ValvaLor.Shared.Contracts.Api.Models;
 using ValvaLor.Shared.Contracts.Api.Responses;
 using System.Collections.Generic;
 using ValvaLor.Shared.Api.Helpers;
-using ValvaLor.Shared.Api.Models;
 using ValvaLor.Api.Models;
 using ValvaLor.Api.Responses;
 using Newtonsoft.Json;

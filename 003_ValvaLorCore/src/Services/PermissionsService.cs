@@ -1,3 +1,4 @@
+using Plugin.Permissions.Abstractions;
 using System.Threading.Tasks;
 using ValvaLor.Core.Interfaces.Services;
 using Xamarin.Essentials;

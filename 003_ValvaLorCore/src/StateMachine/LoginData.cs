@@ -1,6 +1,5 @@
 using ValvaLor.Api.Responses;
 using ValvaLor.Core.Models;
-using ValvaLor.Core.Utilities;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Diagnostics;

@@ -1,7 +1,6 @@
 using ValvaLor.Core.Framework;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.Services;
-using ValvaLor.Core.Interfaces.Services.Analytics;
 using System.Threading.Tasks;
 using ValvaLor.Core.ViewModels.Signup;
 using ValvaLor.Core.ViewModels.Dashboard;

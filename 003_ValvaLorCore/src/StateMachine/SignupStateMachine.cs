@@ -1,7 +1,6 @@
 using System.Threading.Tasks;
 using ValvaLor.Core.Interfaces.StateMachines;
 using ValvaLor.Core.StateMachine;
-using ValvaLor.Core.Exceptions;
 using ValvaLor.Core.Framework;
 
 namespace ValvaLor.Core.StateMachine

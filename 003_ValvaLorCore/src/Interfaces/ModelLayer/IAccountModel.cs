@@ -3,13 +3,11 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using ValvaLor.Api.Enums;
 using ValvaLor.Api.Models;
-using ValvaLor.Api.Models.PaymentMethods;
 using ValvaLor.Api.Requests;
 using ValvaLor.Api.Responses;
 using ValvaLor.Core.ModelLayer;
 using ValvaLor.Core.Models;
 using ValvaLor.Core.Models.Transactions;
-using ValvaLor.Core.Models.Usio;
 
 namespace ValvaLor.Core.Interfaces.ModelLayer
 {

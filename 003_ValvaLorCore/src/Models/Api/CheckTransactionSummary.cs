@@ -1,3 +1,4 @@
+using ValvaLor.Api.Enums;
 using ValvaLor.Shared.Contracts.Api.Models;
 using System;
 using ValvaLor.Api.Models;

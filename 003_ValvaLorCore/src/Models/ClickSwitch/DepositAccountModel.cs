@@ -1,4 +1,4 @@
-using ValvaLor.Shared.Api.Models;
+using ValvaLor.Api.Models;
 
 namespace ValvaLor.Core.Models.ClickSwitch
 {

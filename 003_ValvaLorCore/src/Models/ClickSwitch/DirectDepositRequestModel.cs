@@ -1,3 +1,4 @@
+using ValvaLor.Api.Models.ClickSwitch;
 using ValvaLor.Shared.Contracts.Api.Requests;
 using ValvaLor.Api.Models;
 using ValvaLor.Api.Requests;

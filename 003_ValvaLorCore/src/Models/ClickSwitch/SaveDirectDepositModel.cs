@@ -1,3 +1,4 @@
+using ValvaLor.Api.Models.ClickSwitch;
 using ValvaLor.Shared.Contracts.Api.Requests;
 using System.Collections.Generic;
 using ValvaLor.Api.Models;

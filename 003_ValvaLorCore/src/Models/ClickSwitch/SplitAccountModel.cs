@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using ValvaLor.Api.Enums;
 using ValvaLor.Api.Models.ClickSwitch;
-using ValvaLor.Api.Utilities;
 using ValvaLor.Core.Utils;
 using Xamarin.Forms;
 

@@ -1,5 +1,4 @@
 using ValvaLor.Shared.Contracts.Api.Models;
-using ValvaLor.Shared.Api.Models;
 using ValvaLor.Api.Models;
 
 namespace ValvaLor.Core.Models.Money

@@ -1,3 +1,4 @@
+using ValvaLor.Core.Controls;
 using System;
 using Xamarin.Forms.GoogleMaps;
 using MvvmCross.ViewModels;

@@ -1,5 +1,4 @@
 using ValvaLor.Shared.Contracts.Api.Models;
-using ValvaLor.Shared.Contracts.Api.Enums.Support;
 using ValvaLor.Api.Models;
 using System;
 using System.Collections.Generic;

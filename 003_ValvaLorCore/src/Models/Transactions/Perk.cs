@@ -1,4 +1,3 @@
-using ValvaLor.Core.Enums;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using MvvmCross.ViewModels;

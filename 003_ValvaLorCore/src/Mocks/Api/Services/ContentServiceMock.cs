@@ -1,3 +1,4 @@
+using ValvaLor.Api.Responses;
 namespace ValvaLor.Core.Mocks.Api.Services
 {
     using System.Collections.Generic;
@@ -5,10 +6,8 @@ namespace ValvaLor.Core.Mocks.Api.Services
     using System.Threading;
     using System.Threading.Tasks;
     using ValvaLor.Core.Models.Support;
-    using ValvaLor.Shared.Api.Models;
     using ValvaLor.Shared.Contracts.Api.Models;
     using ValvaLor.Shared.Contracts.Api.Responses;
-    using ValvaLor.Shared.Contracts.Api.Services;
 
     /// <summary>
     /// Help content comes from fixed sample data, with no network call.

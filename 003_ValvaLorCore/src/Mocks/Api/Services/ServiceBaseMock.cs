@@ -1,10 +1,11 @@
+using ValvaLor.Api.Responses;
+using ValvaLor.Api.Interfaces.Services;
 namespace ValvaLor.Core.Mocks.Api.Services
 {
     using System;
     using System.Threading;
     using System.Threading.Tasks;
     using ValvaLor.Shared.Contracts.Api.Responses;
-    using ValvaLor.Shared.Contracts.Api.Services;
 
     public abstract class ServiceBaseMock : IServiceBase
     {

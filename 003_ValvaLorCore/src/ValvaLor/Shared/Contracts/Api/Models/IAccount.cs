@@ -1,6 +1,5 @@
 using System;
 using ValvaLor.Api.Models;
-using ValvaLor.Core.Models.PayBills;
 using ValvaLor.Core.Models.Transfers;
 using ValvaLor.Core.Models;
 

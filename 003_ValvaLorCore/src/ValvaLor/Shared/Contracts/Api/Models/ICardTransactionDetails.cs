@@ -1,3 +1,4 @@
+using ValvaLor.Api.Enums;
 using ValvaLor.Api.Models;
 using ValvaLor.Core.Models.Transactions;
 

@@ -1,6 +1,5 @@
 using ValvaLor.Api.Models;
 using ValvaLor.Core.Models.Money;
-using ValvaLor.Shared.Api.Models;
 
 namespace ValvaLor.Shared.Contracts.Api.Models
 {

@@ -1,3 +1,4 @@
+using ValvaLor.Api.Models.ClickSwitch;
 using System.Collections.Generic;
 using ValvaLor.Api.Models;
 using ValvaLor.Api.Requests;

@@ -3,7 +3,6 @@ using System.Net;
 using ValvaLor.Api.Models;
 using ValvaLor.Api.Responses;
 using ValvaLor.Core.Responses;
-using ValvaLor.Shared.Api.Models;
 using ValvaLor.Shared.Api;
 
 namespace ValvaLor.Shared.Contracts.Api.Responses

@@ -1,10 +1,10 @@
+using ValvaLor.Shared.Contracts.Api.Models;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using ValvaLor.Api.Models;
 using ValvaLor.Api.Responses;
 using ValvaLor.Core.Responses;
 using ValvaLor.Shared.Api.Helpers;
-using ValvaLor.Shared.Api.Models;
 
 namespace ValvaLor.Shared.Contracts.Api.Responses
 {

@@ -1,3 +1,4 @@
+using ValvaLor.Shared.Contracts.Api.Models;
 using System.Collections.Generic;
 using System.Net;
 using ValvaLor.Api.Models;

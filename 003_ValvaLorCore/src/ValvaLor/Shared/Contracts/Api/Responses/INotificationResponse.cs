@@ -1,3 +1,4 @@
+using ValvaLor.Shared.Contracts.Api.Models;
 using System.Collections.Generic;
 using ValvaLor.Api.Models;
 using ValvaLor.Api.Responses;

@@ -1,0 +1,202 @@
+using System;
+using System.Collections.Generic;
+using System.Net;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using Newtonsoft.Json;
+using ValvaLor.Api.Interfaces.Services;
+using ValvaLor.Api.Requests;
+using ValvaLor.Api.Responses;
+
+namespace ValvaLor.Core.Mocks.Api.Services
+{
+    /// <summary>
+    /// Mock of ILoginService: the bank's sign-in as the login flow meets it, with no server.
+    /// The mock user (UserServiceMock's joesmith1) signs in with MockPassword. An untrusted device
+    /// is asked for the one-time code MockOtp, then the security question (answer MockAnswer);
+    /// a device trusted at the end of that gets tokens straight away next time. A wrong password
+    /// counts down the tries the error names. Tokens are unsigned JWTs that expire after an hour.
+    /// </summary>
+    public class LoginServiceMock : BaseModelMock, ILoginService
+    {
+        public const string MockUsername = "joesmith1";
+        public const string MockPassword = "Password1";
+        public const string MockOtp = "123456";
+        public const string MockAnswer = "blue";
+        private const int MockQuestionId = 1;
+        private const int MaxTries = 3;
+
+        private readonly HashSet<string> _trustedDevices = new HashSet<string>();
+        private string _pendingDevice;
+        private string _refreshToken;
+        private int _triesRemaining = MaxTries;
+
+        public Task<AuthenticateResponse> Authenticate(AuthenticateRequest request, CancellationToken cancellationToken = default)
+        {
+            if (request.GrantType == "refresh_token")
+                return Task.FromResult(request.RefreshToken != null && request.RefreshToken == _refreshToken
+                    ? Tokens()
+                    : Error(21000, "The session has ended."));
+
+            // The re-authentication after the security answer carries only the device token.
+            if (request.Username == null && request.DeviceToken != null && request.DeviceToken == _pendingDevice)
+                return Task.FromResult(Tokens());
+
+            if (_triesRemaining == 0)
+                return Task.FromResult(Error(20002, "Your account is locked. Call {{CUSTOMER_SERVICE_PHONE}}."));
+
+            if (!string.Equals(request.Username, MockUsername, StringComparison.OrdinalIgnoreCase) || request.Password != MockPassword)
+            {
+                _triesRemaining--;
+                return Task.FromResult(Error(23000, "Invalid credentials.", new { TriesRemaining = _triesRemaining }));
+            }
+
+            _triesRemaining = MaxTries;
+            if (request.DeviceToken != null && _trustedDevices.Contains(request.DeviceToken))
+                return Task.FromResult(Tokens());
+
+            _pendingDevice = request.DeviceToken;
+            return Task.FromResult(Error(22001, "A one-time code is needed.", new
+            {
+                DeviceToken = request.DeviceToken,
+                PrimaryPhone = "(555) 555-0101",
+                PhoneOptions = new Dictionary<string, string> { { "1", "(555) 555-0101" }, { "2", "(555) 555-0102" } }
+            }));
+        }
+
+        public Task<ResponseBase> VerifyOtp(VerifyOtpRequest request, bool trustDevice = false, CancellationToken cancellationToken = default)
+            => Task.FromResult(request?.Otp == MockOtp ? Ok() : Fail("Unable to validate code, please try again"));
+
+        public Task<ResponseBase> ResendOtp(CancellationToken cancellationToken = default) => Task.FromResult(Ok());
+
+        public Task<ResponseBase> ResendSecondaryOtp(int phoneKey, bool updatePrimary, CancellationToken cancellationToken = default) => Task.FromResult(Ok());
+
+        public Task<LoginQuestionResponse> GetLoginQuestion(CancellationToken cancellationToken = default) => Task.FromResult(Question());
+
+        public Task<LoginQuestionResponse> GetQuestion(CancellationToken cancellationToken = default) => Task.FromResult(Question());
+
+        public Task<ResponseBase> ValidateLoginAnswer(ValidateLoginAnswerRequest request, CancellationToken cancellationToken = default)
+            => Task.FromResult(IsRightAnswer(request) ? Ok() : Fail("The answer does not match.", 23000));
+
+        public Task<ResponseBase> AnswerQuestion(ValidateLoginAnswerRequest request, CancellationToken cancellationToken = default)
+            => ValidateLoginAnswer(request, cancellationToken);
+
+        public Task<VerifyTokenResponse> VerifyToken(CancellationToken cancellationToken = default)
+            => Task.FromResult(new VerifyTokenResponse { StatusCode = HttpStatusCode.OK, Token = _refreshToken });
+
+        public Task<ResponseBase> Logout(bool untrustDevice = true, string refreshToken = "", CancellationToken cancellationToken = default)
+        {
+            _refreshToken = null;
+            if (untrustDevice && _pendingDevice != null)
+                _trustedDevices.Remove(_pendingDevice);
+            return Task.FromResult(Ok());
+        }
+
+        public Task<ResponseBase> TrustDevice(bool trustDevice = false, CancellationToken cancellationToken = default)
+        {
+            if (trustDevice && _pendingDevice != null)
+                _trustedDevices.Add(_pendingDevice);
+            return Task.FromResult(Ok());
+        }
+
+        public Task<ResponseBase> ValidateTrustedDevice(RegisterDeviceRequest request, bool bioAttempt = false, CancellationToken cancellationToken = default)
+            => Task.FromResult(Ok());
+
+        public Task<AuthenticateResponse> PartnerLogin(PartnerLoginRequest request, CancellationToken cancellationToken = default)
+            => Task.FromResult(Tokens());
+
+        public Task<PartnerTokenResponse> PartnerOauth(string code, CancellationToken cancellationToken = default)
+            => Task.FromResult(new PartnerTokenResponse { StatusCode = HttpStatusCode.OK, Token = code });
+
+        public Task<AuthenticateResponse> SwitchToNonBio(AuthenticateRequest request, CancellationToken cancellationToken = default) => Task.FromResult(Tokens());
+
+        public Task<AuthenticateResponse> SwitchToBio(AuthenticateRequest request, CancellationToken cancellationToken = default) => Task.FromResult(Tokens());
+
+        public Task<ResponseBase> ActivityBioLogin(CancellationToken cancellationToken = default) => Task.FromResult(Ok());
+
+        public Task<ResponseBase> ResetPasswordInit(ForgotUserPassRequest request, CancellationToken cancellationToken = default)
+            => Task.FromResult(string.Equals(request?.UserLogin, MockUsername, StringComparison.OrdinalIgnoreCase) ? Ok() : Fail("No user matches those details."));
+
+        public Task<ResponseBase> ResetPasswordVerifyToken(ResetPasswordVerifyRequest request, CancellationToken cancellationToken = default) => Task.FromResult(Ok());
+
+        public Task<ResponseBase> ResetPasswordOtpVerify(VerifyOtpWithResetPasswordRequest request, CancellationToken cancellationToken = default) => Task.FromResult(Ok());
+
+        public Task<ResponseBase> UpdateFirstTimeUIStart(FirstTimeUIRequest request, CancellationToken cancellationToken = default) => Task.FromResult(Ok());
+
+        public Task<ResponseBase> UpdateFirstTimeUIEnd(FirstTimeUIRequest request, CancellationToken cancellationToken = default) => Task.FromResult(Ok());
+
+        public Task<SecurityQuestionsResponse> GetSecurityQuestionsAll(CancellationToken cancellationToken = default)
+            => Task.FromResult(new SecurityQuestionsResponse { StatusCode = HttpStatusCode.OK });
+
+        public Task<ResponseBase> ResetSecurityQuestions(ResetSecurityQuestionsRequest[] request, CancellationToken cancellationToken = default) => Task.FromResult(Ok());
+
+        public Task<PersonSecurityQuestionResetResponse> LoginResetSecurityQuestionsAndAnswers(PersonSecurityQuestionResetRequest request, CancellationToken cancellationToken = default) => Task.FromResult(ResetResponse());
+
+        public Task<PersonSecurityQuestionResetResponse> LoginConfirmResetSecurityQuestionsAndAnswers(PersonSecurityQuestionResetRequest request, CancellationToken cancellationToken = default) => Task.FromResult(ResetResponse());
+
+        public Task<PersonSecurityQuestionResetResponse> ResetSecurityQuestionsAndAnswers(PersonSecurityQuestionResetRequest request, CancellationToken cancellationToken = default) => Task.FromResult(ResetResponse());
+
+        public Task<PersonSecurityQuestionResetResponse> ConfirmResetSecurityQuestionsAndAnswers(PersonSecurityQuestionResetRequest request, CancellationToken cancellationToken = default) => Task.FromResult(ResetResponse());
+
+        public Task<CountryCodesResponse> GetISOCountryCodes(CancellationToken cancellationToken = default)
+            => Task.FromResult(new CountryCodesResponse { StatusCode = HttpStatusCode.OK });
+
+        public override void Reset()
+        {
+            _trustedDevices.Clear();
+            _pendingDevice = null;
+            _refreshToken = null;
+            _triesRemaining = MaxTries;
+        }
+
+        private static bool IsRightAnswer(ValidateLoginAnswerRequest request)
+            => request != null && request.QuestionId == MockQuestionId && string.Equals(request.Answer?.Trim(), MockAnswer, StringComparison.OrdinalIgnoreCase);
+
+        private static LoginQuestionResponse Question() => new LoginQuestionResponse
+        {
+            StatusCode = HttpStatusCode.OK,
+            QuestionId = MockQuestionId,
+            Question = "What is your favorite color?"
+        };
+
+        private static PersonSecurityQuestionResetResponse ResetResponse()
+            => new PersonSecurityQuestionResetResponse { StatusCode = HttpStatusCode.OK, IsValid = true, Name = MockUsername };
+
+        private static ResponseBase Ok() => new ResponseBase { StatusCode = HttpStatusCode.OK };
+
+        private static ResponseBase Fail(string message, int code = 0)
+            => new ResponseBase { StatusCode = HttpStatusCode.BadRequest, Code = code, Message = message };
+
+        /// <summary>
+        /// A sign-in refusal as the server words it: the JSON error the login flow reads.
+        /// </summary>
+        private static AuthenticateResponse Error(int code, string message, object parameters = null) => new AuthenticateResponse
+        {
+            StatusCode = HttpStatusCode.BadRequest,
+            Code = code,
+            Message = message,
+            Error = JsonConvert.SerializeObject(new { Code = code, Message = message, Params = parameters })
+        };
+
+        private AuthenticateResponse Tokens()
+        {
+            _refreshToken = Guid.NewGuid().ToString("N");
+            return new AuthenticateResponse
+            {
+                StatusCode = HttpStatusCode.OK,
+                AccessToken = Jwt(DateTimeOffset.UtcNow.AddHours(1)),
+                RefreshToken = _refreshToken,
+                ExpiresIn = 3600,
+                TokenType = "Bearer"
+            };
+        }
+
+        private static string Jwt(DateTimeOffset expires)
+        {
+            string Part(object value) => Convert.ToBase64String(Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(value)))
+                .TrimEnd('=').Replace('+', '-').Replace('/', '_');
+            return Part(new { alg = "none", typ = "JWT" }) + "." + Part(new { sub = MockUsername, exp = expires.ToUnixTimeSeconds() }) + ".";
+        }
+    }
+}
