@@ -1,6 +1,5 @@
 using Acr.UserDialogs;
 using ValvaLor.Api;
-using ValvaLor.Api.Base;
 using ValvaLor.Api.Exceptions;
 using ValvaLor.Api.Interfaces.Configuration;
 using ValvaLor.Api.Interfaces.Services;
@@ -15,7 +14,6 @@ using ValvaLor.Core.Models.Money;
 using ValvaLor.Core.Services;
 using ValvaLor.Core.StateMachine;
 using ValvaLor.Core.ViewModels.Login;
-using ValvaLor.Core.ViewModels.Popup;
 using ValvaLor.Shared.Contracts.Data;
 using ValvaLor.Shared.Contracts.Services;
 using ValvaLor.Shared.Contracts.Storage;

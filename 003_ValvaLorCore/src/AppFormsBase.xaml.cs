@@ -1,5 +1,4 @@
 using System;
-using ValvaLor.Core.Configuration;
 using ValvaLor.Core.Framework;
 using ValvaLor.Core.Interfaces.StateMachines;
 using ValvaLor.Core.StateMachine;

@@ -17,7 +17,7 @@ namespace ValvaLor.Core.Controls
         {
         }
 
-        public NoSelectionList([Parameter("CachingStrategy")] ListViewCachingStrategy cachingStrategy) : base(cachingStrategy)
+        public NoSelectionList(ListViewCachingStrategy cachingStrategy) : base(cachingStrategy)
         {
             ItemTapped += (s, e) =>
             {

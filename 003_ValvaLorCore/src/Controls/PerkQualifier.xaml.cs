@@ -1,4 +1,3 @@
-using ValvaLor.Core.Extensions;
 using ValvaLor.Core.ModelLayer;
 using ValvaLor.Core.Models.Transactions;
 using MvvmCross;

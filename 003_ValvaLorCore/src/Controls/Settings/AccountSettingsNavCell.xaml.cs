@@ -1,4 +1,3 @@
-using ValvaLor.Core.Models.Forms;
 using ValvaLor.Core.ViewModels.Shared;
 using MvvmCross;
 using MvvmCross.Localization;

@@ -1,5 +1,4 @@
 using System;
-using ValvaLor.Core.Controls.XAML;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -1,5 +1,4 @@
 using System;
-using ValvaLor.Core.Controls.XAML;
 using ValvaLor.Core.ViewModels.Shared;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

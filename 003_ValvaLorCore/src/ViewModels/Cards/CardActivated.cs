@@ -1,11 +1,8 @@
 using AppCenterEvents = ValvaLor.Core.AppCenter.Events;
-using ValvaLor.Core.Extensions;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Interfaces.Services;
 using ValvaLor.Core.Models.Cards;
 using ValvaLor.Core.Helpers;
-using ValvaLor.Core.AppCenter;
-using ValvaLor.Core.ViewModels.Kickoff;
 using ValvaLor.Core.ViewModels.Shared;
 using ValvaLor.Core.ViewModels.Dashboard;
 using System.Threading.Tasks;

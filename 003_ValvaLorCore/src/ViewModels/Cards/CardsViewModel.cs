@@ -11,7 +11,6 @@ using ValvaLor.Api.Responses;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Interfaces.Services;
-using ValvaLor.Core.Localization;
 using ValvaLor.Core.Models.Cards;
 using ValvaLor.Core.ViewModels.Modals;
 using ValvaLor.Core.ViewModels.Settings;

@@ -4,7 +4,6 @@ using ValvaLor.Api.Requests;
 using ValvaLor.Api.Responses;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;
-using ValvaLor.Core.Localization;
 using ValvaLor.Core.Models.Cards;
 using ValvaLor.Core.ViewModels.Settings;
 using MvvmCross.Commands;

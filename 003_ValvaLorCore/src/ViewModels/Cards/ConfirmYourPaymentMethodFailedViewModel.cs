@@ -1,6 +1,5 @@
 using MvvmCross.Commands;
 using System;
-using ValvaLor.Core.Localization;
 
 namespace ValvaLor.Core.ViewModels.Cards
 {

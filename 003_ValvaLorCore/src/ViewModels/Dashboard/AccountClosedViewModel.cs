@@ -1,6 +1,5 @@
 using MvvmCross.Commands;
 using ValvaLor.Core.Interfaces.Services;
-using ValvaLor.Core.Framework.Forms;
 
 namespace ValvaLor.Core.ViewModels.Dashboard
 {

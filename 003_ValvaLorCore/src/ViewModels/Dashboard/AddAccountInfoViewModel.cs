@@ -1,6 +1,5 @@
 using MvvmCross.Commands;
 using System.Threading.Tasks;
-using ValvaLor.Core.Framework.Forms;
 using ValvaLor.Core.Helpers;
 
 namespace ValvaLor.Core.ViewModels.Dashboard

@@ -1,6 +1,5 @@
 using ValvaLor.Api.Enums;
 using ValvaLor.Api.Models;
-using ValvaLor.Core.Dto.Interfaces;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Models;

@@ -5,7 +5,6 @@ using ValvaLor.Api.Interfaces.Services;
 using MvvmCross.Plugin.Messenger;
 using MvvmCross.Navigation;
 using MvvmCross.Commands;
-using ValvaLor.Core.Extensions;
 using Acr.UserDialogs;
 
 namespace ValvaLor.Core.ViewModels.Dashboard

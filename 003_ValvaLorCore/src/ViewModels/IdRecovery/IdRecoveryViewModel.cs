@@ -3,7 +3,6 @@ using System.Threading.Tasks;
 using ValvaLor.Api;
 using ValvaLor.Api.Responses;
 using ValvaLor.Api.Requests;
-using ValvaLor.Core.Framework.Forms;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Interfaces.StateMachines;

@@ -2,7 +2,6 @@ using System;
 using System.Threading.Tasks;
 using Acr.UserDialogs;
 using ValvaLor.Core.Framework;
-using ValvaLor.Core.Framework.Forms;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.StateMachines;
 using ValvaLor.Core.StateMachine;

@@ -1,4 +1,3 @@
-using ValvaLor.Core.ViewModels.Locator;
 using MvvmCross.Commands;
 
 namespace ValvaLor.Core.ViewModels.Modals

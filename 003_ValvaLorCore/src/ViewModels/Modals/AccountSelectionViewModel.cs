@@ -11,7 +11,6 @@ using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Interfaces.StateMachines;
 using ValvaLor.Core.Models.Money;
-using ValvaLor.Core.Resources;
 using ValvaLor.Core.StateMachine;
 using ValvaLor.Core.ViewModels.Cells.Accounts;
 using ValvaLor.Core.ViewModels.Money.ManageAccounts;

@@ -2,7 +2,6 @@ using ValvaLor.Core.Interfaces.Services;
 using ValvaLor.Core.ViewModels.Cards;
 using ValvaLor.Shared.Contracts.Data;
 using ValvaLor.Core.Models;
-using ValvaLor.Core.Resources;
 using MvvmCross.Commands;
 
 namespace ValvaLor.Core.ViewModels.Modals

@@ -9,7 +9,6 @@ using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.Services;
 using ValvaLor.Core.Models;
 using ValvaLor.Core.Models.Money;
-using ValvaLor.Core.Resources.Text;
 using ValvaLor.Core.ViewModels.DepositCheck;
 using ValvaLor.Core.ViewModels.MoveMoney;
 using ValvaLor.Core.ViewModels.Transactions;

@@ -1,6 +1,5 @@
 using ValvaLor.Core.Interfaces.Services;
 using ValvaLor.Core.Models;
-using ValvaLor.Core.Resources.Text;
 using ValvaLor.Shared.Contracts.Data;
 using MvvmCross.Commands;
 

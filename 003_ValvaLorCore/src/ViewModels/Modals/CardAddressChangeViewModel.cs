@@ -1,6 +1,4 @@
 using ValvaLor.Core.Helpers;
-using ValvaLor.Core.Interfaces.Mediator;
-using ValvaLor.Core.ViewModels.Account;
 using ValvaLor.Core.ViewModels.Settings;
 using ValvaLor.Core.ViewModels.Support;
 using MvvmCross.Commands;

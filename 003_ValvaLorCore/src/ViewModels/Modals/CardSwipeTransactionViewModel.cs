@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Models;
-using ValvaLor.Core.Resources.Text;
 
 namespace ValvaLor.Core.ViewModels.Modals
 {

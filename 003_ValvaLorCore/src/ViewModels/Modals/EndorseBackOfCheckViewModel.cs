@@ -1,4 +1,3 @@
-using ValvaLor.Core.Resources.Text;
 using MvvmCross.Commands;
 
 namespace ValvaLor.Core.ViewModels.Modals

@@ -7,7 +7,6 @@ using ValvaLor.Core.Models;
 using ValvaLor.Shared.Contracts.Data;
 using System;
 using ValvaLor.Core.ViewModels.Move_Money;
-using ValvaLor.Core.Models.MoveMoney;
 using ValvaLor.Core.ViewModels.Money.ManagePaymentStatus;
 using ValvaLor.Core.ViewModels.DepositCheck;
 using ValvaLor.Core.ViewModels.Dashboard;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.Services;
 using ValvaLor.Core.Models;
-using ValvaLor.Core.ViewModels.Transitional;
 using MvvmCross.Commands;
 using MvvmCross.Navigation;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using Acr.UserDialogs;
-using ValvaLor.Shared.Contracts.Api.Services;
 using ValvaLor.Shared.Contracts.Data;
 using Xamarin.Forms;
 

@@ -3,7 +3,6 @@ using ValvaLor.Core.Interfaces.Services;
 using ValvaLor.Core.Interfaces.StateMachines;
 using ValvaLor.Core.ResetSecurityAnswers;
 using ValvaLor.Core.StateMachine;
-using ValvaLor.Core.StateMachine.ResetPassword;
 using ValvaLor.Core.Validations;
 using MvvmCross.Commands;
 using MvvmCross.Logging;

@@ -8,7 +8,6 @@ using System.Net;
 using System.Threading.Tasks;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Helpers;
-using ValvaLor.Configs;
 using ValvaLor.Models;
 using ValvaLor.Shared.Contracts.Services;
 using ValvaLor.Shared.Contracts.Storage;

@@ -19,7 +19,6 @@ using ValvaLor.Core.Interfaces.Services;
 using ValvaLor.Core.Models;
 using ValvaLor.Core.Models.Document;
 using ValvaLor.Core.Models.Transactions;
-using ValvaLor.Core.Resx;
 using ValvaLor.Core.ViewModels.Transactions;
 using ValvaLor.Api.Enums;
 

@@ -1,7 +1,6 @@
 using ValvaLor.Api.Enums;
 using ValvaLor.Api.Models;
 using ValvaLor.Api.Responses;
-using ValvaLor.Core.Controls.Carousel.Pagination;
 using ValvaLor.Core.Controls.TabControl;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;

@@ -5,7 +5,6 @@ using System.Net;
 using System.Threading.Tasks;
 using Acr.UserDialogs;
 using ValvaLor.Core.Controls;
-using ValvaLor.Core.ViewModels.Home;
 using ValvaLor.Core.ViewModels.Perks;
 using ValvaLor.Api.Models;
 using ValvaLor.Api.Responses;
@@ -14,7 +13,6 @@ using MvvmCross.Commands;
 using MvvmCross.ViewModels;
 using ValvaLor.Core.Models.Transactions;
 using ValvaLor.Api.Requests;
-using ValvaLor.Shared.Contracts.Api.Extensions;
 using static ValvaLor.Core.Helpers.ViewExtensions;
 
 namespace ValvaLor.Core.ViewModels.Transactions

@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Threading.Tasks;
 using ValvaLor.Api.Enums;
-using ValvaLor.Core.Extensions;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.Services;
 using ValvaLor.Core.Interfaces.ModelLayer;
@@ -10,7 +9,6 @@ using ValvaLor.Core.ViewModels.Modals;
 using MvvmCross.Commands;
 using MvvmCross.ViewModels;
 using System;
-using ValvaLor.Core.Managers;
 using ValvaLor.Api.Responses;
 
 namespace ValvaLor.Core.ViewModels.Transactions

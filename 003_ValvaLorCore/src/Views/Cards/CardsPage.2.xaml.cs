@@ -1,4 +1,3 @@
-using ValvaLor.Core.Constants;
 using ValvaLor.Core.Interfaces.Extensions;
 using MvvmCross.Forms.Presenters.Attributes;
 using MvvmCross.Forms.Views;
@@ -9,7 +8,6 @@ using Xamarin.Forms.Xaml;
 using ValvaLor.Core.ViewModels.Cards;
 using MvvmCross.Binding;
 using MvvmCross.Binding.BindingContext;
-using ValvaLor.Core.Controls.FlipControl;
 using ValvaLor.Core.Models.Cards;
 
 namespace ValvaLor.Core.Views.Cards

@@ -1,4 +1,3 @@
-using ValvaLor.Core.Domain.Entities.Cards;
 using ValvaLor.Core.Models.Cards;
 using ValvaLor.Core.ViewModels.Cards;
 using MvvmCross.Forms.Views;

@@ -1,7 +1,5 @@
 using ValvaLor.Core.Helpers;
-using ValvaLor.Core.Services.Sentry.Analytics.Enums;
 using ValvaLor.Core.ViewModels.Cards;
-using ValvaLor.Core.Views.Motiv;
 using Easy.MessageHub;
 using MvvmCross.Forms.Views;
 using Xamarin.Forms;

@@ -1,6 +1,4 @@
 using Xamarin.Forms.Xaml;
-using ValvaLor.Core.Constants;
-using ValvaLor.Core.Localization.Lang;
 using MvvmCross.Forms.Views;
 using ValvaLor.Core.ViewModels.Dashboard;
 using Xamarin.Forms;

@@ -3,20 +3,15 @@ using MvvmCross.Forms.Views;
 using ValvaLor.Core.ViewModels.Dashboard;
 using Xamarin.Forms;
 using ValvaLor.Core.Interfaces.Extensions;
-using ValvaLor.Core.Models.Defaults;
-using ValvaLor.Core.ViewModels.Enums;
 using Xamarin.CommunityToolkit.Extensions;
 using System;
 using System.Linq;
 using Correlate.DebugConverter.System;
 using ReactiveUI;
 using System.Reactive.Disposables;
-using ValvaLor.Core.Generics;
-using ValvaLor.Core.Extensions;
 using ValvaLor.Core.Models;
 using System.Reactive.Linq;
 using CarouselView.FormsPlugin.Abstractions;
-using ValvaLor.Core.Infrastructure.ScriptModel;
 
 namespace ValvaLor.Core.Views.Dashboard
 {

@@ -3,7 +3,6 @@ using System.Threading.Tasks;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.Extensions;
 using ValvaLor.Core.ViewModels.AddMoney;
-using ValvaLor.Core.ViewModels.AddRecipient;
 using ValvaLor.Core.ViewModels.Cards;
 using ValvaLor.Core.ViewModels.Dashboard;
 using ValvaLor.Core.ViewModels.More;

@@ -1,7 +1,4 @@
 using ValvaLor.Core.Controls;
-using ValvaLor.Core.Dependency;
-using ValvaLor.Core.Extensions;
-using ValvaLor.Core.Utility;
 using ValvaLor.Core.ViewModels.Modals;
 using MvvmCross.Binding.BindingContext;
 using MvvmCross.Commands;

@@ -1,7 +1,6 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-using ValvaLor.Core.Extensions;
 using ValvaLor.Core.Interfaces.Extensions;
 using ValvaLor.Core.Helpers;
 using MvvmCross.Forms.Views;

@@ -3,7 +3,6 @@ using MvvmCross.Forms.Presenters.Attributes;
 using MvvmCross.Forms.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using ValvaLor.Core.Extensions;
 using ValvaLor.Core.Interfaces.Extensions;
 using ValvaLor.Core.ViewModels.Modals;
 using Xamarin.CommunityToolkit.Extensions;

@@ -1,6 +1,5 @@
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.Extensions;
-using ValvaLor.Core.Utility;
 using ValvaLor.Core.ViewModels.Modals;
 using MvvmCross.Forms.Views;
 using Xamarin.Forms;

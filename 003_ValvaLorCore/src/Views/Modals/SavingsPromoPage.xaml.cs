@@ -1,7 +1,5 @@
 using ValvaLor.Core.Converters;
 using ValvaLor.Core.Effects;
-using ValvaLor.Core.Features;
-using ValvaLor.Core.Views.Main;
 using FFImageLoading.Forms;
 using MvvmCross.Forms.Bindings;
 using MvvmCross.Forms.Views;

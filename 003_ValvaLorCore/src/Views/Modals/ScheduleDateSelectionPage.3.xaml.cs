@@ -1,4 +1,3 @@
-using ValvaLor.Core.Constants;
 using ValvaLor.Core.Controls;
 using ValvaLor.Core.ViewModels.Modals;
 using MvvmCross.Forms.Presenters.Attributes;

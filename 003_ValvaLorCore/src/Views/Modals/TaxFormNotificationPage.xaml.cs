@@ -9,7 +9,6 @@ using ValvaLor.Core.Models;
 using System.Diagnostics.Contracts;
 using ValvaLor.Core.Framework;
 using ValvaLor.Core.Framework.Animations;
-using ValvaLor.Core.Framework.Converters;
 
 
 namespace ValvaLor.Core.Views.Modals

@@ -1,6 +1,4 @@
-using ValvaLor.Core.Resx;
 using ValvaLor.Core.ViewModels.ResetSecurityAnswers;
-using ValvaLor.Core.Views.Components;
 using MvvmCross.Forms.Views;
 using Xamarin.CommunityToolkit.Behaviors;
 using Xamarin.CommunityToolkit.Converters;

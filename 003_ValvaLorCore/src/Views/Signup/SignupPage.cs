@@ -3,9 +3,6 @@ namespace ValvaLor.Core.Views.Signup
     using System.ComponentModel;
     using ValvaLor.Core.Helpers;
     using ValvaLor.Core.Interfaces.Extensions;
-    using ValvaLor.Core.Models.Web;
-    using ValvaLor.Core.Resources;
-    using ValvaLor.Core.ViewModels.Base;
     using ValvaLor.Core.ViewModels.Signup;
     using Xamarin.Forms;
     using Xamarin.Forms.Xaml;

@@ -1,7 +1,6 @@
 using ValvaLor.Core.Interfaces.Extensions;
 using ValvaLor.Core.Models.Transactions;
 using ValvaLor.Core.ViewModels.Transactions;
-using ValvaLor.Core.Views.Cells.Transactions;
 using FFImageLoading.Forms;
 using System;
 using Xamarin.Forms;

@@ -7,9 +7,7 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-using ValvaLor.Core.Configurations;
 using ValvaLor.Core.Controls;
-using ValvaLor.Core.Extensions;
 using ValvaLor.Core.Interfaces.Extensions;
 using ValvaLor.Core.ModelLayer;
 using ValvaLor.Core.ViewModels.Transactions;

@@ -1,6 +1,5 @@
 using System;
 using System.Globalization;
-using ValvaLor.Core.Extensions;
 using ValvaLor.Core.Interfaces.Extensions;
 using ValvaLor.Core.ModelLayer;
 using ValvaLor.Core.ViewModels.Transactions;

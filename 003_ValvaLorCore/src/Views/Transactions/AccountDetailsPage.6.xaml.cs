@@ -1,5 +1,4 @@
 using ValvaLor.Core.Interfaces.Extensions;
-using ValvaLor.Core.Models.Constants;
 using ValvaLor.Core.Models.Transactions;
 using ValvaLor.Core.ViewModels.Transactions;
 using MvvmCross.Forms.Views;
