@@ -34,7 +34,7 @@ namespace ValvaLor.Core.ViewModels.AddMoney
         private readonly IPermissions _permission;
         private readonly IUserModel _userService;
         private readonly AddMoneyTransferInSettings _addMoneyTransferInSettings;
-        private readonly Settings _settings;
+        private readonly ValvaLor.Core.Settings _settings;
         private readonly IClickSwitchModel _clickSwitchModel;
         private bool _hasExternalAccountsNonVerified;
         private bool _hasExternalAccountsVerified;
@@ -47,7 +47,7 @@ namespace ValvaLor.Core.ViewModels.AddMoney
                                         IPlatformService platformService,
                                         IUserModel userService,
                                         IDialogs userDialogs,
-                                        Settings settings,
+                                        ValvaLor.Core.Settings settings,
                                         IClickSwitchModel clickSwitchModel)
         {
             _permission = permission;

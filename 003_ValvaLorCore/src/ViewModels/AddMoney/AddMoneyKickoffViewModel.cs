@@ -26,7 +26,7 @@ namespace ValvaLor.Core.ViewModels.AddMoney
             IPlatformService platformService,
             IUserModel userService,
             IDialogs userDialogs,
-            Settings settings,
+            ValvaLor.Core.Settings settings,
             IClickSwitchModel clickSwitchModel) : base(accountService, addMoneyTransferInSettings, permission, platformService, userService, userDialogs, settings, clickSwitchModel)
         {
             _locationExplanationViewModelService = locationExplanationViewModelService;
@@ -57,7 +57,7 @@ namespace ValvaLor.Core.ViewModels.AddMoney
             // Logged as completed after the fetch, before navigation, whether or not the response
             // is null.
             LogCommand("moveMoney.viewExternalInstructions", null, FunctionalLoggingEventType.completed);
-            await NavigationService.Navigate<TransferFromAnotherBankViewModel, Api.Responses.AccountsResponse>(accounts);
+            await NavigationService.Navigate<TransferFromAnotherBankViewModel, ValvaLor.Api.Responses.AccountsResponse>(accounts);
         });
 
         private IMvxAsyncCommand _transactionStatusCommand;

@@ -3,7 +3,6 @@ using ValvaLor.Api.Models.ClickSwitch;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.ModelLayer;
-using Microsoft.Extensions.Configuration;
 using MvvmCross.Commands;
 using MvvmCross.ViewModels;
 

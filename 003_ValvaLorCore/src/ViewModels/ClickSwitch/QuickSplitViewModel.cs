@@ -258,7 +258,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
                     AccountNumber = ValidatableAccountNumber.Value,
                     RoutingNumber = ValidatableRoutingNumber.Value,
                     InternalAccountType = selectedAccount == ClickSwitchAccountType.Savings
-                            ? Api.Enums.AccountType.Saving : Api.Enums.AccountType.Checking,
+                            ? ValvaLor.Api.Enums.AccountType.Saving : ValvaLor.Api.Enums.AccountType.Checking,
                     IsQuickSplit = true
                 };
                 // A one-time account is only added to this switch session and is never saved to

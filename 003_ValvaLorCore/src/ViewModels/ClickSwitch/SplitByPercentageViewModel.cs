@@ -286,7 +286,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
                 accountFlData.Add(
                     "{\"account\": " + $"{account.SelectedAccount.AccountName}" + ", "
                     + $"\"percentage\": {account.SplitAmount}, "
-                    + $"\"isTMM\": {account.SelectedAccount.InternalAccountType == Api.Enums.AccountType.TMM}"
+                    + $"\"isTMM\": {account.SelectedAccount.InternalAccountType == ValvaLor.Api.Enums.AccountType.TMM}"
                     + "}"
                 );
                 var depositAccount = new ValvaLor.Api.Models.ClickSwitch.DepositAccount()

@@ -14,13 +14,13 @@ namespace ValvaLor.Core.ViewModels.DepositCheck
     public class CameraPermissionViewModel : BaseViewModel<Action<bool>>
     {
         private readonly IPermissions _permissions;
-        private readonly Settings _settings;
+        private readonly ValvaLor.Core.Settings _settings;
 
         private Action<bool> _result;
         private IMvxAsyncCommand _allowAccessCommand;
         private IMvxAsyncCommand _backCommand;
 
-        public CameraPermissionViewModel(IPermissions permissions, Settings settings) : base()
+        public CameraPermissionViewModel(IPermissions permissions, ValvaLor.Core.Settings settings) : base()
         {
             _permissions = permissions;
             _settings = settings;

@@ -114,12 +114,12 @@ namespace ValvaLor.Core.ViewModels.DepositCheck
             var response = await _rdcService.DepositCapture(new DepositCaptureRequest
             {
                 Amount = amount,
-                Images = new Api.Models.DepositCheckImages
+                Images = new ValvaLor.Api.Models.DepositCheckImages
                 {
                     FrontImage = frontCheckImage,
                     RearImage = rearCheckImages
                 },
-                SourceDevice = new Api.Models.DepositCheckSource
+                SourceDevice = new ValvaLor.Api.Models.DepositCheckSource
                 {
                     Id = ApiDeviceId
                 },

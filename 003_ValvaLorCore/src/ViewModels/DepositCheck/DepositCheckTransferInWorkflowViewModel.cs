@@ -37,7 +37,7 @@ namespace ValvaLor.Core.ViewModels.DepositCheck
         private readonly IRdcModel _rdcService;
         private readonly IMvxLog _logging;
         private readonly string _chooseAccountText;
-        private readonly Settings _settings;
+        private readonly ValvaLor.Core.Settings _settings;
         private bool _hasChanged = false;
         private bool _frontImageUploading = false;
         private bool _backImageUploading = false;
@@ -195,7 +195,7 @@ namespace ValvaLor.Core.ViewModels.DepositCheck
             ICheckCameraService checkCameraService,
             IAccountModel accountService,
             IRdcModel rdcService,
-            Settings settings,
+            ValvaLor.Core.Settings settings,
             Config config,
             IFileStorage fileStorage,
             IMvxLog logging)

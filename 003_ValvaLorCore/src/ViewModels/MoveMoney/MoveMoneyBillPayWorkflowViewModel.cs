@@ -14,8 +14,6 @@ using System;
 using System.Net;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
-using AuthenticationHelper = ValvaLor.Core.Helpers.Authentication;
-using InternalData = ValvaLor.Core.Models.Data;
 using MvvmCross.ViewModels;
 using AccountTransactionSettings = ValvaLor.Core.Models.AccountTransactionSettings;
 using IAccountModel = ValvaLor.Core.Interfaces.ModelLayer.IAccountModel;

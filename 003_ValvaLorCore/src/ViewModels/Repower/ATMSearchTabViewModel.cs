@@ -165,9 +165,9 @@ namespace ValvaLor.Core.ViewModels.Repower
                 item.Selected = false;
         }
 
-        public async Task<IEnumerable<Api.Models.AtmLocation>> GetLocationSearchResults()
+        public async Task<IEnumerable<ValvaLor.Api.Models.AtmLocation>> GetLocationSearchResults()
         {
-            IEnumerable<Api.Models.AtmLocation> locationSearchResults = null;
+            IEnumerable<ValvaLor.Api.Models.AtmLocation> locationSearchResults = null;
 
             AtmLocationsResponse response;
 
@@ -244,7 +244,7 @@ namespace ValvaLor.Core.ViewModels.Repower
             }
         }
 
-        private void PopulateList(IEnumerable<Api.Models.AtmLocation> searchLocations)
+        private void PopulateList(IEnumerable<ValvaLor.Api.Models.AtmLocation> searchLocations)
         {
             if (searchLocations == null)
                 return;

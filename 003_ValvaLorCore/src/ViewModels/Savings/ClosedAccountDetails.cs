@@ -7,7 +7,7 @@ namespace ValvaLor.Core.ViewModels.Savings
     /// </summary>
     public class ClosedAccountDetails
     {
-        public Api.Models.Account Account { get; set; }
+        public ValvaLor.Api.Models.Account Account { get; set; }
         public DateTime AccountUnavailabilityDate { get; set; }
     }
 }

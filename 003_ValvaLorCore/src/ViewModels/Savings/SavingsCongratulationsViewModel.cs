@@ -31,7 +31,7 @@ namespace ValvaLor.Core.ViewModels.Savings
         private readonly MoveMoneyTransferExSettings _moveMoneyTransferExSettings;
 
         private bool _hasExternalAccountsVerified;
-        private Api.Models.Account _nonVerifiedAccount;
+        private ValvaLor.Api.Models.Account _nonVerifiedAccount;
         private AccountsResponse _accounts;
 
         protected override string CaptureId => "savings.onboarding.successView";
@@ -166,7 +166,7 @@ namespace ValvaLor.Core.ViewModels.Savings
                      a?.Status == AccountStatus.ExternalPendingVerification);
         }
 
-        private async Task<Api.Models.Account> GetNewSavingsAccount()
+        private async Task<ValvaLor.Api.Models.Account> GetNewSavingsAccount()
         {
             var response = await _accountModel.GetAccounts(new[] {AccountType.Savings});
 

@@ -368,7 +368,7 @@ namespace ValvaLor.Core.ViewModels.Settings
             // The confirmation screen receives _settingsOtpDetails by reference. When it returns
             // with SafeToUpdate set, this reappearance retries the phone/e-mail save that was held
             // for a one-time code.
-            if (_settingsOtpDetails.SafeToUpdate && _settingsOtpDetails.OtpSettingsType == Api.Enums.OtpSettingsType.PhoneEmail)
+            if (_settingsOtpDetails.SafeToUpdate && _settingsOtpDetails.OtpSettingsType == ValvaLor.Api.Enums.OtpSettingsType.PhoneEmail)
             {
                 Task.Run(async () =>
                 {
@@ -379,7 +379,7 @@ namespace ValvaLor.Core.ViewModels.Settings
 
             // This is the same retry for addresses. OtpSettingsType decides which save runs, so
             // only one of the two blocks fires per confirmation.
-            if (_settingsOtpDetails.SafeToUpdate && _settingsOtpDetails.OtpSettingsType == Api.Enums.OtpSettingsType.Address)
+            if (_settingsOtpDetails.SafeToUpdate && _settingsOtpDetails.OtpSettingsType == ValvaLor.Api.Enums.OtpSettingsType.Address)
             {
                 Task.Run(async () =>
                 {
@@ -552,7 +552,7 @@ namespace ValvaLor.Core.ViewModels.Settings
                     // contact details already on file.
                     _settingsOtpDetails.Phone = _currentSettings.PrimaryPhone;
                     _settingsOtpDetails.Email = _currentSettings.PrimaryEmail;
-                    _settingsOtpDetails.OtpSettingsType = Api.Enums.OtpSettingsType.PhoneEmail;
+                    _settingsOtpDetails.OtpSettingsType = ValvaLor.Api.Enums.OtpSettingsType.PhoneEmail;
                     await NavigationService.Navigate<SettingsConfirmationMethodViewModel, SettingsOtpDetails>(_settingsOtpDetails);
                     // Returning here shows no result screen. The save is repeated from
                     // ViewAppearing once the code is confirmed.
@@ -722,7 +722,7 @@ namespace ValvaLor.Core.ViewModels.Settings
                 {
                     _settingsOtpDetails.Phone = _currentSettings.PrimaryPhone;
                     _settingsOtpDetails.Email = _currentSettings.PrimaryEmail;
-                    _settingsOtpDetails.OtpSettingsType = Api.Enums.OtpSettingsType.Address;
+                    _settingsOtpDetails.OtpSettingsType = ValvaLor.Api.Enums.OtpSettingsType.Address;
                     await NavigationService.Navigate<SettingsConfirmationMethodViewModel, SettingsOtpDetails>(_settingsOtpDetails);
                     return;
                 }

@@ -31,8 +31,8 @@ namespace ValvaLor.Core.ViewModels.Settings
         private ChangePinRequest changePin = new ChangePinRequest();
         private ValidateLoginAnswerRequest request = new ValidateLoginAnswerRequest();
 
-        private Api.Models.Card card;
-        private Api.Models.Card virtualCard;
+        private ValvaLor.Api.Models.Card card;
+        private ValvaLor.Api.Models.Card virtualCard;
         private int? QuestionId;
         private long cardId;
 

@@ -13,7 +13,6 @@ using Acr.UserDialogs;
 using ValvaLor.Core.Models;
 using ValvaLor.Core.Models.Money;
 using ValvaLor.Core.Interfaces.ModelLayer;
-using static ValvaLor.Core.Services.Api.ConfigurationService;
 
 namespace ValvaLor.Core.ViewModels.SharedAccounts
 {

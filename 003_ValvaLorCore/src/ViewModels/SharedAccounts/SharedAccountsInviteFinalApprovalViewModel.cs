@@ -9,7 +9,6 @@ using ValvaLor.Core.ViewModels.Dashboard;
 using ValvaLor.Api.Enums;
 using ValvaLor.Core.Models;
 using ValvaLor.Core.Interfaces.ModelLayer;
-using static ValvaLor.Core.Services.Api.ConfigurationService;
 
 namespace ValvaLor.Core.ViewModels.SharedAccounts
 {

@@ -5,7 +5,6 @@ using ValvaLor.Core.Helpers;
 using MvvmCross.Commands;
 using Refit;
 using ValvaLor.Core.ViewModels.Dashboard;
-using static ValvaLor.Core.Helpers.Breadcrumbs;
 using ValvaLor.Core.Interfaces.Services;
 
 namespace ValvaLor.Core.ViewModels.SharedAccounts

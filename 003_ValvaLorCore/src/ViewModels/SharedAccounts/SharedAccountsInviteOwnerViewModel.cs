@@ -19,7 +19,6 @@ using System.Text.RegularExpressions;
 using ValvaLor.Core.ViewModels.Money.Money2Money;
 using ValvaLor.Core.Models.Money;
 using ValvaLor.Core.Interfaces.ModelLayer;
-using static ValvaLor.Core.Services.Api.ConfigurationService;
 
 namespace ValvaLor.Core.ViewModels.SharedAccounts
 {

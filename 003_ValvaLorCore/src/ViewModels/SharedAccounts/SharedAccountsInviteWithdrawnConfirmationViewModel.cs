@@ -9,7 +9,6 @@ using ValvaLor.Api.Requests;
 using ValvaLor.Api.Responses;
 using Acr.UserDialogs;
 using Refit;
-using static ValvaLor.Core.Services.Api.ConfigurationService;
 
 namespace ValvaLor.Core.ViewModels.SharedAccounts
 {

@@ -14,7 +14,6 @@ using ValvaLor.Core.ViewModels.Modals;
 using ValvaLor.Core.ViewModels.Support;
 using MvvmCross.Commands;
 using Xamarin.Essentials;
-using NavigationOptions = MvvmCross.Navigation.NavigationOptions;
 
 namespace ValvaLor.Core.ViewModels.Support
 {
@@ -34,9 +33,9 @@ namespace ValvaLor.Core.ViewModels.Support
         private int _charactersRemaining;
         int _maxCharacters = 1333;
 
-        private IList<Api.Models.Category> _categories;
+        private IList<ValvaLor.Api.Models.Category> _categories;
         private IList<DisplayAccount> _accounts;
-        private Api.Models.Category _selectedCategory;
+        private ValvaLor.Api.Models.Category _selectedCategory;
         private DisplayAccount _selectedAccount;
         private string _subject;
         private bool _isValid;
@@ -71,8 +70,8 @@ namespace ValvaLor.Core.ViewModels.Support
 
             AccountType[] types = new AccountType[]
             {
-                Api.Enums.AccountType.Demand,
-                Api.Enums.AccountType.Loan
+                ValvaLor.Api.Enums.AccountType.Demand,
+                ValvaLor.Api.Enums.AccountType.Loan
             };
 
             AccountsResponse response = await _accountModel.GetAllAccounts(types);
@@ -137,7 +136,7 @@ namespace ValvaLor.Core.ViewModels.Support
         public string CharactersRemaining => string.Format(GetText("CharactersRemainingLabel"), _charactersRemaining);
 
 
-        public IList<Api.Models.Category> Categories
+        public IList<ValvaLor.Api.Models.Category> Categories
         {
             get => _categories;
             set => SetProperty(ref _categories, value);
@@ -149,7 +148,7 @@ namespace ValvaLor.Core.ViewModels.Support
             set => SetProperty(ref _accounts, value);
         }
 
-        public Api.Models.Category SelectedCategory
+        public ValvaLor.Api.Models.Category SelectedCategory
         {
             get => _selectedCategory;
             set
@@ -215,17 +214,17 @@ namespace ValvaLor.Core.ViewModels.Support
             {
                 // Assumes Accounts holds at least one Loan, because First throws when there is
                 // none.
-                SelectedAccount = Accounts.First(x => x.Type == Api.Enums.AccountType.Loan);
+                SelectedAccount = Accounts.First(x => x.Type == ValvaLor.Api.Enums.AccountType.Loan);
 
             }
             else if (selectedCategoryText.Contains("accountType:DDA"))
             {
                 // Prefers a checking account that is not closed. Otherwise it takes any Demand
                 // account, or null if there are none.
-                var hasActiveCheckingAccount = Accounts.Any(x => x.Type == Api.Enums.AccountType.Demand && x.Status != Api.Enums.AccountStatus.Closed);
+                var hasActiveCheckingAccount = Accounts.Any(x => x.Type == ValvaLor.Api.Enums.AccountType.Demand && x.Status != ValvaLor.Api.Enums.AccountStatus.Closed);
                 SelectedAccount = hasActiveCheckingAccount
-                    ? Accounts.FirstOrDefault(x => x.Type == Api.Enums.AccountType.Demand && x.Status != Api.Enums.AccountStatus.Closed)
-                    : Accounts.FirstOrDefault(x => x.Type == Api.Enums.AccountType.Demand);
+                    ? Accounts.FirstOrDefault(x => x.Type == ValvaLor.Api.Enums.AccountType.Demand && x.Status != ValvaLor.Api.Enums.AccountStatus.Closed)
+                    : Accounts.FirstOrDefault(x => x.Type == ValvaLor.Api.Enums.AccountType.Demand);
             }
         }));
 
@@ -257,7 +256,7 @@ namespace ValvaLor.Core.ViewModels.Support
         }));
 
 
-        private HierarchicalData ToHierarchicalData(Api.Models.Category category) => new HierarchicalData()
+        private HierarchicalData ToHierarchicalData(ValvaLor.Api.Models.Category category) => new HierarchicalData()
         {
             Id = category.Id.ToString(),
             Name = category.LookupName,
@@ -276,7 +275,7 @@ namespace ValvaLor.Core.ViewModels.Support
             int displayOrder = 0;
             int categoryId = 0;
             int parentCheckingId = 0;
-            AccountType previousAccountType = Api.Enums.AccountType.Demand;
+            AccountType previousAccountType = ValvaLor.Api.Enums.AccountType.Demand;
 
             var result = new List<HierarchicalData>();
             foreach (var account in Accounts)
@@ -319,9 +318,9 @@ namespace ValvaLor.Core.ViewModels.Support
         {
             switch (type)
             {
-                case Api.Enums.AccountType.Demand:
+                case ValvaLor.Api.Enums.AccountType.Demand:
                     return GetText("CheckingParentText");
-                case Api.Enums.AccountType.Loan:
+                case ValvaLor.Api.Enums.AccountType.Loan:
                     return GetText("LoanParentText");
                 default:
                     // Only Demand and Loan are requested in Initialize. Any other type would get a
@@ -355,9 +354,9 @@ namespace ValvaLor.Core.ViewModels.Support
             // For example, subject "Card issue" with account "Everyday" is sent as "Card issue
             // (Everyday)".
             var subject = AppendRelevantAccountInfoToSubject(Subject);
-            var incident = await _rightNowModel.CreateIncident(new Api.Requests.CreateIncidentRequest()
+            var incident = await _rightNowModel.CreateIncident(new ValvaLor.Api.Requests.CreateIncidentRequest()
             {
-                CreateIncident = new Api.Models.CreateIncident()
+                CreateIncident = new ValvaLor.Api.Models.CreateIncident()
                 {
                     Message = Message,
                     Category = SelectedCategory.Id,
@@ -378,9 +377,9 @@ namespace ValvaLor.Core.ViewModels.Support
                     {
                         // Attachments can only be created after the incident exists, because each
                         // upload needs incident.Id.
-                        await _rightNowModel.CreateFileAttachment(incident.Id, new Api.Requests.CreateFileAttachmentRequest()
+                        await _rightNowModel.CreateFileAttachment(incident.Id, new ValvaLor.Api.Requests.CreateFileAttachmentRequest()
                         {
-                            CreateFileAttachment = new Api.Models.CreateFileAttachment()
+                            CreateFileAttachment = new ValvaLor.Api.Models.CreateFileAttachment()
                             {
                                 Data = Convert.ToBase64String(file.FileData),
                                 FileName = file.FileName,

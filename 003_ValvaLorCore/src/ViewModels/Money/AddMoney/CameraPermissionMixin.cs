@@ -15,7 +15,7 @@ namespace ValvaLor.Core.ViewModels.Money.AddMoney
         /// Returns true only when permission is already granted, or when the permission screen
         /// reports true.
         /// </summary>
-        public static async Task<bool> CheckCameraPermissions(this ICameraPermissionMixin instance, IPermissions permission, Settings settings,
+        public static async Task<bool> CheckCameraPermissions(this ICameraPermissionMixin instance, IPermissions permission, ValvaLor.Core.Settings settings,
             IPlatformService platformService, IDeviceStore deviceStore, IDialogs userDialogs, IMvxNavigationService navigationService, Func<string, string> getText)
         {
             var status = await permission.CheckStatusAsync<Permissions.Camera>();

@@ -89,7 +89,7 @@ namespace ValvaLor.Core.ViewModels.Money.ManageAccounts
         {
             get
             {
-                if (_account?.Type == Api.Enums.AccountType.CorporateCard)
+                if (_account?.Type == ValvaLor.Api.Enums.AccountType.CorporateCard)
                     return ExternalAccountType.CorporateCard;
 
                 // Any type other than CorporateCard, including a null account, is shown as

@@ -116,7 +116,7 @@ namespace ValvaLor.Core.ViewModels.Perks.Modal
                             {
                                 // The qualifier is the unmasked phone carried in from the
                                 // number-entry screen.
-                                var registerResponse = await _perksModel.SetQualifier(new Api.Requests.PersonPerkQualifierRequest { Qualifier = _settingsOtpDetails.Phone });
+                                var registerResponse = await _perksModel.SetQualifier(new ValvaLor.Api.Requests.PersonPerkQualifierRequest { Qualifier = _settingsOtpDetails.Phone });
                                 if (registerResponse.StatusCode == System.Net.HttpStatusCode.OK)
                                 {
                                     await _perksModel.InvalidateCachedProfile();
