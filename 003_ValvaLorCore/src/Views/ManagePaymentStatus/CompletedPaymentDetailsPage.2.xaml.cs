@@ -16,6 +16,8 @@ namespace ValvaLor.Core.Views.ManagePaymentStatus
     public partial class CompletedPaymentDetailsPage : MvxContentPage<CompletedPaymentDetailsViewModel>,
         IPageTransition
     {
+        public Helpers.TransitionType PageTransition => Helpers.TransitionType.SlideFromRight;
+
         public CompletedPaymentDetailsPage()
         {
             InitializeComponent();

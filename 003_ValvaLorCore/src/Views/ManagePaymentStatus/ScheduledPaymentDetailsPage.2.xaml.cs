@@ -11,6 +11,8 @@ namespace ValvaLor.Core.Views.ManagePaymentStatus
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ScheduledPaymentDetailsPage : MvxContentPage<ScheduledPaymentDetailsViewModel>, IPageTransition
     {
+        public Helpers.TransitionType PageTransition => Helpers.TransitionType.SlideFromRight;
+
         public ScheduledPaymentDetailsPage()
         {
             InitializeComponent();

@@ -2,7 +2,6 @@ using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.Extensions;
 using ValvaLor.Core.ViewModels.PerksQualifier;
 using MvvmCross.Forms.Views;
-using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

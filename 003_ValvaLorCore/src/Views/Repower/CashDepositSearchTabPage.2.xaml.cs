@@ -10,7 +10,6 @@ using ValvaLor.Core.Controls;
 using ValvaLor.Core.Models.Repower;
 using ValvaLor.Core.ViewModels.Repower;
 using Xamarin.CommunityToolkit.UI.Views;
-using Xamarin.CommunityToolkit.Helpers;
 using Microsoft.AppCenter.Crashes;
 using Microsoft.AppCenter.Analytics;
 using FFImageLoading.Transformations;

@@ -15,6 +15,8 @@ namespace ValvaLor.Core.Views.Settings
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ContactInfoUpdatedSomePage : MvxContentPage<ContactInfoUpdatedSomeViewModel>, IPageTransition
     {
+        public Helpers.TransitionType PageTransition => Helpers.TransitionType.Modal;
+
         public ContactInfoUpdatedSomePage()
         {
             InitializeComponent();

@@ -1,6 +1,5 @@
 using ValvaLor.Core.ViewModels.Settings;
 using ValvaLor.Core.Views.Settings;
-using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -1,5 +1,6 @@
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
 
 namespace ValvaLor.Core.Views.Settings
 {

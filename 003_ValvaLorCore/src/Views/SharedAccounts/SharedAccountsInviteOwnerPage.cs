@@ -9,7 +9,6 @@ using ValvaLor.Core.Behaviors;
 using ValvaLor.Core.Effects;
 using Xamarin.CommunityToolkit.Effects;
 using Xamarin.CommunityToolkit.Effects.Semantic;
-using Xamarin.CommunityToolkit.UI.Views.Options;
 using Xamarin.Forms;
 using MvvmCross.Forms.Views;
 using MvvmCross.Forms.Bindings;

@@ -11,6 +11,8 @@ namespace ValvaLor.Core.Views.Support
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public class ComposeMessagePage : MvxContentPage<ComposeMessageViewModel>, IPageTransition
     {
+        public Helpers.TransitionType PageTransition => Helpers.TransitionType.Modal;
+
         public ComposeMessagePage()
         {
             InitializeComponent();

@@ -3,7 +3,6 @@ using ValvaLor.Core.ViewModels.Money.ManageAccounts;
 using MvvmCross.Forms.Views;
 using Xamarin.CommunityToolkit.Behaviors;
 using Xamarin.Forms;
-using static ValvaLor.Core.Enums.EnumProperties;
 using System.Runtime.CompilerServices;
 
 namespace ValvaLor.Core.Views.Money.ManageAccounts

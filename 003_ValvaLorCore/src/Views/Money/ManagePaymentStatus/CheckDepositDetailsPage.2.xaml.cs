@@ -8,6 +8,8 @@ namespace ValvaLor.Core.Views.Money.ManagePaymentStatus
 {
     public partial class CheckDepositDetailsPage : MvxContentPage<CheckDepositDetailsViewModel>, IPageTransition
     {
+        public Helpers.TransitionType PageTransition => Helpers.TransitionType.SlideFromRight;
+
         public CheckDepositDetailsPage()
         {
             // One converter instance serves both cheque images; it turns the bound byte arrays
