@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml;
 
 namespace ValvaLor.Core.Views.ClickSwitch
 {
-    [XamlFilePath("Views/ClickSwitch/AddressExplanationPage.xaml")]
     public partial class AddressExplanationPage : MvxContentPage<AddressExplanationViewModel>, IPageTransition
     {
         public AddressExplanationPage()

@@ -10,7 +10,6 @@ using Xamarin.Forms.Xaml;
 
 namespace ValvaLor.Core.Views.ClickSwitch
 {
-    [XamlFilePath("Views/ClickSwitch/SplitByAmountPage.xaml")]
     public partial class SplitByAmountPage : MvxContentPage<SplitByAmountViewModel>
     {
         int Default { get; } = 0;

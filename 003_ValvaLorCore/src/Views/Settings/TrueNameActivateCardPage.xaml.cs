@@ -5,7 +5,6 @@ using Xamarin.Forms.Xaml;
 
 namespace ValvaLor.Core.Views.Settings
 {
-    [XamlFilePath("Views/Settings/TrueNameActivateCardPage.xaml")]
     public partial class TrueNameActivateCardPage : IPageTransition
     {
         public TrueNameActivateCardPage()

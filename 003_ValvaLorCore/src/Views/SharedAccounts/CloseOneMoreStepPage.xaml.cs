@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 
 namespace ValvaLor.Core.Views.SharedAccounts
 {
-    [XamlFilePath("Views/SharedAccounts/CloseOneMoreStepPage.xaml")]
     public partial class CloseOneMoreStepPage
     {
         /// <summary>

@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 
 namespace ValvaLor.Core.Views.SharedAccounts
 {
-	[XamlFilePath("Views/SharedAccounts/SharedAccountsInviteWithdrawnConfirmationPage.xaml")]
 	public partial class SharedAccountsInviteWithdrawnConfirmationPage : PopupPage<ViewModels.SharedAccounts.SharedAccountsInviteWithdrawnConfirmationViewModel>
 	{
 		/// <summary>

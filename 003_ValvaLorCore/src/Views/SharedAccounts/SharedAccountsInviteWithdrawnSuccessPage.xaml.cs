@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 
 namespace ValvaLor.Core.Views.SharedAccounts
 {
-    [XamlFilePath("Views/SharedAccounts/SharedAccountsInviteWithdrawnSuccessPage.xaml")]
     public partial class SharedAccountsInviteWithdrawnSuccessPage : MvxContentPage<SharedAccountsInviteWithdrawnSuccessViewModel>
     {
         /// <summary>

@@ -8,7 +8,6 @@ using ValvaLor.Core.Effects;
 
 namespace ValvaLor.Core.Views.SharedAccounts
 {
-    [XamlFilePath("Views/SharedAccounts/SharedAccountsVerifySendCardPage.xaml")]
     public partial class SharedAccountsVerifySendCardPage : PopupPage<SharedAccountsVerifySendCardViewModel>
     {
         /// <summary>

@@ -9,7 +9,6 @@ using ValvaLor.Core.Interfaces.Extensions;
 
 namespace ValvaLor.Core.Views.Money.ManageAccounts
 {
-    [XamlFilePath("Views/Money/ManageAccounts/VerifyMicroDepositCongratulationsPage.xaml")]
     public partial class VerifyMicroDepositCongratulationsPage : MvxContentPage<VerifyMicroDepositCongratulationsViewModel>, IPageTransition
     {
         public VerifyMicroDepositCongratulationsPage()
