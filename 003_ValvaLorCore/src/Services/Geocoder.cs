@@ -1,3 +1,4 @@
+using ValvaLor.Core.Interfaces.Services;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using ValvaLor.Core.Mocks.Service;

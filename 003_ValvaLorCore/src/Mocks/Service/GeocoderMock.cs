@@ -1,3 +1,4 @@
+using ValvaLor.Core.Interfaces.Services;
 using System.Collections.Generic;
 using MvvmCross.Localization;
 using Xamarin.Forms.GoogleMaps;
