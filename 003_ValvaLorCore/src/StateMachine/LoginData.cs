@@ -3,7 +3,6 @@ using ValvaLor.Core.Models;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Diagnostics;
-using Xamarin.Essentials;
 using Xamarin.Forms;
 
 namespace ValvaLor.Core.StateMachine
