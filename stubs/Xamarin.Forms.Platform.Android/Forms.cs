@@ -99,8 +99,9 @@ namespace Xamarin.Forms
 
             public IIsolatedStorageFile GetUserStoreForApplication() => new IsolatedStorage(Path.Combine(FilesDir, ".forms"));
 
-            // The folder the app's files live in on this device.
-            static string FilesDir => Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+            // The folder the app's files live in on this device: VALVALOR_DATA_DIR, or the user's app data folder.
+            static string FilesDir => Environment.GetEnvironmentVariable("VALVALOR_DATA_DIR") is { Length: > 0 } dir ? dir
+                : Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "ValvaLor");
 
             // As Android does: a view Intent for the link, which the host plays as the browser.
             public void OpenUriAction(Uri uri)
