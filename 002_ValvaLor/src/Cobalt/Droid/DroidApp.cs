@@ -39,7 +39,7 @@ using Plugin.Fingerprint.Abstractions;
 using Xamarin.Forms;
 using Xamarin.Essentials;
 using System.Runtime;
-using Config = ValvaLor.Cobalt.Core.Config;
+using Config = ValvaLor.Config;
 
 namespace ValvaLor.Cobalt.Droid
 {
@@ -81,7 +81,7 @@ namespace ValvaLor.Cobalt.Droid
             Mvx.IoCProvider.RegisterSingleton<IMvxLog>(logger);
 
             Mvx.IoCProvider.RegisterSingleton<IHttpLogging>(logger);
-            var config = Core.Config.Load(typeof(DroidApp).Assembly, "/Config.json");
+            var config = Config.Load(typeof(DroidApp).Assembly, "/Config.json");
             Mvx.IoCProvider.RegisterSingleton(config);
 
             var fileProviderService = new CobaltFileProviderService();

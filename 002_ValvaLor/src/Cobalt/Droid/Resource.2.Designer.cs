@@ -7,7 +7,6 @@ namespace ValvaLor.Cobalt.Droid {
 	///  Fallback class for referencing resource identifiers, if it's not possible to reference the declared classes in this file. The VS Debugger display class can
 	/// reference fields from this class, but not declared resource classes.
 	/// </summary>
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.2.2.120")]
 	public partial class Resource {
 		
 		public partial class Dimension {

@@ -3,10 +3,12 @@
 namespace ValvaLor.Cobalt.Droid {
 	
 	
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.2.2.120")]
 	public partial class Resource {
 
 		public partial class Style {
+			
+			// aapt resource value: 0x7f140000
+			public const int MainTheme = 2132017152;
 			
 			static Style() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();

@@ -10,7 +10,6 @@ namespace ValvaLor.Cobalt.Droid
     ///  资源ID在应用程序的整个生命周期中保持不变。手动修改此类的内容会引入意想不到
     ///  的结果，同时也不会产生什么作用。
     /// </summary>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.2.2.120")]
     public partial class Resource
     {
         public partial class Styleable
