@@ -31,6 +31,7 @@ namespace Java.Interop
         [FieldOffset(0)] long j;
         [FieldOffset(0)] double d;
         [FieldOffset(0)] IntPtr l;
+        public IntPtr L => l;
         public JniArgumentValue(bool value) : this() { j = value ? 1 : 0; }
         public JniArgumentValue(sbyte value) : this() { j = value; }
         public JniArgumentValue(char value) : this() { j = value; }

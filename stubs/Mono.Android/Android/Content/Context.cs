@@ -24,6 +24,8 @@ namespace Android.Content
         public virtual Context ApplicationContext => this;
         public virtual string PackageName => "com.valvalor.app";
         public virtual Android.Content.Res.Resources Resources => Android.Content.Res.Resources.System;
+        public virtual Android.Content.Res.AssetManager Assets => Android.Content.Res.AssetManager.Instance;
+        public virtual string GetString(int resId) => Resources.GetString(resId);
 
         // Start an activity: the request goes on Activity's queue for the host.
         public virtual void StartActivity(Intent intent) => Android.App.Activity.Post(new Android.App.ActivityRequest(Android.App.ActivityRequestKind.Start, this as Android.App.Activity, intent, -1));

@@ -16,5 +16,106 @@ namespace Android.Views
         public virtual ViewStates Visibility { get; set; }
     }
 
+    public partial class View
+    {
+        public interface IOnClickListener : IJavaObject { void OnClick(View v); }
+        public interface IOnLongClickListener : IJavaObject { bool OnLongClick(View v); }
+        public interface IOnTouchListener : IJavaObject { bool OnTouch(View v, MotionEvent e); }
+        public View(Context context, Android.Util.IAttributeSet attrs) : this(context) { }
+        public View(Context context, Android.Util.IAttributeSet attrs, int defStyleAttr) : this(context) { }
+        IOnClickListener clickListener;
+        public event EventHandler Click;
+        public virtual void SetOnClickListener(IOnClickListener l) => clickListener = l;
+        // A tap: the listener set and the Click handlers run, as Android's performClick does.
+        public virtual bool PerformClick() { clickListener?.OnClick(this); Click?.Invoke(this, EventArgs.Empty); return clickListener != null || Click != null; }
+        public virtual ViewGroup Parent { get; internal set; }
+        public virtual string ContentDescription { get; set; }
+        public virtual bool Focusable { get; set; }
+        public virtual Java.Lang.Object Tag { get; set; }
+        public virtual Android.Graphics.Drawables.Drawable Background { get; set; }
+        public virtual void SetBackgroundColor(Android.Graphics.Color color) => Background = new Android.Graphics.Drawables.ColorDrawable(color);
+        public virtual void SetPadding(int left, int top, int right, int bottom) { }
+        public virtual void Invalidate() { }
+        public virtual void RequestLayout() { }
+        public virtual bool Post(Action action) => new Android.OS.Handler(Android.OS.Looper.MainLooper).Post(action);
+        public virtual bool PostDelayed(Action action, long delayMillis) => new Android.OS.Handler(Android.OS.Looper.MainLooper).PostDelayed(action, delayMillis);
+        public virtual T FindViewById<T>(int id) where T : View => Id == id ? this as T : null;
+        public virtual ViewGroup.LayoutParams LayoutParameters { get; set; }
+        protected virtual void OnDraw(Android.Graphics.Canvas canvas) { }
+        protected virtual void OnLayout(bool changed, int left, int top, int right, int bottom) { }
+        protected virtual void OnMeasure(int widthMeasureSpec, int heightMeasureSpec) { }
+        protected virtual void OnSizeChanged(int w, int h, int oldw, int oldh) { }
+        public virtual int Width => 0;
+        public virtual int Height => 0;
+    }
+
+    public partial class MotionEvent : Java.Lang.Object { public MotionEventActions Action { get; set; } public float GetX() => 0; public float GetY() => 0; }
+    public enum MotionEventActions { Down = 0, Up = 1, Move = 2, Cancel = 3 }
+
+    public abstract partial class ViewGroup : View
+    {
+        readonly System.Collections.Generic.List<View> children = new System.Collections.Generic.List<View>();
+        protected ViewGroup(Context context) : base(context) { }
+        protected ViewGroup(Context context, Android.Util.IAttributeSet attrs) : base(context) { }
+        protected ViewGroup(Context context, Android.Util.IAttributeSet attrs, int defStyleAttr) : base(context) { }
+        protected ViewGroup(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        public virtual int ChildCount => children.Count;
+        public virtual View GetChildAt(int index) => index >= 0 && index < children.Count ? children[index] : null;
+        public virtual void AddView(View child) { children.Add(child); child.Parent = this; }
+        public virtual void AddView(View child, LayoutParams @params) { child.LayoutParameters = @params; AddView(child); }
+        public virtual void AddView(View child, int index) { children.Insert(index < 0 ? children.Count : index, child); child.Parent = this; }
+        public virtual void RemoveView(View view) { children.Remove(view); }
+        public virtual void RemoveAllViews() => children.Clear();
+        public override T FindViewById<T>(int id)
+        {
+            if (Id == id) return this as T;
+            foreach (var c in children) if (c.FindViewById<T>(id) is T t) return t;
+            return null;
+        }
+
+        public partial class LayoutParams : Java.Lang.Object
+        {
+            public const int MatchParent = -1, WrapContent = -2;
+            public LayoutParams(int width, int height) { Width = width; Height = height; }
+            public int Width { get; set; }
+            public int Height { get; set; }
+        }
+        public partial class MarginLayoutParams : LayoutParams
+        {
+            public MarginLayoutParams(int width, int height) : base(width, height) { }
+            public int LeftMargin, TopMargin, RightMargin, BottomMargin;
+            public void SetMargins(int left, int top, int right, int bottom) { LeftMargin = left; TopMargin = top; RightMargin = right; BottomMargin = bottom; }
+        }
+    }
+
+    public partial class LayoutInflater : Java.Lang.Object
+    {
+        protected LayoutInflater(Context context) { Context = context; }
+        public Context Context { get; }
+        public static LayoutInflater From(Context context) => new LayoutInflater(context);
+        // No layout is inflated here: a plain container of the asked-for id stands for it.
+        public virtual View Inflate(int resource, ViewGroup root) => Inflate(resource, root, root != null);
+        public virtual View Inflate(int resource, ViewGroup root, bool attachToRoot) { var v = new Android.Widget.FrameLayout(Context) { Id = resource }; if (attachToRoot) root?.AddView(v); return v; }
+    }
+
+    public interface ISurfaceHolder : IJavaObject
+    {
+        void AddCallback(ISurfaceHolderCallback callback);
+        void RemoveCallback(ISurfaceHolderCallback callback);
+    }
+    public interface ISurfaceHolderCallback : IJavaObject
+    {
+        void SurfaceChanged(ISurfaceHolder holder, Android.Graphics.Format format, int width, int height);
+        void SurfaceCreated(ISurfaceHolder holder);
+        void SurfaceDestroyed(ISurfaceHolder holder);
+    }
+    public partial class SurfaceView : View
+    {
+        public SurfaceView(Context context) : base(context) { }
+        public SurfaceView(Context context, Android.Util.IAttributeSet attrs) : base(context) { }
+        protected SurfaceView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        public virtual ISurfaceHolder Holder => null;
+    }
+
     public enum ViewStates { Visible = 0, Invisible = 4, Gone = 8 }
 }

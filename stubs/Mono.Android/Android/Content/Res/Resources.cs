@@ -20,6 +20,9 @@ namespace Android.Content.Res
     {
         public static Resources System { get; } = new Resources();
         public virtual Configuration Configuration { get; } = new Configuration();
+        // The text of a string resource, from the values the host loads by id; null when none is loaded.
+        public static readonly System.Collections.Generic.Dictionary<int, string> Strings = new System.Collections.Generic.Dictionary<int, string>();
+        public virtual string GetString(int id) => Strings.TryGetValue(id, out var s) ? s : null;
 
         // Finds "name" of kind "defType" (a nested class of a Resource class, e.g. drawable) in the
         // loaded assemblies; 0 when none holds it.
@@ -36,5 +39,17 @@ namespace Android.Content.Res
             }
             return 0;
         }
+    }
+}
+
+namespace Android.Content.Res
+{
+    // Stand-in for AssetManager: the head's assets are files in an "Assets" folder beside the program.
+    public sealed partial class AssetManager : Java.Lang.Object
+    {
+        public static AssetManager Instance { get; } = new AssetManager();
+        public static string Root { get; set; } = global::System.IO.Path.Combine(AppContext.BaseDirectory, "Assets");
+        public global::System.IO.Stream Open(string fileName) => global::System.IO.File.OpenRead(global::System.IO.Path.Combine(Root, fileName));
+        public string[] List(string path) => global::System.IO.Directory.Exists(global::System.IO.Path.Combine(Root, path)) ? global::System.Array.ConvertAll(global::System.IO.Directory.GetFileSystemEntries(global::System.IO.Path.Combine(Root, path)), global::System.IO.Path.GetFileName) : new string[0];
     }
 }

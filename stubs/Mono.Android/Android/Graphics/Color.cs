@@ -13,3 +13,8 @@ namespace Android.Graphics
         public static Color ParseColor(string colorString) => new Color(System.Convert.ToInt32(colorString.TrimStart('#').PadLeft(8, 'F').Substring(0, 8), 16) | (colorString.Length <= 7 ? unchecked((int)0xFF000000) : 0));
     }
 }
+
+namespace Android.Graphics
+{
+    public enum Format { Unknown = 0, Rgba8888 = 1, Rgb565 = 4, Translucent = -3, Transparent = -2, Opaque = -1 }
+}

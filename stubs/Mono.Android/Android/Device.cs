@@ -1,0 +1,181 @@
+// Stand-in for Android.Hardware.Camera, Android.Net's ConnectivityManager, Android.Webkit's WebViewClient,
+// Android.Content's ISharedPreferences and Android.Content.PM's PackageInfo of Android's Mono.Android: no
+// device behind them; a camera stand-in opens and takes no frames, the network reads as connected.
+using System;
+using System.Collections.Generic;
+using Android.Runtime;
+
+namespace Android.Hardware
+{
+    public partial class Camera : Java.Lang.Object
+    {
+        protected Camera(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        Camera() { }
+        public static Camera Open() => new Camera();
+        public static Camera Open(int cameraId) => new Camera();
+        public static int NumberOfCameras => 1;
+        public Parameters GetParameters() => parameters;
+        public void SetParameters(Parameters @params) => parameters = @params;
+        Parameters parameters = new Parameters();
+        public void Release() { }
+        public void StartPreview() { }
+        public void StopPreview() { }
+        public void SetPreviewDisplay(Android.Views.ISurfaceHolder holder) { }
+        public void SetPreviewCallback(IPreviewCallback cb) { }
+        public void AutoFocus(IAutoFocusCallback cb) => cb?.OnAutoFocus(true, this);
+        public void CancelAutoFocus() { }
+        public void TakePicture(IShutterCallback shutter, IPictureCallback raw, IPictureCallback jpeg) => jpeg?.OnPictureTaken(new byte[0], this);
+
+        public interface IAutoFocusCallback : IJavaObject { void OnAutoFocus(bool success, Camera camera); }
+        public interface IPictureCallback : IJavaObject { void OnPictureTaken(byte[] data, Camera camera); }
+        public interface IPreviewCallback : IJavaObject { void OnPreviewFrame(byte[] data, Camera camera); }
+        public interface IShutterCallback : IJavaObject { void OnShutter(); }
+
+        public partial class Parameters : Java.Lang.Object
+        {
+            readonly Dictionary<string, string> values = new Dictionary<string, string>();
+            public string Get(string key) => values.TryGetValue(key, out var v) ? v : null;
+            public void Set(string key, string value) => values[key] = value;
+            public void Set(string key, int value) => values[key] = value.ToString();
+            public string Flatten() => string.Join(";", values);
+        }
+    }
+}
+
+namespace Android.Media
+{
+    public partial class ExifInterface : Java.Lang.Object
+    {
+        public ExifInterface(string filename) { }
+        public const string TagOrientation = "Orientation";
+        public int GetAttributeInt(string tag, int defaultValue) => defaultValue;
+    }
+}
+
+namespace Android.Net
+{
+    public partial class Network : Java.Lang.Object
+    {
+        public Network() { }
+        protected Network(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    public partial class NetworkRequest : Java.Lang.Object
+    {
+        public partial class Builder : Java.Lang.Object
+        {
+            public NetworkRequest Build() => new NetworkRequest();
+        }
+    }
+
+    public partial class ConnectivityManager : Java.Lang.Object
+    {
+        readonly List<NetworkCallback> callbacks = new List<NetworkCallback>();
+        public ConnectivityManager() { }
+        protected ConnectivityManager(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        public virtual Network ActiveNetwork { get; } = new Network();
+        public virtual void RegisterNetworkCallback(NetworkRequest request, NetworkCallback networkCallback) { callbacks.Add(networkCallback); networkCallback.OnAvailable(ActiveNetwork); }
+        public virtual void RegisterDefaultNetworkCallback(NetworkCallback networkCallback) => RegisterNetworkCallback(null, networkCallback);
+        public virtual void UnregisterNetworkCallback(NetworkCallback networkCallback) => callbacks.Remove(networkCallback);
+
+        public partial class NetworkCallback : Java.Lang.Object
+        {
+            public NetworkCallback() { }
+            protected NetworkCallback(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+            public virtual void OnAvailable(Network network) { }
+            public virtual void OnLost(Network network) { }
+            public virtual void OnUnavailable() { }
+        }
+    }
+}
+
+namespace Android.Webkit
+{
+    public partial class WebViewClient : Java.Lang.Object
+    {
+        public WebViewClient() { }
+        protected WebViewClient(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        public virtual bool ShouldOverrideUrlLoading(WebView view, string url) => false;
+        public virtual bool ShouldOverrideUrlLoading(WebView view, IWebResourceRequest request) => ShouldOverrideUrlLoading(view, request?.Url?.ToString());
+        public virtual void OnPageStarted(WebView view, string url, Android.Graphics.Bitmap favicon) { }
+        public virtual void OnPageFinished(WebView view, string url) { }
+        public virtual WebResourceResponse ShouldInterceptRequest(WebView view, IWebResourceRequest request) => null;
+        public virtual void OnReceivedHttpAuthRequest(WebView view, HttpAuthHandler handler, string host, string realm) => handler?.Cancel();
+    }
+
+    public interface IWebResourceRequest : IJavaObject
+    {
+        Android.Net.Uri Url { get; }
+        string Method { get; }
+        IDictionary<string, string> RequestHeaders { get; }
+        bool IsForMainFrame { get; }
+    }
+
+    public partial class WebResourceResponse : Java.Lang.Object
+    {
+        public WebResourceResponse(string mimeType, string encoding, System.IO.Stream data) { MimeType = mimeType; Encoding = encoding; Data = data; }
+        public string MimeType { get; }
+        public string Encoding { get; }
+        public System.IO.Stream Data { get; }
+    }
+
+    public partial class HttpAuthHandler : Java.Lang.Object
+    {
+        public bool Proceeded { get; private set; }
+        public virtual void Proceed(string username, string password) => Proceeded = true;
+        public virtual void Cancel() { }
+    }
+
+    public partial class WebView : Android.Views.ViewGroup
+    {
+        public WebView(Android.Content.Context context) : base(context) { }
+        protected WebView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        public static string DataDirectorySuffix { get; private set; }
+        public static void SetDataDirectorySuffix(string suffix) => DataDirectorySuffix = suffix;
+        public virtual string Url { get; private set; }
+        public virtual void LoadUrl(string url) => Url = url;
+        public virtual void SetWebViewClient(WebViewClient client) => WebViewClient = client;
+        public WebViewClient WebViewClient { get; private set; }
+    }
+}
+
+namespace Android.Content
+{
+    public interface ISharedPreferences : IJavaObject
+    {
+        IDictionary<string, object> All { get; }
+        bool Contains(string key);
+        ISharedPreferencesEditor Edit();
+        bool GetBoolean(string key, bool defValue);
+        float GetFloat(string key, float defValue);
+        int GetInt(string key, int defValue);
+        long GetLong(string key, long defValue);
+        string GetString(string key, string defValue);
+        ICollection<string> GetStringSet(string key, ICollection<string> defValues);
+    }
+
+    public interface ISharedPreferencesEditor : IJavaObject
+    {
+        void Apply();
+        ISharedPreferencesEditor Clear();
+        bool Commit();
+        ISharedPreferencesEditor PutBoolean(string key, bool value);
+        ISharedPreferencesEditor PutFloat(string key, float value);
+        ISharedPreferencesEditor PutInt(string key, int value);
+        ISharedPreferencesEditor PutLong(string key, long value);
+        ISharedPreferencesEditor PutString(string key, string value);
+        ISharedPreferencesEditor PutStringSet(string key, ICollection<string> values);
+        ISharedPreferencesEditor Remove(string key);
+    }
+}
+
+namespace Android.Content.PM
+{
+    public partial class PackageInfo : Java.Lang.Object
+    {
+        public string PackageName { get; set; }
+        public string VersionName { get; set; } = "1.0";
+        public int VersionCode { get; set; } = 1;
+        public long LongVersionCode => VersionCode;
+    }
+}

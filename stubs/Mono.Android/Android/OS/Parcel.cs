@@ -1,0 +1,93 @@
+// Stand-in for Android.OS's Parcel, IInterface, Build and StrictMode of Android's Mono.Android: a Parcel is a
+// plain list of the values written, read back in order.
+using System;
+using System.Collections.Generic;
+using Android.Runtime;
+
+namespace Android.OS
+{
+    [Flags] public enum ParcelableWriteFlags { None = 0, ReturnValue = 1 }
+    [Flags] public enum ParcelableContentsFlags { None = 0, FileDescriptor = 1 }
+
+    public interface IParcelableCreator : IJavaObject
+    {
+        Java.Lang.Object CreateFromParcel(Parcel source);
+        Java.Lang.Object[] NewArray(int size);
+    }
+
+    public interface IInterface : IJavaObject { IBinder AsBinder(); }
+    public interface IBinder : IJavaObject { }
+    public partial class Binder : Java.Lang.Object, IBinder { }
+
+    public sealed partial class Parcel : Java.Lang.Object
+    {
+        readonly List<object> values = new List<object>();
+        int position;
+        public static Parcel Obtain() => new Parcel();
+        public void Recycle() { }
+        public int DataPosition() => position;
+        public void SetDataPosition(int pos) => position = pos;
+        void W(object v) => values.Add(v);
+        T R<T>() => position < values.Count && values[position++] is T t ? t : default;
+        public void WriteString(string val) => W(val);
+        public void WriteInt(int val) => W(val);
+        public void WriteLong(long val) => W(val);
+        public void WriteByte(sbyte val) => W(val);
+        public void WriteDouble(double val) => W(val);
+        public void WriteFloat(float val) => W(val);
+        public void WriteByteArray(byte[] b) => W(b);
+        public void WriteStringArray(string[] val) => W(val);
+        public void WriteBundle(Bundle val) => W(val);
+        public void WriteParcelable(IParcelable p, ParcelableWriteFlags flags) => W(p);
+        public void WriteValue(Java.Lang.Object v) => W(v);
+        public string ReadString() => R<string>();
+        public int ReadInt() => R<int>();
+        public long ReadLong() => R<long>();
+        public sbyte ReadByte() => R<sbyte>();
+        public double ReadDouble() => R<double>();
+        public float ReadFloat() => R<float>();
+        public byte[] CreateByteArray() => R<byte[]>();
+        public string[] CreateStringArray() => R<string[]>();
+        public Bundle ReadBundle() => R<Bundle>();
+        public Java.Lang.Object ReadParcelable(Java.Lang.ClassLoader loader) => R<Java.Lang.Object>();
+        public Java.Lang.Object ReadValue(Java.Lang.ClassLoader loader) => R<Java.Lang.Object>();
+    }
+
+    public static partial class Build
+    {
+        public static string Manufacturer => "unknown";
+        public static string Model => "stand-in";
+        public static string Brand => "generic";
+        public static string Device => "generic";
+        public static string Product => "generic";
+        public static string Hardware => "generic";
+        public static string Serial => "unknown";
+        public static string Fingerprint => "generic";
+        public static partial class VERSION
+        {
+            public static BuildVersionCodes SdkInt => BuildVersionCodes.Q;
+            public static string Release => "10";
+            public static int PreviewSdkInt => 0;
+        }
+    }
+
+    public enum BuildVersionCodes { Kitkat = 19, Lollipop = 21, LollipopMr1 = 22, M = 23, N = 24, NMr1 = 25, O = 26, OMr1 = 27, P = 28, Q = 29, R = 30, S = 31 }
+
+    public sealed partial class StrictMode : Java.Lang.Object
+    {
+        public static VmPolicy CurrentVmPolicy { get; private set; }
+        public static void SetVmPolicy(VmPolicy policy) => CurrentVmPolicy = policy;
+        public sealed partial class VmPolicy : Java.Lang.Object
+        {
+            public sealed partial class Builder : Java.Lang.Object
+            {
+                public VmPolicy Build() => new VmPolicy();
+            }
+        }
+    }
+}
+
+namespace Java.Lang
+{
+    public partial class ClassLoader : Object { }
+}

@@ -1,0 +1,170 @@
+// Stand-in for Android.Widget of Android's Mono.Android: widgets keep the text, state and listeners set on
+// them; nothing is drawn. Toast.Show records its text for the host to print.
+using System;
+using System.Collections.Concurrent;
+using Android.Content;
+using Android.Runtime;
+using Android.Util;
+using Android.Views;
+
+namespace Android.Widget
+{
+    public partial class FrameLayout : ViewGroup
+    {
+        public FrameLayout(Context context) : base(context) { }
+        public FrameLayout(Context context, IAttributeSet attrs) : base(context) { }
+        public FrameLayout(Context context, IAttributeSet attrs, int defStyleAttr) : base(context) { }
+        protected FrameLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    public partial class LinearLayout : ViewGroup
+    {
+        public LinearLayout(Context context) : base(context) { }
+        public LinearLayout(Context context, IAttributeSet attrs) : base(context) { }
+        protected LinearLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        public virtual Orientation Orientation { get; set; }
+    }
+    public enum Orientation { Horizontal = 0, Vertical = 1 }
+
+    public partial class RelativeLayout : ViewGroup
+    {
+        public RelativeLayout(Context context) : base(context) { }
+        public RelativeLayout(Context context, IAttributeSet attrs) : base(context) { }
+        public RelativeLayout(Context context, IAttributeSet attrs, int defStyleAttr) : base(context) { }
+        protected RelativeLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    public partial class TextView : View
+    {
+        public TextView(Context context) : base(context) { }
+        public TextView(Context context, IAttributeSet attrs) : base(context) { }
+        public TextView(Context context, IAttributeSet attrs, int defStyleAttr) : base(context) { }
+        protected TextView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        public virtual string Text { get; set; }
+        public virtual Java.Lang.ICharSequence TextFormatted { get => Text == null ? null : new Java.Lang.String(Text); set => Text = value?.ToString(); }
+        public virtual float TextSize { get; set; }
+        public virtual Android.Graphics.Typeface Typeface { get; set; }
+        public virtual void SetText(string text) => Text = text;
+        public virtual void SetTextColor(Android.Graphics.Color color) => TextColor = color;
+        public Android.Graphics.Color TextColor { get; private set; }
+        public virtual void SetTextSize(ComplexUnitType unit, float size) => TextSize = size;
+        public virtual int Gravity { get; set; }
+        public virtual int MaxLines { get; set; }
+        public virtual float LetterSpacing { get; set; }
+        public virtual string Hint { get; set; }
+    }
+
+    public partial class Button : TextView
+    {
+        public Button(Context context) : base(context) { }
+        public Button(Context context, IAttributeSet attrs) : base(context) { }
+        protected Button(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    public partial class EditText : TextView
+    {
+        public EditText(Context context) : base(context) { }
+        public EditText(Context context, IAttributeSet attrs) : base(context) { }
+        protected EditText(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    public abstract partial class CompoundButton : Button
+    {
+        public interface IOnCheckedChangeListener : IJavaObject { void OnCheckedChanged(CompoundButton buttonView, bool isChecked); }
+        IOnCheckedChangeListener listener;
+        bool isChecked;
+        protected CompoundButton(Context context) : base(context) { }
+        protected CompoundButton(Context context, IAttributeSet attrs) : base(context) { }
+        protected CompoundButton(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        public virtual bool Checked { get => isChecked; set { if (isChecked == value) return; isChecked = value; listener?.OnCheckedChanged(this, value); } }
+        public virtual void SetOnCheckedChangeListener(IOnCheckedChangeListener l) => listener = l;
+        public virtual void Toggle() => Checked = !Checked;
+    }
+
+    public partial class CheckBox : CompoundButton
+    {
+        public CheckBox(Context context) : base(context) { }
+        public CheckBox(Context context, IAttributeSet attrs) : base(context) { }
+        protected CheckBox(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    public partial class Switch : CompoundButton
+    {
+        public Switch(Context context) : base(context) { }
+        public Switch(Context context, IAttributeSet attrs) : base(context) { }
+        protected Switch(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    public partial class ImageView : View
+    {
+        public ImageView(Context context) : base(context) { }
+        public ImageView(Context context, IAttributeSet attrs) : base(context) { }
+        protected ImageView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        public virtual Android.Graphics.Drawables.Drawable Drawable { get; set; }
+        public virtual void SetImageResource(int resId) => ImageResource = resId;
+        public int ImageResource { get; private set; }
+        public virtual void SetImageBitmap(Android.Graphics.Bitmap bm) => Drawable = new Android.Graphics.Drawables.BitmapDrawable(null, bm);
+        public virtual void SetImageDrawable(Android.Graphics.Drawables.Drawable drawable) => Drawable = drawable;
+    }
+
+    public partial class ImageButton : ImageView
+    {
+        public ImageButton(Context context) : base(context) { }
+        protected ImageButton(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    public enum ToastLength { Short = 0, Long = 1 }
+
+    public partial class Toast : Java.Lang.Object
+    {
+        // Toasts shown, for the host to print.
+        public static readonly ConcurrentQueue<string> Shown = new ConcurrentQueue<string>();
+        public static event Action<string> ShownText;
+
+        public Toast(Context context) { }
+        public virtual string Text { get; set; }
+        public virtual ToastLength Duration { get; set; }
+        public static Toast MakeText(Context context, string text, ToastLength duration) => new Toast(context) { Text = text, Duration = duration };
+        public static Toast MakeText(Context context, Java.Lang.ICharSequence text, ToastLength duration) => MakeText(context, text?.ToString(), duration);
+        public static Toast MakeText(Context context, int resId, ToastLength duration) => MakeText(context, context?.GetString(resId), duration);
+        public virtual void SetText(string s) => Text = s;
+        public virtual void Show()
+        {
+            Shown.Enqueue(Text);
+            ShownText?.Invoke(Text);
+        }
+        public virtual void Cancel() { }
+    }
+}
+
+namespace Android.Util
+{
+    public interface IAttributeSet : IJavaObject { int AttributeCount { get; } }
+    public enum ComplexUnitType { Px = 0, Dip = 1, Sp = 2, Pt = 3, In = 4, Mm = 5 }
+
+    public static partial class Log
+    {
+        static int Write(string level, string tag, string msg) { System.Diagnostics.Debug.WriteLine($"{level}/{tag}: {msg}"); return 0; }
+        public static int Debug(string tag, string msg) => Write("D", tag, msg);
+        public static int Info(string tag, string msg) => Write("I", tag, msg);
+        public static int Warn(string tag, string msg) => Write("W", tag, msg);
+        public static int Error(string tag, string msg) => Write("E", tag, msg);
+        public static int Verbose(string tag, string msg) => Write("V", tag, msg);
+        public static int Debug(string tag, string format, params object[] args) => Write("D", tag, string.Format(format, args));
+        public static int Info(string tag, string format, params object[] args) => Write("I", tag, string.Format(format, args));
+        public static int Warn(string tag, string format, params object[] args) => Write("W", tag, string.Format(format, args));
+        public static int Error(string tag, string format, params object[] args) => Write("E", tag, string.Format(format, args));
+    }
+}
+
+namespace Android.Graphics
+{
+    public partial class Typeface : Java.Lang.Object
+    {
+        public static Typeface Default { get; } = new Typeface();
+        public static Typeface DefaultBold { get; } = new Typeface();
+        public static Typeface Create(Typeface family, TypefaceStyle style) => family ?? Default;
+        public static Typeface CreateFromAsset(Android.Content.Res.AssetManager mgr, string path) => new Typeface();
+    }
+    public enum TypefaceStyle { Normal = 0, Bold = 1, Italic = 2, BoldItalic = 3 }
+}

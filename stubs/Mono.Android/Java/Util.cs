@@ -1,0 +1,205 @@
+// Stand-in for java.util, java.net, java.security and java.lang.ref/annotation/Enum of Android's Mono.Android:
+// each holds its managed value; nothing reaches a network or key store.
+using System;
+using Android.Runtime;
+
+namespace Java.Util
+{
+    public partial class Date : Java.Lang.Object, Java.IO.ISerializable
+    {
+        public Date() : this(DateTimeOffset.UtcNow.ToUnixTimeMilliseconds()) { }
+        public Date(long date) { Time = date; }
+        protected Date(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        public virtual long Time { get; set; }
+        public override string ToString() => DateTimeOffset.FromUnixTimeMilliseconds(Time).ToString("u");
+    }
+
+    public sealed partial class UUID : Java.Lang.Object
+    {
+        readonly Guid value;
+        UUID(Guid value) { this.value = value; }
+        public static UUID RandomUUID() => new UUID(Guid.NewGuid());
+        public static UUID FromString(string name) => new UUID(Guid.Parse(name));
+        public override string ToString() => value.ToString();
+    }
+
+    public sealed partial class Locale : Java.Lang.Object
+    {
+        public Locale(string language, string country = "") { Language = language; Country = country; }
+        public string Language { get; }
+        public string Country { get; }
+        public static Locale Default => new Locale("en", "US");
+        public static Locale Us => new Locale("en", "US");
+        public override string ToString() => Country == "" ? Language : Language + "_" + Country;
+    }
+
+    public interface IComparator : IJavaObject { int Compare(Java.Lang.Object o1, Java.Lang.Object o2); }
+    public interface IIterator : IJavaObject { bool HasNext { get; } Java.Lang.Object Next(); void Remove(); }
+    public interface IEventListener : IJavaObject { }
+}
+
+namespace Java.Util.Concurrent
+{
+    public interface ICallable : IJavaObject { Java.Lang.Object Call(); }
+    public interface IExecutor : IJavaObject { void Execute(Java.Lang.IRunnable command); }
+    public interface IExecutorService : IExecutor { }
+    public interface IFuture : IJavaObject { Java.Lang.Object Get(); bool IsDone { get; } bool Cancel(bool mayInterruptIfRunning); }
+    public interface IBlockingQueue : IJavaObject { }
+
+    public partial class PriorityBlockingQueue : Java.Lang.Object, IBlockingQueue
+    {
+        public PriorityBlockingQueue() { }
+        protected PriorityBlockingQueue(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    public sealed partial class TimeUnit : Java.Lang.Enum
+    {
+        TimeUnit(string name, int ordinal, long millis) : base(name, ordinal) { this.millis = millis; }
+        readonly long millis;
+        public static TimeUnit Milliseconds { get; } = new TimeUnit("MILLISECONDS", 2, 1);
+        public static TimeUnit Seconds { get; } = new TimeUnit("SECONDS", 3, 1000);
+        public static TimeUnit Minutes { get; } = new TimeUnit("MINUTES", 4, 60000);
+        public long ToMillis(long duration) => duration * millis;
+    }
+}
+
+namespace Java.Util.Concurrent.Atomic
+{
+    public partial class AtomicBoolean : Java.Lang.Object
+    {
+        int value;
+        public AtomicBoolean() { }
+        public AtomicBoolean(bool initialValue) { value = initialValue ? 1 : 0; }
+        protected AtomicBoolean(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        public bool Get() => System.Threading.Volatile.Read(ref value) == 1;
+        public void Set(bool newValue) => System.Threading.Volatile.Write(ref value, newValue ? 1 : 0);
+        public bool CompareAndSet(bool expect, bool update) => System.Threading.Interlocked.CompareExchange(ref value, update ? 1 : 0, expect ? 1 : 0) == (expect ? 1 : 0);
+        public bool GetAndSet(bool newValue) => System.Threading.Interlocked.Exchange(ref value, newValue ? 1 : 0) == 1;
+    }
+
+    public partial class AtomicInteger : Java.Lang.Number
+    {
+        int value;
+        public AtomicInteger() { }
+        public AtomicInteger(int initialValue) { value = initialValue; }
+        public int Get() => System.Threading.Volatile.Read(ref value);
+        public void Set(int newValue) => System.Threading.Volatile.Write(ref value, newValue);
+        public int IncrementAndGet() => System.Threading.Interlocked.Increment(ref value);
+        public int GetAndIncrement() => System.Threading.Interlocked.Increment(ref value) - 1;
+        public override int IntValue() => Get();
+        public override long LongValue() => Get();
+        public override float FloatValue() => Get();
+        public override double DoubleValue() => Get();
+    }
+}
+
+namespace Java.Lang
+{
+    public abstract partial class Enum : Object, IComparable, Java.IO.ISerializable
+    {
+        readonly string name;
+        readonly int ordinal;
+        protected Enum(string name, int ordinal) { this.name = name; this.ordinal = ordinal; }
+        protected Enum(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        public string Name() => name;
+        public int Ordinal() => ordinal;
+        public int CompareTo(Object o) => ordinal - ((o as Enum)?.ordinal ?? 0);
+        public override string ToString() => name ?? base.ToString();
+    }
+}
+
+namespace Java.Lang.Ref
+{
+    public partial class Reference : Java.Lang.Object
+    {
+        WeakReference<Java.Lang.Object> target;
+        protected Reference() { }
+        protected Reference(Java.Lang.Object referent) { target = new WeakReference<Java.Lang.Object>(referent); }
+        protected Reference(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        public virtual Java.Lang.Object Get() => target != null && target.TryGetTarget(out var t) ? t : null;
+        public virtual void Clear() => target = null;
+    }
+    public partial class WeakReference : Reference
+    {
+        public WeakReference(Java.Lang.Object referent) : base(referent) { }
+        protected WeakReference(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+}
+
+namespace Java.Lang.Annotation
+{
+    public interface IAnnotation : IJavaObject
+    {
+        Java.Lang.Class AnnotationType();
+    }
+    public sealed partial class RetentionPolicy : Enum
+    {
+        RetentionPolicy(string name, int ordinal) : base(name, ordinal) { }
+        public static RetentionPolicy Source { get; } = new RetentionPolicy("SOURCE", 0);
+        public static RetentionPolicy Class { get; } = new RetentionPolicy("CLASS", 1);
+        public static RetentionPolicy Runtime { get; } = new RetentionPolicy("RUNTIME", 2);
+    }
+}
+
+namespace Java.Net
+{
+    public partial class URL : Java.Lang.Object
+    {
+        public URL(string spec) { Spec = spec; }
+        protected URL(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        public string Spec { get; }
+        public string Host => Uri.TryCreate(Spec, UriKind.Absolute, out var u) ? u.Host : null;
+        public string Path => Uri.TryCreate(Spec, UriKind.Absolute, out var u) ? u.AbsolutePath : null;
+        public override string ToString() => Spec;
+    }
+
+    public abstract partial class URLConnection : Java.Lang.Object
+    {
+        protected URLConnection(URL url) { URL = url; }
+        protected URLConnection(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        public URL URL { get; }
+        public virtual void SetRequestProperty(string key, string value) { }
+        public virtual string GetRequestProperty(string key) => null;
+    }
+
+    public abstract partial class HttpURLConnection : URLConnection
+    {
+        protected HttpURLConnection(URL u) : base(u) { }
+        protected HttpURLConnection(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        public virtual string RequestMethod { get; set; } = "GET";
+    }
+
+    public partial class InetAddress : Java.Lang.Object, Java.IO.ISerializable
+    {
+        protected InetAddress(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        InetAddress(string host) { HostName = host; }
+        public string HostName { get; }
+        public static InetAddress GetByName(string host) => new InetAddress(host);
+    }
+}
+
+namespace Java.Security
+{
+    public interface IKey : IJavaObject, Java.IO.ISerializable { string Algorithm { get; } string Format { get; } byte[] GetEncoded(); }
+    public interface IPrivateKey : IKey { }
+    public interface IPublicKey : IKey { }
+
+    public sealed partial class KeyPair : Java.Lang.Object, Java.IO.ISerializable
+    {
+        public KeyPair(IPublicKey publicKey, IPrivateKey privateKey) { Public = publicKey; Private = privateKey; }
+        public IPublicKey Public { get; }
+        public IPrivateKey Private { get; }
+    }
+
+    public partial class GeneralSecurityException : Java.Lang.Exception
+    {
+        public GeneralSecurityException() { }
+        public GeneralSecurityException(string message) : base(message) { }
+    }
+}
+
+namespace Javax.Crypto.Interfaces
+{
+    public interface IDHKey : IJavaObject { }
+    public interface IDHPublicKey : IDHKey, Java.Security.IPublicKey { }
+}
