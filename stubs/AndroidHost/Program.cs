@@ -79,6 +79,7 @@ namespace AndroidHost
                     if (PopupManager.IsBusy) screen.Dialog("Please wait…", null, new (string, Action)[0]);
                 }
                 text = screen.ToString();
+                while (Android.Widget.Toast.Shown.TryDequeue(out var toast)) text += $"(toast) {toast}\n";
             });
             return "\n" + text;
         }

@@ -6,7 +6,7 @@ using Android.OS;
 
 namespace Xamarin.Forms.Platform.Android
 {
-    public class FormsAppCompatActivity : global::Android.App.Activity
+    public class FormsAppCompatActivity : global::AndroidX.AppCompat.App.AppCompatActivity
     {
         Xamarin.Forms.Application application;
         bool started, stopped;
@@ -27,7 +27,7 @@ namespace Xamarin.Forms.Platform.Android
             if (application == null) throw new ArgumentNullException(nameof(application));
             this.application = application;
             Xamarin.Forms.Application.SetCurrentApplication(application);
-            Platform.Load(application);
+            Platform.Load(application, this);
         }
 
         protected override void OnStart()

@@ -20,9 +20,12 @@ namespace Xamarin.Forms.Platform.Android
         // Raised on the UI thread after the pages shown changed.
         public static event Action Changed;
 
-        internal static void Load(Application application)
+        static global::Android.App.Activity activity;
+
+        internal static void Load(Application application, global::Android.App.Activity activity)
         {
             Application = application;
+            Platform.activity = activity;
             ui = SynchronizationContext.Current;
             Watch(application);
             application.ModalPushed += (s, e) => Queue();
@@ -60,7 +63,8 @@ namespace Xamarin.Forms.Platform.Android
             }
         }
 
-        // The pages shown, from the top page down through its containers to the page in front.
+        // The pages shown, from the top page down through its containers to the page in front, then the
+        // pages laid over the window.
         public static IReadOnlyList<Page> ShownPages()
         {
             var list = new List<Page>();
@@ -74,6 +78,10 @@ namespace Xamarin.Forms.Platform.Android
                     default: page = null; break;
                 }
             }
+            // Pages the app laid over the window itself (its popups), last on top.
+            if (activity?.Window?.DecorView is global::Android.Views.ViewGroup decor)
+                for (var i = 0; i < decor.ChildCount; i++)
+                    if (decor.GetChildAt(i) is IVisualElementRenderer r && r.Element is Page popup && !list.Contains(popup)) list.Add(popup);
             return list;
         }
 
@@ -91,6 +99,26 @@ namespace Xamarin.Forms.Platform.Android
             if (now.Count > 0) ((IPageController)now[0]).SendAppearing();
             foreach (var page in now) ((IPageController)page).SendAppearing();
             Changed?.Invoke();
+        }
+    }
+}
+
+namespace Xamarin.Forms.Platform.Android
+{
+    public partial class Platform
+    {
+        public static readonly BindableProperty RendererProperty = BindableProperty.CreateAttached("Renderer", typeof(IVisualElementRenderer), typeof(Platform), default(IVisualElementRenderer));
+
+        public static IVisualElementRenderer GetRenderer(VisualElement bindable) => (IVisualElementRenderer)bindable.GetValue(RendererProperty);
+        public static void SetRenderer(VisualElement bindable, IVisualElementRenderer value) => bindable.SetValue(RendererProperty, value);
+
+        // The renderer registered for the element's type (ExportRenderer), else a plain one.
+        public static IVisualElementRenderer CreateRendererWithContext(VisualElement element, global::Android.Content.Context context)
+        {
+            var renderer = Xamarin.Forms.Internals.Registrar.Registered.GetHandlerForObject<IVisualElementRenderer>(element, context)
+                ?? (element is Page ? new PageRenderer(context) : (IVisualElementRenderer)new ViewRenderer(context));
+            renderer.SetElement(element);
+            return renderer;
         }
     }
 }
