@@ -6,7 +6,7 @@ namespace Com.Brivomex.Misnap.Camera
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.brivomex.misnap.camera']/interface[@name='AutoFocusCallback']"
 	[Register ("com/brivomex/misnap/camera/AutoFocusCallback", "", "Com.Brivomex.Misnap.Camera.IAutoFocusCallbackInvoker")]
-	internal interface IAutoFocusCallback : global::Java.Interop.IJavaPeerable {
+	public interface IAutoFocusCallback : global::Java.Interop.IJavaPeerable {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brivomex.misnap.camera']/interface[@name='AutoFocusCallback']/method[@name='onAutoFocus' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[Register ("onAutoFocus", "(Z)V", "GetOnAutoFocus_ZHandler:Com.Brivomex.Misnap.Camera.IAutoFocusCallbackInvoker, ValvaLor.RaldaDor.Camera.Droid")]
 		void OnAutoFocus (bool p0);

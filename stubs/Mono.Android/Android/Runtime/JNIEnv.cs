@@ -73,6 +73,8 @@ namespace Android.Runtime
         public static void DeleteWeakGlobalRef(IntPtr jobject) { }
         public static IntPtr ToLocalJniHandle(IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
         public static IntPtr ToJniHandle(IJavaObject value) => ToLocalJniHandle(value);
+        // For peers typed by an interface that names IJavaPeerable only.
+        public static IntPtr ToLocalJniHandle<T>(T value) where T : IJavaPeerable => value == null ? IntPtr.Zero : value.PeerReference.Handle;
 
         public static IntPtr NewString(string text) => HandleTable.Add(text);
         public static IntPtr NewString(Java.Lang.ICharSequence text) => HandleTable.Add(text?.ToString());
