@@ -1,7 +1,9 @@
 // Stand-in for Xamarin.Essentials.Platform on Android: keeps the activity Init gives it and follows
 // the current one, starts outside apps through Intents the host plays (their answer comes back to a
 // requesting activity of its own, as Essentials' intermediate activity does), and finishes
-// permission requests when the activity hands their result on.
+// permission requests when the activity hands their result on. Platform belongs to the Android
+// build of Essentials only, which the portable core does not see (it has a Platform of its own):
+// so it is internal here, visible to the Android head.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -11,9 +13,11 @@ using Android.App;
 using Android.Content;
 using Android.OS;
 
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("ValvaLor.Cobalt.Droid")]
+
 namespace Xamarin.Essentials
 {
-    public static partial class Platform
+    internal static partial class Platform
     {
         static Activity _activity;
         static int _requestCode = 1100;

@@ -1,0 +1,29 @@
+// Stand-in for namespaces of Xamarin.CommunityToolkit that the project's files import without
+// calling anything in them; each holds one empty class so that the namespace exists.
+namespace Xamarin.CommunityToolkit.Extensions
+{
+    public static class NavigableElementExtensions
+    {
+    }
+}
+
+namespace Xamarin.CommunityToolkit.Helpers
+{
+    public static class XamlHelpers
+    {
+    }
+}
+
+namespace Xamarin.CommunityToolkit.UI.Views.Options
+{
+    public class MessageOptions
+    {
+    }
+}
+
+namespace Xamarin.CommunityToolkit.UI.Views.Options.TextTransformations
+{
+    public static class CaseTransformation
+    {
+    }
+}
