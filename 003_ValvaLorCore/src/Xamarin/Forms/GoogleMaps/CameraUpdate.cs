@@ -1,6 +1,5 @@
 // Stand-in for Xamarin.Forms.GoogleMaps.CameraPosition, CameraUpdate and CameraUpdateFactory: where
 // the map camera looks, and the moves the CameraUpdateConverter beside them builds.
-using System.ComponentModel;
 using Xamarin.Forms.GoogleMaps.Helpers;
 using Xamarin.Forms.GoogleMaps.Internals;
 
