@@ -2,7 +2,7 @@
 // (Page.DisplayAlert/DisplayActionSheet/DisplayPromptAsync send "Xamarin.SendAlert",
 // "Xamarin.ShowActionSheet", "Xamarin.SendPrompt"; IsBusy sends "Xamarin.BusySet"), which the Forms
 // platform shows on the host's screen and answers with the user's input. Dates and times are
-// prompts answered as yyyy-MM-dd and HH:mm. A toast is written as a line of its own.
+// prompts answered as yyyy-MM-dd and HH:mm. A toast is an Android toast of the top activity.
 using System;
 using System.Globalization;
 using System.Linq;
@@ -228,7 +228,8 @@ namespace Acr.UserDialogs
 
         public IDisposable Toast(ToastConfig cfg)
         {
-            Device.BeginInvokeOnMainThread(() => Console.WriteLine($"[toast] {cfg.Message}"));
+            var duration = cfg.Duration > TimeSpan.FromSeconds(2) ? Android.Widget.ToastLength.Long : Android.Widget.ToastLength.Short;
+            Device.BeginInvokeOnMainThread(() => Android.Widget.Toast.MakeText(UserDialogs.TopActivity?.Invoke() ?? Android.App.Application.Context, cfg.Message, duration).Show());
             return new Disposer(() => { });
         }
 
