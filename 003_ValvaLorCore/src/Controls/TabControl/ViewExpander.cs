@@ -14,7 +14,7 @@ namespace ValvaLor.Core.Controls.TabControl
     public class ViewExpander : ContentView
     {
         private readonly IPlatformService _platformService;
-        private CarouselView _parent;
+        private Xamarin.Forms.CarouselView _parent;
 
         /// <summary>
         /// Read when the parent is set to decide on subscribing; changing it later does not add or
@@ -46,7 +46,7 @@ namespace ValvaLor.Core.Controls.TabControl
 
             // We need to wait for OnParentSet to be able to find its first parent
 
-            if (Parent is CarouselView carouselView)
+            if (Parent is Xamarin.Forms.CarouselView carouselView)
             {
                 // Detach from the previous carousel so it no longer drives the status bar from
                 // this view.

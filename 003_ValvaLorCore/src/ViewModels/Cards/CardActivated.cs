@@ -1,4 +1,3 @@
-using AppCenterEvents = ValvaLor.Core.AppCenter.Events;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Interfaces.Services;
 using ValvaLor.Core.Models.Cards;

@@ -46,7 +46,7 @@ namespace ValvaLor.Core.ViewModels.Dashboard
         private readonly ILoginStateMachine _loginState;
         private readonly List<Notification> _viewedNotifications = new List<Notification>();
         private readonly Config _config;
-        private readonly Settings _settings;
+        private readonly Core.Settings _settings;
         private readonly IApptentiveService _apptentiveService;
         private readonly IPushNotificationService _pushService;
         private readonly IDeepLinkNavigationService _deepLinkNavService;

@@ -23,14 +23,14 @@ namespace ValvaLor.Core.ViewModels.Modals
     /// Modal that lists the customer's accounts and closes with a pair: the picked account and,
     /// when exactly two accounts are listed, the other one (otherwise null).
     /// </summary>
-    public class AccountSelectionViewModel : BaseViewModel<AccountSelectionModel, (Api.Models.Account selectedAccount, Api.Models.Account selectedAccount2)>
+    public class AccountSelectionViewModel : BaseViewModel<AccountSelectionModel, (ValvaLor.Api.Models.Account selectedAccount, ValvaLor.Api.Models.Account selectedAccount2)>
     {
         private readonly WorkFlowHelper _workflowHelper;
         private readonly IAccountModel _accountService;
         private readonly ILoginStateMachine _loginState;
         
-        private Api.Models.Account _selectedAccount;
-        private IEnumerable<Api.Models.Account> _accountList;
+        private ValvaLor.Api.Models.Account _selectedAccount;
+        private IEnumerable<ValvaLor.Api.Models.Account> _accountList;
         private AccountType[] _accountTypeFilter;
         private IList<AccountDetailCellViewModel> _accounts;
         private string _heroTextHighlight = "";
@@ -181,7 +181,7 @@ namespace ValvaLor.Core.ViewModels.Modals
                     if ( _verifiedOnly )
                     {
                         _accountList = accountResponse.CheckingAccounts?.Where( s => s.Status == AccountStatus.Verified ).Concat(
-                            accountResponse.SavingsAccounts?.Where( s => s.Status == AccountStatus.Verified ) ?? Enumerable.Empty<Api.Models.Account>() );
+                            accountResponse.SavingsAccounts?.Where( s => s.Status == AccountStatus.Verified ) ?? Enumerable.Empty<ValvaLor.Api.Models.Account>() );
 
                         // The link-external button is only shown in verified-only mode.
                         ShouldShowLinkExternalButton = true;
@@ -189,7 +189,7 @@ namespace ValvaLor.Core.ViewModels.Modals
                     else
                     {
                         _accountList = accountResponse.CheckingAccounts.Concat(
-                            accountResponse.SavingsAccounts ?? Enumerable.Empty<Api.Models.Account>() );
+                            accountResponse.SavingsAccounts ?? Enumerable.Empty<ValvaLor.Api.Models.Account>() );
                     }
 
                     // Transfer recipients narrow the list further to External, Open or Close
@@ -230,7 +230,7 @@ namespace ValvaLor.Core.ViewModels.Modals
             }
         }
 
-        private AccountDetailCellViewModel AccountToVm(Api.Models.Account account) {
+        private AccountDetailCellViewModel AccountToVm(ValvaLor.Api.Models.Account account) {
             return new AccountDetailCellViewModel
             {
                 AccountId = account.Id,
@@ -272,7 +272,7 @@ namespace ValvaLor.Core.ViewModels.Modals
                 // none matches.
                 _selectedAccount = _accountList.SingleOrDefault( a => a.Id == account.AccountId );
 
-                Api.Models.Account defaultDest = null;
+                ValvaLor.Api.Models.Account defaultDest = null;
                 // if there are only two accounts to choose from set that other one to be sent back
                 if ( _accountList.Count() == 2 )
                 {

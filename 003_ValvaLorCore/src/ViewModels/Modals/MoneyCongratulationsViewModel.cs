@@ -6,7 +6,7 @@ using MvvmCross.Navigation;
 using ValvaLor.Core.Models;
 using ValvaLor.Shared.Contracts.Data;
 using System;
-using ValvaLor.Core.ViewModels.Move_Money;
+using ValvaLor.Core.ViewModels.MoveMoney;
 using ValvaLor.Core.ViewModels.Money.ManagePaymentStatus;
 using ValvaLor.Core.ViewModels.DepositCheck;
 using ValvaLor.Core.ViewModels.Dashboard;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using Acr.UserDialogs;
+using ValvaLor.Api.Interfaces.Services;
 using ValvaLor.Shared.Contracts.Data;
 using Xamarin.Forms;
 

@@ -28,6 +28,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Extended;
 using Entry = ValvaLor.Core.Controls.Chart.Entry;
 using Point = ValvaLor.Core.Models.Transactions.Point;
+using Perk = ValvaLor.Core.Models.Transactions.Perk;
 
 namespace ValvaLor.Core.ViewModels.Transactions
 {

@@ -16,6 +16,7 @@ using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.Services;
 using ValvaLor.Core.Models;
 using SkiaSharp;
+using Statement = ValvaLor.Api.Models.Statement;
 
 
 namespace ValvaLor.Core.ViewModels.Transactions

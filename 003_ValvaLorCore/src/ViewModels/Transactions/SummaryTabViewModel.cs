@@ -14,6 +14,7 @@ using MvvmCross.ViewModels;
 using ValvaLor.Core.Models.Transactions;
 using ValvaLor.Api.Requests;
 using static ValvaLor.Core.Helpers.ViewExtensions;
+using Perk = ValvaLor.Core.Models.Transactions.Perk;
 
 namespace ValvaLor.Core.ViewModels.Transactions
 {
