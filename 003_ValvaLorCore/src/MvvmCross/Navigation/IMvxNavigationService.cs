@@ -1,10 +1,5 @@
 using ValvaLor.Core.ViewModels;
 using ValvaLor.Core.ViewModels.Money;
-using ValvaLor.Core.ViewModels.Money.Money2Money;
-using ValvaLor.Core.ViewModels.Settings;
-using ValvaLor.Core.ViewModels.Shared;
-using ValvaLor.Core.ViewModels.Signup;
-using ValvaLor.Core.ViewModels.Support;
 using MvvmCross.ViewModels;
 using System;
 using System.Threading.Tasks;
