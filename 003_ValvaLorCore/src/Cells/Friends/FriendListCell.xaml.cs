@@ -5,7 +5,6 @@ using Xamarin.Forms.Xaml;
 
 namespace ValvaLor.Core.Cells.Friends
 {
-    [XamlFilePath("Cells/Friends/FriendDetailCell.xaml")]
 	public partial class FriendDetailCell : Controls.NoSelectionViewCell
 	{
         public static readonly BindableProperty ViewModelProperty = BindableProperty.Create(

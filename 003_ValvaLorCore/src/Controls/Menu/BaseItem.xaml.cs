@@ -4,7 +4,6 @@ using System.Windows.Input;
 using ValvaLor.Core.Helpers;
 using MvvmCross;
 using MvvmCross.Commands;
-using MvvmCross.IoC;
 using MvvmCross.Localization;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
