@@ -131,6 +131,9 @@ namespace Java.Lang.Annotation
     public interface IAnnotation : IJavaObject
     {
         Java.Lang.Class AnnotationType();
+        bool Equals(Java.Lang.Object obj);
+        int GetHashCode();
+        string ToString();
     }
     public sealed partial class RetentionPolicy : Enum
     {
