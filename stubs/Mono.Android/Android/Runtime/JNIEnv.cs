@@ -84,6 +84,7 @@ namespace Android.Runtime
         public static IntPtr StartCreateInstance(IntPtr jclass, string constructorSignature, params JValue[] constructorParameters) => IntPtr.Zero;
         public static IntPtr StartCreateInstance(IntPtr jclass, string constructorSignature, JValue* constructorParameters) => IntPtr.Zero;
         public static IntPtr StartCreateInstance(Type type, string jniCtorSignature, params JValue[] constructorParameters) => IntPtr.Zero;
+        public static IntPtr StartCreateInstance(string jniClassName, string jniCtorSignature, params JValue[] constructorParameters) => IntPtr.Zero;
         public static IntPtr StartCreateInstance(Type type, string jniCtorSignature, JValue* constructorParameters) => IntPtr.Zero;
         public static void FinishCreateInstance(IntPtr instance, string jniCtorSignature, params JValue[] constructorParameters) { }
         public static void FinishCreateInstance(IntPtr instance, string jniCtorSignature, JValue* constructorParameters) { }
