@@ -42,7 +42,7 @@ namespace Com.Brivomex.Misnap.Camera
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.brivomex.misnap.camera']/class[@name='BackCameraRequirements']/constructor[@name='BackCameraRequirements' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public unsafe BackCameraRequirements () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public BackCameraRequirements () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means Java created the object first and is activating this peer; a
 			// second Java instance must not be made.

@@ -131,7 +131,7 @@ namespace Com.Brivomex.Misnap.Params
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.brivomex.misnap.params']/class[@name='UxpConstants']/constructor[@name='UxpConstants' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public unsafe UxpConstants () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public UxpConstants () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// The handle is already set when the Java side created the object first and is
 			// activating this managed peer; continuing would create a second Java instance.

@@ -18,7 +18,6 @@ namespace Network {
 			return cb_getNtpTime;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_J))]
 		static long n_GetNtpTime (IntPtr jnienv, IntPtr native__this)
 		{
 			// DoNotTransfer because the JNI reference belongs to the calling Java frame; this
@@ -37,7 +36,6 @@ namespace Network {
 			return cb_getNtpTimeReference;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_J))]
 		static long n_GetNtpTimeReference (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Network.SntpClient? __this = global::Java.Lang.Object.GetObject<global::Network.SntpClient> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -54,7 +52,6 @@ namespace Network {
 			return cb_getRoundTripTime;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_J))]
 		static long n_GetRoundTripTime (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Network.SntpClient? __this = global::Java.Lang.Object.GetObject<global::Network.SntpClient> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -174,7 +171,6 @@ namespace Network {
 			return cb_requestTime_Landroid_content_Context_Ljava_lang_String_I;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPLLI_Z))]
 		static bool n_RequestTime_Landroid_content_Context_Ljava_lang_String_I (IntPtr jnienv, IntPtr native__this, IntPtr native_context, IntPtr native_host, int timeout)
 		{
 			global::Network.SntpClient? __this = global::Java.Lang.Object.GetObject<global::Network.SntpClient> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -222,7 +218,6 @@ namespace Network {
 			return cb_requestTime_Ljava_lang_String_ILandroid_net_Network_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPLIL_Z))]
 		static bool n_RequestTime_Ljava_lang_String_ILandroid_net_Network_ (IntPtr jnienv, IntPtr native__this, IntPtr native_host, int timeout, IntPtr native_network)
 		{
 			global::Network.SntpClient? __this = global::Java.Lang.Object.GetObject<global::Network.SntpClient> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -262,7 +257,6 @@ namespace Network {
 			return cb_requestTime_Ljava_net_InetAddress_IILandroid_net_Network_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPLIIL_Z))]
 		static bool n_RequestTime_Ljava_net_InetAddress_IILandroid_net_Network_ (IntPtr jnienv, IntPtr native__this, IntPtr native_address, int port, int timeout, IntPtr native_network)
 		{
 			global::Network.SntpClient? __this = global::Java.Lang.Object.GetObject<global::Network.SntpClient> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);

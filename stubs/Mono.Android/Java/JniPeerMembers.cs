@@ -45,6 +45,15 @@ namespace Java.Interop
         public JniArgumentValue(IJavaPeerable value) : this() { l = value == null ? IntPtr.Zero : value.PeerReference.Handle; }
     }
 
+    // The argument list a JNI call is given: a JniArgumentValue* from unsafe code converts to it, and a
+    // constructor with no arguments passes null, which needs no unsafe context.
+    public sealed unsafe class JniArgs
+    {
+        JniArgs(JniArgumentValue* values) { Values = (IntPtr)values; }
+        public IntPtr Values { get; }
+        public static implicit operator JniArgs(JniArgumentValue* values) => values == null ? null : new JniArgs(values);
+    }
+
     public interface IJavaPeerable : IDisposable
     {
         JniObjectReference PeerReference { get; }
@@ -94,53 +103,53 @@ namespace Java.Interop
     public unsafe class JniInstanceMethods
     {
         internal JniInstanceMethods(JniPeerMembers members) { }
-        public JniObjectReference StartCreateInstance(string constructorSignature, Type declaringType, JniArgumentValue* parameters) => new JniObjectReference(IntPtr.Zero);
-        public void FinishCreateInstance(string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters) { }
-        public void InvokeVirtualVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { }
-        public bool InvokeVirtualBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => false;
-        public sbyte InvokeVirtualSByteMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-        public char InvokeVirtualCharMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => '\0';
-        public short InvokeVirtualInt16Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-        public int InvokeVirtualInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-        public long InvokeVirtualInt64Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-        public float InvokeVirtualSingleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-        public double InvokeVirtualDoubleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-        public JniObjectReference InvokeVirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-        public void InvokeNonvirtualVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { }
-        public bool InvokeNonvirtualBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => false;
-        public sbyte InvokeNonvirtualSByteMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-        public char InvokeNonvirtualCharMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => '\0';
-        public short InvokeNonvirtualInt16Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-        public int InvokeNonvirtualInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-        public long InvokeNonvirtualInt64Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-        public float InvokeNonvirtualSingleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-        public double InvokeNonvirtualDoubleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-        public JniObjectReference InvokeNonvirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-        public void InvokeAbstractVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { }
-        public bool InvokeAbstractBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => false;
-        public sbyte InvokeAbstractSByteMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-        public char InvokeAbstractCharMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => '\0';
-        public short InvokeAbstractInt16Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-        public int InvokeAbstractInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-        public long InvokeAbstractInt64Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-        public float InvokeAbstractSingleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-        public double InvokeAbstractDoubleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-        public JniObjectReference InvokeAbstractObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
+        public JniObjectReference StartCreateInstance(string constructorSignature, Type declaringType, JniArgs parameters) => new JniObjectReference(IntPtr.Zero);
+        public void FinishCreateInstance(string constructorSignature, IJavaPeerable self, JniArgs parameters) { }
+        public void InvokeVirtualVoidMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) { }
+        public bool InvokeVirtualBooleanMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) => false;
+        public sbyte InvokeVirtualSByteMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) => 0;
+        public char InvokeVirtualCharMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) => '\0';
+        public short InvokeVirtualInt16Method(string encodedMember, IJavaPeerable self, JniArgs parameters) => 0;
+        public int InvokeVirtualInt32Method(string encodedMember, IJavaPeerable self, JniArgs parameters) => 0;
+        public long InvokeVirtualInt64Method(string encodedMember, IJavaPeerable self, JniArgs parameters) => 0;
+        public float InvokeVirtualSingleMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) => 0;
+        public double InvokeVirtualDoubleMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) => 0;
+        public JniObjectReference InvokeVirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) => default;
+        public void InvokeNonvirtualVoidMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) { }
+        public bool InvokeNonvirtualBooleanMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) => false;
+        public sbyte InvokeNonvirtualSByteMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) => 0;
+        public char InvokeNonvirtualCharMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) => '\0';
+        public short InvokeNonvirtualInt16Method(string encodedMember, IJavaPeerable self, JniArgs parameters) => 0;
+        public int InvokeNonvirtualInt32Method(string encodedMember, IJavaPeerable self, JniArgs parameters) => 0;
+        public long InvokeNonvirtualInt64Method(string encodedMember, IJavaPeerable self, JniArgs parameters) => 0;
+        public float InvokeNonvirtualSingleMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) => 0;
+        public double InvokeNonvirtualDoubleMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) => 0;
+        public JniObjectReference InvokeNonvirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) => default;
+        public void InvokeAbstractVoidMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) { }
+        public bool InvokeAbstractBooleanMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) => false;
+        public sbyte InvokeAbstractSByteMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) => 0;
+        public char InvokeAbstractCharMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) => '\0';
+        public short InvokeAbstractInt16Method(string encodedMember, IJavaPeerable self, JniArgs parameters) => 0;
+        public int InvokeAbstractInt32Method(string encodedMember, IJavaPeerable self, JniArgs parameters) => 0;
+        public long InvokeAbstractInt64Method(string encodedMember, IJavaPeerable self, JniArgs parameters) => 0;
+        public float InvokeAbstractSingleMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) => 0;
+        public double InvokeAbstractDoubleMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) => 0;
+        public JniObjectReference InvokeAbstractObjectMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) => default;
     }
 
     public unsafe class JniStaticMethods
     {
         internal JniStaticMethods(JniPeerMembers members) { }
-        public void InvokeVoidMethod(string encodedMember, JniArgumentValue* parameters) { }
-        public bool InvokeBooleanMethod(string encodedMember, JniArgumentValue* parameters) => false;
-        public sbyte InvokeSByteMethod(string encodedMember, JniArgumentValue* parameters) => 0;
-        public char InvokeCharMethod(string encodedMember, JniArgumentValue* parameters) => '\0';
-        public short InvokeInt16Method(string encodedMember, JniArgumentValue* parameters) => 0;
-        public int InvokeInt32Method(string encodedMember, JniArgumentValue* parameters) => 0;
-        public long InvokeInt64Method(string encodedMember, JniArgumentValue* parameters) => 0;
-        public float InvokeSingleMethod(string encodedMember, JniArgumentValue* parameters) => 0;
-        public double InvokeDoubleMethod(string encodedMember, JniArgumentValue* parameters) => 0;
-        public JniObjectReference InvokeObjectMethod(string encodedMember, JniArgumentValue* parameters) => default;
+        public void InvokeVoidMethod(string encodedMember, JniArgs parameters) { }
+        public bool InvokeBooleanMethod(string encodedMember, JniArgs parameters) => false;
+        public sbyte InvokeSByteMethod(string encodedMember, JniArgs parameters) => 0;
+        public char InvokeCharMethod(string encodedMember, JniArgs parameters) => '\0';
+        public short InvokeInt16Method(string encodedMember, JniArgs parameters) => 0;
+        public int InvokeInt32Method(string encodedMember, JniArgs parameters) => 0;
+        public long InvokeInt64Method(string encodedMember, JniArgs parameters) => 0;
+        public float InvokeSingleMethod(string encodedMember, JniArgs parameters) => 0;
+        public double InvokeDoubleMethod(string encodedMember, JniArgs parameters) => 0;
+        public JniObjectReference InvokeObjectMethod(string encodedMember, JniArgs parameters) => default;
     }
 
     // A field store: one per object for instance fields, one per type for static ones.

@@ -90,7 +90,7 @@ namespace Java.Lang
 
     public partial class Throwable : System.Exception, IJavaObject, Java.Interop.IJavaPeerable
     {
-        readonly Object peer = new Object();
+        Object peer = new Object();
         public Throwable() { }
         public Throwable(string message) : base(message) { }
         public Throwable(string message, Throwable cause) : base(message, cause) { }
@@ -107,6 +107,8 @@ namespace Java.Lang
         public virtual Throwable Cause => InnerException as Throwable;
         public void PrintStackTrace() => Console.Error.WriteLine(this);
         public static Throwable FromException(System.Exception e) => e as Throwable ?? new Throwable(e?.Message);
+        // A Java object seen as the throwable it is in Java: the same handle.
+        public static explicit operator Throwable(Object o) => o == null ? null : new Throwable(o.ToString()) { peer = o };
         protected void SetHandle(IntPtr value, JniHandleOwnership transfer) { }
         public void Dispose() { Dispose(true); }
         protected virtual void Dispose(bool disposing) { }

@@ -35,7 +35,8 @@ namespace Java.Lang
         public int JniIdentityHashCode => (int)handle;
 
         // A zero handle gets a fresh one: every object is its own "Java" instance.
-        protected void SetHandle(IntPtr value, JniHandleOwnership transfer)
+        public void SetHandle(JniObjectReference value, JniHandleOwnership transfer) => SetHandle(value.Handle, transfer);
+        public void SetHandle(IntPtr value, JniHandleOwnership transfer)
         {
             handle = value == IntPtr.Zero ? HandleTable.Add(this) : value;
             if (value != IntPtr.Zero) HandleTable.Set(value, this);

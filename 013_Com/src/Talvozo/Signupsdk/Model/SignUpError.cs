@@ -162,7 +162,6 @@ public class SignUpError : global::Java.Lang.Object {
 	static readonly JniPeerMembers _members = new XAPeerMembers ("com/talvozo/signupsdk/model/SignUpError", typeof (SignUpError));
 
 	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
-	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	protected SignUpError (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 	{
 	}

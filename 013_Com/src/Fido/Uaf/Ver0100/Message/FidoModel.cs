@@ -797,7 +797,7 @@ namespace Com.Fido.Uaf.Ver0100.Message
             }
         }
 
-        static global::Delegate cb_fromJson_Ljava_lang_String_;
+        static global::System.Delegate cb_fromJson_Ljava_lang_String_;
 #pragma warning disable 0169
         /// <summary>
         /// The Register attribute on FromJson names this method as its handler, so it must keep
@@ -852,7 +852,7 @@ namespace Com.Fido.Uaf.Ver0100.Message
             }
         }
 
-        static global::Delegate cb_stringify;
+        static global::System.Delegate cb_stringify;
 #pragma warning disable 0169
         /// <summary>
         /// The Register attribute on Stringify names this handler, so renaming it breaks overriding

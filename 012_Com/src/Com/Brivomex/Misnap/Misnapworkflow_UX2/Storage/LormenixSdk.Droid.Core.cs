@@ -15,7 +15,7 @@ namespace Com.Brivomex.Misnap.Misnapworkflow_UX2.Storage
         /// Java constructor runs after the handle is set.
         /// </summary>
         [global::Android.Runtime.Register(".ctor", "()V", "")]
-        public unsafe MiSnapPreferencesManager() : base(global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+        public MiSnapPreferencesManager() : base(global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != global::System.IntPtr.Zero)
                 return;

@@ -9,7 +9,7 @@ namespace Com.Brivomex.Misnap.Misnapworkflow_UX2.UI.Animation
     {
 
         [global::Android.Runtime.Register(".ctor", "()V", "")]
-        public unsafe MiSnapAnimation() : base(global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+        public MiSnapAnimation() : base(global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
         {
             // A Java peer may already exist when a subclass or the runtime created this object, so
             // a second Java instance is not made.

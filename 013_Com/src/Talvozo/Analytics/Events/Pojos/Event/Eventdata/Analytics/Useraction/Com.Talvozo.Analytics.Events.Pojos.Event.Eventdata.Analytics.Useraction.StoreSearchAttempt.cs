@@ -1,9 +1,7 @@
 using System;
 using Android.Runtime;
 using Com.Talvozo.Analytics;
-using Com.Talvozo.Analytics.Events.Pojos.Event.Attibute;
 using Com.Talvozo.Analytics.Events.Pojos.Event.Eventdata;
-using Com.Talvozo.Analytics.Events.Pojos.Event.Eventdata.Analytics.Common;
 using Java.Interop;
 using Enum = System.Enum;
 
