@@ -1,5 +1,5 @@
-// Stand-in for Xamarin.Forms.GoogleMaps.CameraPosition, CameraUpdate and CameraUpdateFactory: where
-// the map camera looks, and the moves the CameraUpdateConverter beside them builds.
+// Stand-in for Xamarin.Forms.GoogleMaps.CameraPosition and CameraUpdate: where the map camera looks,
+// and the moves CameraUpdateFactory makes.
 using Xamarin.Forms.GoogleMaps.Helpers;
 using Xamarin.Forms.GoogleMaps.Internals;
 
@@ -42,17 +42,5 @@ namespace Xamarin.Forms.GoogleMaps
         public double Zoom { get; }
 
         public CameraPosition CameraPosition { get; }
-    }
-
-    public static class CameraUpdateFactory
-    {
-        public static CameraUpdate NewPosition(Position position) =>
-            new CameraUpdate(CameraUpdateType.LatLng, position);
-
-        public static CameraUpdate NewPositionZoom(Position position, double zoom) =>
-            new CameraUpdate(CameraUpdateType.LatLngZoom, position, zoom);
-
-        public static CameraUpdate NewCameraPosition(CameraPosition cameraPosition) =>
-            new CameraUpdate(CameraUpdateType.CameraPosition, cameraPosition.Target, cameraPosition.Zoom, cameraPosition);
     }
 }
