@@ -1,7 +1,6 @@
 using ValvaLor.Api.Requests;
 using ValvaLor.Api.Responses;
 using ValvaLor.Core.Behaviors;
-using ValvaLor.Core.Extensions;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Interfaces.Services;
@@ -32,8 +31,8 @@ namespace ValvaLor.Core.ViewModels.Settings
         private ChangePinRequest changePin = new ChangePinRequest();
         private ValidateLoginAnswerRequest request = new ValidateLoginAnswerRequest();
 
-        private Api.Models.Card card;
-        private Api.Models.Card virtualCard;
+        private ValvaLor.Api.Models.Card card;
+        private ValvaLor.Api.Models.Card virtualCard;
         private int? QuestionId;
         private long cardId;
 
