@@ -166,7 +166,7 @@ namespace AndroidHost
                 case ListView lv:
                     List(lv, depth);
                     return;
-                case CarouselView cv:
+                case Xamarin.Forms.CarouselView cv:
                     Carousel(cv, depth);
                     return;
                 case ItemsView iv:
@@ -297,7 +297,7 @@ namespace AndroidHost
             }, view);
         }
 
-        void Carousel(CarouselView cv, int depth)
+        void Carousel(Xamarin.Forms.CarouselView cv, int depth)
         {
             var list = cv.ItemsSource?.Cast<object>().ToList() ?? new List<object>();
             if (list.Count == 0) return;
