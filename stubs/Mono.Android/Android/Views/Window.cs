@@ -19,7 +19,7 @@ namespace Android.Views
     {
         public WindowManagerFlags Flags { get; private set; }
         public SoftInput SoftInputMode { get; private set; }
-        public virtual View DecorView { get; } = new View(null);
+        public virtual View DecorView { get; } = new Android.Widget.FrameLayout(null);
         public virtual IWindowManager WindowManager => null;
         public virtual void AddFlags(WindowManagerFlags flags) => Flags |= flags;
         public virtual void ClearFlags(WindowManagerFlags flags) => Flags &= ~flags;
