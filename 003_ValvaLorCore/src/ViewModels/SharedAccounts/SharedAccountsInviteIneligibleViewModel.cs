@@ -2,14 +2,9 @@ using System.Net.Http;
 using ValvaLor.Api.Responses;
 using ValvaLor.Api.Models;
 using ValvaLor.Core.Helpers;
-using ValvaLor.Core.Extensions;
 using MvvmCross.Commands;
-using ValvaLor.Api.Clients.Interfaces;
 using Refit;
-using ValvaLor.Core.Services.Api;
-using ValvaLor.ApiExceptions.Exceptions;
 using ValvaLor.Core.ViewModels.Dashboard;
-using static ValvaLor.Core.Helpers.Breadcrumbs;
 using ValvaLor.Core.Interfaces.Services;
 
 namespace ValvaLor.Core.ViewModels.SharedAccounts
