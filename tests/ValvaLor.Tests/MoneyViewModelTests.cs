@@ -1,0 +1,75 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Threading.Tasks;
+using Mvx;
+using MvvmCross.Localization;
+using MvvmCross.Navigation;
+using ValvaLor.Core.Interfaces.Services;
+using ValvaLor.Core.ViewModels.Money.Money2Money;
+using ValvaLor.Shared.Contracts.Services;
+using ValvaLor.Shared.Contracts.Storage;
+using Xunit;
+
+// The IoC container is one static dictionary, so tests that fill it must not run side by side.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ValvaLor.Tests
+{
+    public class MoneyViewModelTests
+    {
+        /// <summary>
+        /// Stands for the services a view model resolves: each call answers its return type's
+        /// default (a finished task for tasks) and is kept, so the navigation can be read back.
+        /// </summary>
+        public class Recorder : DispatchProxy
+        {
+            public static readonly List<(string Name, object[] Args)> Calls = new List<(string, object[])>();
+
+            protected override object Invoke(MethodInfo method, object[] args)
+            {
+                Calls.Add((method.Name, args));
+                var type = method.ReturnType;
+                if (type == typeof(Task)) return Task.CompletedTask;
+                if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(Task<>))
+                {
+                    var result = type.GenericTypeArguments[0];
+                    return typeof(Task).GetMethod(nameof(Task.FromResult)).MakeGenericMethod(result)
+                        .Invoke(null, new[] { result.IsValueType ? Activator.CreateInstance(result) : null });
+                }
+                return type.IsValueType && type != typeof(void) ? Activator.CreateInstance(type) : null;
+            }
+        }
+
+        private static void Fake<T>() where T : class => IoCProvider.RegisterSingleton<T>(DispatchProxy.Create<T, Recorder>());
+
+        public MoneyViewModelTests()
+        {
+            IoCProvider.Init(new Dictionary<Type, IoCProvider.Container>());
+            Fake<IMvxTextProvider>();
+            Fake<ILogService>();
+            Fake<IDeviceInfo>();
+            Fake<IDeviceStore>();
+            Fake<IMvxNavigationService>();
+            Fake<IAuthenticationStateManager>();
+            Fake<IA11yService>();
+            Recorder.Calls.Clear();
+        }
+
+        [Fact]
+        public async Task FriendNoteIsCutAtItsLimitAndMustHoldText()
+        {
+            var note = new AddNoteViewModel();
+
+            note.Note = "   ";
+            Assert.False(note.IsValid);
+
+            note.Note = new string('a', AddNoteViewModel.MaxCharacters + 10);
+            Assert.Equal(AddNoteViewModel.MaxCharacters, note.Note.Length);
+            Assert.True(note.IsValid);
+
+            await note.ContinueCommand.ExecuteAsync();
+            Assert.Contains(Recorder.Calls, c => c.Name == nameof(IMvxNavigationService.Close) && Equals(c.Args[0], note.Note));
+        }
+    }
+}
