@@ -1,7 +1,7 @@
-// Stand-in for Xamarin.Essentials' device APIs on Android: DeviceInfo, DeviceDisplay, Connectivity,
-// Geolocation, HapticFeedback, VersionTracking. The device's values come from settings the host can
-// set: VALVALOR_ANDROID_VERSION (default 13), VALVALOR_DEVICE_MODEL, VALVALOR_NETWORK ("none" for no
-// connection), VALVALOR_LOCATION ("lat,lon"; unset means no location fix).
+// Stand-in for Xamarin.Essentials' device APIs on Android: DeviceInfo (from Android's Build),
+// DeviceDisplay, Connectivity, Geolocation, HapticFeedback, VersionTracking. The device's other
+// values come from settings the host can set: VALVALOR_NETWORK ("none" for no connection),
+// VALVALOR_LOCATION ("lat,lon"; unset means no location fix).
 using System;
 using System.Globalization;
 using System.Threading;
@@ -36,11 +36,11 @@ namespace Xamarin.Essentials
     {
         public static DevicePlatform Platform => DevicePlatform.Android;
 
-        public static string VersionString => Environment.GetEnvironmentVariable("VALVALOR_ANDROID_VERSION") is { Length: > 0 } v ? v : "13";
+        public static string VersionString => global::Android.OS.Build.VERSION.Release;
 
         public static Version Version => Version.TryParse(VersionString.Contains('.') ? VersionString : VersionString + ".0", out var v) ? v : new Version(0, 0);
 
-        public static string Model => Environment.GetEnvironmentVariable("VALVALOR_DEVICE_MODEL") is { Length: > 0 } m ? m : "ValvaLor host";
+        public static string Model => global::Android.OS.Build.Model;
     }
 
     public readonly struct DisplayInfo
