@@ -102,9 +102,26 @@ namespace Xamarin.Forms.Extended
         }
     }
 
+    /// <summary>How the list keeps its place as items come in; Disabled leaves the scroll offset alone.</summary>
+    public enum ScrollUpdatingMode
+    {
+        Disabled,
+        KeepItemsInView,
+        KeepLastItemInView
+    }
+
     /// <summary>A CollectionView that loads more of an infinite collection when its end shows.</summary>
     public class InfiniteScrollCollectionView : CollectionView
     {
+        public static new readonly BindableProperty ItemsUpdatingScrollModeProperty = BindableProperty.Create(nameof(ItemsUpdatingScrollMode),
+            typeof(ScrollUpdatingMode), typeof(InfiniteScrollCollectionView), ScrollUpdatingMode.KeepItemsInView,
+            propertyChanged: (b, o, n) => ((CollectionView)b).ItemsUpdatingScrollMode = (ScrollUpdatingMode)n switch
+            {
+                ScrollUpdatingMode.KeepLastItemInView => Xamarin.Forms.ItemsUpdatingScrollMode.KeepLastItemInView,
+                ScrollUpdatingMode.KeepItemsInView => Xamarin.Forms.ItemsUpdatingScrollMode.KeepItemsInView,
+                _ => Xamarin.Forms.ItemsUpdatingScrollMode.KeepScrollOffset
+            });
+
         public InfiniteScrollCollectionView()
         {
             RemainingItemsThreshold = 1;
@@ -114,6 +131,12 @@ namespace Xamarin.Forms.Extended
                     && !(ItemsSource is IInfiniteScrollLoading loading && loading.IsLoadingMore))
                     await loader.LoadMoreAsync();
             };
+        }
+
+        public new ScrollUpdatingMode ItemsUpdatingScrollMode
+        {
+            get => (ScrollUpdatingMode)GetValue(ItemsUpdatingScrollModeProperty);
+            set => SetValue(ItemsUpdatingScrollModeProperty, value);
         }
     }
 }
