@@ -33,20 +33,27 @@ namespace Acr.UserDialogs
         readonly object _lock = new object();
         Page _busyPage;
 
+        /// <summary>The page on top, or null while the app shows none.</summary>
         static Page CurrentPage
         {
             get
             {
-                var page = Application.Current?.MainPage ?? throw new InvalidOperationException("No page is shown to open a dialog on.");
-                return page.Navigation.ModalStack.LastOrDefault() ?? page;
+                var page = Application.Current?.MainPage;
+                return page?.Navigation.ModalStack.LastOrDefault() ?? page;
             }
         }
 
-        static void Send<T>(string message, T args) where T : class
-        {
-            var page = CurrentPage;
-            Device.BeginInvokeOnMainThread(() => MessagingCenter.Send(page, message, args));
-        }
+        /// <summary>Sends the dialog from the page on top; with no page to show it on, it is
+        /// dismissed at once.</summary>
+        static void Send<T>(string message, T args, Action dismiss) where T : class =>
+            Device.BeginInvokeOnMainThread(() =>
+            {
+                var page = CurrentPage;
+                if (page != null)
+                    MessagingCenter.Send(page, message, args);
+                else
+                    dismiss();
+            });
 
         static async Task<T> Wait<T>(Task<T> result, CancellationToken? cancelToken, Action cancel)
         {
@@ -82,7 +89,7 @@ namespace Acr.UserDialogs
         public Task AlertAsync(AlertConfig config, CancellationToken? cancelToken = null)
         {
             var args = new AlertArguments(config.Title, config.Message, null, config.OkText ?? "OK");
-            Send(Page.AlertSignalName, args);
+            Send(Page.AlertSignalName, args, () => args.SetResult(false));
             return Wait(args.Result.Task, cancelToken, () => args.SetResult(false));
         }
 
@@ -94,7 +101,7 @@ namespace Acr.UserDialogs
         public Task<bool> ConfirmAsync(ConfirmConfig config, CancellationToken? cancelToken = null)
         {
             var args = new AlertArguments(config.Title, config.Message, config.OkText ?? "OK", config.CancelText ?? "Cancel");
-            Send(Page.AlertSignalName, args);
+            Send(Page.AlertSignalName, args, () => args.SetResult(false));
             return Wait(args.Result.Task, cancelToken, () => args.SetResult(false));
         }
 
@@ -110,7 +117,7 @@ namespace Acr.UserDialogs
         public Task<string> ActionSheetAsync(string title, string cancel, string destructive, CancellationToken? cancelToken = null, params string[] buttons)
         {
             var args = new ActionSheetArguments(title, cancel, destructive, buttons);
-            Send(Page.ActionSheetSignalName, args);
+            Send(Page.ActionSheetSignalName, args, () => args.SetResult(cancel));
             return Wait(args.Result.Task, cancelToken, () => args.SetResult(cancel));
         }
 
@@ -118,7 +125,7 @@ namespace Acr.UserDialogs
         Task<string> AskAsync(string title, string message, string okText, string cancelText, string placeholder, Keyboard keyboard, string initial, CancellationToken? cancelToken)
         {
             var args = new PromptArguments(title, message, okText ?? "OK", cancelText ?? "Cancel", placeholder, -1, keyboard, initial ?? string.Empty);
-            Send(Page.PromptSignalName, args);
+            Send(Page.PromptSignalName, args, () => args.SetResult(null));
             return Wait(args.Result.Task, cancelToken, () => args.SetResult(null));
         }
 
@@ -192,17 +199,19 @@ namespace Acr.UserDialogs
         }
 
         // Loading and progress: the current page is marked busy while one shows.
-        internal void SetBusy(bool busy)
+        internal void SetBusy(bool busy) => Device.BeginInvokeOnMainThread(() =>
         {
             lock (_lock)
             {
                 if (busy == (_busyPage != null))
                     return;
                 var page = busy ? CurrentPage : _busyPage;
+                if (page == null)
+                    return;
                 _busyPage = busy ? page : null;
-                Device.BeginInvokeOnMainThread(() => MessagingCenter.Send(page, Page.BusySetSignalName, busy));
+                MessagingCenter.Send(page, Page.BusySetSignalName, busy);
             }
-        }
+        });
 
         public void ShowLoading(string title = null, MaskType? maskType = null) => SetBusy(true);
 
