@@ -8,8 +8,6 @@ using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.ModelLayer;
 using ValvaLor.Core.Models.ClickSwitch;
-using ValvaLor.Core.Resources.Strings;
-using ValvaLor.Core.ViewModels.Quickview;
 using MvvmCross.Commands;
 using Xamarin.Essentials;
 
@@ -288,7 +286,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
                 accountFlData.Add(
                     "{\"account\": " + $"{account.SelectedAccount.AccountName}" + ", "
                     + $"\"percentage\": {account.SplitAmount}, "
-                    + $"\"isTMM\": {account.SelectedAccount.InternalAccountType == Api.Enums.AccountType.TMM}"
+                    + $"\"isTMM\": {account.SelectedAccount.InternalAccountType == ValvaLor.Api.Enums.AccountType.TMM}"
                     + "}"
                 );
                 var depositAccount = new ValvaLor.Api.Models.ClickSwitch.DepositAccount()

@@ -5,7 +5,6 @@ using System.Net;
 using System.Threading.Tasks;
 using Acr.UserDialogs;
 using ValvaLor.Core.Controls;
-using ValvaLor.Core.ViewModels.Home;
 using ValvaLor.Core.ViewModels.Perks;
 using ValvaLor.Api.Models;
 using ValvaLor.Api.Responses;
@@ -14,8 +13,8 @@ using MvvmCross.Commands;
 using MvvmCross.ViewModels;
 using ValvaLor.Core.Models.Transactions;
 using ValvaLor.Api.Requests;
-using ValvaLor.Shared.Contracts.Api.Extensions;
 using static ValvaLor.Core.Helpers.ViewExtensions;
+using Perk = ValvaLor.Core.Models.Transactions.Perk;
 
 namespace ValvaLor.Core.ViewModels.Transactions
 {
