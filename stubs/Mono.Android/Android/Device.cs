@@ -99,7 +99,9 @@ namespace Android.Webkit
         public virtual bool ShouldOverrideUrlLoading(WebView view, IWebResourceRequest request) => ShouldOverrideUrlLoading(view, request?.Url?.ToString());
         public virtual void OnPageStarted(WebView view, string url, Android.Graphics.Bitmap favicon) { }
         public virtual void OnPageFinished(WebView view, string url) { }
-        public virtual WebResourceResponse ShouldInterceptRequest(WebView view, IWebResourceRequest request) => null;
+        public virtual WebResourceResponse ShouldInterceptRequest(WebView view, IWebResourceRequest request) => ShouldInterceptRequest(view, request?.Url?.ToString());
+        public virtual WebResourceResponse ShouldInterceptRequest(WebView view, string url) => null;
+        public virtual void OnReceivedError(WebView view, IWebResourceRequest request, WebResourceError error) { }
         public virtual void OnReceivedHttpAuthRequest(WebView view, HttpAuthHandler handler, string host, string realm) => handler?.Cancel();
     }
 
@@ -131,11 +133,88 @@ namespace Android.Webkit
         public WebView(Android.Content.Context context) : base(context) { }
         protected WebView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public static string DataDirectorySuffix { get; private set; }
+        readonly System.Collections.Generic.List<string> history = new System.Collections.Generic.List<string>();
+        public virtual WebSettings Settings { get; } = new WebSettings();
+        public virtual bool CanGoBack() => history.Count > 1;
+        public virtual void GoBack() { if (CanGoBack()) { history.RemoveAt(history.Count - 1); Url = history[history.Count - 1]; } }
+        public virtual void Reload() { }
+        public virtual void StopLoading() { }
+        public virtual void LoadData(string data, string mimeType, string encoding) { }
+        public virtual void LoadDataWithBaseURL(string baseUrl, string data, string mimeType, string encoding, string historyUrl) => Url = baseUrl;
+        public virtual void EvaluateJavascript(string script, IValueCallback resultCallback) => resultCallback?.OnReceiveValue(null);
+        public virtual void SetWebChromeClient(WebChromeClient client) => WebChromeClient = client;
+        public WebChromeClient WebChromeClient { get; private set; }
         public static void SetDataDirectorySuffix(string suffix) => DataDirectorySuffix = suffix;
         public virtual string Url { get; private set; }
-        public virtual void LoadUrl(string url) => Url = url;
+        // Loading a page: the client is asked first, as Android asks it, then the page starts and finishes.
+        public virtual void LoadUrl(string url)
+        {
+            if (WebViewClient != null && WebViewClient.ShouldOverrideUrlLoading(this, url)) return;
+            Url = url;
+            history.Add(url);
+            WebViewClient?.OnPageStarted(this, url, null);
+            WebViewClient?.OnPageFinished(this, url);
+        }
+        public virtual void LoadUrl(string url, System.Collections.Generic.IDictionary<string, string> additionalHttpHeaders) => LoadUrl(url);
         public virtual void SetWebViewClient(WebViewClient client) => WebViewClient = client;
         public WebViewClient WebViewClient { get; private set; }
+    }
+}
+
+namespace Android.Webkit
+{
+    public interface IValueCallback : IJavaObject { void OnReceiveValue(Java.Lang.Object value); }
+    public partial class WebChromeClient : Java.Lang.Object { }
+    public partial class WebResourceError : Java.Lang.Object { public virtual string Description { get; set; } }
+
+    public partial class WebSettings : Java.Lang.Object
+    {
+        public virtual bool JavaScriptEnabled { get; set; }
+        public virtual bool AllowFileAccess { get; set; }
+        public virtual bool BuiltInZoomControls { get; set; }
+        public virtual bool DisplayZoomControls { get; set; } = true;
+        public virtual bool LoadWithOverviewMode { get; set; }
+        public virtual bool UseWideViewPort { get; set; }
+        public virtual bool DomStorageEnabled { get; set; }
+        public virtual int TextZoom { get; set; } = 100;
+        public virtual string UserAgentString { get; set; } = "Mozilla/5.0 (Linux; Android 10)";
+        public bool SupportMultipleWindows { get; private set; }
+        public virtual void SetSupportMultipleWindows(bool support) => SupportMultipleWindows = support;
+    }
+
+    // Cookies by host, kept for this run.
+    public partial class CookieManager : Java.Lang.Object
+    {
+        readonly System.Collections.Generic.Dictionary<string, string> cookies = new System.Collections.Generic.Dictionary<string, string>();
+        public static CookieManager Instance { get; } = new CookieManager();
+        public bool AcceptCookie { get; private set; } = true;
+        public virtual void SetAcceptCookie(bool accept) => AcceptCookie = accept;
+        public virtual void SetCookie(string url, string value) { if (AcceptCookie) lock (cookies) cookies[url] = value; }
+        public virtual string GetCookie(string url) { lock (cookies) return cookies.TryGetValue(url, out var c) ? c : null; }
+        public virtual void RemoveAllCookie() { lock (cookies) cookies.Clear(); }
+        public virtual void RemoveSessionCookie() => RemoveAllCookie();
+        public virtual void RemoveAllCookies(IValueCallback callback) { RemoveAllCookie(); callback?.OnReceiveValue(true); }
+        public virtual void Flush() { }
+    }
+
+    public partial class MimeTypeMap : Java.Lang.Object
+    {
+        public static MimeTypeMap Singleton { get; } = new MimeTypeMap();
+        static readonly System.Collections.Generic.Dictionary<string, string> types = new System.Collections.Generic.Dictionary<string, string>
+        {
+            ["html"] = "text/html", ["htm"] = "text/html", ["txt"] = "text/plain", ["jpg"] = "image/jpeg", ["jpeg"] = "image/jpeg",
+            ["gif"] = "image/gif", ["png"] = "image/png", ["pdf"] = "application/pdf", ["json"] = "application/json", ["xml"] = "text/xml",
+        };
+        public static string GetFileExtensionFromUrl(string url)
+        {
+            if (string.IsNullOrEmpty(url)) return "";
+            var path = url.Split('?', '#')[0];
+            var name = path.Substring(path.LastIndexOf('/') + 1);
+            var dot = name.LastIndexOf('.');
+            return dot < 0 ? "" : name.Substring(dot + 1);
+        }
+        public virtual string GetMimeTypeFromExtension(string extension) => extension != null && types.TryGetValue(extension.ToLowerInvariant(), out var t) ? t : null;
+        public virtual string GetExtensionFromMimeType(string mimeType) { foreach (var kv in types) if (kv.Value == mimeType) return kv.Key; return null; }
     }
 }
 

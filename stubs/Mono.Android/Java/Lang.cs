@@ -68,6 +68,7 @@ namespace Java.Lang
         public Boolean(bool value) { Value = value; }
         public bool Value { get; }
         public bool BooleanValue() => Value;
+        public static Boolean ValueOf(bool b) => new Boolean(b);
         public static Boolean True => new Boolean(true);
         public static Boolean False => new Boolean(false);
         public override string ToString() => Value ? "true" : "false";
@@ -137,6 +138,7 @@ namespace Java.Lang
         public RuntimeException(Throwable cause) : base(cause) { }
         protected RuntimeException(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
     }
+    public partial class NullPointerException : RuntimeException { public NullPointerException() { } public NullPointerException(string message) : base(message) { } }
     public partial class IllegalStateException : RuntimeException { public IllegalStateException() { } public IllegalStateException(string message) : base(message) { } }
     public partial class IllegalArgumentException : RuntimeException { public IllegalArgumentException() { } public IllegalArgumentException(string message) : base(message) { } }
     public partial class Error : Throwable { public Error() { } public Error(string message) : base(message) { } protected Error(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { } }

@@ -171,6 +171,14 @@ namespace AndroidX.AppCompat.Widget
         protected AppCompatTextView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
+    public partial class SwitchCompat : global::Android.Widget.CompoundButton
+    {
+        public SwitchCompat(Context context) : base(context) { }
+        protected SwitchCompat(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        public virtual global::Android.Graphics.Drawables.Drawable TrackDrawable { get; set; } = new global::Android.Graphics.Drawables.ColorDrawable();
+        public virtual global::Android.Graphics.Drawables.Drawable ThumbDrawable { get; set; } = new global::Android.Graphics.Drawables.ColorDrawable();
+    }
+
     public partial class Toolbar : ViewGroup
     {
         public Toolbar(Context context) : base(context) { }

@@ -196,3 +196,11 @@ namespace Android.Gms.Extensions
         }
     }
 }
+
+namespace Android.Gms.Location
+{
+    // The fused location API's entry; the head names its namespace only (location comes from Android.Locations).
+    public static partial class LocationServices
+    {
+    }
+}

@@ -26,6 +26,48 @@ namespace Android.Content
         public virtual Android.Content.Res.Resources Resources => Android.Content.Res.Resources.System;
         public virtual Android.Content.Res.AssetManager Assets => Android.Content.Res.AssetManager.Instance;
         public virtual string GetString(int resId) => Resources.GetString(resId);
+        public virtual ContentResolver ContentResolver => ContentResolver.Instance;
+        public virtual Android.Content.PM.PackageManager PackageManager => Android.Content.PM.PackageManager.Instance;
+        public virtual Android.Content.PM.ApplicationInfo ApplicationInfo => PackageManager.GetApplicationInfo(PackageName, 0);
+        public virtual Java.IO.File CacheDir => Dir("cache");
+        public virtual Java.IO.File FilesDir => Dir("files");
+        public virtual Java.IO.File GetExternalFilesDir(string type) => Dir("external/" + (type ?? ""));
+        // The app's data folder on this machine: VALVALOR_DATA, else a folder in the user's local data.
+        static Java.IO.File Dir(string name)
+        {
+            var root = System.Environment.GetEnvironmentVariable("VALVALOR_DATA")
+                ?? System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData), "valvalor");
+            var d = new Java.IO.File(System.IO.Path.Combine(root, name));
+            d.Mkdirs();
+            return d;
+        }
+
+        // The system's services, one of each.
+        static readonly System.Collections.Generic.Dictionary<string, Java.Lang.Object> services = new System.Collections.Generic.Dictionary<string, Java.Lang.Object>();
+        public virtual Java.Lang.Object GetSystemService(string name)
+        {
+            lock (services)
+            {
+                if (!services.TryGetValue(name, out var s))
+                {
+                    s = name switch
+                    {
+                        WindowService => Android.Views.WindowManagerImpl.Instance,
+                        InputMethodService => new Android.Views.InputMethods.InputMethodManager(),
+                        LocationService => new Android.Locations.LocationManager(),
+                        NotificationService => new Android.App.NotificationManager(),
+                        ConnectivityService => new Android.Net.ConnectivityManager(),
+                        TelephonyService => new Android.Telephony.TelephonyManager(),
+                        _ => null,
+                    };
+                    if (s != null) services[name] = s;
+                }
+                return s;
+            }
+        }
+        public virtual Android.Content.PM.Permission CheckCallingOrSelfPermission(string permission) => Android.Content.PM.PackageManager.Instance.CheckPermission(permission, PackageName);
+        public virtual Android.Content.PM.Permission CheckSelfPermission(string permission) => CheckCallingOrSelfPermission(permission);
+        public virtual Android.Content.Res.Resources.Theme Theme => Android.Content.Res.Resources.Theme.Default;
 
         // Start an activity: the request goes on Activity's queue for the host.
         public virtual void StartActivity(Intent intent) => Android.App.Activity.Post(new Android.App.ActivityRequest(Android.App.ActivityRequestKind.Start, this as Android.App.Activity, intent, -1));

@@ -7,6 +7,7 @@ namespace Android.Graphics
         public Color(byte r, byte g, byte b, byte a = 255) { A = a; R = r; G = g; B = b; }
         public byte A, R, G, B;
         public int ToArgb() => (A << 24) | (R << 16) | (G << 8) | B;
+        public static explicit operator int(Color c) => c.ToArgb();
         public static Color Transparent => new Color(0);
         public static Color White => new Color(255, 255, 255);
         public static Color Black => new Color(0, 0, 0);

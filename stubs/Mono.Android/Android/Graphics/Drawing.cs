@@ -71,7 +71,40 @@ namespace Android.Graphics.Drawables
     {
         protected Drawable() { }
         protected Drawable(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        public virtual int IntrinsicWidth => -1;
+        public virtual int IntrinsicHeight => -1;
+        public virtual ColorFilter ColorFilter { get; set; }
+        public virtual void SetColorFilter(Color color, PorterDuff.Mode mode) => ColorFilter = new PorterDuffColorFilter(color, mode);
+        public virtual void SetColorFilter(ColorFilter colorFilter) => ColorFilter = colorFilter;
+        public virtual bool IsVisible { get; private set; } = true;
+        public virtual bool SetVisible(bool visible, bool restart) { var changed = IsVisible != visible; IsVisible = visible; return changed; }
+        public virtual void SetTint(int tintColor) { }
     }
     public partial class ColorDrawable : Drawable { public ColorDrawable() { } public ColorDrawable(Color color) { Color = color; } public Color Color { get; set; } }
-    public partial class BitmapDrawable : Drawable { public BitmapDrawable(Android.Content.Res.Resources res, Bitmap bitmap) { Bitmap = bitmap; } public Bitmap Bitmap { get; } }
+    public partial class BitmapDrawable : Drawable { public BitmapDrawable(Android.Content.Res.Resources res, Bitmap bitmap) { Bitmap = bitmap; } public Bitmap Bitmap { get; } public override int IntrinsicWidth => Bitmap?.Width ?? -1; public override int IntrinsicHeight => Bitmap?.Height ?? -1; }
+}
+
+namespace Android.Graphics
+{
+    public partial class PorterDuff : Java.Lang.Object
+    {
+        public enum Mode { Clear = 0, Src = 1, Dst = 2, SrcOver = 3, DstOver = 4, SrcIn = 5, DstIn = 6, SrcOut = 7, DstOut = 8, SrcAtop = 9, DstAtop = 10, Xor = 11, Darken = 16, Lighten = 17, Multiply = 13, Screen = 14, Add = 12, Overlay = 15 }
+    }
+}
+
+namespace Android.Graphics
+{
+    public partial class ColorFilter : Java.Lang.Object { }
+    public partial class PorterDuffColorFilter : ColorFilter
+    {
+        public PorterDuffColorFilter(Color color, PorterDuff.Mode mode) { Color = color; Mode = mode; }
+        public Color Color { get; }
+        public PorterDuff.Mode Mode { get; }
+    }
+}
+
+namespace Android.Text
+{
+    public enum BreakStrategy { Simple = 0, HighQuality = 1, Balanced = 2 }
+    [System.Flags] public enum InputTypes { Null = 0, ClassText = 1, ClassNumber = 2, ClassPhone = 3, TextVariationPassword = 128, NumberFlagDecimal = 8192, TextFlagNoSuggestions = 524288 }
 }

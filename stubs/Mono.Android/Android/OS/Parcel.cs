@@ -63,6 +63,11 @@ namespace Android.OS
         public static string Hardware => "generic";
         public static string Serial => "unknown";
         public static string Fingerprint => "generic";
+        public static partial class VERSION_CODES
+        {
+            public const BuildVersionCodes JellyBean = BuildVersionCodes.JellyBean, Kitkat = BuildVersionCodes.Kitkat, Lollipop = BuildVersionCodes.Lollipop,
+                M = BuildVersionCodes.M, N = BuildVersionCodes.N, O = BuildVersionCodes.O, P = BuildVersionCodes.P, Q = BuildVersionCodes.Q;
+        }
         public static partial class VERSION
         {
             public static BuildVersionCodes SdkInt => BuildVersionCodes.Q;
@@ -71,7 +76,7 @@ namespace Android.OS
         }
     }
 
-    public enum BuildVersionCodes { Kitkat = 19, Lollipop = 21, LollipopMr1 = 22, M = 23, N = 24, NMr1 = 25, O = 26, OMr1 = 27, P = 28, Q = 29, R = 30, S = 31 }
+    public enum BuildVersionCodes { JellyBean = 16, JellyBeanMr1 = 17, JellyBeanMr2 = 18, Kitkat = 19, Lollipop = 21, LollipopMr1 = 22, M = 23, N = 24, NMr1 = 25, O = 26, OMr1 = 27, P = 28, Q = 29, R = 30, S = 31 }
 
     public sealed partial class StrictMode : Java.Lang.Object
     {
@@ -90,4 +95,14 @@ namespace Android.OS
 namespace Java.Lang
 {
     public partial class ClassLoader : Object { }
+}
+
+namespace Android.OS
+{
+    public static partial class Process
+    {
+        public static int MyPid() => System.Environment.ProcessId;
+        // Ends this process, as the app asks Android to.
+        public static void KillProcess(int pid) { if (pid == MyPid()) System.Environment.Exit(0); }
+    }
 }

@@ -13,14 +13,20 @@ namespace Android.Views
         public virtual void SetTheme(int resid) => ThemeResId = resid;
     }
 
-    public interface IWindowManager : IJavaObject { }
+    public interface IWindowManager : IJavaObject { Display DefaultDisplay { get; } }
+
+    public partial class WindowManagerImpl : Java.Lang.Object, IWindowManager
+    {
+        public static WindowManagerImpl Instance { get; } = new WindowManagerImpl();
+        public Display DefaultDisplay => Display.Default;
+    }
 
     public partial class Window : Java.Lang.Object
     {
         public WindowManagerFlags Flags { get; private set; }
         public SoftInput SoftInputMode { get; private set; }
         public virtual View DecorView { get; } = new Android.Widget.FrameLayout(null);
-        public virtual IWindowManager WindowManager => null;
+        public virtual IWindowManager WindowManager => WindowManagerImpl.Instance;
         public virtual void AddFlags(WindowManagerFlags flags) => Flags |= flags;
         public virtual void ClearFlags(WindowManagerFlags flags) => Flags &= ~flags;
         public virtual void SetFlags(WindowManagerFlags flags, WindowManagerFlags mask) => Flags = (Flags & ~mask) | (flags & mask);

@@ -48,10 +48,55 @@ namespace Android.Widget
         public virtual void SetTextColor(Android.Graphics.Color color) => TextColor = color;
         public Android.Graphics.Color TextColor { get; private set; }
         public virtual void SetTextSize(ComplexUnitType unit, float size) => TextSize = size;
-        public virtual int Gravity { get; set; }
+        public virtual Android.Views.GravityFlags Gravity { get; set; }
+        public virtual int MaxWidth { get; private set; }
+        public virtual void SetMaxWidth(int maxPixels) => MaxWidth = maxPixels;
         public virtual int MaxLines { get; set; }
         public virtual float LetterSpacing { get; set; }
         public virtual string Hint { get; set; }
+        public enum BufferType { Normal = 0, Spannable = 1, Editable = 2 }
+        public virtual void SetText(string text, BufferType type) => Text = text;
+        public virtual Android.Content.Res.ColorStateList TextColors { get; private set; } = Android.Content.Res.ColorStateList.ValueOf(Android.Graphics.Color.Black);
+        public virtual void SetTextColor(Android.Content.Res.ColorStateList colors) { TextColors = colors; TextColor = new Android.Graphics.Color(colors?.DefaultColor ?? 0); }
+        public virtual void SetTypeface(Android.Graphics.Typeface tf, Android.Graphics.TypefaceStyle style) => Typeface = tf;
+        public virtual void SetTypeface(Android.Graphics.Typeface tf) => Typeface = tf;
+        public virtual void SetMaxLines(int maxLines) => MaxLines = maxLines;
+        public virtual void SetLines(int lines) => MaxLines = lines;
+        public virtual void SetSingleLine(bool singleLine) => MaxLines = singleLine ? 1 : 0;
+        public float LineSpacingExtra { get; private set; }
+        public float LineSpacingMultiplier { get; private set; } = 1f;
+        public virtual void SetLineSpacing(float add, float mult) { LineSpacingExtra = add; LineSpacingMultiplier = mult; }
+        public virtual Android.Text.BreakStrategy BreakStrategy { get; set; }
+        public virtual Android.Views.InputMethods.ImeAction ImeOptions { get; set; }
+        public virtual Android.Text.InputTypes InputType { get; set; }
+        public virtual void SetHintTextColor(Android.Graphics.Color color) { }
+        public virtual void SetAutoSizeTextTypeWithDefaults(AutoSizeTextType autoSizeTextType) => AutoSizeTextType = autoSizeTextType;
+        public AutoSizeTextType AutoSizeTextType { get; private set; }
+        public virtual void SetAllCaps(bool allCaps) { }
+        // Lines the text takes at the measured width, about half the text size a character.
+        public virtual int LineCount { get; private set; }
+        protected override void OnMeasure(int widthMeasureSpec, int heightMeasureSpec)
+        {
+            var width = MeasureSpec.GetSize(widthMeasureSpec);
+            var charWidth = System.Math.Max(1f, (TextSize <= 0 ? 14 : TextSize) * 0.5f);
+            var perLine = width <= 0 || MeasureSpec.GetMode(widthMeasureSpec) == Android.Views.MeasureSpecMode.Unspecified ? int.MaxValue : System.Math.Max(1, (int)(width / charWidth));
+            var lines = 0;
+            foreach (var para in (Text ?? "").Split('\n'))
+            {
+                var len = 0; var count = 1;
+                foreach (var word in para.Split(' '))
+                {
+                    if (len > 0 && len + 1 + word.Length > perLine) { count++; len = 0; }
+                    len += (len > 0 ? 1 : 0) + word.Length;
+                    while (len > perLine) { count++; len -= perLine; }
+                }
+                lines += count;
+            }
+            if (MaxLines > 0) lines = System.Math.Min(lines, MaxLines);
+            LineCount = lines;
+            var lineHeight = (TextSize <= 0 ? 14 : TextSize) * 1.2f * LineSpacingMultiplier + LineSpacingExtra;
+            SetMeasuredDimension(width, (int)System.Math.Ceiling(lines * lineHeight));
+        }
     }
 
     public partial class Button : TextView
@@ -112,6 +157,30 @@ namespace Android.Widget
         public ImageButton(Context context) : base(context) { }
         protected ImageButton(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
+
+    public abstract partial class ProgressBar : View
+    {
+        protected ProgressBar(Context context) : base(context) { }
+        protected ProgressBar(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        public virtual int Progress { get; set; }
+        public virtual int Max { get; set; } = 100;
+        public virtual Android.Graphics.Drawables.Drawable ProgressDrawable { get; set; }
+        public virtual Android.Content.Res.ColorStateList ProgressTintList { get; set; }
+        public virtual Android.Content.Res.ColorStateList ProgressBackgroundTintList { get; set; }
+        public virtual Android.Content.Res.ColorStateList SecondaryProgressTintList { get; set; }
+        public virtual Android.Graphics.PorterDuff.Mode ProgressBackgroundTintMode { get; set; }
+        public virtual Android.Graphics.PorterDuff.Mode SecondaryProgressTintMode { get; set; }
+    }
+
+    public partial class SeekBar : ProgressBar
+    {
+        public SeekBar(Context context) : base(context) { }
+        protected SeekBar(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        public virtual Android.Graphics.Drawables.Drawable Thumb { get; set; }
+        public virtual void SetThumb(Android.Graphics.Drawables.Drawable thumb) => Thumb = thumb;
+    }
+
+    public enum AutoSizeTextType { None = 0, Uniform = 1 }
 
     public enum ToastLength { Short = 0, Long = 1 }
 

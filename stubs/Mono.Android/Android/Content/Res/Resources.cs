@@ -20,9 +20,21 @@ namespace Android.Content.Res
     {
         public static Resources System { get; } = new Resources();
         public virtual Configuration Configuration { get; } = new Configuration();
+        public virtual Android.Util.DisplayMetrics DisplayMetrics => Android.Views.Display.Default.Metrics;
+        public sealed partial class Theme : Java.Lang.Object
+        {
+            internal static Theme Default { get; } = new Theme();
+            // A theme attribute resolves to the resource of that id.
+            public bool ResolveAttribute(int resid, Android.Util.TypedValue outValue, bool resolveRefs) { outValue.ResourceId = resid; outValue.Data = resid; return true; }
+        }
+        // The platform's own strings (android.R.string) in English; the app's come from Strings.
+        static readonly System.Collections.Generic.Dictionary<int, string> platformStrings = new System.Collections.Generic.Dictionary<int, string>
+        {
+            [Android.Resource.String.Cancel] = "Cancel", [Android.Resource.String.Ok] = "OK", [Android.Resource.String.Yes] = "Yes", [Android.Resource.String.No] = "No",
+        };
         // The text of a string resource, from the values the host loads by id; null when none is loaded.
         public static readonly System.Collections.Generic.Dictionary<int, string> Strings = new System.Collections.Generic.Dictionary<int, string>();
-        public virtual string GetString(int id) => Strings.TryGetValue(id, out var s) ? s : null;
+        public virtual string GetString(int id) => Strings.TryGetValue(id, out var s) ? s : platformStrings.TryGetValue(id, out s) ? s : null;
 
         // Finds "name" of kind "defType" (a nested class of a Resource class, e.g. drawable) in the
         // loaded assemblies; 0 when none holds it.
