@@ -108,3 +108,21 @@ namespace Android.Text
     public enum BreakStrategy { Simple = 0, HighQuality = 1, Balanced = 2 }
     [System.Flags] public enum InputTypes { Null = 0, ClassText = 1, ClassNumber = 2, ClassPhone = 3, TextVariationPassword = 128, NumberFlagDecimal = 8192, TextFlagNoSuggestions = 524288 }
 }
+
+namespace Android.Text
+{
+    // Stand-in for SpannableStringBuilder: the text; spans are not kept.
+    public partial class SpannableStringBuilder : Java.Lang.Object, Java.Lang.ICharSequence
+    {
+        readonly System.Text.StringBuilder text = new System.Text.StringBuilder();
+        public SpannableStringBuilder() { }
+        public SpannableStringBuilder(string text) { this.text.Append(text); }
+        public SpannableStringBuilder Append(string value) { text.Append(value); return this; }
+        public char CharAt(int index) => text[index];
+        public int Length() => text.Length;
+        public Java.Lang.ICharSequence SubSequence(int start, int end) => new SpannableStringBuilder(text.ToString(start, end - start));
+        public override string ToString() => text.ToString();
+        public System.Collections.Generic.IEnumerator<char> GetEnumerator() => text.ToString().GetEnumerator();
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+}
