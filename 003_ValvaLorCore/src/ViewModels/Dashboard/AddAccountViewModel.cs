@@ -5,7 +5,6 @@ using ValvaLor.Api.Requests;
 using ValvaLor.Api.Interfaces.Services;
 using MvvmCross.Commands;
 using MvvmCross.Navigation;
-using MvvmCross.Plugin.Messenger;
 
 namespace ValvaLor.Core.ViewModels.Dashboard
 {

@@ -1,4 +1,3 @@
-using MvvmCross.Plugin.Messenger;
 using MvvmCross.Navigation;
 using MvvmCross.Commands;
 

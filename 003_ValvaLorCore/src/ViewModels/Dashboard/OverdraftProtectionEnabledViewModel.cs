@@ -2,7 +2,6 @@ using ValvaLor.Core.Validations;
 using ValvaLor.Api.Models;
 using ValvaLor.Api.Requests;
 using ValvaLor.Api.Interfaces.Services;
-using MvvmCross.Plugin.Messenger;
 using MvvmCross.Navigation;
 using MvvmCross.Commands;
 using Acr.UserDialogs;

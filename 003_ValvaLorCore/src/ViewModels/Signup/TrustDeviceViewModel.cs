@@ -3,7 +3,6 @@ using ValvaLor.Api.Requests;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Interfaces.StateMachines;
-using ValvaLor.Core.ViewModels.SharedAccounts;
 using MvvmCross.Commands;
 
 namespace ValvaLor.Core.ViewModels.Signup

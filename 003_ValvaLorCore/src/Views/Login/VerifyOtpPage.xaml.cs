@@ -12,7 +12,6 @@ using ValvaLor.Core.ViewModels.Login;
 
 namespace ValvaLor.Core.Views.Login
 {
-    [XamlFilePath("Views/Login/VerifyOtpPage.xaml")]
     public partial class VerifyOtpPage : MvxContentPage<VerifyOtpViewModel>
     {
         /// <summary>
