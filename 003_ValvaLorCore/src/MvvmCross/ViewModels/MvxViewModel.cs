@@ -76,6 +76,12 @@ namespace MvvmCross.ViewModels
             OnPropertyChanged(propertyName);
         }
 
+        /// <summary>
+        /// Raises for the property the expression names, e.g. () => Title raises "Title".
+        /// </summary>
+        public void RaisePropertyChanged<T>(System.Linq.Expressions.Expression<Func<T>> property) =>
+            RaisePropertyChanged(((System.Linq.Expressions.MemberExpression)property.Body).Member.Name);
+
         public virtual void OnPropertyChanged(string propertyName) { }
     }
 
