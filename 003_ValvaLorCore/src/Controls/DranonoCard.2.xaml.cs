@@ -1,4 +1,3 @@
-using ValvaLor.Shared.Contracts.Api.Responses;
 using System.Windows.Input;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Api.Responses;

@@ -544,7 +544,7 @@ namespace ValvaLor.Core.ModelLayer
         public Task<ResponseBase> PayeeCancelRecurring(long payeeId) =>
             ValvaLorAPIService(() => _accountService.PayeeCancelRecurring(payeeId));
 
-        public async Task<GetPaymentsResponse> GetPayments(PaymentStatusFilter paymentStatusFilter = PaymentStatusFilter.Upcoming, long? payeeId = null)
+        public async Task<GetPaymentsResponse> GetPayments(PaymentStatusFilter paymentStatusFilter = PaymentStatusFilter.ScheduledPayments, long? payeeId = null)
         {
             // There is one lock per (filter, payeeId) pair, so requests with different parameters
             // never wait on each other. Entries are only ever added, never removed, for the life

@@ -50,7 +50,7 @@ namespace ValvaLor.Core.ModelLayer
 
         public async Task<List<FriendRequest>> GetRequests(
             FriendRequestType friendRequestType = FriendRequestType.All,
-            FriendRequestStatus friendRequestStatus = FriendRequestStatus.Any)
+            FriendRequestStatus friendRequestStatus = FriendRequestStatus.All)
         {
             var friendReqsResp = await ValvaLorAPIService(async () => await _moneyService.GetRequests(friendRequestType));
 
@@ -63,7 +63,7 @@ namespace ValvaLor.Core.ModelLayer
 
             // Filtering by status happens on the client, because the service call takes only the
             // request type.
-            if ((int)friendRequestStatus != (int)FriendRequestStatus.Any)
+            if ((int)friendRequestStatus != (int)FriendRequestStatus.All)
             {
                 friendRequests = friendRequests
                     .Where(f => f.FriendRequestStatus == friendRequestStatus)

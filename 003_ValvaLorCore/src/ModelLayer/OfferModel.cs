@@ -17,7 +17,7 @@ namespace ValvaLor.Core.ModelLayer
   {
     private readonly IOfferService _offerService;
 
-    public OfferModel(IOfferService offerService, ValvaLor.Core.Config config, IMvxLog mvxLog, IMvxNavigationService navService) : base(mvxLog, navService, config)
+    public OfferModel(IOfferService offerService, ValvaLor.Config config, IMvxLog mvxLog, IMvxNavigationService navService) : base(mvxLog, navService, config)
     {
       _offerService = offerService;
     }

@@ -1,5 +1,4 @@
-using ValvaLor.Core.Interfaces.Models;
-using ValvaLor.Api.Requests;
+using ValvaLor.Shared.Contracts.Api.Requests;
 
 namespace ValvaLor.Core.Models
 {

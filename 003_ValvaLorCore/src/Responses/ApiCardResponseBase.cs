@@ -1,6 +1,5 @@
+using ValvaLor.Shared.Contracts.Api.Models;
 using ValvaLor.Shared.Contracts.Api.Responses;
-using ValvaLor.Api.Models;
-using ValvaLor.Api.Responses;
 
 namespace ValvaLor.Core.Responses
 {

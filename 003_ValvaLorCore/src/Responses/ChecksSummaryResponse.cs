@@ -1,7 +1,7 @@
 using ValvaLor.Shared.Contracts.Api.Models;
 using ValvaLor.Shared.Contracts.Api.Responses;
 using System.Collections.Generic;
-using ValvaLor.Shared.Api.Helpers;
+using ValvaLor.Core.Helpers;
 using ValvaLor.Api.Models;
 using ValvaLor.Api.Responses;
 using Newtonsoft.Json;

@@ -1,4 +1,4 @@
-using ValvaLor.Api.Responses;
+using ValvaLor.Shared.Contracts.Api.Responses;
 using System.Collections.Generic;
 using System.Net;
 

@@ -26,7 +26,7 @@ using ValvaLor.Api.Interfaces.Configuration;
 using Plugin.Fingerprint.Abstractions;
 using ValvaLor.Shared.Contracts.Storage;
 using ValvaLor.Shared.Contracts.Services;
-using Config = ValvaLor.Core.Configuration.Config;
+using Config = ValvaLor.Config;
 
 namespace ValvaLor.Core.StateMachine
 {

@@ -97,7 +97,7 @@ namespace ValvaLor.Core.Interfaces.ModelLayer
         /// With no arguments this returns active payments for every payee; pass payeeId to narrow
         /// it to one payee.
         /// </summary>
-        Task<GetPaymentsResponse> GetPayments(PaymentStatusFilter paymentStatusFilter = PaymentStatusFilter.ACTIVE, long? payeeId = null);
+        Task<GetPaymentsResponse> GetPayments(PaymentStatusFilter paymentStatusFilter = PaymentStatusFilter.ScheduledPayments, long? payeeId = null);
 
         Task<PaymentDetailsResponse> GetPaymentById(string paymentId);
 
@@ -129,7 +129,7 @@ namespace ValvaLor.Core.Interfaces.ModelLayer
         /// Sets one flag in the state read back through GetBalanceState, which has one entry per
         /// AccountModel.BalanceValues value.
         /// </summary>
-        void SetBalanceState(AccountModel.BalanceValues balance, bool value);
+        void SetBalanceState(Core.ModelLayer.AccountModel.BalanceValues balance, bool value);
 
         bool[] GetBalanceState { get; }
 
@@ -149,7 +149,7 @@ namespace ValvaLor.Core.Interfaces.ModelLayer
         /// The tuple carries the confirmation result together with whether the person is a Usio
         /// customer, so callers can branch on both at once.
         /// </summary>
-        Task<(bool success, bool IsUsioCustomer)> ConfirmInvitation(AccountInvite accountInvite);
+        Task<(bool Success, bool Pending)> ConfirmInvitation(AccountInvite accountInvite);
 
         Task<bool> DeclineInvitation(AccountInvite accountInvite);
 

@@ -10,7 +10,7 @@ namespace ValvaLor.Core.Interfaces.ModelLayer
         /// <summary>
         /// The forms come paired with a FirstPageQueried flag. isCached is false when omitted.
         /// </summary>
-        Task<(List<TaxForm> TaxForms, bool FirstPageQueried)> GetTaxForms(long accountId, TaxFormType taxFormType, bool isCached = false);
+        Task<(List<TaxForm> taxForms, bool isSuccess)> GetTaxForms(long accountId, TaxFormType taxFormType, bool isCached = false);
         /// <summary>
         /// The year is passed as a string. The acknowledged and viewed flags are sent together.
         /// </summary>

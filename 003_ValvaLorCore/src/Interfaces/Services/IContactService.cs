@@ -9,7 +9,7 @@ namespace ValvaLor.Core.Interfaces.Services
         /// <summary>
         /// Returns the chosen contact together with whether contact permission was denied.
         /// </summary>
-        Task<(DisplayFriend Contact, bool PermissionDenied)> PickContactAsync();
+        Task<(DisplayFriend contact, bool cancelled)> PickContactAsync();
         Task SendSms(string body, List<string> phoneNumbers);
     }
 }

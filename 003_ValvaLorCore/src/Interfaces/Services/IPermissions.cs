@@ -1,4 +1,3 @@
-using Plugin.Permissions.Abstractions;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
 

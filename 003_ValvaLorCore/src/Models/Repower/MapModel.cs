@@ -1,9 +1,8 @@
-using ValvaLor.Core.Controls;
 using System;
 using Xamarin.Forms.GoogleMaps;
 using MvvmCross.ViewModels;
 using ValvaLor.Core.ViewModels.Repower;
-using ValvaLor.Core.Controls.SwipeControl;
+using static ValvaLor.Core.Controls.SwipeControl;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 

@@ -1,4 +1,3 @@
-using ValvaLor.Shared.Contracts.Api.Requests;
 using Acr.UserDialogs;
 using ValvaLor.Api.Enums;
 using ValvaLor.Api.Models;
@@ -20,11 +19,11 @@ namespace ValvaLor.Core.ViewModels.Dashboard
     /// Shown after an account is created. It offers overdraft protection on the new account:
     /// ReturnCommand shows the ask panel, and confirming shows the enabled panel.
     /// </summary>
-    public class AddAccountCongratulationsViewModel : BaseViewModel<IAddAccountRequest>
+    public class AddAccountCongratulationsViewModel : BaseViewModel<AddAccountRequest>
     {
         private readonly IUserService _userService;
         private readonly IAccountService _accountService;
-        private IAddAccountRequest _addAccountRequest;
+        private AddAccountRequest _addAccountRequest;
         private readonly IUserDialogs _userDialogs;
 
         protected override string CaptureId => string.Empty;
@@ -107,7 +106,7 @@ namespace ValvaLor.Core.ViewModels.Dashboard
             EnableOverdraftDescriptionLabel = string.Format(GetText("EnableOverdraftDescriptionLabel"), person.FirstName.ToLower(), _addAccountRequest.AssignedName);
         }
 
-        public override void Prepare(IAddAccountRequest parameter)
+        public override void Prepare(AddAccountRequest parameter)
         {
             _addAccountRequest = parameter;
         }

@@ -1,4 +1,3 @@
-using ValvaLor.Shared.Contracts.Api.Requests;
 using ValvaLor.Core.Validations;
 using ValvaLor.Api.Models;
 using ValvaLor.Api.Requests;
@@ -15,14 +14,14 @@ namespace ValvaLor.Core.ViewModels.Dashboard
     public class AddAccountViewModel : BaseViewModel
     {
         private readonly IAccountService _accountService;
-        private readonly IAddAccountRequest _addAccountRequest;
+        private readonly AddAccountRequest _addAccountRequest;
         private readonly Acr.UserDialogs.IUserDialogs _userDialogs;
 
         protected override string CaptureId => string.Empty;
         
         public ValidatableObject<string> ValidatableAccountName { get; set; } = new ValidatableObject<string>();
         
-        public AddAccountViewModel(IMvxNavigationService navigationService, IAccountService accountService, IAddAccountRequest addAccountRequest, Acr.UserDialogs.IUserDialogs userDialogs) : base(null, null, null, null, null, false)
+        public AddAccountViewModel(IMvxNavigationService navigationService, IAccountService accountService, AddAccountRequest addAccountRequest, Acr.UserDialogs.IUserDialogs userDialogs) : base(null, null, null, null, null, false)
         {
             _accountService = accountService;
             _addAccountRequest = addAccountRequest;
@@ -88,7 +87,7 @@ namespace ValvaLor.Core.ViewModels.Dashboard
                 return;
             }
 
-            await NavigationService.Navigate<AddAccountCongratulationsViewModel, IAddAccountRequest>(_addAccountRequest);
+            await NavigationService.Navigate<AddAccountCongratulationsViewModel, AddAccountRequest>(_addAccountRequest);
         });
     }
 }

@@ -894,7 +894,7 @@ namespace ValvaLor.Core.Mocks.Api.Services
             return Task.FromResult(response);
         }
 
-        public async Task<GetPaymentsResponse> GetPayments(PaymentStatusFilter paymentStatusFilter = PaymentStatusFilter.Upcoming,
+        public async Task<GetPaymentsResponse> GetPayments(PaymentStatusFilter paymentStatusFilter = PaymentStatusFilter.ScheduledPayments,
             long? payeeId = 0L, CancellationToken cancellationToken = default)
         {
             // _savingsAccountId is 500, so the delay is 500 ms.
@@ -1495,6 +1495,21 @@ namespace ValvaLor.Core.Mocks.Api.Services
                 MockSharedAccountConvertInviteItem,
             });
 
+            return Task.FromResult(response);
+        }
+
+        /// <summary>
+        /// One of the two sample invitations by id, copied into the response; any other id gives
+        /// NotFound.
+        /// </summary>
+        public Task<AccountInviteResponse> GetAccountInvitationDetails(long invitationId, CancellationToken cancellationToken = default)
+        {
+            var invite = new[] { MockSharedAccountInviteItem, MockSharedAccountConvertInviteItem }.FirstOrDefault(i => i.InvitationId == invitationId);
+            if (invite == null)
+                return Task.FromResult(new AccountInviteResponse { StatusCode = HttpStatusCode.NotFound });
+
+            var response = Newtonsoft.Json.JsonConvert.DeserializeObject<AccountInviteResponse>(Newtonsoft.Json.JsonConvert.SerializeObject(invite));
+            response.StatusCode = HttpStatusCode.OK;
             return Task.FromResult(response);
         }
 

@@ -7,7 +7,8 @@ namespace ValvaLor.Core.Mocks.Api.Services
     using System.Threading.Tasks;
     using ValvaLor.Core.Models.Support;
     using ValvaLor.Shared.Contracts.Api.Models;
-    using ValvaLor.Shared.Contracts.Api.Responses;
+    using ValvaLor.Shared.Contracts.Api.Services;
+        using ValvaLor.Shared.Contracts.Api.Responses;
 
     /// <summary>
     /// Help content comes from fixed sample data, with no network call.

@@ -670,5 +670,47 @@ namespace ValvaLor.Core.Mocks.Api.Services
                 StatusCode = HttpStatusCode.OK
             });
         }
+
+        /// <summary>
+        /// The contact is the same fixed one GetContact gives back.
+        /// </summary>
+        public Task<CreateContactResponse> CreateContact(CancellationToken cancellationToken = default)
+            => Task.FromResult(new CreateContactResponse { StatusCode = HttpStatusCode.OK, RightNowId = 1 });
+
+        public Task<UpdateContactResponse> UpdateContact(CancellationToken cancellationToken = default)
+            => Task.FromResult(new UpdateContactResponse { StatusCode = HttpStatusCode.OK, RightNowId = 1 });
+
+        /// <summary>
+        /// Looks the attachment up on the sample incident; an unknown id gives NotFound.
+        /// </summary>
+        public async Task<GetAttachmentByIdResponse> GetAttachmentById(int incidentId, int attachmentId, CancellationToken cancellationToken = default)
+        {
+            var incident = await GetIncidentById(incidentId, cancellationToken);
+            var attachment = incident.Attachment?.FirstOrDefault(a => a.Id == attachmentId);
+            if (attachment == null)
+                return new GetAttachmentByIdResponse { StatusCode = HttpStatusCode.NotFound };
+
+            return new GetAttachmentByIdResponse
+            {
+                StatusCode = HttpStatusCode.OK,
+                Id = attachment.Id,
+                IncidentId = incidentId,
+                ContactName = attachment.ContactName,
+                FileName = attachment.FileName,
+                ContentType = attachment.ContentType,
+                Description = attachment.Description,
+                CreatedTime = attachment.CreatedTime,
+                Url = attachment.Url
+            };
+        }
+
+        /// <summary>
+        /// The sample attachments carry no content, so the data comes back empty.
+        /// </summary>
+        public async Task<DownloadAttachmentByIdResponse> DownloadAttachmentById(int incidentId, int attachmentId, CancellationToken cancellationToken = default)
+        {
+            var attachment = await GetAttachmentById(incidentId, attachmentId, cancellationToken);
+            return new DownloadAttachmentByIdResponse { StatusCode = attachment.StatusCode, Data = string.Empty };
+        }
     }
 }

@@ -5,8 +5,7 @@ namespace ValvaLor.Core.Mocks.Api.Services
     using System;
     using System.Threading;
     using System.Threading.Tasks;
-    using ValvaLor.Shared.Contracts.Api.Responses;
-
+    
     public abstract class ServiceBaseMock : IServiceBase
     {
         public void Reset()

@@ -10,7 +10,16 @@ namespace ValvaLor.Core.Mocks.Api.Services
 {
     public partial class SupportServiceMock : BaseModelMock, ISupportService
     {
-        private readonly ResponseBase _successResponse;
+        /// <summary>
+        /// The FAQs are ContentServiceMock's sample questions, whatever the type asked for.
+        /// </summary>
+        public async Task<SupportFaqResponse> GetFaqs(int type = 0, CancellationToken cancellationToken = default)
+        {
+            var faqs = await new ContentServiceMock(new ResponseBase()).GetFaqs(cancellationToken: cancellationToken);
+            var response = new SupportFaqResponse { StatusCode = HttpStatusCode.OK };
+            response.AddRange(faqs.Results);
+            return response;
+        }
 
         /// <summary>
         /// Returns a fixed list of support category keys in a fixed order, always with status OK,

@@ -1,4 +1,3 @@
-using ValvaLor.Shared.Contracts.Api.Requests;
 using ValvaLor.Core.Models;
 using ValvaLor.Core.Models.Money.ManageAccounts;
 using ValvaLor.Api.Requests;
@@ -19,16 +18,16 @@ namespace ValvaLor.Core.ViewModels.Money.ManageAccounts
     /// Receives the new external account request and the type of the view model that opened this
     /// flow. _parentVmType is stored but not read here.
     /// </summary>
-    public class MicroDepositConfirmationViewModel : BaseViewModel<(IAddAccountRequest Account, Type ParentVmType)>
+    public class MicroDepositConfirmationViewModel : BaseViewModel<(AddAccountRequest Account, Type ParentVmType)>
     {
-        private IAddAccountRequest _account;
+        private AddAccountRequest _account;
         private Type _parentVmType;
 
         public MicroDepositConfirmationViewModel(IMvxNavigationService navigationService) : base(null, false)
         {
         }
         
-        public override void Prepare((IAddAccountRequest Account, System.Type ParentVmType) parameter)
+        public override void Prepare((AddAccountRequest Account, System.Type ParentVmType) parameter)
         {
             _account = parameter.Account;
             _parentVmType = parameter.ParentVmType;
