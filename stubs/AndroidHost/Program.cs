@@ -24,7 +24,7 @@ namespace AndroidHost
         static readonly Dictionary<string, string> outsideExtras = new Dictionary<string, string>();
         static string outsideData;
         static readonly System.Runtime.CompilerServices.ConditionalWeakTable<PromptArguments, string> prompted = new System.Runtime.CompilerServices.ConditionalWeakTable<PromptArguments, string>();
-        static int quietMs = int.TryParse(Environment.GetEnvironmentVariable("VALVALOR_IDLE_MS"), out var q) ? q : 600;
+        static int quietMs = int.TryParse(Environment.GetEnvironmentVariable("VALVALOR_IDLE_MS"), out var q) ? q : 400;
 
         public static int Main(string[] args) => Run(Assembly.Load("ValvaLor.Cobalt.Droid"), Console.In, Console.Out);
 
@@ -58,7 +58,19 @@ namespace AndroidHost
             return 0;
         }
 
-        static void Settle() => ui.WaitIdle(quietMs, 30000, () => PopupManager.IsBusy && PopupManager.Pending.Count == 0);
+        static long timersAtRest = long.MaxValue;
+
+        // Lets the app finish what the input started: the UI thread goes quiet, the loading spinner goes,
+        // and the timers the step started (a delay in a mock service) run out, up to a few seconds.
+        static void Settle()
+        {
+            Func<bool> busy = () => PopupManager.IsBusy && PopupManager.Pending.Count == 0;
+            ui.WaitIdle(quietMs, 10000, busy);
+            var waited = false;
+            for (var end = DateTime.UtcNow.AddSeconds(4); Timer.ActiveCount > timersAtRest && DateTime.UtcNow < end; waited = true) Thread.Sleep(50);
+            if (waited) ui.WaitIdle(quietMs, 10000, busy);
+            timersAtRest = Timer.ActiveCount;
+        }
 
         static string Show()
         {
@@ -153,7 +165,12 @@ namespace AndroidHost
         {
             switch (verb)
             {
-                case "back": launcher.Back(); return null;
+                case "back":
+                    // Back dismisses an open dialog (as its cancel), else goes to the activity.
+                    var open = launcher.Outside == null ? PopupManager.Pending.LastOrDefault() : null;
+                    if (open != null) PopupManager.Close(open, null);
+                    else launcher.Back();
+                    return null;
                 case "show": return null;
                 case "home": launcher.Top?.MoveTaskToBack(true); return null;
                 case "resume": launcher.Reopen(); return null;
