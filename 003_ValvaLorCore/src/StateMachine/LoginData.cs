@@ -1,10 +1,8 @@
 using ValvaLor.Api.Responses;
 using ValvaLor.Core.Models;
-using ValvaLor.Core.Utilities;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Diagnostics;
-using Xamarin.Essentials;
 using Xamarin.Forms;
 
 namespace ValvaLor.Core.StateMachine

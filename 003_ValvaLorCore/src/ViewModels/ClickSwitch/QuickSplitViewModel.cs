@@ -4,13 +4,11 @@ using ValvaLor.Api.Models.ClickSwitch;
 using ValvaLor.Api.Requests;
 using ValvaLor.Api.Responses;
 using ValvaLor.Core.Controls.RadioControl;
-using ValvaLor.Core.Extensions;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Interfaces.Services;
 using ValvaLor.Core.ModelLayer;
 using ValvaLor.Core.Models.ClickSwitch;
-using ValvaLor.Core.Models.Network;
 using ValvaLor.Core.Validations;
 using ValvaLor.Core.ViewModels.Money.ManageAccounts;
 using ValvaLor.Core.ViewModels.Shared;
@@ -260,7 +258,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
                     AccountNumber = ValidatableAccountNumber.Value,
                     RoutingNumber = ValidatableRoutingNumber.Value,
                     InternalAccountType = selectedAccount == ClickSwitchAccountType.Savings
-                            ? Api.Enums.AccountType.Saving : Api.Enums.AccountType.Checking,
+                            ? ValvaLor.Api.Enums.AccountType.Saving : ValvaLor.Api.Enums.AccountType.Checking,
                     IsQuickSplit = true
                 };
                 // A one-time account is only added to this switch session and is never saved to

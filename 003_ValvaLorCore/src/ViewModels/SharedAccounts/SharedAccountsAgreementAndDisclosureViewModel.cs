@@ -2,21 +2,17 @@ using System;
 using System.Net.Http;
 using MvvmCross.Commands;
 using Refit;
-using ValvaLor.Api.Clients.Interfaces;
 using ValvaLor.Api.Models;
 using ValvaLor.Api.Responses;
-using ValvaLor.Core.Extensions;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Api.Requests;
 using ValvaLor.Api.Enums;
-using ValvaLor.Core.Services.Api;
 using ValvaLor.Core.Interfaces.Services;
 using Newtonsoft.Json;
 using Acr.UserDialogs;
 using ValvaLor.Core.Models;
 using ValvaLor.Core.Models.Money;
 using ValvaLor.Core.Interfaces.ModelLayer;
-using static ValvaLor.Core.Services.Api.ConfigurationService;
 
 namespace ValvaLor.Core.ViewModels.SharedAccounts
 {

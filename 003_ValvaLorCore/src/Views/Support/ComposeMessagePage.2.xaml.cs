@@ -2,9 +2,6 @@ using ValvaLor.Core.Interfaces.Extensions;
 using ValvaLor.Core.ViewModels.Support;
 using MvvmCross.Forms.Views;
 using System.Threading.Tasks;
-using ValvaLor.Core.Extensions;
-using ValvaLor.Core.Services.Gestures;
-using MvvmCross.Base;
 using Xamarin.CommunityToolkit.Behaviors;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -14,6 +11,8 @@ namespace ValvaLor.Core.Views.Support
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public class ComposeMessagePage : MvxContentPage<ComposeMessageViewModel>, IPageTransition
     {
+        public Helpers.TransitionType PageTransition => Helpers.TransitionType.Modal;
+
         public ComposeMessagePage()
         {
             InitializeComponent();

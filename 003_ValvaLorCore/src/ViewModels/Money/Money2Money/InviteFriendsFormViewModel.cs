@@ -6,7 +6,7 @@ using MvvmCross.Commands;
 using ValvaLor.Api.Models;
 using ValvaLor.Api.Responses;
 using ValvaLor.Core.Helpers;
-using ValvaLor.Core.Helpers.ApiMessageCodes;
+using static ValvaLor.Core.Helpers.ApiMessageCodes;
 using ValvaLor.Core.Interfaces.ModelLayer;
 
 namespace ValvaLor.Core.ViewModels.Money.Money2Money
