@@ -125,14 +125,15 @@ namespace AndroidHost
         static void Outside(Screen s, ActivityRequest request)
         {
             var intent = request.Intent;
-            var what = intent?.Component?.ClassName ?? intent?.Action switch
+            var (what, hint) = intent?.Component?.ClassName is { } cls ? (cls, null) : intent?.Action switch
             {
-                Intent.ActionView => "Browser",
-                Intent.ActionDial or Intent.ActionCall => "Phone",
-                Intent.ActionPick => "Picker",
-                Intent.ActionGetContent or Intent.ActionOpenDocument => "Files",
-                Intent.ActionSend or Intent.ActionSendto or Intent.ActionChooser => "Share",
-                var other => other ?? "Outside app"
+                Intent.ActionView => ("Browser", null),
+                Intent.ActionDial or Intent.ActionCall => ("Phone", null),
+                Intent.ActionPick => ("Contacts", "type display_name=<name> and number=<phone>, then Done"),
+                Intent.ActionGetContent or Intent.ActionOpenDocument => ("Files", "type the chosen file's Uri (file:///...), then Done"),
+                Intent.ActionSend or Intent.ActionSendto or Intent.ActionChooser => ("Share", null),
+                "androidx.biometric.action.AUTHENTICATE" => ("Fingerprint", "Done for a recognized finger; type result=failed first for an unknown one"),
+                var other => (other ?? "Outside app", null)
             };
             var extras = intent?.Extras?.KeySet().Select(k => $"{k}={intent.Extras.Get(k)}");
             var shows = string.Join("  ", new[] { intent?.DataString, intent?.Type, extras == null ? null : string.Join(", ", extras) }.Where(x => !string.IsNullOrEmpty(x)));
@@ -147,7 +148,7 @@ namespace AndroidHost
                     launcher.ReturnFromOutside(Result.Ok, data);
                 }));
             buttons.Add((request.Kind == ActivityRequestKind.StartForResult ? "Cancel" : "Back to the app", () => { outsideData = null; outsideExtras.Clear(); launcher.ReturnFromOutside(Result.Canceled, null); }));
-            s.Dialog($"{what} (outside the app)", shows, buttons,
+            s.Dialog($"{what} (outside the app)", string.Join("  ", new[] { shows, hint }.Where(x => !string.IsNullOrEmpty(x))), buttons,
                 request.Kind == ActivityRequestKind.StartForResult ? ($"answer: {outsideData} {string.Join(" ", outsideExtras.Select(kv => kv.Key + "=" + kv.Value))}  (type a Uri, or name=value for an extra)",
                     (Action<string>)(t => { var i = t.IndexOf('='); if (i > 0 && !t.Contains("://")) outsideExtras[t.Substring(0, i).Trim()] = t.Substring(i + 1).Trim(); else outsideData = t; })) : null);
         }
