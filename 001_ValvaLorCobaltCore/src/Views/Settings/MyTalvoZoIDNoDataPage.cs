@@ -15,7 +15,6 @@ using Xamarin.Forms.Xaml;
 
 namespace ValvaLor.Cobalt.Core.Views.Settings
 {
-	[global::Xamarin.Forms.Xaml.XamlFilePathAttribute("Views/Settings/MyTalvoZoIDNoDataPage.xaml")]
 	public partial class MyTalvoZoIDNoDataPage : MvxContentPage<MyTalvoZoIDNoDataViewModel>
 	{
 		public MyTalvoZoIDNoDataPage ()

@@ -1,7 +1,6 @@
 using Xamarin.Forms;
 using ValvaLor.Core.Controls;
 using ValvaLor.Cobalt.Core.ViewModels.Tour;
-using ValvaLor.Core.UI.Validation;
 
 namespace ValvaLor.Cobalt.Core.Views.Tour
 {

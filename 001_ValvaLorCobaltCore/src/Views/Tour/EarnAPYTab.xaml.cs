@@ -1,10 +1,7 @@
 using Xamarin.Forms;
 using MvvmCross.Commands;
-using MvvmCross.UI;
 using ValvaLor.Core.Controls;
-using ValvaLor.Cobalt.Core.Controls;
 using ValvaLor.Cobalt.Core.ViewModels.Tour;
-using ValvaLor.Core.Extensions;
 
 namespace ValvaLor.Cobalt.Core.Views.Tour
 {
