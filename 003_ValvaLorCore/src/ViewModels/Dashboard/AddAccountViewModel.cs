@@ -1,11 +1,9 @@
-using ValvaLor.Shared.Contracts.Api.Requests;
 using ValvaLor.Core.Validations;
 using ValvaLor.Api.Models;
 using ValvaLor.Api.Requests;
 using ValvaLor.Api.Interfaces.Services;
 using MvvmCross.Commands;
 using MvvmCross.Navigation;
-using MvvmCross.Plugin.Messenger;
 
 namespace ValvaLor.Core.ViewModels.Dashboard
 {
@@ -15,14 +13,14 @@ namespace ValvaLor.Core.ViewModels.Dashboard
     public class AddAccountViewModel : BaseViewModel
     {
         private readonly IAccountService _accountService;
-        private readonly IAddAccountRequest _addAccountRequest;
+        private readonly AddAccountRequest _addAccountRequest;
         private readonly Acr.UserDialogs.IUserDialogs _userDialogs;
 
         protected override string CaptureId => string.Empty;
         
         public ValidatableObject<string> ValidatableAccountName { get; set; } = new ValidatableObject<string>();
         
-        public AddAccountViewModel(IMvxNavigationService navigationService, IAccountService accountService, IAddAccountRequest addAccountRequest, Acr.UserDialogs.IUserDialogs userDialogs) : base(null, null, null, null, null, false)
+        public AddAccountViewModel(IMvxNavigationService navigationService, IAccountService accountService, AddAccountRequest addAccountRequest, Acr.UserDialogs.IUserDialogs userDialogs) : base(null, null, null, null, null, false)
         {
             _accountService = accountService;
             _addAccountRequest = addAccountRequest;
@@ -88,7 +86,7 @@ namespace ValvaLor.Core.ViewModels.Dashboard
                 return;
             }
 
-            await NavigationService.Navigate<AddAccountCongratulationsViewModel, IAddAccountRequest>(_addAccountRequest);
+            await NavigationService.Navigate<AddAccountCongratulationsViewModel, AddAccountRequest>(_addAccountRequest);
         });
     }
 }
