@@ -31,7 +31,7 @@ namespace Xamarin.Essentials
                 app.RegisterActivityLifecycleCallbacks(new ActivityTracker());
         }
 
-        public static void OnRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] grantResults) =>
+        public static void OnRequestPermissionsResult(int requestCode, string[] permissions, global::Android.Content.PM.Permission[] grantResults) =>
             Permissions.Complete(requestCode, grantResults);
 
         internal static int NextRequestCode() => Interlocked.Increment(ref _requestCode);

@@ -106,7 +106,7 @@ namespace Xamarin.Forms
             // As Android does: a view Intent for the link, which the host plays as the browser.
             public void OpenUriAction(Uri uri)
             {
-                var intent = new Intent(Intent.ActionView, Android.Net.Uri.Parse(uri.ToString()));
+                var intent = new Intent(Intent.ActionView, global::Android.Net.Uri.Parse(uri.ToString()));
                 intent.AddFlags(ActivityFlags.NewTask);
                 context.StartActivity(intent);
             }
@@ -121,7 +121,7 @@ namespace Xamarin.Forms
                 }), null, interval, Timeout.InfiniteTimeSpan);
             }
 
-            public void QuitApplication() => (context as Android.App.Activity)?.Finish();
+            public void QuitApplication() => (context as global::Android.App.Activity)?.Finish();
 
             // Nothing is drawn: views take no room.
             public SizeRequest GetNativeSize(VisualElement view, double widthConstraint, double heightConstraint) => new SizeRequest(new Size(0, 0));
