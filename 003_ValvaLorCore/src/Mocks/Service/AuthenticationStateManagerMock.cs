@@ -64,7 +64,7 @@ namespace ValvaLor.Core.Mocks.Service
         {
             _loginState.Trigger(LoginTrigger.SessionExpired, async data =>
             {
-                return await Task.FromResult(data.UntrustDevice());
+                return await Task.FromResult(data.UntrustDevice(true));
             }, nameof(EndSession));
 
             return Task.CompletedTask;
@@ -76,7 +76,7 @@ namespace ValvaLor.Core.Mocks.Service
             var sessionExpirationMessage = _textProvider.GetText(GetType().Name, "SessionExpired");
             _loginState.Trigger(LoginTrigger.AuthenticatingExpired, async data =>
             {
-                return await Task.FromResult(data.UntrustDevice().SetDialog(new DialogModel { Message = sessionExpirationMessage }));
+                return await Task.FromResult(data.UntrustDevice(true).SetDialog(new DialogModel { Message = sessionExpirationMessage }));
             }, nameof(EndAuthenticatingSession));
 
             // Cleared after triggering, so HasAuthenticatingSession is false when this returns.

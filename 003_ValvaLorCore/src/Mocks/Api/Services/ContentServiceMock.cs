@@ -5,6 +5,7 @@ namespace ValvaLor.Core.Mocks.Api.Services
     using System.Net;
     using System.Threading;
     using System.Threading.Tasks;
+    using ValvaLor.Api.Models;
     using ValvaLor.Core.Models.Support;
     using ValvaLor.Shared.Contracts.Api.Models;
     using ValvaLor.Shared.Contracts.Api.Services;

@@ -8,6 +8,7 @@ using ValvaLor.Api.Interfaces.Services;
 using ValvaLor.Api.Models;
 using ValvaLor.Api.Requests;
 using ValvaLor.Api.Responses;
+using Thread = ValvaLor.Api.Models.Thread;
 
 namespace ValvaLor.Core.Mocks.Api.Services
 {
