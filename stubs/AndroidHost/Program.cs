@@ -24,7 +24,7 @@ namespace AndroidHost
         static readonly Dictionary<string, string> outsideExtras = new Dictionary<string, string>();
         static string outsideData;
         static readonly System.Runtime.CompilerServices.ConditionalWeakTable<PromptArguments, string> prompted = new System.Runtime.CompilerServices.ConditionalWeakTable<PromptArguments, string>();
-        static int quietMs = int.TryParse(Environment.GetEnvironmentVariable("VALVALOR_IDLE_MS"), out var q) ? q : 600;
+        static int quietMs = int.TryParse(Environment.GetEnvironmentVariable("VALVALOR_IDLE_MS"), out var q) ? q : 400;
 
         public static int Main(string[] args) => Run(Assembly.Load("ValvaLor.Cobalt.Droid"), Console.In, Console.Out);
 
@@ -58,7 +58,19 @@ namespace AndroidHost
             return 0;
         }
 
-        static void Settle() => ui.WaitIdle(quietMs, 30000, () => PopupManager.IsBusy && PopupManager.Pending.Count == 0);
+        static long timersAtRest = long.MaxValue;
+
+        // Lets the app finish what the input started: the UI thread goes quiet, the loading spinner goes,
+        // and the timers the step started (a delay in a mock service) run out, up to a few seconds.
+        static void Settle()
+        {
+            Func<bool> busy = () => PopupManager.IsBusy && PopupManager.Pending.Count == 0;
+            ui.WaitIdle(quietMs, 10000, busy);
+            var waited = false;
+            for (var end = DateTime.UtcNow.AddSeconds(4); Timer.ActiveCount > timersAtRest && DateTime.UtcNow < end; waited = true) Thread.Sleep(50);
+            if (waited) ui.WaitIdle(quietMs, 10000, busy);
+            timersAtRest = Timer.ActiveCount;
+        }
 
         static string Show()
         {
@@ -113,14 +125,15 @@ namespace AndroidHost
         static void Outside(Screen s, ActivityRequest request)
         {
             var intent = request.Intent;
-            var what = intent?.Component?.ClassName ?? intent?.Action switch
+            var (what, hint) = intent?.Component?.ClassName is { } cls ? (cls, null) : intent?.Action switch
             {
-                Intent.ActionView => "Browser",
-                Intent.ActionDial or Intent.ActionCall => "Phone",
-                Intent.ActionPick => "Picker",
-                Intent.ActionGetContent or Intent.ActionOpenDocument => "Files",
-                Intent.ActionSend or Intent.ActionSendto or Intent.ActionChooser => "Share",
-                var other => other ?? "Outside app"
+                Intent.ActionView => ("Browser", null),
+                Intent.ActionDial or Intent.ActionCall => ("Phone", null),
+                Intent.ActionPick => ("Contacts", "type display_name=<name> and number=<phone>, then Done"),
+                Intent.ActionGetContent or Intent.ActionOpenDocument => ("Files", "type the chosen file's Uri (file:///...), then Done"),
+                Intent.ActionSend or Intent.ActionSendto or Intent.ActionChooser => ("Share", null),
+                "androidx.biometric.action.AUTHENTICATE" => ("Fingerprint", "Done for a recognized finger; type result=failed first for an unknown one"),
+                var other => (other ?? "Outside app", null)
             };
             var extras = intent?.Extras?.KeySet().Select(k => $"{k}={intent.Extras.Get(k)}");
             var shows = string.Join("  ", new[] { intent?.DataString, intent?.Type, extras == null ? null : string.Join(", ", extras) }.Where(x => !string.IsNullOrEmpty(x)));
@@ -135,7 +148,7 @@ namespace AndroidHost
                     launcher.ReturnFromOutside(Result.Ok, data);
                 }));
             buttons.Add((request.Kind == ActivityRequestKind.StartForResult ? "Cancel" : "Back to the app", () => { outsideData = null; outsideExtras.Clear(); launcher.ReturnFromOutside(Result.Canceled, null); }));
-            s.Dialog($"{what} (outside the app)", shows, buttons,
+            s.Dialog($"{what} (outside the app)", string.Join("  ", new[] { shows, hint }.Where(x => !string.IsNullOrEmpty(x))), buttons,
                 request.Kind == ActivityRequestKind.StartForResult ? ($"answer: {outsideData} {string.Join(" ", outsideExtras.Select(kv => kv.Key + "=" + kv.Value))}  (type a Uri, or name=value for an extra)",
                     (Action<string>)(t => { var i = t.IndexOf('='); if (i > 0 && !t.Contains("://")) outsideExtras[t.Substring(0, i).Trim()] = t.Substring(i + 1).Trim(); else outsideData = t; })) : null);
         }
@@ -153,7 +166,12 @@ namespace AndroidHost
         {
             switch (verb)
             {
-                case "back": launcher.Back(); return null;
+                case "back":
+                    // Back dismisses an open dialog (as its cancel), else goes to the activity.
+                    var open = launcher.Outside == null ? PopupManager.Pending.LastOrDefault() : null;
+                    if (open != null) PopupManager.Close(open, null);
+                    else launcher.Back();
+                    return null;
                 case "show": return null;
                 case "home": launcher.Top?.MoveTaskToBack(true); return null;
                 case "resume": launcher.Reopen(); return null;
