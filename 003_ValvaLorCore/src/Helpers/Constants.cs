@@ -5,6 +5,17 @@ namespace ValvaLor.Core.Helpers
     /// </summary>
     public static class Constants
     {
+        /// <summary>
+        /// The first-login step the almost-there screen leads to, keyed by the reply code that
+        /// sent the user there (ApiMessageCodes.AuthorizationMessageCode).
+        /// </summary>
+        public enum AuthViewModules
+        {
+            Security_Question = (int)ApiMessageCodes.AuthorizationMessageCode.FtSecurityQuestions,
+            Authentication = (int)ApiMessageCodes.AuthorizationMessageCode.FtBSAQuestions,
+            Biometrics = (int)ApiMessageCodes.AuthorizationMessageCode.FtTrustDevice
+        }
+
         public static class ErrorMessages
         {
             /// <summary>

@@ -1,5 +1,4 @@
 using ValvaLor.Core.ViewModels;
-using ValvaLor.Core.ViewModels.Money;
 using MvvmCross.ViewModels;
 using System;
 using System.Threading.Tasks;

@@ -1,6 +1,5 @@
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.ViewModels.Dashboard;
-using ValvaLor.Core.ViewModels.Money;
 using ValvaLor.Core.ViewModels.Shared;
 using MvvmCross.Commands;
 using MvvmCross.Presenters.Hints;

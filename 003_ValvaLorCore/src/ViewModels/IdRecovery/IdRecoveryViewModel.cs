@@ -401,7 +401,7 @@ namespace ValvaLor.Core.ViewModels.IdRecovery
                                 string message = ErrorMessageHandler.GenerateErrorMessage(LocalizationResourceManager,
                                     response, ErrorType.Signup_Other, "Shared", "GenericAPIError");
 
-                                await this.ShowError(CaptureId, response, ErrorType.Signup_Other, "Shared", "GenericAPIError", null, true);
+                                await _logService.ShowError(this, CaptureId, response, ErrorType.Signup_Other, "Shared", "GenericAPIError", null, true);
                                 ErrorMessage = message;
                                 break;
                         }

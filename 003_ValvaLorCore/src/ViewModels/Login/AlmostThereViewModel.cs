@@ -1,3 +1,4 @@
+using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.StateMachines;
 using ValvaLor.Core.StateMachine;
 using MvvmCross.Commands;
@@ -35,13 +36,13 @@ namespace ValvaLor.Core.ViewModels.Login
                       switch (_targetFirstTimeScreen)
                       {
                           case (int)Constants.AuthViewModules.Security_Question:
-                              _loginState.Trigger(LoginTrigger.AskSecurityQuestions, data => data.IsFirstTime());
+                              _loginState.Trigger(LoginTrigger.AskSecurityQuestions, data => System.Threading.Tasks.Task.FromResult(data.IsFirstTime(true)));
                               break;
                           case (int)Constants.AuthViewModules.Authentication:
-                              _loginState.Trigger(LoginTrigger.AskBSAQuestions, data => data.IsFirstTime());
+                              _loginState.Trigger(LoginTrigger.AskBSAQuestions, data => System.Threading.Tasks.Task.FromResult(data.IsFirstTime(true)));
                               break;
                           case (int)Constants.AuthViewModules.Biometrics:
-                              _loginState.Trigger(LoginTrigger.BioCheck, data => data.IsFirstTime());
+                              _loginState.Trigger(LoginTrigger.BioCheck, data => System.Threading.Tasks.Task.FromResult(data.IsFirstTime(true)));
                               // Biometrics also runs BioCheck with the current bio state right
                               // after the trigger.
                               _loginState.BioCheck(_bioState.Current, true);
@@ -49,7 +50,7 @@ namespace ValvaLor.Core.ViewModels.Login
                           default:
                               // Unknown targets still go to security questions, but with
                               // IsFirstTime(false) rather than the first-time flag used above.
-                              _loginState.Trigger(LoginTrigger.AskSecurityQuestions, data => data.IsFirstTime(false));
+                              _loginState.Trigger(LoginTrigger.AskSecurityQuestions, data => System.Threading.Tasks.Task.FromResult(data.IsFirstTime(false)));
                               break;
                       }
                   }));

@@ -81,13 +81,13 @@ namespace ValvaLor.Core.ViewModels.Login
                 {
                     GrantType = "partnersso",
                     Scope = "customer offline_access",
-                    DeviceToken = _settings.DeviceToken
+                    DeviceToken = _deviceStore.DeviceToken
                 }
                 : new AuthenticateRequest
                 {
                     GrantType = "access",
                     Scope = "customer offline_access",
-                    DeviceToken = _settings.DeviceToken
+                    DeviceToken = _deviceStore.DeviceToken
                 };
             
             return await _loginService.Authenticate(request);
@@ -128,8 +128,8 @@ namespace ValvaLor.Core.ViewModels.Login
                         }
                         else
                         {
-                            var message = ErrorMessageHandler.GenerateErrorMessage(_errorResolver, authResponse, ErrorType.LoginAnswer_ReAuthenticate);
-                            await _errorSink.ShowError(this, CaptureId, authResponse, ErrorType.LoginAnswer_ReAuthenticate);
+                            var message = ErrorMessageHandler.GenerateErrorMessage(_textProvider, authResponse, ErrorType.LoginAnswer_ReAuthenticate);
+                            await _logService.ShowError(this, CaptureId, authResponse, ErrorType.LoginAnswer_ReAuthenticate);
                             ErrorMessage = message;
                         }
                         _userDialogs.HideLoading();
@@ -156,8 +156,8 @@ namespace ValvaLor.Core.ViewModels.Login
                                 await NavigationService.Navigate<PersonalInformationFormViewModel, (ResetAnswersType type, bool isCardActivatedUser)>((ResetAnswersType.LoginFlow, true));
                             else
                             {
-                                ErrorMessage = ErrorMessageHandler.GenerateErrorMessage(_errorResolver, response, ErrorType.LoginAnswer_OtherError);
-                                await _errorSink.ShowError(this, CaptureId, response, ErrorType.LoginAnswer_OtherError);
+                                ErrorMessage = ErrorMessageHandler.GenerateErrorMessage(_textProvider, response, ErrorType.LoginAnswer_OtherError);
+                                await _logService.ShowError(this, CaptureId, response, ErrorType.LoginAnswer_OtherError);
                             }
 
                             break;
@@ -176,11 +176,11 @@ namespace ValvaLor.Core.ViewModels.Login
                         // These partner failures are shown with no retry option.
                         case 28000:
                         case 28001:
-                            await _errorSink.ShowError(this, CaptureId, response, ErrorType.LoginAnswer_PartnerFailure, canRetry: false);
+                            await _logService.ShowError(this, CaptureId, response, ErrorType.LoginAnswer_PartnerFailure);
                             break;
                         default:
-                            ErrorMessage = ErrorMessageHandler.GenerateErrorMessage(_errorResolver, response, ErrorType.LoginAnswer_OtherError);
-                            await _errorSink.ShowError(this, CaptureId, response, ErrorType.LoginAnswer_OtherError);
+                            ErrorMessage = ErrorMessageHandler.GenerateErrorMessage(_textProvider, response, ErrorType.LoginAnswer_OtherError);
+                            await _logService.ShowError(this, CaptureId, response, ErrorType.LoginAnswer_OtherError);
                             break;
                     }
                     _userDialogs.HideLoading();

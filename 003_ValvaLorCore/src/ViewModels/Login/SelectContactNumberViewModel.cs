@@ -112,19 +112,17 @@ namespace ValvaLor.Core.ViewModels.Login
                         }
                         else
                         {
-                            await _errorSink.ShowError(this, CaptureId, resendResponse, ErrorType.SelectContactNumber_OTPLicense,
-                                canRetry: false);
+                            await _logService.ShowError(this, CaptureId, resendResponse, ErrorType.SelectContactNumber_OTPLicense);
                         }
 
                         break;
 
                     case 19999:
-                        await _errorSink.ShowError(this, CaptureId, "Unable to validate code, please try again",
-                            ErrorType.SelectContactNumber_ValidationError, canRetry: false);
+                        await _logService.ShowError(this, CaptureId, "Unable to validate code, please try again",
+                            ErrorType.SelectContactNumber_ValidationError);
                         break;
                     default:
-                        await _errorSink.ShowError(this, CaptureId, resendResponse, ErrorType.SelectContactNumber_OTPResend,
-                            canRetry: false);
+                        await _logService.ShowError(this, CaptureId, resendResponse, ErrorType.SelectContactNumber_OTPResend);
                         break;
                 }
             }

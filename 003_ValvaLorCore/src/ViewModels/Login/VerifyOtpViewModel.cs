@@ -127,8 +127,8 @@ namespace ValvaLor.Core.ViewModels.Login
                         }
                         else
                         {
-                            var message = ErrorMessageHandler.GenerateErrorMessage(TextProvider, verifyResponse, ErrorType.VerifyOtp_QaVerifyOther);
-                            await ErrorHandler.ShowError(this, CaptureId, verifyResponse, ErrorType.VerifyOtp_QaVerifyOther);
+                            var message = ErrorMessageHandler.GenerateErrorMessage(_textProvider, verifyResponse, ErrorType.VerifyOtp_QaVerifyOther);
+                            await _logService.ShowError(this, CaptureId, verifyResponse, ErrorType.VerifyOtp_QaVerifyOther);
                             ErrorMessage = message;
                         }
                         break;
@@ -156,8 +156,8 @@ namespace ValvaLor.Core.ViewModels.Login
                         }
                         else
                         {
-                            var message = ErrorMessageHandler.GenerateErrorMessage(TextProvider, verifyResponse, ErrorType.VerifyOtp_QaVerify);
-                            await ErrorHandler.ShowError(this, CaptureId, verifyResponse, ErrorType.VerifyOtp_QaVerify); 
+                            var message = ErrorMessageHandler.GenerateErrorMessage(_textProvider, verifyResponse, ErrorType.VerifyOtp_QaVerify);
+                            await _logService.ShowError(this, CaptureId, verifyResponse, ErrorType.VerifyOtp_QaVerify); 
                             
                             ErrorMessage = message;
                         }
@@ -194,8 +194,8 @@ namespace ValvaLor.Core.ViewModels.Login
                         }
                         else
                         {
-                            var message = ErrorMessageHandler.GenerateErrorMessage(TextProvider, verifyResponse, ErrorType.VerifyOtp_QaVerifyOther);
-                            await ErrorHandler.ShowError(this, CaptureId, verifyResponse, ErrorType.VerifyOtp_QaVerifyOther);
+                            var message = ErrorMessageHandler.GenerateErrorMessage(_textProvider, verifyResponse, ErrorType.VerifyOtp_QaVerifyOther);
+                            await _logService.ShowError(this, CaptureId, verifyResponse, ErrorType.VerifyOtp_QaVerifyOther);
                             ErrorMessage = message;
                         }
                         break;
@@ -237,8 +237,8 @@ namespace ValvaLor.Core.ViewModels.Login
                         }
                         else
                         {
-                            var message = ErrorMessageHandler.GenerateErrorMessage(TextProvider, resendResponse, ErrorType.VerifyOtp_ResendOtp);
-                            await ErrorHandler.ShowError(this, CaptureId, resendResponse, ErrorType.VerifyOtp_ResendOtp);
+                            var message = ErrorMessageHandler.GenerateErrorMessage(_textProvider, resendResponse, ErrorType.VerifyOtp_ResendOtp);
+                            await _logService.ShowError(this, CaptureId, resendResponse, ErrorType.VerifyOtp_ResendOtp);
                             ErrorMessage = message;
                         }
                         break;

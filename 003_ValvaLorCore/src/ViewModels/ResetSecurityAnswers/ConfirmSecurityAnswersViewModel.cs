@@ -201,7 +201,7 @@ namespace ValvaLor.Core.ViewModels.ResetSecurityAnswers
                     this._loginState.BioCheck(this._bioState.Current, false);
                     break;
                 default:
-                    await this.ErrorHandler.ShowError(this, CaptureId, response, ErrorType.SecurityQuestions_UnknownCode,
+                    await this._logService.ShowError(this, CaptureId, response, ErrorType.SecurityQuestions_UnknownCode,
                         "Shared", "GenericAPIError");
                     break;
             }

@@ -167,7 +167,7 @@ namespace ValvaLor.Core.ViewModels.ResetSecurityAnswers
                           }
                           else
                           {
-                              await this.ErrorHandler.ShowError(this, CaptureId, response, ErrorType.PersonalInformation_ValidationFailed,
+                              await this._logService.ShowError(this, CaptureId, response, ErrorType.PersonalInformation_ValidationFailed,
                                             "Shared", "GenericAPIError");
                           }
                       }));

@@ -93,7 +93,7 @@ namespace ValvaLor.Core.ViewModels.ResetSecurityAnswers
 					else
 					{
 						// On failure the user stays on this screen and no state trigger fires.
-						await this.ErrorHandler.ShowError(this, CaptureId, response, ErrorType.ResetSecurityNextSteps_LogoutFailed,
+						await this._logService.ShowError(this, CaptureId, response, ErrorType.ResetSecurityNextSteps_LogoutFailed,
 										  "Shared", "GenericAPIError");
 					}
 				}));

@@ -7,7 +7,6 @@ using Xamarin.Forms.Xaml;
 
 namespace ValvaLor.Core.Views.Cards
 {
-    [XamlFilePath("Views/Cards/DisableCardConfirmationPage.xaml")]
     public partial class DisableCardConfirmationPage : MvxContentPage<DisableCardConfirmationViewModel>, IPageTransition
     {
         public DisableCardConfirmationPage() => InitializeComponent();

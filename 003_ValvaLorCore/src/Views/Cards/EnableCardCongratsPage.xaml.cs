@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml;
 
 namespace ValvaLor.Core.Views.Cards
 {
-	[XamlFilePath("Views/Cards/EnableCardCongratsPage.xaml")]
     public partial class EnableCardCongratsPage : MvxContentPage<ViewModels.Cards.EnableCardCongratsViewModel>, IPageTransition
 	{
 		public EnableCardCongratsPage ()

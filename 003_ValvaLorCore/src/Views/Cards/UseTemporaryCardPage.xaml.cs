@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml;
 
 namespace ValvaLor.Core.Views.Cards
 {
-    [XamlFilePath("Views/Cards/UseTemporaryCardPage.xaml")]
     public partial class UseTemporaryCardPage : MvxContentPage<UseTemporaryCardViewModel>, IPageTransition
     {
         public UseTemporaryCardPage ()

@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 
 namespace ValvaLor.Core.Views.Modals
 {
-    [XamlFilePath("Views/Modals/AccountSelectionPage.xaml")]
     public partial class AccountSelectionPage : MvxContentPage<AccountSelectionViewModel>
     {
         public AccountSelectionPage()

@@ -5,7 +5,6 @@ using Xamarin.Forms.Xaml;
 
 namespace ValvaLor.Core.Views.Modals
 {
-    [XamlFilePath("Views/Modals/MoneyCancelConfirmPage.xaml")]
     public partial class MoneyCancelConfirmPage : IPageTransition
     {
         public MoneyCancelConfirmPage()

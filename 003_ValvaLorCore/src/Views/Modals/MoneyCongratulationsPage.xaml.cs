@@ -6,7 +6,6 @@ namespace ValvaLor.Core.Views.Modals
     using MvvmCross.Forms.Views;
     using Xamarin.Forms.Xaml;
 
-    [XamlFilePath("Views/Modals/MoneyCongratulationsPage.xaml")]
     public partial class MoneyCongratulationsPage : MvxContentPage<MoneyCongratulationsViewModel>,IPageTransition
     {
         public MoneyCongratulationsPage()

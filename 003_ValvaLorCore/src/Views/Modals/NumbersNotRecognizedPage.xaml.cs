@@ -8,7 +8,6 @@ namespace ValvaLor.Core.Views.Modals
     using ValvaLor.Core.ViewModels.Modals;
     using MvvmCross.Forms.Views;
 
-    [XamlFilePath("Views/Modals/NumbersNotRecognizedPage.xaml")]
     public partial class NumbersNotRecognizedPage : MvxContentPage<NumbersNotRecognizedViewModel>, IPageTransition
     {
         public NumbersNotRecognizedPage()

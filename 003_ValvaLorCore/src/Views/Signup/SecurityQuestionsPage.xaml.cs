@@ -5,7 +5,6 @@ using Xamarin.Forms.Xaml;
 
 namespace ValvaLor.Core.Views.Signup
 {
-    [XamlFilePath("Views/Signup/SecurityQuestionsPage.xaml")]
     public partial class SecurityQuestionsPage : MvxContentPage<SecurityQuestionsViewModel>
     {
         /// <summary>

@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 
 namespace ValvaLor.Core.Views.Transactions
 {
-    [XamlFilePath("Cells/Transactions/TransactionHeader.xaml")]
     public partial class TransactionHeader : ViewCell
     {
 

@@ -66,9 +66,9 @@ namespace ValvaLor.Core.Mocks.Api.Services
         }
 
         public Task<ResponseBase> VerifyOtp(VerifyOtpRequest request, bool trustDevice = false, CancellationToken cancellationToken = default)
-            => Task.FromResult(request?.Otp == MockOtp ? Ok() : Fail("Unable to validate code, please try again"));
+            => Task.FromResult(request?.Otp == MockOtp ? Ok((int)ViewModels.Login.LoginResponseDestination.AnswerQuestions) : Fail("Unable to validate code, please try again"));
 
-        public Task<ResponseBase> ResendOtp(CancellationToken cancellationToken = default) => Task.FromResult(Ok());
+        public Task<ResponseBase> ResendOtp(CancellationToken cancellationToken = default) => Task.FromResult(Ok((int)ViewModels.Login.LoginResponseDestination.OTPRESEND));
 
         public Task<ResponseBase> ResendSecondaryOtp(int phoneKey, bool updatePrimary, CancellationToken cancellationToken = default) => Task.FromResult(Ok());
 
@@ -164,6 +164,8 @@ namespace ValvaLor.Core.Mocks.Api.Services
             => new PersonSecurityQuestionResetResponse { StatusCode = HttpStatusCode.OK, IsValid = true, Name = MockUsername };
 
         private static ResponseBase Ok() => new ResponseBase { StatusCode = HttpStatusCode.OK };
+
+        private static ResponseBase Ok(int code) => new ResponseBase { StatusCode = HttpStatusCode.OK, Code = code };
 
         private static ResponseBase Fail(string message, int code = 0)
             => new ResponseBase { StatusCode = HttpStatusCode.BadRequest, Code = code, Message = message };
