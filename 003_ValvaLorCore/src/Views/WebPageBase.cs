@@ -24,7 +24,7 @@ namespace ValvaLor.Core.Views
         
         protected WebPageBase() : base()
         {
-            PlatformService = MvvmCross.Mvx.IoCProvider.Resolve<IPlatformService>();
+            PlatformService = Mvx.IoCProvider.Resolve<IPlatformService>();
 
             NavigationPage.SetHasNavigationBar(this, false);
 

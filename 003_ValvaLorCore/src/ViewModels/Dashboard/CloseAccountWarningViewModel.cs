@@ -70,7 +70,7 @@ namespace ValvaLor.Core.ViewModels.Dashboard
 			// HideLoading, so only the error path clears the screen.
 			if (response.StatusCode != HttpStatusCode.OK)
             {
-				await cks.ShowError(this, CaptureId, response, ErrorType.Account_AddInternalTransfer);
+				await _logService.ShowError(this, CaptureId, response, ErrorType.Account_AddInternalTransfer);
 				return;
             }
 			// The account is closed only after its balance has moved, so funds are not left in a
@@ -86,7 +86,7 @@ namespace ValvaLor.Core.ViewModels.Dashboard
 				await NavigationService.Close();
 			}
 			else
-				await cks.ShowError(this, CaptureId, response, ErrorType.Account_CloseExternalAccount);
+				await _logService.ShowError(this, CaptureId, response, ErrorType.Account_CloseExternalAccount);
 		}));
 
 		public override async Task Initialize()

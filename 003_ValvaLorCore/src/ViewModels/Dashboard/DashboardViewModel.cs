@@ -1032,11 +1032,11 @@ namespace ValvaLor.Core.ViewModels.Dashboard
                 LogCommand("cuiPanel", type, FunctionalLoggingEventType.completed);
                 var primaryDisplayAccount = Accounts.FirstOrDefault(x => x.IsPrimaryChecking == true);
                 await _workflowHelper.CUINavigate(parsedType, _accountModel, NavigationService, _perksModel, _userDialogs,
-                    _userService, ckr, _locationExplanationViewModelService, primaryDisplayAccount, _platformService, redirectUrl, cks, _clickSwitchService, "Promo Tile");
+                    _userService, _textProvider, _locationExplanationViewModelService, primaryDisplayAccount, _platformService, redirectUrl, cks, _clickSwitchService, "Promo Tile");
             }
             else
             {
-                cks.LogError(this, CaptureId, ErrorType.Dashboard_PromotionIdNotFound, $"Promotion Id: '{type}', not found.");
+                _logService.LogError(this, CaptureId, ErrorType.Dashboard_PromotionIdNotFound, $"Promotion Id: '{type}', not found.");
             }
         }
 
@@ -1227,7 +1227,7 @@ namespace ValvaLor.Core.ViewModels.Dashboard
             {
                 var primaryDisplayAccount = Accounts.FirstOrDefault(x => x.IsPrimaryChecking == true);
                 await _workflowHelper.CUINavigate(notificationOptionType, _accountModel, NavigationService,
-                    _perksModel, _userDialogs, _userService, ckr, _locationExplanationViewModelService, primaryDisplayAccount, _platformService, CUINotification.NotificationRedirectUrl, cks, _clickSwitchService, "CUI");
+                    _perksModel, _userDialogs, _userService, _textProvider, _locationExplanationViewModelService, primaryDisplayAccount, _platformService, CUINotification.NotificationRedirectUrl, cks, _clickSwitchService, "CUI");
             }
         }));
         private IMvxAsyncCommand _cuiActionsCommand;
@@ -1263,7 +1263,7 @@ namespace ValvaLor.Core.ViewModels.Dashboard
 
             if (accountsResponse?.StatusCode != HttpStatusCode.OK)
             {
-                await cks.ShowError(this, CaptureId, accountsResponse, ErrorType.RefreshAccountFailed_AccountMore);
+                await _logService.ShowError(this, CaptureId, accountsResponse, ErrorType.RefreshAccountFailed_AccountMore);
                 return;
             }
 
@@ -1361,7 +1361,7 @@ namespace ValvaLor.Core.ViewModels.Dashboard
                     var response = await UpdatePin();
                     if(response?.StatusCode != HttpStatusCode.OK)
                     {
-                        await cks.ShowError(this, CaptureId, response, ErrorType.DashBoard_UpdatePin);
+                        await _logService.ShowError(this, CaptureId, response, ErrorType.DashBoard_UpdatePin);
                         return;
                     }
 

@@ -224,7 +224,7 @@ namespace ValvaLor.Core.ViewModels.Dashboard
                         if (response.StatusCode == HttpStatusCode.OK)
                             await NavigationService.Close();
                         else
-                            await cks.ShowError(this, CaptureId, response, ErrorType.Account_QuickActionsCloseExternalAccount, "Shared", "GenericAPIError", null, false);
+                            await _logService.ShowError(this, CaptureId, response, ErrorType.Account_QuickActionsCloseExternalAccount, "Shared", "GenericAPIError", null, false);
                     }
                 }
             }));
@@ -323,7 +323,7 @@ namespace ValvaLor.Core.ViewModels.Dashboard
             }
             else
             {
-                await cks.ShowError(this, string.Empty, person, ErrorType.QuickActionsBillPay_GetPersonFail, "Shared", "GenericAPIError", null, false);
+                await _logService.ShowError(this, string.Empty, person, ErrorType.QuickActionsBillPay_GetPersonFail, "Shared", "GenericAPIError", null, false);
             }
         }
 

@@ -27,7 +27,7 @@ namespace ValvaLor.Core.ViewModels.Shared
         /// </summary>
         public string NameHint 
         { 
-            get => ckr.GetText("Shared", "GoToPrefix_A11y_Hint") + ' ' + Name; 
+            get => _textProvider.GetText("Shared", "GoToPrefix_A11y_Hint") + ' ' + Name; 
         }
 
         public string Detail 

@@ -259,7 +259,7 @@ namespace ValvaLor.Core.ViewModels.Signup
                     }
                     catch (JsonException ex)
                     {
-                        cks.LogCommand(this, "Signup", ex.Message, FunctionalLoggingEventType.failed, "Failed to parse partner login response. Redirecting user to login.");
+                        _logService.LogCommand(this, "Signup", ex.Message, FunctionalLoggingEventType.failed, "Failed to parse partner login response. Redirecting user to login.");
                         RedirectToLogin();
                         return;
                     }
@@ -309,7 +309,7 @@ namespace ValvaLor.Core.ViewModels.Signup
                                 _loginState.Trigger(LoginTrigger.LoginFailed, data => Task.FromResult(data.LoginFailure(LoginFailure.PassphraseClash, null)));
                                 // The placeholder in the server message is replaced with the
                                 // support phone text.
-                                ErrorMessage = results.Message.Replace("{{CUSTOMER_SERVICE_PHONE}}", ckr.GetText("Shared", "SupportPhoneNumber"));
+                                ErrorMessage = results.Message.Replace("{{CUSTOMER_SERVICE_PHONE}}", _textProvider.GetText("Shared", "SupportPhoneNumber"));
                                 break;
 
                             case 25001:
@@ -358,8 +358,8 @@ namespace ValvaLor.Core.ViewModels.Signup
 
                             default:
                                 _loginState.Trigger(LoginTrigger.LoginFailed, data => Task.FromResult(data.LoginFailure(LoginFailure.Unknown, null)));
-                                var message = ErrorMessageHandler.GenerateErrorMessage(ckr, response, ErrorType.Signup_Other, "Shared", "GenericAPIError", null);
-                                await cks.ShowError(this, CaptureId, response, ErrorType.Signup_Other, "Shared", "GenericAPIError", null, true);
+                                var message = ErrorMessageHandler.GenerateErrorMessage(_textProvider, response, ErrorType.Signup_Other, "Shared", "GenericAPIError", null);
+                                await _logService.ShowError(this, CaptureId, response, ErrorType.Signup_Other, "Shared", "GenericAPIError", null, true);
                                 ErrorMessage = message;
                                 break;
                         }

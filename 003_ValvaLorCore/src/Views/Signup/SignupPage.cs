@@ -3,6 +3,7 @@ namespace ValvaLor.Core.Views.Signup
     using System.ComponentModel;
     using ValvaLor.Core.Helpers;
     using ValvaLor.Core.Interfaces.Extensions;
+    using ValvaLor.Core.ViewModels;
     using ValvaLor.Core.ViewModels.Signup;
     using Xamarin.Forms;
     using Xamarin.Forms.Xaml;
@@ -27,7 +28,7 @@ namespace ValvaLor.Core.Views.Signup
 
         private void WebViewViewModel_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            if (e.PropertyName == nameof(WebViewModel.CanGoBack))
+            if (e.PropertyName == nameof(IWebViewModel.CanGoBack))
             {
                 // Visible only while the web view cannot go back, so there is never more than one
                 // back control.
