@@ -1,6 +1,5 @@
 using ValvaLor.Api.Enums;
 using ValvaLor.Api.Models;
-using ValvaLor.Core.ViewModels.Money;
 using ValvaLor.Shared.Contracts.Data;
 using MvvmCross.Logging;
 using MvvmCross.Navigation;
