@@ -267,7 +267,7 @@ namespace ValvaLor.Core.ViewModels.Signup
                     // The first-time flag is set on the login data as part of the transition,
                     // before BioCheck is asked to act on the current biometric state.
                     _loginState.Trigger(LoginTrigger.BioCheck, data => Task.FromResult(data.IsFirstTime(true)));
-                    _loginState.BioCheck(_bioState.Current, isFirstTime: true);
+                    _loginState.BioCheck(_bioState.Current, firstTimeUIEnabled: true);
                     break;
 
                 case 26001:
@@ -278,12 +278,12 @@ namespace ValvaLor.Core.ViewModels.Signup
 
                     _loginState.Trigger(LoginTrigger.BioCheck, data => Task.FromResult(data.IsFirstTime(false)));
 
-                    _loginState.BioCheck(_bioState.Current, isFirstTime: false);
+                    _loginState.BioCheck(_bioState.Current, firstTimeUIEnabled: false);
                     break;
 
                 // UnknownCode
                 default:
-                    await this.ShowError(CaptureId, response, ErrorType.SecurityQuestions_UnknownCode);
+                    await _logService.ShowError(this, CaptureId, response, ErrorType.SecurityQuestions_UnknownCode);
                     break;
             }
         }

@@ -3,6 +3,7 @@ using ValvaLor.Api.Requests;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Interfaces.StateMachines;
+using ValvaLor.Core.StateMachine;
 using MvvmCross.Commands;
 
 namespace ValvaLor.Core.ViewModels.Signup
