@@ -95,7 +95,7 @@ namespace ValvaLor.Core.ViewModels.ResetSecurityAnswers
         {
             AuthenticateRequest request;
 
-            if (_config.Api.EnableSso)
+            if (_config.ValvaLor.Api.EnableSso)
             {
                 request = new AuthenticateRequest
                 {
@@ -182,22 +182,22 @@ namespace ValvaLor.Core.ViewModels.ResetSecurityAnswers
                     // Re-authentication runs before the Authenticated trigger, so the new session
                     // is in place when the state machine moves on.
                     await NavigateToDashboard();
-                    this._loginState.Trigger(LoginTrigger.Authenticated, message: nameof(NavigateCode));
+                    this._loginState.Trigger(LoginTrigger.Authenticated, caller: nameof(NavigateCode));
                     break;
                 case (int)ApiCodes.ResetSecurityQuestionsAskBSA:
-                    this._loginState.Trigger(LoginTrigger.AskBSAQuestions, message: nameof(NavigateCode));
+                    this._loginState.Trigger(LoginTrigger.AskBSAQuestions, caller: nameof(NavigateCode));
                     break;
                 case (int)ApiCodes.ResetSecurityQuestionsFirstTimeBiometricPopup:
                     // The first-time flag is set to true before BioCheck is evaluated against the
                     // current biometric state.
-                    this._loginState.Trigger(LoginTrigger.BioCheck, isFirstTime : data => Task.FromResult(data.IsFirstTime(true)), message: nameof(NavigateCode));
+                    this._loginState.Trigger(LoginTrigger.BioCheck, data => Task.FromResult(data.IsFirstTime(true)), caller: nameof(NavigateCode));
                     this._loginState.BioCheck(this._bioState.Current, true);
                     break;
                 case (int)ApiCodes.ResetSecurityQuestionsFirstTimeBiometricPopupUnauthorized:
                     // An already authorized biometric state is revoked first, so the BioCheck that
                     // follows sees the updated state.
-                    if (this._bioState.Current == BioState.Authorized) this._bioState.Trigger(BioTrigger.AuthorizationRevoked, message: nameof(NavigateCode));
-                    this._loginState.Trigger(LoginTrigger.BioCheck, isFirstTime: data => Task.FromResult(data.IsFirstTime(false)), message: nameof(NavigateCode));
+                    if (this._bioState.Current == BioState.Authorized) this._bioState.Trigger(BioTrigger.AuthorizationRevoked, caller: nameof(NavigateCode));
+                    this._loginState.Trigger(LoginTrigger.BioCheck, data => Task.FromResult(data.IsFirstTime(false)), caller: nameof(NavigateCode));
                     this._loginState.BioCheck(this._bioState.Current, false);
                     break;
                 default:

@@ -51,11 +51,11 @@ namespace ValvaLor.Core.ViewModels.ResetSecurityAnswers
 			// the customer out.
 			if (_resetAnswersType == ResetAnswersType.LoginFlow)
 			{
-				this._loginState.Trigger(LoginTrigger.SecurityAnswerCancel, message: nameof(BackCommand));
+				this._loginState.Trigger(LoginTrigger.SecurityAnswerCancel, caller: nameof(BackCommand));
 			}
 			else
 			{
-				this._loginState.Trigger(LoginTrigger.Logout, message: nameof(BackCommand));
+				this._loginState.Trigger(LoginTrigger.Logout, caller: nameof(BackCommand));
 			}
 		}));
 

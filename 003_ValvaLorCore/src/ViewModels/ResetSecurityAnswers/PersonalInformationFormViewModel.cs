@@ -196,8 +196,8 @@ namespace ValvaLor.Core.ViewModels.ResetSecurityAnswers
             if (_isUserLocked)
             {
                 if (_resetAnswersType == ResetAnswersType.LoginFlow)
-                    this._loginStateMachine.Trigger(LoginTrigger.SecurityAnswerCancel, message: nameof(BackCommand));
-                else this._loginStateMachine.Trigger(LoginTrigger.Logout, message: nameof(BackCommand));
+                    this._loginStateMachine.Trigger(LoginTrigger.SecurityAnswerCancel, caller: nameof(BackCommand));
+                else this._loginStateMachine.Trigger(LoginTrigger.Logout, caller: nameof(BackCommand));
 
                 return;
             }

@@ -78,15 +78,15 @@ namespace ValvaLor.Core.ViewModels.ResetSecurityAnswers
 					{
 						if(_resetAnswersType == ResetAnswersType.LoginFlow)
 						{
-							this._loginState.Trigger(LoginTrigger.SecurityAnswerCancel, message: nameof(LogOutCommand));
+							this._loginState.Trigger(LoginTrigger.SecurityAnswerCancel, caller: nameof(LogOutCommand));
 						}
 						else
 						{
 							// The reset outside the login flow is recorded on the device only
 							// once, and it is stored as the text "True".
-							if (this.DeviceStore.DidUserResetQuestionsThroughChangePin == false)
-								this.DeviceStore.SaveValue(this.DeviceStore.Keys.DidUserResetQuestionsThroughChangePin, true.ToString());
-							this._loginState.Trigger(LoginTrigger.Logout, message: nameof(LogOutCommand));
+							if (this._deviceStore.DidUserResetQuestionsThroughChangePin == false)
+								this._deviceStore.SaveValue(this._deviceStore.Keys.DidUserResetQuestionsThroughChangePin, true.ToString());
+							this._loginState.Trigger(LoginTrigger.Logout, caller: nameof(LogOutCommand));
 						}
 						
 					}
