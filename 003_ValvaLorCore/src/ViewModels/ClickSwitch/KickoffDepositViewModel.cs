@@ -47,7 +47,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
         public override void Prepare(List<DirectDeposit> parameter)
         {
             var count = parameter.Count();
-            var switchInProgress = parameter.Any(x => x.DirectDepositStatusId == DirectDepositStatus.IN_PROGRESS);
+            var switchInProgress = parameter.Any(x => x.DirectDepositStatusId == DirectDepositStatus.InProgress);
             // The payload is built by hand, so switchInProgress renders as "True" or "False" from
             // bool.ToString rather than a lowercase JSON literal.
             LogCommand(
@@ -148,9 +148,9 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
 
             // An in-progress switch always wins the featured slot, even when a completed switch
             // was submitted later.
-            if (sorted.Any(x => x.DirectDepositStatusId == DirectDepositStatus.IN_PROGRESS))
+            if (sorted.Any(x => x.DirectDepositStatusId == DirectDepositStatus.InProgress))
             {
-                var inProgressSwitch = sorted.FirstOrDefault(x => x.DirectDepositStatusId == DirectDepositStatus.IN_PROGRESS);
+                var inProgressSwitch = sorted.FirstOrDefault(x => x.DirectDepositStatusId == DirectDepositStatus.InProgress);
                 if (inProgressSwitch != null)
                 {
                     MostRecentSwitch = inProgressSwitch;
