@@ -19,13 +19,13 @@ namespace Android.Net
         public abstract IList<string> PathSegments { get; }
         public virtual string LastPathSegment => PathSegments.LastOrDefault();
         public virtual string EncodedPath => Path;
-        public virtual string EncodedQuery => Query;
+        public virtual string EncodedQuery => null;
         public virtual int Port => -1;
         public virtual string Authority => Host;
 
         public virtual string GetQueryParameter(string key)
         {
-            foreach (var pair in (Query ?? "").Split('&'))
+            foreach (var pair in (EncodedQuery ?? "").Split('&'))
             {
                 var i = pair.IndexOf('=');
                 var name = System.Uri.UnescapeDataString(i < 0 ? pair : pair.Substring(0, i));
@@ -43,7 +43,8 @@ namespace Android.Net
             public override string Host => uri?.Host;
             public override int Port => uri == null || uri.IsDefaultPort ? -1 : uri.Port;
             public override string Path => uri != null ? System.Uri.UnescapeDataString(uri.AbsolutePath) : text.Split('?', '#')[0];
-            public override string Query => uri == null || uri.Query.Length == 0 ? null : uri.Query.Substring(1);
+            public override string EncodedQuery => uri == null || uri.Query.Length == 0 ? null : uri.Query.Substring(1);
+            public override string Query => EncodedQuery == null ? null : System.Uri.UnescapeDataString(EncodedQuery);
             public override string Fragment => uri == null || uri.Fragment.Length == 0 ? null : uri.Fragment.Substring(1);
             public override IList<string> PathSegments => (Path ?? "").Split('/', StringSplitOptions.RemoveEmptyEntries).ToList();
             public override string ToString() => text;
