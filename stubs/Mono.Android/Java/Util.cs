@@ -46,6 +46,21 @@ namespace Java.Util.Concurrent
     public interface IFuture : IJavaObject { Java.Lang.Object Get(); bool IsDone { get; } bool Cancel(bool mayInterruptIfRunning); }
     public interface IBlockingQueue : IJavaObject { }
 
+    public static partial class Executors
+    {
+        public static IExecutorService NewSingleThreadExecutor() => new SerialExecutor();
+
+        // Runs what it is given one at a time, in order, off the caller's thread.
+        sealed class SerialExecutor : Java.Lang.Object, IExecutorService
+        {
+            System.Threading.Tasks.Task tail = System.Threading.Tasks.Task.CompletedTask;
+            public void Execute(Java.Lang.IRunnable command)
+            {
+                lock (this) tail = tail.ContinueWith(_ => command.Run(), System.Threading.Tasks.TaskScheduler.Default);
+            }
+        }
+    }
+
     public partial class PriorityBlockingQueue : Java.Lang.Object, IBlockingQueue
     {
         public PriorityBlockingQueue() { }
