@@ -1,6 +1,6 @@
 // Stand-in for Google Pay's issuer request classes (com.google.android.gms.tapandpay.issuer PushTokenizeRequest,
 // UserAddress, IsTokenizedRequest, CreatePushProvisionSessionRequest, PushProvisionSessionContext, TokenStatus),
-// which the binding names but does not hold: each keeps the values its builder is given.
+// which the binding names but does not hold: each keeps the values it is given.
 using System;
 using Android.Runtime;
 
@@ -77,6 +77,8 @@ namespace Com.Google.Android.Gms.Tapandpay.Issuer {
 	[global::Android.Runtime.Register ("com/google/android/gms/tapandpay/issuer/TokenStatus", DoNotGenerateAcw=true)]
 	public sealed partial class TokenStatus : global::Android.Gms.Common.Internal.SafeParcel.AbstractSafeParcelable {
 		TokenStatus (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		public int TokenState { get; set; }
+		public bool IsSelected { get; set; }
 		public override void WriteToParcel (global::Android.OS.Parcel dest, [GeneratedEnum] global::Android.OS.ParcelableWriteFlags flags) {}
 	}
 }

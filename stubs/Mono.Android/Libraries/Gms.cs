@@ -48,6 +48,13 @@ namespace Android.Gms.Common.Apis
         Statuses IResult.Status => this;
     }
 
+    public partial class ApiException : Java.Lang.Exception
+    {
+        public ApiException(Statuses status) : base(status?.StatusMessage) { Status = status; }
+        public Statuses Status { get; }
+        public int StatusCode => Status?.StatusCode ?? 0;
+    }
+
     public interface IResultCallback : IJavaObject { void OnResult(Java.Lang.Object result); }
 
     public abstract partial class PendingResult : Java.Lang.Object

@@ -27,6 +27,7 @@ namespace Android.Content
         public virtual Android.Content.Res.AssetManager Assets => Android.Content.Res.AssetManager.Instance;
         public virtual string GetString(int resId) => Resources.GetString(resId);
         public virtual ContentResolver ContentResolver => ContentResolver.Instance;
+        public virtual Android.Graphics.Drawables.Drawable GetDrawable(int id) => new Android.Graphics.Drawables.BitmapDrawable(Resources, Android.Graphics.BitmapFactory.DecodeResource(Resources, id));
         public virtual Android.Content.PM.PackageManager PackageManager => Android.Content.PM.PackageManager.Instance;
         public virtual Android.Content.PM.ApplicationInfo ApplicationInfo => PackageManager.GetApplicationInfo(PackageName, 0);
         public virtual Java.IO.File CacheDir => Dir("cache");

@@ -56,12 +56,40 @@ namespace Android.Graphics
         public virtual Color Color { get; set; }
         public virtual float StrokeWidth { get; set; }
         public virtual float TextSize { get; set; }
+        public virtual bool AntiAlias { get; set; }
+        public virtual Style StrokeStyle { get; set; }
+        public enum Style { Fill = 0, Stroke = 1, FillAndStroke = 2 }
+    }
+
+    // A path is its list of points; nothing is rasterised.
+    public partial class Path : Java.Lang.Object
+    {
+        public System.Collections.Generic.List<(float X, float Y)> Points { get; } = new System.Collections.Generic.List<(float, float)>();
+        public bool Closed { get; private set; }
+        public virtual void MoveTo(float x, float y) => Points.Add((x, y));
+        public virtual void LineTo(float x, float y) => Points.Add((x, y));
+        public virtual void Close() => Closed = true;
+        public virtual void Reset() { Points.Clear(); Closed = false; }
+    }
+
+    public partial class Matrix : Java.Lang.Object { }
+
+    public static partial class BitmapFactory
+    {
+        // The head ships no art here: a resource decodes to a blank bitmap.
+        public static Bitmap DecodeResource(Android.Content.Res.Resources res, int id) => Bitmap.CreateBitmap(1, 1, Bitmap.Config.Argb8888);
+        public static Bitmap DecodeByteArray(byte[] data, int offset, int length) => Bitmap.CreateBitmap(1, 1, Bitmap.Config.Argb8888);
     }
 
     public partial class Canvas : Java.Lang.Object
     {
         public Canvas() { }
-        public Canvas(Bitmap bitmap) { }
+        public Canvas(Bitmap bitmap) { Bitmap = bitmap; }
+        public Bitmap Bitmap { get; }
+        public virtual void DrawBitmap(Bitmap bitmap, Matrix matrix, Paint paint) { }
+        public virtual void DrawBitmap(Bitmap bitmap, float left, float top, Paint paint) { }
+        public virtual void DrawPath(Path path, Paint paint) { }
+        public virtual void DrawColor(Color color) { }
     }
 }
 
@@ -107,6 +135,37 @@ namespace Android.Text
 {
     public enum BreakStrategy { Simple = 0, HighQuality = 1, Balanced = 2 }
     [System.Flags] public enum InputTypes { Null = 0, ClassText = 1, ClassNumber = 2, ClassPhone = 3, TextVariationPassword = 128, NumberFlagDecimal = 8192, TextFlagNoSuggestions = 524288 }
+}
+
+namespace Android.Text
+{
+    public enum SpanTypes { ExclusiveExclusive = 33, ExclusiveInclusive = 34, InclusiveExclusive = 17, InclusiveInclusive = 18 }
+
+    // Stand-in for SpannableString: the text, and the spans set on it.
+    public partial class SpannableString : Java.Lang.Object, Java.Lang.ICharSequence
+    {
+        readonly string text;
+        public SpannableString(string source) { text = source ?? ""; }
+        public System.Collections.Generic.List<(Java.Lang.Object Span, int Start, int End)> Spans { get; } = new System.Collections.Generic.List<(Java.Lang.Object, int, int)>();
+        public void SetSpan(Java.Lang.Object what, int start, int end, SpanTypes flags) => Spans.Add((what, start, end));
+        public char CharAt(int index) => text[index];
+        public int Length() => text.Length;
+        public Java.Lang.ICharSequence SubSequence(int start, int end) => new SpannableString(text.Substring(start, end - start));
+        public override string ToString() => text;
+        public System.Collections.Generic.IEnumerator<char> GetEnumerator() => text.GetEnumerator();
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+}
+
+namespace Android.Text.Style
+{
+    public enum SpanAlign { Bottom = 0, Baseline = 1, Center = 2 }
+    public partial class ImageSpan : Java.Lang.Object
+    {
+        public ImageSpan(Android.Content.Context context, int resourceId, SpanAlign verticalAlignment) { ResourceId = resourceId; VerticalAlignment = verticalAlignment; }
+        public int ResourceId { get; }
+        public SpanAlign VerticalAlignment { get; }
+    }
 }
 
 namespace Android.Text

@@ -64,6 +64,8 @@ namespace Android.Views
         public virtual void Measure(int widthMeasureSpec, int heightMeasureSpec) => OnMeasure(widthMeasureSpec, heightMeasureSpec);
         protected void SetMeasuredDimension(int measuredWidth, int measuredHeight) { MeasuredWidth = measuredWidth; MeasuredHeight = measuredHeight; }
         public virtual void SetBackgroundResource(int resid) => BackgroundResource = resid;
+        public virtual void SetBackground(Android.Graphics.Drawables.Drawable background) => Background = background;
+        public virtual Android.Content.Res.Resources Resources => Context?.Resources ?? Android.Content.Res.Resources.System;
         public int BackgroundResource { get; private set; }
         public virtual void SetAutofillHints(params string[] autofillHints) => AutofillHints = autofillHints;
         public string[] AutofillHints { get; private set; }

@@ -23,6 +23,13 @@ namespace Android.Widget
         public LinearLayout(Context context, IAttributeSet attrs) : base(context) { }
         protected LinearLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public virtual Orientation Orientation { get; set; }
+        public virtual float WeightSum { get; set; } = -1f;
+        public new partial class LayoutParams : ViewGroup.MarginLayoutParams
+        {
+            public LayoutParams(int width, int height) : base(width, height) { }
+            public LayoutParams(int width, int height, float weight) : base(width, height) { Weight = weight; }
+            public float Weight { get; set; }
+        }
     }
     public enum Orientation { Horizontal = 0, Vertical = 1 }
 
@@ -49,6 +56,9 @@ namespace Android.Widget
         public Android.Graphics.Color TextColor { get; private set; }
         public virtual void SetTextSize(ComplexUnitType unit, float size) => TextSize = size;
         public virtual Android.Views.GravityFlags Gravity { get; set; }
+        public virtual float TextScaleX { get; set; } = 1f;
+        public virtual void SetWidth(int pixels) => LayoutParameters = new ViewGroup.LayoutParams(pixels, LayoutParameters?.Height ?? ViewGroup.LayoutParams.WrapContent);
+        public virtual void SetHeight(int pixels) => LayoutParameters = new ViewGroup.LayoutParams(LayoutParameters?.Width ?? ViewGroup.LayoutParams.WrapContent, pixels);
         public virtual int MaxWidth { get; private set; }
         public virtual void SetMaxWidth(int maxPixels) => MaxWidth = maxPixels;
         public virtual int MaxLines { get; set; }
@@ -233,6 +243,9 @@ namespace Android.Graphics
         public static Typeface Default { get; } = new Typeface();
         public static Typeface DefaultBold { get; } = new Typeface();
         public static Typeface Create(Typeface family, TypefaceStyle style) => family ?? Default;
+        public static Typeface Create(string familyName, TypefaceStyle style) => new Typeface { FamilyName = familyName, Style = style };
+        public string FamilyName { get; private set; }
+        public TypefaceStyle Style { get; private set; }
         public static Typeface CreateFromAsset(Android.Content.Res.AssetManager mgr, string path) => new Typeface();
     }
     public enum TypefaceStyle { Normal = 0, Bold = 1, Italic = 2, BoldItalic = 3 }
