@@ -5,7 +5,7 @@ using System.Linq;
 
 namespace Android.Net
 {
-    public abstract partial class Uri : Java.Lang.Object
+    public abstract partial class Uri : Java.Lang.Object, Android.OS.IParcelable
     {
         public static Uri Parse(string uriString) => new StringUri(uriString);
         public static Uri FromFile(Java.IO.File file) => new StringUri("file://" + file.AbsolutePath);
