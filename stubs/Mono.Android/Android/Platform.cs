@@ -1,5 +1,5 @@
 // Stand-in for the rest of Android's Mono.Android that the head calls: settings, location, telephony,
-// input methods, display metrics and the runtime's exception hook. No device behind them:
+// input methods, display metrics, the HTTP handler and the runtime's exception hook. No device behind them:
 // location and the network read from this machine's settings.
 using System;
 using System.Collections.Generic;
@@ -187,6 +187,14 @@ namespace Android.Runtime
             UnhandledExceptionRaiser?.Invoke(null, args);
             return args.Handled;
         }
+    }
+}
+
+namespace Xamarin.Android.Net
+{
+    // Stand-in for Mono.Android's AndroidClientHandler: the platform HTTP stack is this machine's.
+    public class AndroidClientHandler : System.Net.Http.HttpClientHandler
+    {
     }
 }
 
