@@ -68,6 +68,7 @@ namespace Java.Lang
         public Boolean(bool value) { Value = value; }
         public bool Value { get; }
         public bool BooleanValue() => Value;
+        public static Boolean ValueOf(bool b) => new Boolean(b);
         public static Boolean True => new Boolean(true);
         public static Boolean False => new Boolean(false);
         public override string ToString() => Value ? "true" : "false";
@@ -90,7 +91,7 @@ namespace Java.Lang
 
     public partial class Throwable : System.Exception, IJavaObject, Java.Interop.IJavaPeerable
     {
-        readonly Object peer = new Object();
+        Object peer = new Object();
         public Throwable() { }
         public Throwable(string message) : base(message) { }
         public Throwable(string message, Throwable cause) : base(message, cause) { }
@@ -107,6 +108,8 @@ namespace Java.Lang
         public virtual Throwable Cause => InnerException as Throwable;
         public void PrintStackTrace() => Console.Error.WriteLine(this);
         public static Throwable FromException(System.Exception e) => e as Throwable ?? new Throwable(e?.Message);
+        // A Java object seen as the throwable it is in Java: the same handle.
+        public static explicit operator Throwable(Object o) => o == null ? null : new Throwable(o.ToString()) { peer = o };
         protected void SetHandle(IntPtr value, JniHandleOwnership transfer) { }
         public void Dispose() { Dispose(true); }
         protected virtual void Dispose(bool disposing) { }
@@ -135,6 +138,7 @@ namespace Java.Lang
         public RuntimeException(Throwable cause) : base(cause) { }
         protected RuntimeException(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
     }
+    public partial class NullPointerException : RuntimeException { public NullPointerException() { } public NullPointerException(string message) : base(message) { } }
     public partial class IllegalStateException : RuntimeException { public IllegalStateException() { } public IllegalStateException(string message) : base(message) { } }
     public partial class IllegalArgumentException : RuntimeException { public IllegalArgumentException() { } public IllegalArgumentException(string message) : base(message) { } }
     public partial class Error : Throwable { public Error() { } public Error(string message) : base(message) { } protected Error(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { } }
