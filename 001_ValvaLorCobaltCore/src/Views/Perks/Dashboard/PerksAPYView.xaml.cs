@@ -1,4 +1,9 @@
+using System;
+using System.Globalization;
 using Xamarin.Forms.Xaml;
+using MvvmCross.Binding;
+using MvvmCross.Binding.BindingContext;
+using ValvaLor.Cobalt.Core.Helper;
 using ValvaLor.Core.Models.Perks;
 using ValvaLor.Core.ViewModels;
 using ValvaLor.Core.Controls;
@@ -15,7 +20,16 @@ namespace ValvaLor.Cobalt.Core.Views.Perks.Dashboard
         public PerksAPYView() : base()
         {
             InitializeComponent();
+            // The base constructor set the binding context before the named elements existed, so
+            // the set is applied here, once they do.
+            IsBound = false;
+            OnBindingContextChanged();
         }
+
+        /// <summary>
+        /// True until the named elements exist, and again once the binding set is applied.
+        /// </summary>
+        private bool IsBound { get; set; } = true;
 
         protected override void OnBindingContextChanged()
         {
@@ -231,6 +245,7 @@ namespace ValvaLor.Cobalt.Core.Views.Perks.Dashboard
                 // No binding in the set takes effect until Apply runs. Any binding added after
                 // this call is not part of the set.
                 set.Apply();
+                IsBound = true;
             }
         }
         
@@ -252,6 +267,32 @@ namespace ValvaLor.Cobalt.Core.Views.Perks.Dashboard
         private bool IsExpired(PerksAPYViewModel viewModel)
         {
             return viewModel?.PerkEnrollmentStatus == PerkEnrollmentStatus.Expired;
+        }
+
+        public static readonly BindableProperty NotFundedDescriptionProperty =
+            BindableProperty.Create(nameof(NotFundedDescription), typeof(string), typeof(PerksAPYView));
+
+        /// <summary>
+        /// The view model's not-funded text, which the not-funded panel shows.
+        /// </summary>
+        public string NotFundedDescription
+        {
+            get => (string)GetValue(NotFundedDescriptionProperty);
+            set => SetValue(NotFundedDescriptionProperty, value);
+        }
+
+        /// <summary>
+        /// A status panel's visibility from a test on the whole view model.
+        /// </summary>
+        private class ValueConverter : IValueConverter
+        {
+            private readonly Func<PerksAPYViewModel, bool> _test;
+
+            public ValueConverter(Func<PerksAPYViewModel, bool> test) => _test = test;
+
+            public object Convert(object value, Type targetType, object parameter, CultureInfo culture) => _test(value as PerksAPYViewModel);
+
+            public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture) => throw new NotSupportedException();
         }
     }
 }
