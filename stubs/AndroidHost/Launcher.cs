@@ -183,11 +183,23 @@ namespace AndroidHost
 
         // A link the app's intent filters take (a deep link, a notification): it goes to the launcher
         // activity as Android would deliver it.
-        public void OpenLink(string url)
+        public void OpenLink(string url) => OpenLauncher(new Intent(Intent.ActionView, Android.Net.Uri.Parse(url)));
+
+        // The user taps a notification: its intent, with the message's data as extras, opens the launcher
+        // activity.
+        public void TapNotification(IDictionary<string, string> data)
+        {
+            var intent = new Intent();
+            foreach (var kv in data) intent.PutExtra(kv.Key, kv.Value);
+            OpenLauncher(intent);
+        }
+
+        void OpenLauncher(Intent intent)
         {
             var mainType = appAssembly.GetTypes().First(t => typeof(Activity).IsAssignableFrom(t) && t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
             InBackground = false;
-            Launch(mainType, new Intent(Intent.ActionView, Android.Net.Uri.Parse(url)), null, -1);
+            intent.SetClass(Application, mainType);
+            Launch(mainType, intent, null, -1);
         }
     }
 }

@@ -3,6 +3,7 @@
 //   tap <n|text>            tap an element (a bare number or text does the same)
 //   type <n|text> = <text>  type into an entry (or choose a picker option, set a date); type <text>: the first entry
 //   back                    the back key;  open <url>  a link for the app;  home / resume
+//   notify k=v k2=v2        the user taps a notification carrying that data
 //   wait [ms]               let the app work;  show  show the screen again;  quit
 using System;
 using System.Collections.Generic;
@@ -176,6 +177,9 @@ namespace AndroidHost
                 case "home": launcher.Top?.MoveTaskToBack(true); return null;
                 case "resume": launcher.Reopen(); return null;
                 case "open": launcher.OpenLink(rest); return null;
+                case "notify":
+                    launcher.TapNotification(rest.Split(' ', StringSplitOptions.RemoveEmptyEntries).Select(p => p.Split('=', 2)).ToDictionary(p => p[0], p => p.Length > 1 ? p[1] : ""));
+                    return null;
                 case "type":
                     string target, value;
                     var eq = rest.IndexOf(" = ", StringComparison.Ordinal);
