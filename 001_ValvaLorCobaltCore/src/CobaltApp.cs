@@ -20,7 +20,12 @@ namespace ValvaLor.Cobalt.Core
 {
     public sealed class CobaltApp : AppBase
     {
-        public CobaltApp(Config config) => Initialize(typeof(CobaltApp), config);
+        public CobaltApp(Config config)
+        {
+            // The colours, fonts and styles the pages name.
+            Resources.MergedDictionaries.Add(new ClientStyles());
+            Initialize(typeof(CobaltApp), config);
+        }
 
         public override void Initialize(Type type, Config config)
         {
@@ -41,6 +46,7 @@ namespace ValvaLor.Cobalt.Core
             Mvx.IoCProvider.ConstructAndRegisterSingleton<ITourService, TourService>();
             Mvx.IoCProvider.ConstructAndRegisterSingleton<IPerksDashboardService, PerksDashboardService>();
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<ISettingsViewModelService, SettingsViewModelService>();
+            Mvx.IoCProvider.LazyConstructAndRegisterSingleton<ValvaLor.Shared.Contracts.Services.IClientAssemblyService, CobaltAssemblyService>();
             base.RegisterServices(config);
             // Registered after the base services so it replaces any handler the base registered
             // for this interface.
