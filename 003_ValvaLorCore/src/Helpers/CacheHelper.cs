@@ -7,14 +7,14 @@ using System.Threading.Tasks;
 
 namespace ValvaLor.Core.Helpers
 {
-    public class CacheHelper
+    public static class CacheHelper
     {
         /// <summary>
         /// Wraps a one-argument request in a per-key cache entry. Entries are looked up by
         /// key.Unique, so two requests with the same Unique share one cached response even if their
         /// Value differs.
         /// </summary>
-        public static async Task<T> CacheApiResult<T,T1>(CacheKey<T> cache, Func<T1, Task<T>> getResponse, Key<T1> key)
+        public static async Task<T> CacheApiResult<T,T1>(this CacheKey<T> cache, Func<T1, Task<T>> getResponse, Key<T1> key)
             where T : class, IResponseBase
         {
             // The check and the add are separate steps. If the entry already exists, TryAdd leaves
@@ -29,7 +29,7 @@ namespace ValvaLor.Core.Helpers
         /// Same as the one-argument overload, but the request function receives key.Value and
         /// key.Value2.
         /// </summary>
-        public static async Task<T> CacheApiResult<T, T1, T2>(CacheKey<T> cache, Func<T1, T2, Task<T>> getResponse, Key<T1, T2> key)
+        public static async Task<T> CacheApiResult<T, T1, T2>(this CacheKey<T> cache, Func<T1, T2, Task<T>> getResponse, Key<T1, T2> key)
             where T : class, IResponseBase
         {
             if (!cache.ContainsKey(key.Unique))
@@ -43,7 +43,7 @@ namespace ValvaLor.Core.Helpers
         /// so errors and nulls are passed back to the caller uncached and the next call asks the
         /// service again.
         /// </summary>
-        public static async Task<T> CacheApiResult<T>(Cache<T> cache, Func<Task<T>> getResponse)
+        public static async Task<T> CacheApiResult<T>(this Cache<T> cache, Func<Task<T>> getResponse)
             where T : class, IResponseBase
         {
             // This check runs before Process, so a cached value skips the request entirely.

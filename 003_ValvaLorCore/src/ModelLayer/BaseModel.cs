@@ -82,11 +82,11 @@ namespace ValvaLor.Core.ModelLayer
                         // Refit ApiExceptions get their own message prefix so they can be told
                         // apart from other server errors in the logs.
                         case object _ when returnValue.HandledException is ApiException e:
-                            _mvxLog.LogException(new Exception("Refit Api Exception: " + methodName), ex: "", extras: extras);
+                            _mvxLog.LogException(new Exception("Refit Api Exception: " + methodName), "", extras);
                             break;
                         default:
                             // Default logging
-                            _mvxLog.LogException(new Exception("ResilientExecute Error: " + methodName), ex: "", extras: extras);
+                            _mvxLog.LogException(new Exception("ResilientExecute Error: " + methodName), "", extras);
                             break;
                     }
                 }

@@ -93,28 +93,28 @@ namespace ValvaLor.Core.ModelLayer
         {
             // A null issueDate makes the lifted comparison false, so the activate title is used.
             // Example: issued on the 1st, before the 6th the initial title shows.
-            var title = (DateTime.Now < issueDate?.AddDays(ActivationWaitingPeriodDays)) ? _textProvider.GetText(nameof(CardsShared), "SetPinInitialTitle") : _textProvider.GetText(nameof(CardsShared), "SetPinActivateTitle");
+            var title = (DateTime.Now < issueDate?.AddDays(ActivationWaitingPeriodDays)) ? _textProvider.GetText("CardsShared", "SetPinInitialTitle") : _textProvider.GetText("CardsShared", "SetPinActivateTitle");
             var pinOptions = new List<IModalOption>()
             {
                 new ModalOption()
                 {
-                    ButtonText = _textProvider.GetText(nameof(CardsShared), "SetPinButtonText"),
+                    ButtonText = _textProvider.GetText("CardsShared", "SetPinButtonText"),
                     Title = title,
-                    Description = _textProvider.GetText(nameof(CardsShared), "SetPinDescription"),
+                    Description = _textProvider.GetText("CardsShared", "SetPinDescription"),
                     DigitCount = 4,
                     IsHidden = true,
-                    Heading = _textProvider.GetText(nameof(CardsShared), "SetPinHeading")
+                    Heading = _textProvider.GetText("CardsShared", "SetPinHeading")
                 },
                 new ModalOption()
                 {
-                    ButtonText = _textProvider.GetText(nameof(CardsShared), "ConfirmPinButtonText"),
+                    ButtonText = _textProvider.GetText("CardsShared", "ConfirmPinButtonText"),
                     Title = title,
-                    Description = _textProvider.GetText(nameof(CardsShared), "ConfirmPinDescription"),
+                    Description = _textProvider.GetText("CardsShared", "ConfirmPinDescription"),
                     DigitCount = 4,
                     IsHidden = true,
-                    Heading = _textProvider.GetText(nameof(CardsShared), "ConfirmPinHeading"),
+                    Heading = _textProvider.GetText("CardsShared", "ConfirmPinHeading"),
                     Validator = results => results.Count == 2 && (results[0].Value == results[1].Value),
-                    ValidationErrorHandler = async () => await _userDialogs.AlertAsync(_textProvider.GetText(nameof(CardsShared), "PinDoesntMatchError"))
+                    ValidationErrorHandler = async () => await _userDialogs.AlertAsync(_textProvider.GetText("CardsShared", "PinDoesntMatchError"))
                 },
             };
 
@@ -459,7 +459,7 @@ namespace ValvaLor.Core.ModelLayer
             {
                 Title = _textProvider.GetText(nameof(CardsViewModel), "WalletSuccessTitle"),
                 Heading = _textProvider.GetText(nameof(CardsViewModel), "AppleSuccessTitle"),
-                Description = _textProvider.GetText(nameof(CardsShared), "AppleSuccessDescription"),
+                Description = _textProvider.GetText("CardsShared", "AppleSuccessDescription"),
                 ReturnButtonText = _textProvider.GetText(nameof(CardsViewModel), "WalletSuccessGotIt")
             });
         }
@@ -469,7 +469,7 @@ namespace ValvaLor.Core.ModelLayer
             {
                 Title = _textProvider.GetText(nameof(CardsViewModel), "WalletSuccessTitle"),
                 Heading = _textProvider.GetText(nameof(CardsViewModel), "SamsungSuccessTitle"),
-                Description = _textProvider.GetText(nameof(CardsShared), "SamsungSuccessDescription"),
+                Description = _textProvider.GetText("CardsShared", "SamsungSuccessDescription"),
                 ReturnButtonText = _textProvider.GetText(nameof(CardsViewModel), "WalletSuccessGotIt")
             });
         }
@@ -480,17 +480,17 @@ namespace ValvaLor.Core.ModelLayer
         switch (status)
         {
             case WalletStatus.AppleGenericError:
-                await _logService.ShowError(this, captureId, (string)null, ErrorType.Card_ApplePayGenericError, nameof(CardsShared), "ApplePayGenericError");
+                await _logService.ShowError(this, captureId, (string)null, ErrorType.Card_ApplePayGenericError, "CardsShared", "ApplePayGenericError");
 
                 return false;
 
             case WalletStatus.AppleUnsupported:
-                await _logService.ShowError(this, captureId, (string)null, ErrorType.Card_ApplePayNotSupported, nameof(CardsShared), "ApplePayNotSupported");
+                await _logService.ShowError(this, captureId, (string)null, ErrorType.Card_ApplePayNotSupported, "CardsShared", "ApplePayNotSupported");
 
                 return false;
 
             case WalletStatus.AppleUserCancelled:
-                await _logService.ShowError(this, captureId, (string)null, ErrorType.Card_AppleUserCancelled, nameof(CardsShared), "AppleUserCancelled");
+                await _logService.ShowError(this, captureId, (string)null, ErrorType.Card_AppleUserCancelled, "CardsShared", "AppleUserCancelled");
 
                 return false;
 
@@ -501,7 +501,7 @@ namespace ValvaLor.Core.ModelLayer
                 return true;
 
             case WalletStatus.AppleAlreadyAdded:
-                await _logService.ShowError(this, captureId, (string)null, ErrorType.Card_AppleAlreadyAdded, nameof(CardsShared), "AppleAlreadyAdded");
+                await _logService.ShowError(this, captureId, (string)null, ErrorType.Card_AppleAlreadyAdded, "CardsShared", "AppleAlreadyAdded");
 
                 return false;
 
@@ -511,12 +511,12 @@ namespace ValvaLor.Core.ModelLayer
 
 
             case WalletStatus.SamsungAccountSetUpRequired:
-                await _logService.ShowError(this, captureId, (string)null, ErrorType.Card_SamsungPayAccountSetupRequired, nameof(CardsShared), "SamsungPayAccountSetupRequired");
+                await _logService.ShowError(this, captureId, (string)null, ErrorType.Card_SamsungPayAccountSetupRequired, "CardsShared", "SamsungPayAccountSetupRequired");
 
                 return false;
 
             case WalletStatus.SamsungUpdateRequired:
-                await _logService.ShowError(this, captureId, (string)null, ErrorType.Card_SamsungPayUpdateRequired, nameof(CardsShared), "SamsungPayUpdateRequired");
+                await _logService.ShowError(this, captureId, (string)null, ErrorType.Card_SamsungPayUpdateRequired, "CardsShared", "SamsungPayUpdateRequired");
 
                 return false;
 
@@ -527,17 +527,17 @@ namespace ValvaLor.Core.ModelLayer
                 return true;
 
             case WalletStatus.SamsungAlreadyAdded:
-                await _logService.ShowError(this, captureId, (string)null, ErrorType.Card_SamsungPayCardAlreadyAdded, nameof(CardsShared), "SamsungPayCardAlreadyAdded");
+                await _logService.ShowError(this, captureId, (string)null, ErrorType.Card_SamsungPayCardAlreadyAdded, "CardsShared", "SamsungPayCardAlreadyAdded");
 
                 return false;
 
             case WalletStatus.SamsungPayGenericError:
-                await _logService.ShowError(this, captureId, (string)null, ErrorType.Card_SamsungPayGenericError, nameof(CardsShared), "SamsungPayGenericError");
+                await _logService.ShowError(this, captureId, (string)null, ErrorType.Card_SamsungPayGenericError, "CardsShared", "SamsungPayGenericError");
 
                 return false;
             // Any unlisted status shows the generic mobile wallet error.
             default:
-                await _logService.ShowError(this, captureId, (string)null, ErrorType.Card_SamsungPayNotSupported, nameof(CardsShared), "MobileWalletsGenericError");
+                await _logService.ShowError(this, captureId, (string)null, ErrorType.Card_SamsungPayNotSupported, "CardsShared", "MobileWalletsGenericError");
 
                 return false;
         }
@@ -596,12 +596,12 @@ namespace ValvaLor.Core.ModelLayer
         {
             new ModalOption()
             {
-                ButtonText = _textProvider.GetText(nameof(CardsShared), "CvvButtonText"),
-                Title = _textProvider.GetText(nameof(CardsShared), "SetPinActivateTitle"),
-                Description = _textProvider.GetText(nameof(CardsShared), "CvvDescription"),
+                ButtonText = _textProvider.GetText("CardsShared", "CvvButtonText"),
+                Title = _textProvider.GetText("CardsShared", "SetPinActivateTitle"),
+                Description = _textProvider.GetText("CardsShared", "CvvDescription"),
                 DigitCount = 3,
                 IsHidden = false,
-                Heading = _textProvider.GetText(nameof(CardsShared), "CvvHeading"),
+                Heading = _textProvider.GetText("CardsShared", "CvvHeading"),
                 Validator = results => true
             },
         };
@@ -640,8 +640,8 @@ namespace ValvaLor.Core.ModelLayer
         var data = new ReplaceCardConfirmationData
         {
             Card = physicalCard,
-            BodyText = _textProvider.GetText(nameof(CardsShared), "ReplaceBody"),
-            ButtonText = _textProvider.GetText(nameof(CardsShared), "ReplaceButton"),
+            BodyText = _textProvider.GetText("CardsShared", "ReplaceBody"),
+            ButtonText = _textProvider.GetText("CardsShared", "ReplaceButton"),
             ConfirmAction = async c =>
             {
                 var req = new ReplaceCardRequest()
@@ -808,8 +808,8 @@ namespace ValvaLor.Core.ModelLayer
 
             // The label reads active only for the Normal state; every other state is labelled
             // inactive.
-            result.CardStatusLabel = _textProvider.GetText(nameof(CardsShared), "CardStatusLabel") +
-                                               _textProvider.GetText(nameof(CardsShared), result.DisplayState == CardDisplayState.Normal ? "CardStatusActive" : "CardStatusInactive");
+            result.CardStatusLabel = _textProvider.GetText("CardsShared", "CardStatusLabel") +
+                                               _textProvider.GetText("CardsShared", result.DisplayState == CardDisplayState.Normal ? "CardStatusActive" : "CardStatusInactive");
         }
 
         if (cards.Count == 1)
@@ -848,8 +848,8 @@ namespace ValvaLor.Core.ModelLayer
             }
             
             // Here the label follows the VirtualCard status instead of the display state.
-            result.CardStatusLabel = _textProvider.GetText(nameof(CardsShared), "CardStatusLabel") +
-                                               _textProvider.GetText(nameof(CardsShared), result.VirtualCard?.CardStatusId == (int)CardStatus.Active ? "CardStatusActive" : "CardStatusInactive");
+            result.CardStatusLabel = _textProvider.GetText("CardsShared", "CardStatusLabel") +
+                                               _textProvider.GetText("CardsShared", result.VirtualCard?.CardStatusId == (int)CardStatus.Active ? "CardStatusActive" : "CardStatusInactive");
         } 
 
         result.ShowDetails = false;

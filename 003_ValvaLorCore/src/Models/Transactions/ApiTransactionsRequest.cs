@@ -1,5 +1,4 @@
 using ValvaLor.Shared.Contracts.Api.Requests;
-using ValvaLor.Api.Requests;
 
 namespace ValvaLor.Core.Models.Transactions {
     /// <summary>
