@@ -42,7 +42,7 @@ namespace ValvaLor.Core.Framework
          void OnTrigger(
                 TriggerEnum trigger,
                 Func<Data, Task<Data>> action,
-                Func<Data, Task<bool>> guard = null
+                Func<Data, Task<bool>> query = null
                 );
 
          /// <summary>

@@ -132,8 +132,8 @@ namespace ValvaLor.Core.Framework
 
         public void OnDataSet(Func<TData, Task> action) => _dataSet.Add(action);
 
-        public void OnTrigger(TTrigger trigger, Func<TData, Task<TData>> action, Func<TData, Task<bool>> guard = null)
-            => _triggers.Add((trigger, action, guard));
+        public void OnTrigger(TTrigger trigger, Func<TData, Task<TData>> action, Func<TData, Task<bool>> query = null)
+            => _triggers.Add((trigger, action, query));
 
         public void OnTransitionTimer(TState to, Func<TData, Task<TData>> action, Func<TimeSpan?> repeatInterval)
             => _timers.Add((to, action, repeatInterval));
