@@ -41,7 +41,7 @@ namespace ValvaLor.Core.Framework
          /// </summary>
          void OnTrigger(
                 TriggerEnum trigger,
-                Func<Data, Task<Data>> action,
+                Func<Data, Task<Data>> action = null,
                 Func<Data, Task<bool>> query = null
                 );
 

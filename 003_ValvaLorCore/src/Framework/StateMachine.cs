@@ -116,7 +116,7 @@ namespace ValvaLor.Core.Framework
 
                 await ChangeState(to);
 
-                foreach (var handler in handlers)
+                foreach (var handler in handlers.Where(h => h.Action != null))
                     await SetData(await handler.Action(Data));
             }
             finally
@@ -132,7 +132,7 @@ namespace ValvaLor.Core.Framework
 
         public void OnDataSet(Func<TData, Task> action) => _dataSet.Add(action);
 
-        public void OnTrigger(TTrigger trigger, Func<TData, Task<TData>> action, Func<TData, Task<bool>> query = null)
+        public void OnTrigger(TTrigger trigger, Func<TData, Task<TData>> action = null, Func<TData, Task<bool>> query = null)
             => _triggers.Add((trigger, action, query));
 
         public void OnTransitionTimer(TState to, Func<TData, Task<TData>> action, Func<TimeSpan?> repeatInterval)

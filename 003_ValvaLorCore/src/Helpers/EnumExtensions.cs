@@ -1,0 +1,18 @@
+using System;
+using System.ComponentModel;
+using System.Reflection;
+
+namespace ValvaLor.Core.Helpers
+{
+    public static class EnumExtensions
+    {
+        /// <summary>
+        /// The member's [Description] text, or its name when it has none.
+        /// </summary>
+        public static string GetDescription(this Enum value)
+        {
+            var name = value.ToString();
+            return value.GetType().GetField(name)?.GetCustomAttribute<DescriptionAttribute>()?.Description ?? name;
+        }
+    }
+}
