@@ -7,7 +7,7 @@ namespace ValvaLor.Core.Helpers
     public static class EnumExtensions
     {
         /// <summary>
-        /// The member's [Description] text, or its name when it has none.
+        /// The [Description] text of an enum value, or its name where it has none.
         /// </summary>
         public static string GetDescription(this Enum value)
         {

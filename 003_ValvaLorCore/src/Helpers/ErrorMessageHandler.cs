@@ -1,20 +1,19 @@
 using System;
 using System.Threading.Tasks;
 using MvvmCross.Localization;
-using MvvmCross.Logging;
 using ValvaLor.Api.Responses;
 
 namespace ValvaLor.Core.Helpers
 {
     /// <summary>
-    /// Turns a failure into the text shown to the user: the server's own message when it sent
-    /// one, else the localized resource (Shared.GenericAPIError unless named) with its
-    /// parameters filled in. The error type is logged by the callers, not shown.
+    /// Builds the text shown for a failed call: the server's message when it sent one, else the
+    /// resource text (formatted with its parameters). HandleException hands the exception of a
+    /// failed background task to ExceptionHelper instead of losing it.
     /// </summary>
     public static class ErrorMessageHandler
     {
         public static string GenerateErrorMessage(IMvxTextProvider textProvider, string message, ErrorType errorType,
-            string resourceFile = "Shared", string errorMessageResource = "GenericAPIError", params object[] resourceParameters)
+            string resourceFile = "Shared", string errorMessageResource = "GenericAPIError", params string[] resourceParameters)
         {
             if (!string.IsNullOrWhiteSpace(message))
                 return message;
@@ -24,13 +23,9 @@ namespace ValvaLor.Core.Helpers
         }
 
         public static string GenerateErrorMessage(IMvxTextProvider textProvider, IResponseBase response, ErrorType errorType,
-            string resourceFile = "Shared", string errorMessageResource = "GenericAPIError", params object[] resourceParameters)
-            => GenerateErrorMessage(textProvider, response?.Message, errorType, resourceFile, errorMessageResource, resourceParameters);
+            string resourceFile = "Shared", string errorMessageResource = "GenericAPIError", params string[] resourceParameters) =>
+            GenerateErrorMessage(textProvider, response?.Message, errorType, resourceFile, errorMessageResource, resourceParameters);
 
-        /// <summary>
-        /// Awaits the work and logs a failure instead of letting it escape, so a background load
-        /// that throws leaves the screen as it is.
-        /// </summary>
         public static async Task HandleException(Task task)
         {
             try
@@ -39,8 +34,7 @@ namespace ValvaLor.Core.Helpers
             }
             catch (Exception ex)
             {
-                if (Mvx.IoCProvider.TryResolve<IMvxLog>(out var log))
-                    log.LogException(ex);
+                ExceptionHelper.ProcessException(ex);
             }
         }
     }

@@ -78,22 +78,22 @@ namespace ValvaLor.Core.ViewModels.ResetSecurityAnswers
 					{
 						if(_resetAnswersType == ResetAnswersType.LoginFlow)
 						{
-							this._loginState.Trigger(LoginTrigger.SecurityAnswerCancel, message: nameof(LogOutCommand));
+							this._loginState.Trigger(LoginTrigger.SecurityAnswerCancel, caller: nameof(LogOutCommand));
 						}
 						else
 						{
 							// The reset outside the login flow is recorded on the device only
 							// once, and it is stored as the text "True".
-							if (this.DeviceStore.DidUserResetQuestionsThroughChangePin == false)
-								this.DeviceStore.SaveValue(this.DeviceStore.Keys.DidUserResetQuestionsThroughChangePin, true.ToString());
-							this._loginState.Trigger(LoginTrigger.Logout, message: nameof(LogOutCommand));
+							if (this._deviceStore.DidUserResetQuestionsThroughChangePin == false)
+								this._deviceStore.SaveValue(this._deviceStore.Keys.DidUserResetQuestionsThroughChangePin, true.ToString());
+							this._loginState.Trigger(LoginTrigger.Logout, caller: nameof(LogOutCommand));
 						}
 						
 					}
 					else
 					{
 						// On failure the user stays on this screen and no state trigger fires.
-						await this.ErrorHandler.ShowError(this, CaptureId, response, ErrorType.ResetSecurityNextSteps_LogoutFailed,
+						await this._logService.ShowError(this, CaptureId, response, ErrorType.ResetSecurityNextSteps_LogoutFailed,
 										  "Shared", "GenericAPIError");
 					}
 				}));
