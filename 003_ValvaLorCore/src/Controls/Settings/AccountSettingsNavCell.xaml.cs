@@ -36,8 +36,8 @@ namespace ValvaLor.Core.Controls.Settings
         /// this control's, so resource keys must be added there; the property name doubles as the
         /// key.
         /// </summary>
-        public string AccountSettingsNickNameUpdateButton => _textProvider.GetText(nameof(AccountSettingsNavCellViewModel), nameof(AccountSettingsNickNameUpdateButton));
-        public string AccountSettingsAddNickNamePlaceholder => _textProvider.GetText(nameof(AccountSettingsNavCellViewModel), nameof(AccountSettingsAddNickNamePlaceholder));
+        public string AccountSettingsNickNameUpdateButton => _textProvider.GetText("AccountSettingsNavCellViewModel", nameof(AccountSettingsNickNameUpdateButton));
+        public string AccountSettingsAddNickNamePlaceholder => _textProvider.GetText("AccountSettingsNavCellViewModel", nameof(AccountSettingsAddNickNamePlaceholder));
         public static readonly BindableProperty IsSelectedProperty = BindableProperty.Create(
            nameof(IsSelected), typeof(bool), typeof(AccountSettingsNavCell), false,
            defaultBindingMode: BindingMode.TwoWay,

@@ -49,7 +49,7 @@ namespace ValvaLor.Core.ViewModels.Cells.Accounts
         /// Shows if account is external or not
         /// </summary>
         public bool IsNotExternal
-        { get { return Type != ValvaLor.Api.Enums.AccountType.ExternalDebit && Type != ValvaLor.Api.Enums.AccountType.ExternalCredit; } }
+        { get { return Type != ValvaLor.Api.Enums.AccountType.ExternalChecking && Type != ValvaLor.Api.Enums.AccountType.ExternalSavings; } }
 
         /// <summary>
         /// Holds account response
