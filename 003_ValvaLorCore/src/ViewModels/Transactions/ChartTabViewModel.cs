@@ -170,7 +170,7 @@ namespace ValvaLor.Core.ViewModels.Transactions
                 {
                     Entries = entries,
                     BackgroundColor = new SKColor(255, 255, 255, 0),
-                    PointMode = Microcharts.PointMode.Circle,
+                    PointMode = PointMode.Circle,
                     SelectedPointColor = color,
                     LineColor = color,
                     AnnotationTypeface = PrimaryFont,
