@@ -13,6 +13,28 @@ namespace ValvaLor.Core.Models.Auth
 		public AuthenticationError()
 		{
 		}
+
+		/// <summary>
+		/// The sign-in reply codes the partner sign-in acts on, as the server's codes
+		/// (ApiMessageCodes.AuthorizationMessageCode); the two partner lookups without a code of
+		/// their own share the generic branch.
+		/// </summary>
+		public enum AuthError
+		{
+			LoginNotFound = (int)Helpers.ApiMessageCodes.AuthorizationMessageCode.OtpVerify,
+			IncorrectLogin = (int)Helpers.ApiMessageCodes.AuthorizationMessageCode.PassphraseClash,
+			AccountLocked = (int)Helpers.ApiMessageCodes.AuthorizationMessageCode.PersonLocked,
+			SecureImageNotFound = (int)Helpers.ApiMessageCodes.AuthorizationMessageCode.FtSecurityQuestions,
+			SecureImageFound = (int)Helpers.ApiMessageCodes.AuthorizationMessageCode.QaReset,
+			BSAStatusPending = (int)Helpers.ApiMessageCodes.AuthorizationMessageCode.FtBSAQuestions,
+			ActivatedUserNotBioCapable = (int)Helpers.ApiMessageCodes.AuthorizationMessageCode.FtTrustDevice,
+			ActivatedUserIsBioCapable = (int)Helpers.ApiMessageCodes.AuthorizationMessageCode.TrustDevice,
+			UnknownPartnerError = (int)Helpers.ApiMessageCodes.AuthorizationMessageCode.PartnerServiceUnavailable,
+			PartnerError = (int)Helpers.ApiMessageCodes.AuthorizationMessageCode.PartnerValidationFailed,
+			PersonRestricted = (int)Helpers.ApiMessageCodes.AuthorizationMessageCode.PersonRestricted,
+			PartnerNotFound = (int)Helpers.ApiMessageCodes.AuthorizationMessageCode.PartnerTokenNotFound,
+			CollegeMatchError = (int)Helpers.ApiMessageCodes.AuthorizationMessageCode.PartnerUrlNotFound
+		}
 	}
 
 	public class AuthParams

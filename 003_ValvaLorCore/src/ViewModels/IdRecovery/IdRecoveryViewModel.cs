@@ -109,9 +109,9 @@ namespace ValvaLor.Core.ViewModels.IdRecovery
             // ID. Only the email is encoded, so the other two must already be safe to place in a
             // URL.
             InitialUri = _config.ValvaLor.Content.IdRecovery + "?" +
-                         DeviceToken + "=" + Current.DeviceToken + "&" +
-                         LoginEmail + "=" + System.Net.WebUtility.UrlEncode(Current.UserEmail) + "&" +
-                         PartnerId + "=" + Current.UserId;
+                         DeviceToken + "=" + _deviceStore.DeviceToken + "&" +
+                         LoginEmail + "=" + System.Net.WebUtility.UrlEncode(_deviceStore.UserEmail) + "&" +
+                         PartnerId + "=" + _deviceStore.UserId;
         }
 
         #endregion
@@ -198,13 +198,13 @@ namespace ValvaLor.Core.ViewModels.IdRecovery
         {
             // Partner sign-in needs both the partner token and the device token. If either is
             // missing, the user falls back to normal login.
-            if (string.IsNullOrEmpty(Current.ParterToken))
+            if (string.IsNullOrEmpty(_deviceStore.ParterToken))
             {
                 await RedirectToLogin();
                 return;
             }
 
-            if (string.IsNullOrEmpty(Current.DeviceToken))
+            if (string.IsNullOrEmpty(_deviceStore.DeviceToken))
             {
                 await RedirectToLogin();
                 return;
@@ -219,8 +219,8 @@ namespace ValvaLor.Core.ViewModels.IdRecovery
                 {
                     GrantType = "partnersso",
                     Scope = "customer offline_access",
-                    DeviceToken = Current.DeviceToken,
-                    PartnerToken = Current.ParterToken
+                    DeviceToken = _deviceStore.DeviceToken,
+                    PartnerToken = _deviceStore.ParterToken
                 };
 
                 response = await _loginModel.PartnerLogin(loginRequest);
@@ -245,7 +245,7 @@ namespace ValvaLor.Core.ViewModels.IdRecovery
                     }
                     catch (JsonException e)
                     {
-                        this.LogCommand("Signup", e.Message, FunctionalLoggingEventType.failed, "Failed to parse partner login response. Redirecting user to login.");
+                        _logService.LogCommand(this, "Signup", e.Message, FunctionalLoggingEventType.failed, "Failed to parse partner login response. Redirecting user to login.");
                         await RedirectToLogin();
                         return;
                     }
@@ -277,8 +277,8 @@ namespace ValvaLor.Core.ViewModels.IdRecovery
                                 
                                 _loginState.Trigger(LoginTrigger.VerifyOtp, data =>
                                 {
-                                    data.SetPrimaryPhone(results.Params.PrimaryPhone);
-                                    data.SetPhoneOptions(results.Params.PhoneOptions);
+                                    data = data.SetPrimaryPhone(results.Params.PrimaryPhone);
+                                    data = data.SetPhoneOptions(results.Params.PhoneOptions);
 
                                     return Task.FromResult(data);
                                 });
@@ -287,7 +287,7 @@ namespace ValvaLor.Core.ViewModels.IdRecovery
                                 // Incorrect login, display number of tries remaining
                                 _loginState.Trigger(LoginTrigger.LoginFailed, data =>
                                 {
-                                    data.LoginFailure(LoginFailure.PassphraseClash, results.Params.TriesRemaining);
+                                    data = data.LoginFailure(LoginFailure.PassphraseClash, results.Params.TriesRemaining);
 
                                     return Task.FromResult(data);
                                 });
@@ -297,12 +297,12 @@ namespace ValvaLor.Core.ViewModels.IdRecovery
                                 /* If account is locked, the error message will prompt user to call */
                                 _loginState.Trigger(LoginTrigger.LoginFailed, data =>
                                 {
-                                    data.LoginFailure(LoginFailure.PassphraseClash);
+                                    data = data.LoginFailure(LoginFailure.PassphraseClash);
 
                                     return Task.FromResult(data);
                                 });
                                 ErrorMessage = results.Message.Replace("{{CUSTOMER_SERVICE_PHONE}}",
-                                    LocalizationResourceManager.GetText("Shared", "SupportPhoneNumber"));
+                                    _textProvider.GetText("Shared", "SupportPhoneNumber"));
                                 break;
                             case (int)AuthenticationError.AuthError.SecureImageNotFound:
                                 // Login found, but no secure image
@@ -310,7 +310,7 @@ namespace ValvaLor.Core.ViewModels.IdRecovery
 
                                 _loginState.Trigger(LoginTrigger.AskSecurityQuestions, data =>
                                 {
-                                    data.IsFirstTime(true);
+                                    data = data.IsFirstTime(true);
 
                                     return Task.FromResult(data);
                                 });
@@ -320,7 +320,7 @@ namespace ValvaLor.Core.ViewModels.IdRecovery
                                 _loginState.Trigger(LoginTrigger.LoginSuccess);
                                 _loginState.Trigger(LoginTrigger.QAReset, data =>
                                 {
-                                    data.IsFirstTime(false);
+                                    data = data.IsFirstTime(false);
 
                                     return Task.FromResult(data);
                                 });
@@ -335,7 +335,7 @@ namespace ValvaLor.Core.ViewModels.IdRecovery
                                 _loginState.Trigger(LoginTrigger.LoginSuccess);
                                 _loginState.Trigger(LoginTrigger.BioCheck, data =>
                                 {
-                                    data.IsFirstTime(true);
+                                    data = data.IsFirstTime(true);
 
                                     return Task.FromResult(data);
                                 });
@@ -350,7 +350,7 @@ namespace ValvaLor.Core.ViewModels.IdRecovery
                                 _loginState.Trigger(LoginTrigger.LoginSuccess);
                                 _loginState.Trigger(LoginTrigger.BioCheck, data =>
                                 {
-                                    data.IsFirstTime(false);
+                                    data = data.IsFirstTime(false);
 
                                     return Task.FromResult(data);
                                 });
@@ -361,7 +361,7 @@ namespace ValvaLor.Core.ViewModels.IdRecovery
                                 // Unknown partner error
                                 _loginState.Trigger(LoginTrigger.LoginFailed, data =>
                                 {
-                                    data.LoginFailure(LoginFailure.PartnerServiceUnavailable);
+                                    data = data.LoginFailure(LoginFailure.PartnerServiceUnavailable);
 
                                     return Task.FromResult(data);
                                 });
@@ -371,7 +371,7 @@ namespace ValvaLor.Core.ViewModels.IdRecovery
                                 // Partner validation error
                                 _loginState.Trigger(LoginTrigger.LoginFailed, data =>
                                 {
-                                    data.LoginFailure(LoginFailure.PartnerValidationFailed);
+                                    data = data.LoginFailure(LoginFailure.PartnerValidationFailed);
 
                                     return Task.FromResult(data);
                                 });
@@ -380,7 +380,7 @@ namespace ValvaLor.Core.ViewModels.IdRecovery
                             case (int) AuthenticationError.AuthError.PersonRestricted:
                                 _loginState.Trigger(LoginTrigger.LoginFailed, data =>
                                 {
-                                    data.LoginFailure(LoginFailure.PersonRestricted);
+                                    data = data.LoginFailure(LoginFailure.PersonRestricted);
                                     
                                     return Task.FromResult(data);
                                 });
@@ -392,13 +392,13 @@ namespace ValvaLor.Core.ViewModels.IdRecovery
                                 // Generic error
                                 _loginState.Trigger(LoginTrigger.LoginFailed, data =>
                                 {
-                                    data.LoginFailure(LoginFailure.Unknown);
+                                    data = data.LoginFailure(LoginFailure.Unknown);
                                     
                                     return Task.FromResult(data);
                                 });
                                 // The message is computed before ShowError so it can also serve as
                                 // ErrorMessage, which forces the redirect to login.
-                                string message = ErrorMessageHandler.GenerateErrorMessage(LocalizationResourceManager,
+                                string message = ErrorMessageHandler.GenerateErrorMessage(_textProvider,
                                     response, ErrorType.Signup_Other, "Shared", "GenericAPIError");
 
                                 await _logService.ShowError(this, CaptureId, response, ErrorType.Signup_Other, "Shared", "GenericAPIError", null, true);
