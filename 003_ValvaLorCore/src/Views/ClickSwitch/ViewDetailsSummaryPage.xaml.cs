@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 
 namespace ValvaLor.Core.Views.ClickSwitch
 {
-    [XamlFilePath("Views/ClickSwitch/ViewDetailsSummaryPage.xaml")]
     public partial class ViewDetailsSummaryPage : MvxContentPage<ViewDetailsSummaryViewModel>
     {
         /// <summary>
