@@ -12,9 +12,7 @@ namespace ValvaLor.Core.Views.Cards
     {
         public ManageCardPage()
         {
-            InitializeComponent();
-            // Content is replaced after InitializeComponent, so any layout declared in XAML is
-            // discarded.
+            // No XAML stands for this page, so its whole layout is built here.
             Content = BuildContent();
         }
 

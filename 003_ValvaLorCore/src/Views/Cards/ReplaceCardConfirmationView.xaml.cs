@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 
 namespace ValvaLor.Core.Views.Cards
 {
-	[XamlFilePath("Views/Cards/ReplaceCardConfirmationPage.xaml")]
 	public partial class ReplaceCardConfirmationPage : MvxContentPage<ReplaceCardConfirmationViewModel>
     {
 		/// <summary>
