@@ -86,6 +86,7 @@ namespace AndroidHost
                 else
                 {
                     var popup = PopupManager.Pending.LastOrDefault();
+                    screen.Covered = popup != null;
                     if (launcher.Top is FormsAppCompatActivity) screen.Page();
                     else screen.Dialog($"activity {launcher.Top?.GetType().Name}", null, new (string, Action)[0]);
                     if (popup != null) { Popup(screen, popup); }

@@ -31,8 +31,12 @@ namespace AndroidHost
 
         void Line(int depth, string s) { if (!string.IsNullOrWhiteSpace(s)) text.Append(new string(' ', 2 * depth)).AppendLine(s.Replace("\n", " ").Trim()); }
 
+        // Set while a dialog is over the page: the page shows, but only the dialog takes input.
+        public bool Covered;
+
         int Add(int depth, string label, Action tap, Action<string> type = null)
         {
+            if (Covered) { Line(depth, "· " + label); return 0; }
             items.Add(new Item { Text = label?.Trim() ?? "", Tap = tap, Type = type });
             Line(depth, $"[{items.Count}] {label}");
             return items.Count;
@@ -40,6 +44,7 @@ namespace AndroidHost
 
         public void Dialog(string title, string message, IEnumerable<(string label, Action tap)> buttons, (string label, Action<string> type)? entry = null)
         {
+            Covered = false;
             Line(0, "┌─ " + (string.IsNullOrEmpty(title) ? "Dialog" : title));
             Line(1, message);
             if (entry is { } e) Add(1, e.label, null, e.type);
