@@ -1,5 +1,4 @@
 using Android.Content;
-using ValvaLor.Shared.Services;
 using System.Collections.Generic;
 
 namespace ValvaLor.Shared.Droid.Services
