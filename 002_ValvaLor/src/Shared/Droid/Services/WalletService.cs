@@ -46,7 +46,7 @@ namespace ValvaLor.Shared.Droid.Services
         /// request code.
         /// </summary>
         public static readonly int REQUEST_CODE_PUSH_TOKENIZE = 3323;
-        private WalletStatus _samsungPayStatus = WalletStatus.NotInitialized;
+        private WalletStatus _samsungPayStatus = WalletStatus.Uninitialized;
         private MainActivity _mainActivity;
 
         public WalletService(ICardService cardService, IMvxNavigationService navigationService,
