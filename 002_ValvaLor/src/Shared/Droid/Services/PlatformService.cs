@@ -81,7 +81,7 @@ namespace ValvaLor.Shared.Droid.Services
         /// Returns the size in device-independent units, that is pixels divided by density. For
         /// example, 1080x2340 pixels at density 3.0 gives 360x780.
         /// </summary>
-        public (double Width, double Height) GetScreenSize()
+        public (double width, double height) GetScreenSize()
         {
             var metrics = new DisplayMetrics();
             var winManager = Application.Context.GetSystemService(Context.WindowService).JavaCast<IWindowManager>();
@@ -225,18 +225,18 @@ namespace ValvaLor.Shared.Droid.Services
         /// <summary>
         /// Unknown values fall to the application details page. Only that page gets a package URI.
         /// </summary>
-        public void OpenSettingsApp(SystemSettingsPage settingsPage = SystemSettingsPage.ApplicationSettings)
+        public void OpenSettingsApp(SystemSettingsPage settingsPage = SystemSettingsPage.General)
         {
             Intent openUrl;
             switch (settingsPage)
             {
-                case SystemSettingsPage.LocationSettings:
+                case SystemSettingsPage.Location:
                     openUrl = new Intent(Android.Provider.Settings.ActionLocationSourceSettings);
                     break;
-                case SystemSettingsPage.NotificationSettings:
+                case SystemSettingsPage.Notifications:
                     openUrl = new Intent(Android.Provider.Settings.ActionAppNotificationSettings);
                     break;
-                case SystemSettingsPage.ApplicationSettings:
+                case SystemSettingsPage.General:
                 default:
                     openUrl = new Intent(Android.Provider.Settings.ActionApplicationDetailsSettings);
                     openUrl.SetData(Android.Net.Uri.Parse("package:" + Application.Context.PackageName));
