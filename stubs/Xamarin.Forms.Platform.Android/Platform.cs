@@ -12,6 +12,7 @@ namespace Xamarin.Forms.Platform.Android
     public partial class Platform
     {
         static List<Page> shown = new List<Page>();
+        static readonly List<Page> attached = new List<Page>();
         static readonly HashSet<object> watched = new HashSet<object>();
         static SynchronizationContext ui;
         static int queued;
@@ -50,6 +51,13 @@ namespace Xamarin.Forms.Platform.Android
             if (ui == null) { Refresh(); return; }
             if (Interlocked.Exchange(ref queued, 1) == 0)
                 ui.Post(_ => { queued = 0; Refresh(); }, null);
+        }
+
+        static bool InApp(Element element)
+        {
+            for (; element != null; element = element.Parent)
+                if (element == Application) return true;
+            return false;
         }
 
         // The page on top (the last modal page, else the main page).
@@ -98,6 +106,19 @@ namespace Xamarin.Forms.Platform.Android
             shown = now;
             if (now.Count > 0) ((IPageController)now[0]).SendAppearing();
             foreach (var page in now) ((IPageController)page).SendAppearing();
+            // A page shown gets its renderer (the one registered for its type) attached; it is detached
+            // once the page has left the app (popped, replaced, taken off the window).
+            foreach (var page in now.Where(p => !attached.Contains(p)).ToList())
+            {
+                attached.Add(page);
+                var renderer = GetRenderer(page) ?? CreateRendererWithContext(page, activity);
+                (renderer as IWindowAttachment)?.Attached();
+            }
+            foreach (var page in attached.Where(p => !InApp(p)).ToList())
+            {
+                attached.Remove(page);
+                (GetRenderer(page) as IWindowAttachment)?.Detached();
+            }
             Changed?.Invoke();
         }
     }

@@ -37,8 +37,18 @@ namespace Xamarin.Forms.Platform.Android
         protected FormsViewGroup(Context context) : base(context) { }
     }
 
-    public abstract class VisualElementRenderer<TElement> : FormsViewGroup, IVisualElementRenderer where TElement : VisualElement
+    // The headless screen's stand-in for a view entering and leaving the window.
+    interface IWindowAttachment
     {
+        void Attached();
+        void Detached();
+    }
+
+    public abstract class VisualElementRenderer<TElement> : FormsViewGroup, IVisualElementRenderer, IWindowAttachment where TElement : VisualElement
+    {
+        void IWindowAttachment.Attached() => OnAttachedToWindow();
+        void IWindowAttachment.Detached() => OnDetachedFromWindow();
+
         protected VisualElementRenderer(Context context) : base(context) { }
 
         public TElement Element { get; private set; }

@@ -16,6 +16,8 @@ using Android.Util;
 using Android.InputMethodServices;
 using Android.Widget;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(ValvaLor.Core.Controls.RepowerBindableMap), typeof(ValvaLor.Cobalt.Droid.Renderer.CustomMapRenderer))]
+
 namespace ValvaLor.Cobalt.Droid.Renderer
 {
     /// <summary>

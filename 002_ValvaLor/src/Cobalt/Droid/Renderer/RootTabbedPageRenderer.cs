@@ -6,6 +6,8 @@ using ValvaLor.Cobalt.Droid.Renderers;
 using ValvaLor.Core.Views.Dashboard;
 using Google.Android.Material.Tabs;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(ValvaLor.Core.Views.Dashboard.RootTabbedPage), typeof(ValvaLor.Cobalt.Droid.Renderer.RootTabbedPageRenderer))]
+
 namespace ValvaLor.Cobalt.Droid.Renderer
 {
     /// <summary>

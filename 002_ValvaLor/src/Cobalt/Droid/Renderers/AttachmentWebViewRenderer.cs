@@ -1,6 +1,8 @@
 using Android.Content;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(ValvaLor.Core.Controls.AttachmentWebView), typeof(ValvaLor.Cobalt.Droid.Renderers.AttachmentWebViewRenderer))]
+
 namespace ValvaLor.Cobalt.Droid.Renderers
 {
     /// <summary>

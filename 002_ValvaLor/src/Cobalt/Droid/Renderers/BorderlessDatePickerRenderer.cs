@@ -3,6 +3,8 @@ using Android.Graphics.Drawables;
 using Android.Views;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(ValvaLor.Core.Controls.BorderlessDatePicker), typeof(ValvaLor.Cobalt.Droid.Renderers.BorderlessDatePickerRenderer))]
+
 namespace ValvaLor.Cobalt.Droid.Renderers
 {
     /// <summary>

@@ -17,6 +17,8 @@ using Android.Runtime;
 using MvvmCross;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Xamarin.Forms.TabbedPage), typeof(ValvaLor.Cobalt.Droid.Renderers.StyledTabbedPageRenderer))]
+
 namespace ValvaLor.Cobalt.Droid.Renderers
 {
     /// <summary>

@@ -4,6 +4,8 @@ using AndroidX.Fragment.App;
 using Xamarin.Forms.Platform.Android.AppCompat;
 using ValvaLor.Core.Interfaces.Extensions;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Xamarin.Forms.NavigationPage), typeof(ValvaLor.Cobalt.Droid.Renderers.TransitionNavigationPageRenderer))]
+
 namespace ValvaLor.Cobalt.Droid.Renderers
 {
     /// <summary>

@@ -8,6 +8,8 @@ using System.Collections.Generic;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(ValvaLor.Core.Controls.AuthenticatingWebView), typeof(ValvaLor.Shared.Droid.Renderers.AuthenticatingWebViewRenderer))]
+
 namespace ValvaLor.Shared.Droid.Renderers
 {
   /// <summary>

@@ -11,6 +11,8 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using AView = Android.Views.View;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(ValvaLor.Core.Controls.CompatLabel), typeof(ValvaLor.Shared.Droid.Renderers.CompatLabelRenderer))]
+
 namespace ValvaLor.Shared.Droid.Renderers
 {
   /// <summary>

@@ -7,6 +7,8 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Xamarin.Forms.ContentPage), typeof(ValvaLor.Shared.Droid.Renderers.ContentPageRenderer))]
+
 namespace ValvaLor.Shared.Droid.Renderers
 {
   /// <summary>

@@ -6,6 +6,8 @@ using ValvaLor.Core.Interfaces.Services;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(ValvaLor.Core.Controls.ExternalLinkWebView), typeof(ValvaLor.Shared.Droid.Renderers.ExternalLinkWebViewRenderer))]
+
 namespace ValvaLor.Shared.Droid.Renderers
 {
     public class ExternalLinkWebViewRenderer : WebViewRenderer

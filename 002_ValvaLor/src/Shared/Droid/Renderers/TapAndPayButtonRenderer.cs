@@ -6,6 +6,8 @@ using ValvaLor.Core.Effects;
 using ValvaLor.Shared.Droid.Services;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(ValvaLor.Core.Controls.TapAndPayButton), typeof(ValvaLor.Shared.Droid.Renderers.TapAndPayButtonRenderer))]
+
 namespace ValvaLor.Shared.Droid.Renderers
 {
     /// <summary>
