@@ -41,8 +41,8 @@ namespace ValvaLor.Core.Framework
          /// </summary>
          void OnTrigger(
                 TriggerEnum trigger,
-                Func<Data, Task<Data>> action,
-                Func<Data, Task<bool>> guard = null
+                Func<Data, Task<Data>> action = null,
+                Func<Data, Task<bool>> query = null
                 );
 
          /// <summary>
