@@ -37,7 +37,7 @@ namespace ValvaLor.Core.Mocks.Api.Services
             if (request.GrantType == "refresh_token")
                 return Task.FromResult(request.RefreshToken != null && request.RefreshToken == _refreshToken
                     ? Tokens()
-                    : Error(21000, "The session has ended."));
+                    : new AuthenticateResponse { StatusCode = HttpStatusCode.Unauthorized, Message = "The session has ended." });
 
             // The re-authentication after the security answer carries only the device token.
             if (request.Username == null && request.DeviceToken != null && request.DeviceToken == _pendingDevice)
