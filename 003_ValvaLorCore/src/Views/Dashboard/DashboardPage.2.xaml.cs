@@ -14,6 +14,12 @@ namespace ValvaLor.Core.Views.Dashboard
             Content = new ScrollView { Content = BuildDashboardLayout() };
         }
 
+        /// <summary>
+        /// Navigation reads this through IPageTransition, so returning None shows the dashboard
+        /// without an animated transition.
+        /// </summary>
+        public ValvaLor.Core.Helpers.TransitionType PageTransition => ValvaLor.Core.Helpers.TransitionType.None;
+
         private View BuildDashboardLayout()
         {
             var perksHeader = new Frame();
