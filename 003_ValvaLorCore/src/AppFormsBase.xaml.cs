@@ -82,7 +82,7 @@ namespace ValvaLor.Core
 			{
 				if (LoginState.Current == global::ValvaLor.Core.StateMachine.LoginState.Authenticated)
 					LoginState.Trigger(LoginTrigger.Lock,
-						calledFromMethod: nameof(OnResume));
+						caller: nameof(OnResume));
 			}
 		}
 
