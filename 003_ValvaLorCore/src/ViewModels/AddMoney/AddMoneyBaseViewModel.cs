@@ -113,7 +113,7 @@ namespace ValvaLor.Core.ViewModels.AddMoney
                     // never read on a null response.
                     if (response?.StatusCode != HttpStatusCode.OK)
                     {
-                        await cks.ShowError(this, CaptureId, response, Helpers.ErrorType.AddMoney_GetPerson, "Shared", "GenericAPIError");
+                        await _logService.ShowError(this, CaptureId, response, Helpers.ErrorType.AddMoney_GetPerson, "Shared", "GenericAPIError");
                     }
                     else if (response.IsTrusted)
                     {
@@ -167,7 +167,7 @@ namespace ValvaLor.Core.ViewModels.AddMoney
         {
             LogCommand("home.selectedAccount.actions.setupDirectDeposit",null, FunctionalLoggingEventType.clicked);
             LogCommand("nav.directDeposit", "{\"source\": \"addMoney\"}" ,FunctionalLoggingEventType.clicked);
-            await this.DirectDepositQuickNavigate(NavigationService, _userDialogs, _clickSwitchModel, cks, string.Empty); 
+            await this.DirectDepositQuickNavigate(NavigationService, _userDialogs, _clickSwitchModel, _logService, string.Empty); 
         });
 
         private IMvxAsyncCommand _depositCheckCommand;
@@ -182,7 +182,7 @@ namespace ValvaLor.Core.ViewModels.AddMoney
 
             if (response?.StatusCode != HttpStatusCode.OK)
             {
-                await cks.ShowError(this, CaptureId, response, Helpers.ErrorType.AddMoney_DepositGetPerson, "Shared", "GenericAPIError");
+                await _logService.ShowError(this, CaptureId, response, Helpers.ErrorType.AddMoney_DepositGetPerson, "Shared", "GenericAPIError");
             }
             else if (response.IsTrusted)
             {

@@ -161,7 +161,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
                     && response.Depositor!=null)
                     || !EnableContinueButton)
                 {
-                    await cks.ShowError(this, 
+                    await _logService.ShowError(this, 
                         CaptureId, 
                         response, 
                         ErrorType.ClickSwitch_CreateNewDepositor,
@@ -227,7 +227,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
                     // Saving also creates the switch first, but the form values are not copied
                     // again when a switch id already exists.
                     await CreateDepositor();
-                    await this.SaveForLater(NavigationService, _userDialogs, _clickSwitchModel, cks,
+                    await this.SaveForLater(NavigationService, _userDialogs, _clickSwitchModel, _logService,
                     DirectDeposit, CaptureId + ".saveAndFinishLater");    
                 });
             }

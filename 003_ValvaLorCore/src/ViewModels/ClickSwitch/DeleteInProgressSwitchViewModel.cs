@@ -46,7 +46,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
                         // the caller cannot tell a failed delete from a successful one.
                         if (response.StatusCode != HttpStatusCode.OK)
                         {
-                           await cks.ShowError(this,
+                           await _logService.ShowError(this,
                                     "directDeposit.deleteInProgessSwitch.error",
                                    response as IResponseBase,
                                    ErrorType.ClickSwitchDeleteDirectDeposit,

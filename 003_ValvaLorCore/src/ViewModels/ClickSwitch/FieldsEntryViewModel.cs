@@ -229,7 +229,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
                     LogCommand("directDeposit.additionalInfo.continue", null, FunctionalLoggingEventType.clicked);
 
                     // Returns null when saving fails; nothing changes on screen in that case.
-                    var savedDirectDeposit = await this.SaveSwitchProgress(_userDialogs, _clickSwitchModel, cks, DirectDeposit,
+                    var savedDirectDeposit = await this.SaveSwitchProgress(_userDialogs, _clickSwitchModel, _logService, DirectDeposit,
                         "directDeposit.needMoreInfo.saveProgress");
 
                     if (savedDirectDeposit != null)
@@ -275,7 +275,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
 
         public IMvxAsyncCommand SaveCommand => new MvxAsyncCommand(async () =>
         {
-            await this.SaveForLater(NavigationService, _userDialogs, _clickSwitchModel, cks, DirectDeposit, "directDeposit.additionalInfo.saveAndFinishLater");
+            await this.SaveForLater(NavigationService, _userDialogs, _clickSwitchModel, _logService, DirectDeposit, "directDeposit.additionalInfo.saveAndFinishLater");
         }, () => true);
         
         public override void Prepare(DirectDeposit parameter)

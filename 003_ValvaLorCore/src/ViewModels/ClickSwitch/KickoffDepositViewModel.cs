@@ -220,7 +220,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
             // Stored data is cleared before every load, so returning from a later step always
             // shows fresh data.
             ClickSwitchMixin.ResetStoredDirectDepositData(this);
-            var deposits = await ClickSwitchMixin.LoadDirectDepositData(this, _dialogs, _clickSwitchModel, cks, CaptureId);
+            var deposits = await ClickSwitchMixin.LoadDirectDepositData(this, _dialogs, _clickSwitchModel, _logService, CaptureId);
             // A failed load leaves the previous UI state in place.
             if (deposits != null)
             {
@@ -257,7 +257,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
         public IMvxAsyncCommand StartNewCommand => new MvxAsyncCommand(async () =>
            {
                LogCommand("directDeposit.inAppSetup", commandType: FunctionalLoggingEventType.clicked);
-               await ClickSwitchMixin.StartNewDirectDepositNavigate(this, NavigationService, _dialogs, _clickSwitchModel, cks, $"directDeposit.setupNew.continue");
+               await ClickSwitchMixin.StartNewDirectDepositNavigate(this, NavigationService, _dialogs, _clickSwitchModel, _logService, $"directDeposit.setupNew.continue");
            });
 
         public IMvxAsyncCommand OtherOptionsCommand => new MvxAsyncCommand(async () =>
@@ -320,7 +320,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
                     return;
                 }
                 _dialogs.ShowLoading();
-                var deposits = await ClickSwitchMixin.GetManageableDirectDeposits(this, cks, _clickSwitchModel, string.Empty);
+                var deposits = await ClickSwitchMixin.GetManageableDirectDeposits(this, _logService, _clickSwitchModel, string.Empty);
                 // Loading must be hidden on this early return too, or the spinner stays up.
                 if (deposits == null) { _dialogs.HideLoading(); return; }
                 SetUi(deposits);

@@ -77,7 +77,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
             {
                 // A missing or unparseable link shows the generic API error instead of opening
                 // anything.
-                cks.ShowError(this,
+                _logService.ShowError(this,
                     CaptureId,
                     string.Empty,
                     ErrorType.InValidURL,
@@ -103,7 +103,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
         public IMvxCommand ReturnToDDCommand => new MvxCommand(async () =>
         {
             LogCommand("directDeposit.incompatibleSetup.returnToDD", commandType: FunctionalLoggingEventType.clicked);
-            var deposits = await ClickSwitchMixin.GetManageableDirectDeposits(this, cks, _clickSwitchModel, "directDeposit.onlineOnlyDeposit.returnToDirectDeposit");
+            var deposits = await ClickSwitchMixin.GetManageableDirectDeposits(this, _logService, _clickSwitchModel, "directDeposit.onlineOnlyDeposit.returnToDirectDeposit");
             await NavigationService.BackNavigate<KickoffDepositViewModel>();
         });
 

@@ -212,7 +212,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
                 if (directDepositFormResponse.StatusCode != HttpStatusCode.OK)
                 {
                     _dialogs.HideLoading();
-                    await this.ShowError("directDeposit.externalSetup.downloadForm.error", directDepositFormResponse, ErrorType.Document_DownloadGenericDepositForm);
+                    await _logService.ShowError(this, "directDeposit.externalSetup.downloadForm.error", directDepositFormResponse, ErrorType.Document_DownloadGenericDepositForm);
                     return;
                 }
 

@@ -322,7 +322,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
                     _userDialogs.HideLoading();
                     if (fail)
                     {
-                        await cks.ShowError(this, CaptureId, failMess, ErrorType.ClickSwitch_QuickSplitAddAccount);
+                        await _logService.ShowError(this, CaptureId, failMess, ErrorType.ClickSwitch_QuickSplitAddAccount);
                     }
                     else
                     {
@@ -348,7 +348,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
             // with and without leading zeroes is not caught here.
             if (QuickSplitAccountGroup.Any(x => x.AccountNumber == account.AccountNumber))
             {
-                await cks.ShowError(this, CaptureId, GetText("DuplicateAccountAddedMessage"), ErrorType.ClickSwitch_QuickSplitDuplicateAccount);
+                await _logService.ShowError(this, CaptureId, GetText("DuplicateAccountAddedMessage"), ErrorType.ClickSwitch_QuickSplitDuplicateAccount);
                 return;
             }
 
@@ -364,7 +364,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
         {
             LogCommand("directDeposit.addExternalAccount.saveAndFinishLater",
                 eventType: FunctionalLoggingEventType.clicked);
-            await this.SaveForLater(NavigationService, _userDialogs, _clickSwitchService, cks,
+            await this.SaveForLater(NavigationService, _userDialogs, _clickSwitchService, _logService,
                 DirectDeposit, "directDeposit.addSplit.finishLater");
         });
 

@@ -269,7 +269,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
 
                     if (response.StatusCode != HttpStatusCode.OK)
                     {
-                        await cks.ShowError(this, "directDeposit.confirmDirectDeposit.submit.error", response, 
+                        await _logService.ShowError(this, "directDeposit.confirmDirectDeposit.submit.error", response, 
                             ErrorType.ClickSwitch_SubmissionError);
                                        
                         return;
@@ -295,7 +295,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
               if (printDeposit)
               {
                   RemoveToBaseDirectDepositPage();
-                  await this.PrintDepositFormPdf(NavigationService, _clickSwitchModel, _userDialogs, _fileStorage, cks, DirectDeposit, "directDeposit.confirmDirectDeposit.print");
+                  await this.PrintDepositFormPdf(NavigationService, _clickSwitchModel, _userDialogs, _fileStorage, _logService, DirectDeposit, "directDeposit.confirmDirectDeposit.print");
               }
            }));
         }
@@ -353,7 +353,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
            (_saveCommand = new MvxAsyncCommand(async () =>
            {
               LogCommand("directDeposit.unsubmittedSwitch.saveAndFinishLater", null, FunctionalLoggingEventType.clicked);
-              await this.SaveForLater(NavigationService, _userDialogs, _clickSwitchModel, cks, DirectDeposit, 
+              await this.SaveForLater(NavigationService, _userDialogs, _clickSwitchModel, _logService, DirectDeposit, 
                   string.Empty);
            }));
         }

@@ -120,7 +120,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
                 {
                     // Any non-OK status or null response shows an error and still returns an empty
                     // list, so earlier results are cleared.
-                    await cks.ShowError(this, captureId, response, ErrorType.ClickSwitch_FindDepositorByName);
+                    await _logService.ShowError(this, captureId, response, ErrorType.ClickSwitch_FindDepositorByName);
                 }
             }
 
@@ -145,7 +145,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
 
         public IMvxAsyncCommand<TargetItem> VerifiedDepositorDetailsCommand => new MvxAsyncCommand<TargetItem>(async (targetItem) =>
         {
-            await this.CreateDepositAndNavigate(NavigationService, _clickSwitchModel, _userDialogs, cks,
+            await this.CreateDepositAndNavigate(NavigationService, _clickSwitchModel, _userDialogs, _logService,
                 "directDeposit.findDepositor.selectDepositor", targetItem, this.Enr, _perksModel);
         });
 

@@ -182,7 +182,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
             DirectDeposit.DirectDepositStepId = DirectDepositStep.Review;
             var switchProgress = await this.SaveSwitchProgress(_dialogs,
                 _clickSwitchModel,
-                cks,
+                _logService,
                 DirectDeposit,
                 "directDeposit.amountSplit.saveProgress");
             // A null result means the save did not succeed, so the screen stays put and keeps its
@@ -204,7 +204,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
             await this.SaveForLater(NavigationService,
                 _dialogs,
                 _clickSwitchModel,
-                cks,
+                _logService,
                 DirectDeposit,
                 System.String.Empty);
         });

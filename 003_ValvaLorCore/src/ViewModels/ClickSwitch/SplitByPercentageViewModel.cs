@@ -89,7 +89,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
         {
             LogCommand("directDeposit.percentageSplit.saveAndFinishLater");
             
-            await this.SaveForLater(NavigationService, _dialogs, _clickSwitchModel, cks, DirectDeposit);
+            await this.SaveForLater(NavigationService, _dialogs, _clickSwitchModel, _logService, DirectDeposit);
         });
 
         public IMvxAsyncCommand HowItWorksCommand => new MvxAsyncCommand(async () =>
@@ -306,7 +306,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
             DirectDeposit.DepositAccounts = depositAccounts;
             LogCommand("directDeposit.percentageSplit.continue", "[" + string.Join(", ", accountFlData) + "]");
 
-            var switchProgress = await this.SaveSwitchProgress(_dialogs, _clickSwitchModel, cks, DirectDeposit, 
+            var switchProgress = await this.SaveSwitchProgress(_dialogs, _clickSwitchModel, _logService, DirectDeposit, 
                 "directDeposit.percentageSplit.saveProgress");
             // A null result means saving failed. The customer stays on this page.
             if (switchProgress == null)

@@ -224,7 +224,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
                     _clickSwitchModel,
                     _userDialogs,
                     _fileStorage, 
-                    cks,
+                    _logService,
                     DirectDeposit,
                     "directDeposit.submittedSwitch.download.error");
             }));

@@ -132,7 +132,7 @@ namespace ValvaLor.Core.ViewModels.DepositCheck
             }
             else if (!string.IsNullOrEmpty(_errorMessage))
             {
-                await cks.ShowError(
+                await _logService.ShowError(
                     this,
                     CaptureId,
                     _errorMessage,
@@ -357,7 +357,7 @@ namespace ValvaLor.Core.ViewModels.DepositCheck
                 // When this view is not showing, the error is queued and shown as a plain alert
                 // once the view appears again.
                 if(IsViewModelVisible())
-                    await cks.ShowError(
+                    await _logService.ShowError(
                         this,
                         CaptureId,
                         GetText("DepositCheckFailedToCompleteImageCapture"),
@@ -434,7 +434,7 @@ namespace ValvaLor.Core.ViewModels.DepositCheck
                 }
                 else if (captureImageResult.Status == CaptureImageStatus.FailedToCaptureImage)
                 {
-                    await cks.ShowError(
+                    await _logService.ShowError(
                         this,
                         CaptureId,
                         GetText("DepositCheckFailedToCompleteImageCapture"),

@@ -210,7 +210,7 @@ namespace ValvaLor.Core.ViewModels.ManagePaymentStatus
                 {
                     // The error dialog is awaited before logging, so the log entry is written only
                     // once the user dismisses the dialog.
-                    await ErrorDialogs.ShowError(this, CaptureId, cancelPaymentResponse, ErrorType.ScheduledPaymentDetails_CancelPayment);
+                    await _logService.ShowError(this, CaptureId, cancelPaymentResponse, ErrorType.ScheduledPaymentDetails_CancelPayment);
 
                     LogCommand("paymentsTransfers.cancelSinglePayment.error", cancelPaymentResponse?.Message, FunctionalLoggingEventType.failed);
                 }
@@ -267,7 +267,7 @@ namespace ValvaLor.Core.ViewModels.ManagePaymentStatus
                     // The message is built separately from the dialog only so the log entry
                     // carries the same text the user sees.
                     var message = ErrorMessageHandler.GenerateErrorMessage(TextProvider, cancelRecurringPaymentResponse, ErrorType.ScheduledPaymentDetails_CancelRecurringPayment);
-                    await ErrorDialogs.ShowError(this, CaptureId, cancelRecurringPaymentResponse, ErrorType.ScheduledPaymentDetails_CancelRecurringPayment);
+                    await _logService.ShowError(this, CaptureId, cancelRecurringPaymentResponse, ErrorType.ScheduledPaymentDetails_CancelRecurringPayment);
                     // This failure is logged under the single-payment event name, unlike the
                     // success event above.
                     LogCommand("paymentsTransfers.cancelSinglePayment.error", message, FunctionalLoggingEventType.failed); 
@@ -308,7 +308,7 @@ namespace ValvaLor.Core.ViewModels.ManagePaymentStatus
                     {
                         var message = ErrorMessageHandler.GenerateErrorMessage(TextProvider, cancelScheduledTransactionResponse, ErrorType.ScheduledPaymentDetails_CancelTransfer);
 
-                        await ErrorDialogs.ShowError(this, CaptureId, cancelScheduledTransactionResponse, ErrorType.ScheduledPaymentDetails_CancelTransfer);
+                        await _logService.ShowError(this, CaptureId, cancelScheduledTransactionResponse, ErrorType.ScheduledPaymentDetails_CancelTransfer);
 
                         LogCommand("paymentsTransfers.cancelScheduledTransaction", message, FunctionalLoggingEventType.failed);
                     }

@@ -331,7 +331,7 @@ namespace ValvaLor.Core.ViewModels.MoveMoney
             var message = ErrorMessageHandler.GenerateErrorMessage(_textProvider, addedTransactionResponse, ErrorType.BillPayTransfer_AddTransaction, 
               "Shared", "GenericAPIError"); 
             LogCommand("billPay.error", message, FunctionalLoggingEventType.failed);
-            await cks.ShowError(this, CaptureId, addedTransactionResponse, ErrorType.BillPayTransfer_AddTransaction,
+            await _logService.ShowError(this, CaptureId, addedTransactionResponse, ErrorType.BillPayTransfer_AddTransaction,
               "Shared", "GenericAPIError");
           }
     

@@ -140,7 +140,7 @@ namespace ValvaLor.Core.ViewModels.MoveMoney
                     }
                     else
                     {
-                        await this.ShowError(String.Empty, person, ErrorType.MoveMoneyBillPay_GetPersonFail);
+                        await _logService.ShowError(this, String.Empty, person, ErrorType.MoveMoneyBillPay_GetPersonFail);
                     }
                 });
                 return _billPayCommand;

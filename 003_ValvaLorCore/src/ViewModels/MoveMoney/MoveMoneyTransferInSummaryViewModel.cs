@@ -121,7 +121,7 @@ namespace ValvaLor.Core.ViewModels.MoveMoney
             {
                 // Reached for any status other than OK, and also when the response is null,
                 // because ?. then compares null with OK.
-                await cks.ShowError(this, CaptureId, addedTransactionResponse, ErrorType.MoveMoney_TransferAddTransaction, "Shared", "GenericAPIError");
+                await _logService.ShowError(this, CaptureId, addedTransactionResponse, ErrorType.MoveMoney_TransferAddTransaction, "Shared", "GenericAPIError");
             }
         });
         #endregion

@@ -278,7 +278,7 @@ namespace ValvaLor.Core.ViewModels.MoveMoney
                     var message = ErrorMessageHandler.GenerateErrorMessage(ckr, addedTransactionResponse, ErrorType.MoveMoneyTransfer_AddTransactionReviewCommand, "Shared", "GenericAPIError");
                     LogCommand("moveMoneyIn.error", message, FunctionalLoggingEventType.failed);
                     
-                    await cks.ShowError(this, CaptureId, addedTransactionResponse, ErrorType.MoveMoneyTransfer_AddTransactionReviewCommand, "Shared", "GenericAPIError");
+                    await _logService.ShowError(this, CaptureId, addedTransactionResponse, ErrorType.MoveMoneyTransfer_AddTransactionReviewCommand, "Shared", "GenericAPIError");
                 }
                 // Reset to null after every submission attempt, whether it succeeded or failed.
                 IsValid = null;

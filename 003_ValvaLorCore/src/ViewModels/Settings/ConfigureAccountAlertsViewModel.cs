@@ -335,7 +335,7 @@ namespace ValvaLor.Core.ViewModels.Settings {
                     }
                     else {
                         ProcessingSpinner.Hide();
-                        await cks.ShowError( this, CaptureId, response, ErrorType.ConfigureAccountAlerts_UpdatePersonAccountSettings, "Shared", "GenericAPIError" );
+                        await _logService.ShowError( this, CaptureId, response, ErrorType.ConfigureAccountAlerts_UpdatePersonAccountSettings, "Shared", "GenericAPIError" );
                     }
                 }
                 finally {

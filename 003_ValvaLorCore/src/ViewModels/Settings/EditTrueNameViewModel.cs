@@ -43,7 +43,7 @@ namespace ValvaLor.Core.ViewModels.Settings
             var person = await _userModel.GetPerson();
             if (person.StatusCode != HttpStatusCode.OK)
             {
-                await ErrorHandler.ShowError(this, string.Empty, person, ErrorType.TrueName_GetPersonFail, "Shared", "GenericAPIError");
+                await _logService.ShowError(this, string.Empty, person, ErrorType.TrueName_GetPersonFail, "Shared", "GenericAPIError");
             }
             _firstName = person.FirstName;
             _lastName = person.LastName;
@@ -206,7 +206,7 @@ namespace ValvaLor.Core.ViewModels.Settings
                     var enableRespone = await _userModel.UpdateTrueNameEnabledStatus(true);
                     if (enableRespone.StatusCode != HttpStatusCode.OK)
                     {
-                        await ErrorHandler.ShowError(this, CaptureId, enableRespone, ErrorType.TrueName_UpdateStatusFailed, "Shared", "GenericAPIError");
+                        await _logService.ShowError(this, CaptureId, enableRespone, ErrorType.TrueName_UpdateStatusFailed, "Shared", "GenericAPIError");
                         return;
                     }
                 }
@@ -264,7 +264,7 @@ namespace ValvaLor.Core.ViewModels.Settings
 
             if (reason == TrueNameErrorType.Other)
             {
-                await ErrorHandler.ShowError(this, CaptureId, updateTrueNameResponse, ErrorType.TrueName_UpdateTrueNameFailed, "Shared", "GenericAPIError");
+                await _logService.ShowError(this, CaptureId, updateTrueNameResponse, ErrorType.TrueName_UpdateTrueNameFailed, "Shared", "GenericAPIError");
             }
             else
             {
@@ -285,7 +285,7 @@ namespace ValvaLor.Core.ViewModels.Settings
                     var disableResponse = await _userModel.UpdateTrueNameEnabledStatus(false);
                     if (disableResponse.StatusCode != HttpStatusCode.OK)
                     {
-                        await ErrorHandler.ShowError(this, CaptureId, disableResponse, ErrorType.TrueName_UpdateStatusFailed, "Shared", "GenericAPIError");
+                        await _logService.ShowError(this, CaptureId, disableResponse, ErrorType.TrueName_UpdateStatusFailed, "Shared", "GenericAPIError");
                         return;
                     }
 

@@ -66,7 +66,7 @@ namespace ValvaLor.Core.ViewModels.SharedAccounts
                 {
                     // On failure the user sees the error and is sent back, since the screen cannot
                     // choose its text without the person.
-                    await this.ShowError(CaptureId, person, ErrorType.Account_GetPersonFailed, "Shared", "GenericAPIError");
+                    await _logService.ShowError(this, CaptureId, person, ErrorType.Account_GetPersonFailed, "Shared", "GenericAPIError");
                     await BackCommand.ExecuteAsync();
                 }
             }

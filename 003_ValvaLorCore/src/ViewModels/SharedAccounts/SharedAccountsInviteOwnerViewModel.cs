@@ -148,7 +148,7 @@ namespace ValvaLor.Core.ViewModels.SharedAccounts
                     }
                     else
                     {
-                        await this.ShowError(string.Empty, invitationResponse, ErrorType.Account_CreateInvitation, "Shared", "GenericAPIError", null, false);
+                        await _logService.ShowError(this, string.Empty, invitationResponse, ErrorType.Account_CreateInvitation, "Shared", "GenericAPIError", null, false);
                     }
                 }
             }

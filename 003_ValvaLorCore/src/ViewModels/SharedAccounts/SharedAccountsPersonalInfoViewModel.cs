@@ -37,7 +37,7 @@ namespace ValvaLor.Core.ViewModels.SharedAccounts
             SharedAccountPersonProfile personProfile = await _accountModel.GetCurrent();
             if (personProfile == null)
             {
-               await this.ShowError(string.Empty);
+               await _logService.ShowError(this, string.Empty);
             }
             else
             {

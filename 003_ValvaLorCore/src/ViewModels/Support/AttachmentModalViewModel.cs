@@ -103,13 +103,13 @@ namespace ValvaLor.Core.ViewModels.Support
                         // not stay on screen when the error dialog appears.
                         _userDialogs.HideLoading();
                         if (response.StatusCode != System.Net.HttpStatusCode.OK)
-                            await ErrorHandler.ShowError(this, CaptureId, response, ErrorType.AttachmentModal_DownloadAttachmentById, "Shared", "GenericAPIError");
+                            await _logService.ShowError(this, CaptureId, response, ErrorType.AttachmentModal_DownloadAttachmentById, "Shared", "GenericAPIError");
                         else
                             uri = _fileStorage.WriteAsBytes(data.Attachment.FileName.Replace(" ", "_"), Convert.FromBase64String(response.Data), new StorageOptions() { DirectoryType = DirectoryType.Temporary });
                     }
                     else
                     {
-                        await ErrorHandler.ShowError(this, CaptureId, string.Empty, ErrorType.SMC_FileAttachmentError, "Shared", "GenericAPIError");
+                        await _logService.ShowError(this, CaptureId, string.Empty, ErrorType.SMC_FileAttachmentError, "Shared", "GenericAPIError");
                     }
                     await NavigationService.Navigate<PDFViewModel, PDFFileView>(new PDFFileView()
                     {
@@ -151,7 +151,7 @@ namespace ValvaLor.Core.ViewModels.Support
                             if (ms.Length > 10485760)
                             {
                                 await Task.Delay(1000);
-                                await ErrorHandler.ShowError(this, CaptureId, null, ErrorType.SMC_AttachmentTooLargeModal, "Shared", "FileSizeTooLarge");
+                                await _logService.ShowError(this, CaptureId, null, ErrorType.SMC_AttachmentTooLargeModal, "Shared", "FileSizeTooLarge");
                                 // A file over the limit is never added, and the list and title
                                 // stay as they were.
                                 return;

@@ -290,7 +290,7 @@ namespace ValvaLor.Core.ViewModels.Support
 
                 if (lastResponse != null)
                 {
-                    await this.ShowError(CaptureId, lastResponse, ErrorType.SMC_AttachmentUploadsCommentList, "Shared", "GenericAPIError", null, false);
+                    await _logService.ShowError(this, CaptureId, lastResponse, ErrorType.SMC_AttachmentUploadsCommentList, "Shared", "GenericAPIError", null, false);
 
                     // The thread is still sent after an upload error, so loading is shown again
                     // for that step.
@@ -311,7 +311,7 @@ namespace ValvaLor.Core.ViewModels.Support
                 // sent again.
                 if (response?.StatusCode != HttpStatusCode.OK)
                 {
-                    await this.ShowError(CaptureId, response, ErrorType.SMC_CreateThread, "Shared", "GenericAPIError", null, false);
+                    await _logService.ShowError(this, CaptureId, response, ErrorType.SMC_CreateThread, "Shared", "GenericAPIError", null, false);
                 }
                 else
                 {
@@ -325,7 +325,7 @@ namespace ValvaLor.Core.ViewModels.Support
 
                     if (incident?.StatusCode != HttpStatusCode.OK)
                     {
-                        await this.ShowError(CaptureId, response, ErrorType.SMC_GetIncident, "Shared", "GenericAPIError", null, false);
+                        await _logService.ShowError(this, CaptureId, response, ErrorType.SMC_GetIncident, "Shared", "GenericAPIError", null, false);
                         await NavigationService.Close();
                     }
                     else

@@ -90,7 +90,7 @@ namespace ValvaLor.Core.ViewModels.Support
                 var categoriesResponse = await _rightNowModel.GetCategories();
                 if (categoriesResponse.IsError)
                 {
-                    await cks.ShowError(this, CaptureId, categoriesResponse, ErrorType.SMC_SubjectCategories, "Shared", "GenericAPIError");
+                    await _logService.ShowError(this, CaptureId, categoriesResponse, ErrorType.SMC_SubjectCategories, "Shared", "GenericAPIError");
                 }
                 else
                 {
@@ -395,7 +395,7 @@ namespace ValvaLor.Core.ViewModels.Support
                 // LookupName.
                 await NavigationService.Navigate<ComposeMessageSuccessViewModel, string>(incident.LookupName);
             }
-            else await cks.ShowError(this, CaptureId, incident, ErrorType.SMC_CreateIncident, "Shared", "GenericAPIError");
+            else await _logService.ShowError(this, CaptureId, incident, ErrorType.SMC_CreateIncident, "Shared", "GenericAPIError");
         }));
 
         private string AppendRelevantAccountInfoToSubject(string subject)
@@ -430,7 +430,7 @@ namespace ValvaLor.Core.ViewModels.Support
                     if (ms.Length > 10485760) // 10 MB
                     {
                         await Task.Delay(1000);
-                        await cks.ShowError(this, CaptureId, null, ErrorType.SMC_AttachmentTooLargeModal, "Shared", "FileSizeTooLarge");
+                        await _logService.ShowError(this, CaptureId, null, ErrorType.SMC_AttachmentTooLargeModal, "Shared", "FileSizeTooLarge");
                         // Returning here skips both adding the file and UpdateFileDetails, so an
                         // oversized file leaves the list unchanged.
                         return;

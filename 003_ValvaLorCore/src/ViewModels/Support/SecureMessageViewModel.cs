@@ -94,14 +94,14 @@ namespace ValvaLor.Core.ViewModels.Support
                     }
                     else
                     {
-                        await this.ShowError(CaptureId, response, ErrorType.SMC_GetIncidents, "Shared", "GenericAPIError", null, false);
+                        await _logService.ShowError(this, CaptureId, response, ErrorType.SMC_GetIncidents, "Shared", "GenericAPIError", null, false);
                     }
                 }
                 else
                 {
                     if (contact.StatusCode != HttpStatusCode.NotFound)
                     {
-                        await this.ShowError(CaptureId, contact, ErrorType.SMC_RightNowIdError, "Shared", "GenericAPIError", null, false);
+                        await _logService.ShowError(this, CaptureId, contact, ErrorType.SMC_RightNowIdError, "Shared", "GenericAPIError", null, false);
                     }
                 }
             }

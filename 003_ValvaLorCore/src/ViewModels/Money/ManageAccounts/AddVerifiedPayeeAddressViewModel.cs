@@ -183,7 +183,7 @@ namespace ValvaLor.Core.ViewModels.Money.ManageAccounts
                     // not equal to OK.
                     if (addPayeeResult?.StatusCode != System.Net.HttpStatusCode.OK)
                     {
-                        await ErrorHandler.ShowError(this, CaptureId, addPayeeResult, ErrorType.AddVerifiedPayeeAddress_AddPayee);
+                        await _logService.ShowError(this, CaptureId, addPayeeResult, ErrorType.AddVerifiedPayeeAddress_AddPayee);
                     }
                     else if (addPayeeResult?.PayeeId is { })
                     {
@@ -193,7 +193,7 @@ namespace ValvaLor.Core.ViewModels.Money.ManageAccounts
                         var result = await _accountService.GetPayee(payeeId);
                         if (result?.StatusCode != System.Net.HttpStatusCode.OK)
                         {
-                            await ErrorHandler.ShowError(this, CaptureId, result, ErrorType.AddVerifiedPayeeAddress_NewPayee);
+                            await _logService.ShowError(this, CaptureId, result, ErrorType.AddVerifiedPayeeAddress_NewPayee);
                         }
                         else
                         {
@@ -213,7 +213,7 @@ namespace ValvaLor.Core.ViewModels.Money.ManageAccounts
                     {
                         // Reached on a successful status with no payee id, so there is nothing to
                         // fetch.
-                        await ErrorHandler.ShowError(this, CaptureId, string.Empty, ErrorType.AddVerifiedPayeeAddress_AddPayeeNull);
+                        await _logService.ShowError(this, CaptureId, string.Empty, ErrorType.AddVerifiedPayeeAddress_AddPayeeNull);
                     }
                 }));
             }

@@ -169,7 +169,7 @@ namespace ValvaLor.Core.ViewModels.Money.ManageAccounts
             // A null response means the call produced nothing at all, so only the generic error
             // can be shown.
             if (payeeResponse == null)
-                await ErrorHandler.ShowError(this, CaptureId, payeeResponse, ErrorType.AddVerifiedPayee_AddPayee, "Shared", "GenericAPIError");
+                await _logService.ShowError(this, CaptureId, payeeResponse, ErrorType.AddVerifiedPayee_AddPayee, "Shared", "GenericAPIError");
             else if (payeeResponse.StatusCode == HttpStatusCode.OK)
             {
                 // Drops the entry form from the back stack so going back from the confirmation
@@ -197,10 +197,10 @@ namespace ValvaLor.Core.ViewModels.Money.ManageAccounts
                 // Counted before the error is shown, so the next 52037 for this merchant takes the
                 // address route.
                 _accountNumberAttempt = _accountNumberAttempt + 1;
-                await ErrorHandler.ShowError(this, CaptureId, payeeResponse, ErrorType.AddVerifiedPayee_BadRequest, "Shared", "GenericAPIError");
+                await _logService.ShowError(this, CaptureId, payeeResponse, ErrorType.AddVerifiedPayee_BadRequest, "Shared", "GenericAPIError");
             }
             else
-                await ErrorHandler.ShowError(this, CaptureId, payeeResponse, ErrorType.AddVerifiedPayee_UnknownRequest, "Shared", "GenericAPIError");
+                await _logService.ShowError(this, CaptureId, payeeResponse, ErrorType.AddVerifiedPayee_UnknownRequest, "Shared", "GenericAPIError");
         }));
 
         public IMvxAsyncCommand CancelCommand => _cancelCommand ?? (_cancelCommand = new MvxAsyncCommand(async () =>

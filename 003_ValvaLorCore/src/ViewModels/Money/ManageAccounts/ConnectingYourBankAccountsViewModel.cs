@@ -44,7 +44,7 @@ namespace ValvaLor.Core.ViewModels.Money.ManageAccounts
             // retries, roughly a minute of waiting plus request time.
             if (callCount >= 12)
             {
-                ErrorHandler.LogError(this, $"{CaptureId}.timeout", ErrorType.AccountSettings_NoAccountLoad);
+                _logService.LogError(this, $"{CaptureId}.timeout", ErrorType.AccountSettings_NoAccountLoad);
                 await NavigationService.Navigate<AccountLinkingTimeoutViewModel>();
                 return;
             }
@@ -62,12 +62,12 @@ namespace ValvaLor.Core.ViewModels.Money.ManageAccounts
             }
             else if (int.Parse(result?.Status) == 3)
             {
-                ErrorHandler.LogError(this, CaptureId, ErrorType.AccountSettings_NoAccountLoad);
+                _logService.LogError(this, CaptureId, ErrorType.AccountSettings_NoAccountLoad);
                 await NavigationService.Navigate<VerifyAccountFailedViewModel>();
             }
             else if (int.Parse(result?.Status) == 4)
             {
-                ErrorHandler.LogError(this, $"{CaptureId}.cancel", ErrorType.AccountSettings_NoAccountLoad);
+                _logService.LogError(this, $"{CaptureId}.cancel", ErrorType.AccountSettings_NoAccountLoad);
                 await NavigationService.Navigate<ManagePaymentsViewModel, ManagePaymentsTab>(ManagePaymentsTab.ExternalAccounts);
             }
         }

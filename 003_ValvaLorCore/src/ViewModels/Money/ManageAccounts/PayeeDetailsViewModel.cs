@@ -301,7 +301,7 @@ namespace ValvaLor.Core.ViewModels.Money.ManageAccounts
                     AddPayeeResponse savePayeeResponse = await _accountService.AddPayee(_payee);
                     if (savePayeeResponse?.StatusCode != HttpStatusCode.OK)
                     {
-                        await this.ShowError(CaptureId, savePayeeResponse, ErrorType.PayeeDetails_AddPayee, "Shared", "GenericAPIError");
+                        await _logService.ShowError(this, CaptureId, savePayeeResponse, ErrorType.PayeeDetails_AddPayee, "Shared", "GenericAPIError");
                         
                         // For response code 19999 the ZIP entry and every model field are blanked
                         // after the error is shown. Other failures leave the form as it is.
@@ -320,7 +320,7 @@ namespace ValvaLor.Core.ViewModels.Money.ManageAccounts
                     GetPayeeResponse newPayeeResponse = await _accountService.GetPayee(savePayeeResponse.PayeeId.Value);
                     if (newPayeeResponse?.StatusCode != HttpStatusCode.OK)
                     {
-                        await this.ShowError(CaptureId, newPayeeResponse, ErrorType.PayeeDetails_GetPayee, "Shared", "GenericAPIError");
+                        await _logService.ShowError(this, CaptureId, newPayeeResponse, ErrorType.PayeeDetails_GetPayee, "Shared", "GenericAPIError");
                         return;
                     }
 
@@ -438,7 +438,7 @@ namespace ValvaLor.Core.ViewModels.Money.ManageAccounts
                     ResponseBase updateResponse = await _accountService.UpdatePayee(_payee);
                     if (updateResponse?.StatusCode != HttpStatusCode.OK)
                     {
-                        await this.ShowError(CaptureId, updateResponse, ErrorType.PayeeDetails_UpdatePayee, "Shared", "GenericAPIError");
+                        await _logService.ShowError(this, CaptureId, updateResponse, ErrorType.PayeeDetails_UpdatePayee, "Shared", "GenericAPIError");
                         if(updateResponse?.Code == 19999)
                         {
                             Zip.Value = string.Empty;

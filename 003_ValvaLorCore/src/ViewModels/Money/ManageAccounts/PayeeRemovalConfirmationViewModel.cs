@@ -42,7 +42,7 @@ namespace ValvaLor.Core.ViewModels.Money.ManageAccounts
                     // error rather than a success.
                     if (response?.StatusCode != HttpStatusCode.OK)
                     {
-                        await cks.ShowError(this, CaptureId, response, ErrorType.PayeeDetails_DeletePayee, "Shared", "GenericAPIError");
+                        await _logService.ShowError(this, CaptureId, response, ErrorType.PayeeDetails_DeletePayee, "Shared", "GenericAPIError");
                         await NavigationService.Close();
                         return;
                     }

@@ -106,7 +106,7 @@ namespace ValvaLor.Core.ViewModels.Money.ManageAccounts
                     }
                     else
                     {
-                        await cks.ShowError(this, CaptureId, payees, ErrorType.PayeeTab_GetPayees, "Shared", "GenericAPIError");
+                        await _logService.ShowError(this, CaptureId, payees, ErrorType.PayeeTab_GetPayees, "Shared", "GenericAPIError");
                         // On failure the list is emptied so an earlier result is not shown as
                         // current.
                         Payees = new List<Payee>();

@@ -44,7 +44,7 @@ namespace ValvaLor.Core.ViewModels.Money.ManageAccounts
 
             if (response.StatusCode != HttpStatusCode.OK)
             {
-                await cks.ShowError(this, CaptureId, response, ErrorType.RemoveExternalAccount_CloseExternalAccount, "Shared", "GenericAPIError");
+                await _logService.ShowError(this, CaptureId, response, ErrorType.RemoveExternalAccount_CloseExternalAccount, "Shared", "GenericAPIError");
                 return;
             }
 

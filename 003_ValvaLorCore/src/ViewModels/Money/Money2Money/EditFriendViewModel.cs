@@ -84,7 +84,7 @@ namespace ValvaLor.Core.ViewModels.Money.Money2Money
                     // screen stays open.
                     if (response.StatusCode != HttpStatusCode.OK)
                     {
-                        await cks.ShowError(this, CaptureId, response, ErrorType.ManageFriends_UpdateFriendFailed, "Shared", "GenericAPIError");
+                        await _logService.ShowError(this, CaptureId, response, ErrorType.ManageFriends_UpdateFriendFailed, "Shared", "GenericAPIError");
                         return;
                     }
 

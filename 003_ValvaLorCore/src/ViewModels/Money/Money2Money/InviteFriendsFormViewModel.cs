@@ -128,7 +128,7 @@ namespace ValvaLor.Core.ViewModels.Money.Money2Money
                         await NavigationService.Navigate<FriendRequestStatusViewModel, (FriendRequest, MoneyMessageCode)>((friendRequest, (MoneyMessageCode)response.Code));
                     }
                     else
-                        await cks.ShowError(this, CaptureId, response, ErrorType.InviteFriend_FriendRequestFailed, "Shared", "GenericAPIError");
+                        await _logService.ShowError(this, CaptureId, response, ErrorType.InviteFriend_FriendRequestFailed, "Shared", "GenericAPIError");
                 });
 
                 return _sendInvitationCommand;

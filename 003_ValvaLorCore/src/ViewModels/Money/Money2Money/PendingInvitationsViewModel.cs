@@ -65,7 +65,7 @@ namespace ValvaLor.Core.ViewModels.Money.Money2Money
                         var response = await _moneyModel.AcceptRequest(friendRequest.FriendRequestId);
                         if (response.StatusCode != HttpStatusCode.OK)
                         {
-                            await cks.ShowError(this, CaptureId, response,
+                            await _logService.ShowError(this, CaptureId, response,
                                 ErrorType.ManageFriends_ConfirmFriendRequestFailed, genericErrorResourceGroup:"Shared", genericErrorResourceKey:"GenericAPIError");
                             return;
                         }

@@ -166,7 +166,7 @@ namespace ValvaLor.Core.ViewModels.Money.Money2Money
                         }
                         else
                         {
-                            await cks.ShowError(this, CaptureId, response?.Message,
+                            await _logService.ShowError(this, CaptureId, response?.Message,
                                 ErrorType.AccountDetails_FailedRefresh,
                                 genericErrorResourceGroup: "Shared",
                                 genericErrorResourceKey: "GenericAPIError");

@@ -110,7 +110,7 @@ namespace ValvaLor.Core.ViewModels.Perks.Modal
                             // error rather than a success.
                             if(verifyResponse.Code == 22009)
                             {
-                                await this.ShowError(CaptureId, verifyResponse, ErrorType.SecurityVerifyCode_VerifyOtp, "Shared", "GenericAPIError", null, false);
+                                await _logService.ShowError(this, CaptureId, verifyResponse, ErrorType.SecurityVerifyCode_VerifyOtp, "Shared", "GenericAPIError", null, false);
                             }
                             else
                             {
@@ -129,7 +129,7 @@ namespace ValvaLor.Core.ViewModels.Perks.Modal
                                 else
                                 {
 
-                                    await this.ShowError(CaptureId, registerResponse, ErrorType.PerkRegistration_SetQualifier, "Shared", "GenericAPIError", null, false);
+                                    await _logService.ShowError(this, CaptureId, registerResponse, ErrorType.PerkRegistration_SetQualifier, "Shared", "GenericAPIError", null, false);
                                 }
                             }
                             // Every OK verify response returns here, so the generic error below is
@@ -143,7 +143,7 @@ namespace ValvaLor.Core.ViewModels.Perks.Modal
                         // visible.
                         _userDialogs.HideLoading();
                     }
-                    await this.ShowError(CaptureId, verifyResponse, ErrorType.Login_SendOtpCode, "SprintVerifyCodeViewModel", "FailedConfirmOtpGenericMessage", null, false);
+                    await _logService.ShowError(this, CaptureId, verifyResponse, ErrorType.Login_SendOtpCode, "SprintVerifyCodeViewModel", "FailedConfirmOtpGenericMessage", null, false);
                 }));
             }
         }

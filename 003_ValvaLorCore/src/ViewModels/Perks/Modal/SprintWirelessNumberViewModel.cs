@@ -153,7 +153,7 @@ namespace ValvaLor.Core.ViewModels.Perks.Modal
             }
             else
             {
-                await this.ShowError(CaptureId, sendResponse, ErrorType.SecurityVerifyCode_VerifyOtp, "Shared", "GenericAPIError", null, false);
+                await _logService.ShowError(this, CaptureId, sendResponse, ErrorType.SecurityVerifyCode_VerifyOtp, "Shared", "GenericAPIError", null, false);
             }
             return false;
         }
