@@ -133,7 +133,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
 
         public AddDepositorViewModel(
             IClickSwitchModel clickSwitchModel, 
-            IDialogs userDialogs) : base(logProvider: null, false)
+            IDialogs userDialogs) : base(null, false)
         {
             _clickSwitchModel = clickSwitchModel;
             _userDialogs = userDialogs;

@@ -10,7 +10,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
         /// </summary>
         protected override string CaptureId => string.Empty;
 
-        public AddressExplanationViewModel() : base(logProvider: null)
+        public AddressExplanationViewModel() : base()
         {
         }
     }

@@ -26,7 +26,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
 
         public DeleteInProgressSwitchViewModel(
             IClickSwitchModel clickSwitchModel, 
-            IDialogs userDialogs) : base(logProvider: null, false)
+            IDialogs userDialogs) : base(null, false)
         {
             _clickSwitchModel = clickSwitchModel;
             _userDialogs = userDialogs;
@@ -56,7 +56,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
                     }
                     // Closing happens after the loading dialog is disposed, so the spinner is gone
                     // before navigation.
-                    await NavigationService.Close(this, true);
+                    await NavigationService.Close(true);
                 }));
         }
 

@@ -22,7 +22,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
         public EarlyDirectDepositDisclosureViewModel(Config config,
                                                      IFileStorage fileStorage,
                                                      IDialogs userDialogs,
-                                                     IMvxLog logging) : base(logProvider: null)
+                                                     IMvxLog logging) : base()
         {
             _config = config;
             _fileStorage = fileStorage;

@@ -180,30 +180,30 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
         }
         
         public IMvxCommand FormFieldValidationCommand  =>  new MvxCommand(() => {
-                foreach(var field in DirectDeposit.RequiredFields) 
+                foreach(var @field in DirectDeposit.RequiredFields) 
                 {
-                    if(DirectDeposit.Depositor.Item.Values.Fields.ContainsKey(field.Key)) 
+                    if(DirectDeposit.Depositor.Item.Values.Fields.ContainsKey(@field.Key)) 
                     {
                         // Address fields get the composite dictionary built from the separate
                         // entries instead of a single text value.
-                        if(field.Type == "Address" || (field.Type == "composite" && field.Key.ToLower().Contains("address"))) 
+                        if(@field.Type == "Address" || (@field.Type == "composite" && @field.Key.ToLower().Contains("address"))) 
                         {
                             // Only keys already present in Values.Fields are written; required
                             // fields missing there are skipped.
-                            DirectDeposit.Depositor.Item.Values.Fields[field.Key] = AddressPropsToDictionary();
+                            DirectDeposit.Depositor.Item.Values.Fields[@field.Key] = AddressPropsToDictionary();
                         }
                         else 
                         {
-                            DirectDeposit.Depositor.Item.Values.Fields[field.Key] = field.Value;
+                            DirectDeposit.Depositor.Item.Values.Fields[@field.Key] = @field.Value;
                         }
-                        if(!String.IsNullOrEmpty(field.Regex)) 
+                        if(!String.IsNullOrEmpty(@field.Regex)) 
                         {
-                            var shouldShowError = FormFieldsList.Where(ff => field.Key == ff.Field.Key).FirstOrDefault();
+                            var shouldShowError = FormFieldsList.Where(ff => @field.Key == ff.Field.Key).FirstOrDefault();
                             if(shouldShowError != null)
                             {
                                 // Any match of the field's pattern marks the field as an error, so
                                 // the pattern is treated as describing invalid input.
-                                var validationCount = Regex.Matches(field.Value, field.Regex);
+                                var validationCount = Regex.Matches(@field.Value, @field.Regex);
                                 if(validationCount.Count > 0)
                                 {
                                     LogCommand("directDeposit.additionalInfo.validationError", null, FunctionalLoggingEventType.failed);
@@ -246,18 +246,18 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
                         {
                             // Local error flags are cleared first so only the fields the server
                             // rejected stay marked.
-                            foreach (var field in FormFieldsList)
+                            foreach (var @field in FormFieldsList)
                             {
-                                field.DoesContainError = false;
+                                @field.DoesContainError = false;
                             }
                             foreach (var errorField in DirectDeposit?.Depositor?.Item?.State?.Validation?.Fields)
                             {
-                                var field = FormFieldsList.Where(ff => ff.Field.Key == errorField.Key).FirstOrDefault();
+                                var @field = FormFieldsList.Where(ff => ff.Field.Key == errorField.Key).FirstOrDefault();
                                 // Rejected keys with no matching entry, such as the address field
                                 // removed from the list, are not shown.
-                                if (field != null)
+                                if (@field != null)
                                 {
-                                    field.DoesContainError = true;
+                                    @field.DoesContainError = true;
                                 }
                             }
                             // Disables continuing until the next validation pass raises the

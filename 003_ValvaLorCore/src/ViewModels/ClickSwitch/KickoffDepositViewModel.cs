@@ -242,27 +242,27 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
         /// </summary>
         public override IMvxAsyncCommand BackCommand => new MvxAsyncCommand(async () =>
            {
-               LogCommand("directDeposit.exit", commandType: FunctionalLoggingEventType.clicked);
+               LogCommand("directDeposit.exit", eventType: FunctionalLoggingEventType.clicked);
                await base.BackCommand.ExecuteAsync();
            });
 
         public IMvxAsyncCommand<DirectDeposit> ViewDetailsCommand =>
             new MvxAsyncCommand<DirectDeposit>(async deposit =>
            {
-               LogCommand("directDeposit.submittedSwitch.viewFormDetails", commandType: FunctionalLoggingEventType.clicked);
+               LogCommand("directDeposit.submittedSwitch.viewFormDetails", eventType: FunctionalLoggingEventType.clicked);
                await NavigationService
                        .Navigate<ViewDetailsSummaryViewModel, DirectDeposit>(deposit);
            });
 
         public IMvxAsyncCommand StartNewCommand => new MvxAsyncCommand(async () =>
            {
-               LogCommand("directDeposit.inAppSetup", commandType: FunctionalLoggingEventType.clicked);
+               LogCommand("directDeposit.inAppSetup", eventType: FunctionalLoggingEventType.clicked);
                await ClickSwitchMixin.StartNewDirectDepositNavigate(this, NavigationService, _dialogs, _clickSwitchModel, _logService, $"directDeposit.setupNew.continue");
            });
 
         public IMvxAsyncCommand OtherOptionsCommand => new MvxAsyncCommand(async () =>
          {
-             LogCommand("directDeposit.externalSetup", commandType: FunctionalLoggingEventType.clicked);
+             LogCommand("directDeposit.externalSetup", eventType: FunctionalLoggingEventType.clicked);
              await NavigationService
                      .Navigate<OtherSetupOptionsViewModel>();
          });
@@ -277,7 +277,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
         /// </summary>
         public IMvxCommand ExpandCollapseDirectDepositsCommand => new MvxCommand(() =>
         {
-            LogCommand("directDeposit.showAllSwitches", commandType: FunctionalLoggingEventType.clicked);
+            LogCommand("directDeposit.showAllSwitches", eventType: FunctionalLoggingEventType.clicked);
             IsDirectDepositsExpanded = !IsDirectDepositsExpanded;
 
             if (IsDirectDepositsExpanded)
@@ -293,14 +293,14 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
 
         public IMvxAsyncCommand HelpCommand => new MvxAsyncCommand(async () =>
          {
-             LogCommand("directDeposit.showHelp", commandType: FunctionalLoggingEventType.clicked);
+             LogCommand("directDeposit.showHelp", eventType: FunctionalLoggingEventType.clicked);
              await NavigationService
                      .Navigate<HelpfulTipsViewModel>();
          });
 
         public IMvxAsyncCommand ContinueSetupCommand => new MvxAsyncCommand(async () =>
         {
-            LogCommand("directDeposit.inProgressSwitch.continue", commandType: FunctionalLoggingEventType.clicked);
+            LogCommand("directDeposit.inProgressSwitch.continue", eventType: FunctionalLoggingEventType.clicked);
             await ClickSwitchMixin.NavigateToStep(this, NavigationService, _dialogs, MostRecentSwitch);
         });
 
@@ -309,7 +309,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
         /// </summary>
         public IMvxAsyncCommand CancelCommand => new MvxAsyncCommand(async () =>
         {
-            LogCommand("directDeposit.inProgressSwitch.delete", commandType: FunctionalLoggingEventType.clicked);
+            LogCommand("directDeposit.inProgressSwitch.delete", eventType: FunctionalLoggingEventType.clicked);
             if (MostRecentSwitch.DirectDepositSwitchId != null)
             {
                 var cancelStatus = await NavigationService.Navigate<DeleteInProgressSwitchViewModel, long, bool>(MostRecentSwitch.DirectDepositSwitchId.Value);

@@ -27,13 +27,13 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
 
         public override IMvxAsyncCommand BackCommand => new MvxAsyncCommand(async () =>
         {
-            LogCommand("directDeposit.enrView.exit", commandType: FunctionalLoggingEventType.clicked);
+            LogCommand("directDeposit.enrView.exit", eventType: FunctionalLoggingEventType.clicked);
             await base.BackCommand.ExecuteAsync();
         });
 
         public IMvxAsyncCommand ViewOtherCommand => new MvxAsyncCommand(async () =>
         {
-            LogCommand("directDeposit.enrView.otherSetupOptions", commandType: FunctionalLoggingEventType.clicked);
+            LogCommand("directDeposit.enrView.otherSetupOptions", eventType: FunctionalLoggingEventType.clicked);
             await NavigationService
                     .Navigate<OtherSetupOptionsViewModel>();
         });

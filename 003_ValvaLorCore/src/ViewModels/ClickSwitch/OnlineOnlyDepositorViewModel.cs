@@ -66,7 +66,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
         /// </summary>
         public IMvxCommand ToWebsiteCommand => _toWebsiteCommand ?? (_toWebsiteCommand = new MvxCommand(() =>
         {
-            LogCommand("directDeposit.incompatibleSetup.website", commandType: FunctionalLoggingEventType.clicked);
+            LogCommand("directDeposit.incompatibleSetup.website", eventType: FunctionalLoggingEventType.clicked);
             if (ValidateAndSetURL(DepositorWebsiteUrl).Item1)
             {
                 // The URL is checked a second time only to get the adjusted string with its added
@@ -102,14 +102,14 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
         /// </summary>
         public IMvxCommand ReturnToDDCommand => new MvxCommand(async () =>
         {
-            LogCommand("directDeposit.incompatibleSetup.returnToDD", commandType: FunctionalLoggingEventType.clicked);
+            LogCommand("directDeposit.incompatibleSetup.returnToDD", eventType: FunctionalLoggingEventType.clicked);
             var deposits = await ClickSwitchMixin.GetManageableDirectDeposits(this, _logService, _clickSwitchModel, "directDeposit.onlineOnlyDeposit.returnToDirectDeposit");
             await NavigationService.BackNavigate<KickoffDepositViewModel>();
         });
 
         public IMvxAsyncCommand ViewOtherOptionsCommand => new MvxAsyncCommand(async () =>
         {
-            LogCommand("directDeposit.incompatibleSetup.viewSetupOptions", commandType: FunctionalLoggingEventType.clicked);
+            LogCommand("directDeposit.incompatibleSetup.viewSetupOptions", eventType: FunctionalLoggingEventType.clicked);
             await NavigationService
                     .Navigate<OtherSetupOptionsViewModel>();
         });
