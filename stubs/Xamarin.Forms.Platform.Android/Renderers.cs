@@ -3,6 +3,7 @@
 // its native control and the element's property changes, as in Forms.
 using System;
 using System.ComponentModel;
+using System.Linq;
 using Android.Content;
 using Xamarin.Forms.Internals;
 using AView = Android.Views.View;
@@ -171,5 +172,35 @@ namespace Xamarin.Forms.Platform.Android.AppCompat
     public class TabbedPageRenderer : VisualElementRenderer<TabbedPage>
     {
         public TabbedPageRenderer(Context context) : base(context) { }
+    }
+}
+
+namespace Xamarin.Forms.Platform.Android
+{
+    public static class FontExtensions
+    {
+        public static global::Android.Graphics.Typeface ToTypeface(this Font self) => global::Android.Graphics.Typeface.Create(self.FontFamily,
+            (self.FontAttributes.HasFlag(FontAttributes.Bold) ? global::Android.Graphics.TypefaceStyle.Bold : 0) | (self.FontAttributes.HasFlag(FontAttributes.Italic) ? global::Android.Graphics.TypefaceStyle.Italic : 0));
+
+        // The text size in sp: a named size as the platform's, else the size given.
+        public static float ToScaledPixel(this Font self) => self.IsDefault ? 14f
+            : self.UseNamedSize ? (float)Device.GetNamedSize(self.NamedSize, typeof(Label), false) : (float)self.FontSize;
+    }
+
+    public static class FormattedStringExtensions
+    {
+        // The text of all the spans (the headless screen draws no styling).
+        public static global::Android.Text.SpannableString ToAttributed(this FormattedString formattedString, Font defaultFont, Color defaultForegroundColor, global::Android.Widget.TextView textView) =>
+            formattedString == null ? null : new global::Android.Text.SpannableString(string.Concat(formattedString.Spans.Select(s => s.Text)));
+    }
+
+    public static class ResourceManager
+    {
+        // The drawable the app ships under that file name (without extension, lower case), or null.
+        public static global::Android.Graphics.Drawables.Drawable GetDrawable(this Context context, string name)
+        {
+            var id = context.Resources.GetIdentifier(System.IO.Path.GetFileNameWithoutExtension(name).ToLowerInvariant(), "drawable", context.PackageName);
+            return id == 0 ? null : context.GetDrawable(id);
+        }
     }
 }

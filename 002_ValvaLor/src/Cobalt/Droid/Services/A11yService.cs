@@ -45,7 +45,7 @@ namespace ValvaLor.Cobalt.Droid.Services
             {
                 base.OnInitializeAccessibilityNodeInfo(host, info);
 
-                if (_controlType != ControlType.None)
+                if (_controlType != ControlType.Default)
                     SetControlType(info, _controlType);
 
                 // This changes the View's own Clickable state, not just what the accessibility
@@ -71,7 +71,7 @@ namespace ValvaLor.Cobalt.Droid.Services
                         info.ClassName = "android.widget.Button";
                         info.Clickable = true;
                         break;
-                    case ControlType.Label:
+                    case ControlType.SnapSlider:
                         // Removing these actions stops screen readers offering selection,
                         // scrolling or step-by-step reading on a plain label.
                         info.RemoveAction(AccessibilityNodeInfo.AccessibilityAction.ActionSetProgress);

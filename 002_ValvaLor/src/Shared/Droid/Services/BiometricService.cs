@@ -128,8 +128,8 @@ namespace ValvaLor.Shared.Droid.Services
                 // NotEnrolled and PermissionDenied still report Fingerprint, so callers can show
                 // the option even when it is not usable yet.
                 case BiometricAvailability.Available:
-                case BiometricAvailability.NotEnrolled:
-                case BiometricAvailability.PermissionDenied:
+                case BiometricAvailability.NoFingerprint:
+                case BiometricAvailability.NoPermission:
                     return AuthenticationType.Fingerprint;
                 default:
                     return AuthenticationType.None;
@@ -150,22 +150,22 @@ namespace ValvaLor.Shared.Droid.Services
             if (VERSION.SdkInt >= BuildVersionCodes.P)
             {
                 if (c.CheckCallingOrSelfPermission(Android.Manifest.Permission.UseBiometric) != Permission.Granted)
-                    return Task.FromResult(BiometricAvailability.PermissionDenied);
+                    return Task.FromResult(BiometricAvailability.NoPermission);
             }
             else
             {
                 if (c.CheckCallingOrSelfPermission(Android.Manifest.Permission.UseFingerprint) != Permission.Granted)
-                    return Task.FromResult(BiometricAvailability.PermissionDenied);
+                    return Task.FromResult(BiometricAvailability.NoPermission);
             }
 
             // Unavailable hardware and any unmapped code both map to Appeared.
             return _manager.CanAuthenticate() switch
             {
-                BiometricManager.BiometricErrorHwUnavailable => Task.FromResult(BiometricAvailability.Appeared),
-                BiometricManager.BiometricErrorNoneEnrolled => Task.FromResult(BiometricAvailability.NotEnrolled),
+                BiometricManager.BiometricErrorHwUnavailable => Task.FromResult(BiometricAvailability.Unknown),
+                BiometricManager.BiometricErrorNoneEnrolled => Task.FromResult(BiometricAvailability.NoFingerprint),
                 BiometricManager.BiometricErrorNoHardware => Task.FromResult(BiometricAvailability.NoSensor),
                 BiometricManager.BiometricSuccess => Task.FromResult(BiometricAvailability.Available),
-                _=>Task.FromResult(BiometricAvailability.Appeared)
+                _=>Task.FromResult(BiometricAvailability.Unknown)
             };
         }
 

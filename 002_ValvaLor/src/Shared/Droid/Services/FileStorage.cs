@@ -23,19 +23,19 @@ namespace ValvaLor.Shared.Droid.Services
         }
 
         /// <summary>
-        /// Absolute and Public share the documents folder, Private uses the app cache, and Resource
+        /// ApplicationData and UserData share the documents folder, Temporary uses the app cache, and AssetResource
         /// has no path because it reads from the asset store.
         /// </summary>
         public string GetLocalPath(DirectoryType type)
         {
             switch (type)
             {
-                case DirectoryType.Absolute:
-                case DirectoryType.Public:
+                case DirectoryType.ApplicationData:
+                case DirectoryType.UserData:
                     return GetFolderPath(SpecialFolder.MyDocuments);
-                case DirectoryType.Private:
+                case DirectoryType.Temporary:
                     return _context.CacheDir.Path;
-                case DirectoryType.Resource:
+                case DirectoryType.AssetResource:
                     return string.Empty;
                 default:
                     throw new ArgumentException("DirectoryType option provided is not supported");
@@ -61,9 +61,9 @@ namespace ValvaLor.Shared.Droid.Services
             {
                 var filePath = GenerateFullPath(filename, options);
 
-                // Resource files are opened by their bare filename from the app assets, and the
+                // AssetResource files are opened by their bare filename from the app assets, and the
                 // computed path is ignored.
-                if (options.DirectoryType == DirectoryType.Resource)
+                if (options.DirectoryType == DirectoryType.AssetResource)
                 {
                     var assets = _context.Assets;
 
@@ -172,18 +172,18 @@ namespace ValvaLor.Shared.Droid.Services
 
             switch (options.DirectoryType)
             {
-                case DirectoryType.Absolute:
+                case DirectoryType.ApplicationData:
                     filePath = filename;
                     break;
-                case DirectoryType.Public:
-                    // Only the Public case adds FolderName to the path; Private ignores it even
+                case DirectoryType.UserData:
+                    // Only the UserData case adds FolderName to the path; Temporary ignores it even
                     // though WriteAsBytes creates that folder.
                     filePath = Path.Combine(GetLocalPath(options.DirectoryType), !string.IsNullOrEmpty(options.FolderName) ? options.FolderName : "", filename);
                     break;
-                case DirectoryType.Private:
+                case DirectoryType.Temporary:
                     filePath = Path.Combine(GetLocalPath(options.DirectoryType), filename);
                     break;
-                case DirectoryType.Resource:
+                case DirectoryType.AssetResource:
                     filePath = string.Empty;
                     break;
                 default:

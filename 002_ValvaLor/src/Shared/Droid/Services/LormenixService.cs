@@ -51,10 +51,10 @@ namespace ValvaLor.Shared.Droid.Services
             _tcs = new TaskCompletionSource<ICaptureImageResult>();
             if (_activity is null)
             {
-                _logService.LogCommand(this, CaptureId, "Front of check Current Activity is null", FunctionalLoggingEventType.Error, "Completed");
+                _logService.LogCommand(this, CaptureId, "Front of check Current Activity is null", FunctionalLoggingEventType.failed, "Completed");
                 var captureImageResult = new CaptureImageResult
                 {
-                    Status = CaptureImageStatus.Err
+                    Status = CaptureImageStatus.Error
                 };
                 _tcs.SetResult(captureImageResult);
             }
@@ -72,10 +72,10 @@ namespace ValvaLor.Shared.Droid.Services
                     || e is ArgumentNullException
                     || e is JSONException)
                 {
-                    _logService.LogCommand(this, CaptureId, "Front of check exception: " + e.Message, FunctionalLoggingEventType.Error, "Completed");
+                    _logService.LogCommand(this, CaptureId, "Front of check exception: " + e.Message, FunctionalLoggingEventType.failed, "Completed");
                     var captureImageResult = new CaptureImageResult
                     {
-                        Status = CaptureImageStatus.Err
+                        Status = CaptureImageStatus.Error
                     };
                     _tcs.SetResult(captureImageResult);
                 }
@@ -89,10 +89,10 @@ namespace ValvaLor.Shared.Droid.Services
             _tcs = new TaskCompletionSource<ICaptureImageResult>();
             if (_activity is null)
             {
-                _logService.LogCommand(this, CaptureId, "Back of check Current Activity is null", FunctionalLoggingEventType.Error, "Completed");
+                _logService.LogCommand(this, CaptureId, "Back of check Current Activity is null", FunctionalLoggingEventType.failed, "Completed");
                 var captureImageResult = new CaptureImageResult
                 {
-                    Status = CaptureImageStatus.Err
+                    Status = CaptureImageStatus.Error
                 };
                 _tcs.SetResult(captureImageResult);
             }
@@ -108,10 +108,10 @@ namespace ValvaLor.Shared.Droid.Services
                     || e is ArgumentNullException
                     || e is JSONException)
                 {
-                    _logService.LogCommand(this, CaptureId, "Back of check exception: " + e.Message, FunctionalLoggingEventType.Error, "Completed");
+                    _logService.LogCommand(this, CaptureId, "Back of check exception: " + e.Message, FunctionalLoggingEventType.failed, "Completed");
                     var captureImageResult = new CaptureImageResult
                     {
-                        Status = CaptureImageStatus.Err
+                        Status = CaptureImageStatus.Error
                     };
                     _tcs.SetResult(captureImageResult);
                 }
@@ -139,7 +139,7 @@ namespace ValvaLor.Shared.Droid.Services
             }
             catch (JSONException e)
             {
-                _logService.LogCommand(this, CaptureId, "Failed to create JSON Params " + e.Message, FunctionalLoggingEventType.Error, "Completed");
+                _logService.LogCommand(this, CaptureId, "Failed to create JSON Params " + e.Message, FunctionalLoggingEventType.failed, "Completed");
                 throw e;
             }
 
@@ -178,7 +178,7 @@ namespace ValvaLor.Shared.Droid.Services
                                     // Only the string "1" counts as auto capture, and any other
                                     // string is logged as manual.
                                     string captureMode = (string) objActionTaken == "1" ? "auto" : "manual";
-                                    _logService.LogCommand(this, CaptureId, "rdc.capture." + captureMode, FunctionalLoggingEventType.Click, "Completed");
+                                    _logService.LogCommand(this, CaptureId, "rdc.capture." + captureMode, FunctionalLoggingEventType.clicked, "Completed");
                                 }
 
                             }
@@ -196,7 +196,7 @@ namespace ValvaLor.Shared.Droid.Services
                             // Spaces are replaced so that each hint makes one token, for example
                             // "Hold Steady" is logged as rdc.capture.hint.Hold_Steady.
                             var formattedHint = hint.Replace(" ", "_");
-                            _logService.LogCommand(this, CaptureId, "rdc.capture.hint." + formattedHint, FunctionalLoggingEventType.Click, "Completed");
+                            _logService.LogCommand(this, CaptureId, "rdc.capture.hint." + formattedHint, FunctionalLoggingEventType.clicked, "Completed");
                         }
                     }
                 }
@@ -213,14 +213,14 @@ namespace ValvaLor.Shared.Droid.Services
                     // image.
                     var misnapCapture = data.GetByteArrayExtra("com.brivomex.misnap.PICTURE");
                     result.Image = misnapCapture;
-                    result.Status = CaptureImageStatus.Ok;
+                    result.Status = CaptureImageStatus.Success;
                 }
                 catch (Exception e) when (
                     e is NullReferenceException
                     || e is NullPointerException
                     || e is ArgumentNullException)
                 {
-                    result.Status = CaptureImageStatus.Err;
+                    result.Status = CaptureImageStatus.Error;
                 }
 
                 // A non-Ok result or null data leaves _tcs unset, so the caller's task stays
@@ -234,7 +234,7 @@ namespace ValvaLor.Shared.Droid.Services
         {
             var captureImageResult = new CaptureImageResult
             {
-                Status = CaptureImageStatus.Cancel,
+                Status = CaptureImageStatus.Cancelled,
             };
             // Clearing _tcs afterwards makes a repeated cancel do nothing instead of throwing.
             _tcs?.SetResult(captureImageResult);

@@ -269,7 +269,7 @@ namespace ValvaLor.Shared.Droid.Services
             // inherited resources from the main page.
             page.Parent = Xamarin.Forms.Application.Current.MainPage;
             IVisualElementRenderer renderer = new PopupPageRenderer(_context);
-            Platform.SetRenderer(page, renderer);
+            Xamarin.Forms.Platform.Android.Platform.SetRenderer(page, renderer);
             renderer.SetElement(page);
             decorView.AddView(renderer.View);
             return PostAsync(renderer.View);
