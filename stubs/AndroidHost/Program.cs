@@ -36,6 +36,7 @@ namespace AndroidHost
             Activity.RequestPosted += _ => ui.Post(__ => launcher.ProcessRequests(), null);
             string problem = null;
             ui.Run(() => problem = launcher.Start());
+            if (problem == null && launcher.Top == null) problem = "The app stopped while starting.";
             if (problem != null) { output.WriteLine(problem); return 1; }
             Settle();
             output.Write(Show());
