@@ -13,6 +13,11 @@ namespace ValvaLor.Core.Behaviors
 
         public string Mask { get; set; }
 
+        /// <summary>
+        /// The value in the shape of the mask, as the entry would show it.
+        /// </summary>
+        public static string ApplyMask(string mask, string value) => (string)_converter.Convert(value, typeof(string), mask, null);
+
         protected override void OnAttachedTo(Entry entry)
         {
             base.OnAttachedTo(entry);

@@ -28,6 +28,8 @@ namespace ValvaLor.Api.Enums
         GybNeedsQualifyingSwipes = 2003,
 
         SignUpQualifiedAndFunded = 3000,
+        // The sign-up bonus is held, still to be claimed (PerkItemInstantFundingSignup).
+        Onhold = 3001,
         AutoPayEnrolled = 4000,
         AutoPayNotEnrolled = 4001,
         ByodInterestZeroPct = 5000,
