@@ -7,37 +7,13 @@ namespace ValvaLor.Core.Controls
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class AmountView : ContentView
     {
-        public AmountView()
-        {
-            // This must run before the resets below, because it creates every label they touch.
-            InitializeComponent();
-
-            placeHolder1.Text = "";
-            placeHolder2.Text = "";
-            placeHolder3.Text = "";
-            placeHolder4.Text = "";
-            placeHolder5.Text = "";
-            placeHolder6.Text = "";
-            placeHolder7.Text = "";
-            placeHolder8.Text = "";
-            placeHolder9.Text = "";
-            placeHolder10.Text = "";
-
-            placeHolderCommaLabel.Text = "";
-            // Opacity 0 keeps the comma in the layout, so its slot keeps its width even while no
-            // comma is shown.
-            commaFloat.Opacity = 0.00;
-
-            placeHolderCommaLabel2.Text = "";
-            commaFloat2.Opacity = 0.00;
-
-            placeHolderFloat.Text = "";
-
-            commaFloatInOut.Text = "";
-            // The overlay label shares the grid cell with the digit row and draws on top of it, so
-            // a transparent background keeps the digits visible.
-            commaFloatInOut.BackgroundColor = Color.Transparent;
-        }
+        // The named parts of the layout InitializeComponent builds.
+        private Label placeHolder1, placeHolder2, placeHolder3, placeHolder4, placeHolder5,
+            placeHolder6, placeHolder7, placeHolder8, placeHolder9, placeHolder10,
+            placeHolderCommaLabel, commaFloat, placeHolderCommaLabel2, commaFloat2,
+            placeHolderFloat, commaFloatInOut;
+        private Grid placeHolderComma, placeHolderComma2;
+        private StackLayout amountStackLayout;
 
         private void InitializeComponent()
         {

@@ -68,17 +68,5 @@ namespace ValvaLor.Core.Controls
         /// </summary>
         private static float _fontSize = 0f;
         #endregion
-
-        /// <summary>
-        /// Stages of entering an amount: nothing typed, whole part, decimal separator, then the
-        /// fraction part.
-        /// </summary>
-        private enum AmountState
-        {
-            AmountStateZero,
-            AmountDollar,
-            AmountDecimal,
-            AmountCents
-        }
     }
 }

@@ -87,7 +87,34 @@ namespace ValvaLor.Core.Controls
 		#region Constructor
 		public AmountView()
         {
+            // This must run before the resets below, because it creates every label they touch.
             InitializeComponent();
+
+            placeHolder1.Text = "";
+            placeHolder2.Text = "";
+            placeHolder3.Text = "";
+            placeHolder4.Text = "";
+            placeHolder5.Text = "";
+            placeHolder6.Text = "";
+            placeHolder7.Text = "";
+            placeHolder8.Text = "";
+            placeHolder9.Text = "";
+            placeHolder10.Text = "";
+
+            placeHolderCommaLabel.Text = "";
+            // Opacity 0 keeps the comma in the layout, so its slot keeps its width even while no
+            // comma is shown.
+            commaFloat.Opacity = 0.00;
+
+            placeHolderCommaLabel2.Text = "";
+            commaFloat2.Opacity = 0.00;
+
+            placeHolderFloat.Text = "";
+
+            commaFloatInOut.Text = "";
+            // The overlay label shares the grid cell with the digit row and draws on top of it, so
+            // a transparent background keeps the digits visible.
+            commaFloatInOut.BackgroundColor = Color.Transparent;
 
             _labelList.Add(placeHolder1);
             _labelList.Add(placeHolder2);
