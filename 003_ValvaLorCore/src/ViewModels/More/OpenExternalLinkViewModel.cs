@@ -43,7 +43,7 @@ namespace ValvaLor.Core.ViewModels.More
             if (parameter == null) throw new Exception("OpenExternalLinkModel can not be null in OpenExternalLinkViewModel");
             Url = parameter.Url;
             // A missing title falls back to the shared default text.
-            OpenExternalTitle = parameter.OpenExternalTitle ?? TextHelper.GetText("Shared", "ExternalUrlTitle");
+            OpenExternalTitle = parameter.OpenExternalTitle ?? GetText("Shared", "ExternalUrlTitle");
             // The localized DescriptionLabel is a format string expecting the app name as its
             // first argument.
             FilledDescription = string.Format(GetText("DescriptionLabel"), parameter.AppName);
