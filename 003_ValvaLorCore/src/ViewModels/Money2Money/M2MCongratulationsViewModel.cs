@@ -16,7 +16,7 @@ namespace ValvaLor.Core.ViewModels.Money2Money
         /// Model can be null before Prepare runs, so both arguments then become null and the
         /// localized format string is filled with empty text instead of throwing.
         /// </summary>
-        public string Description => string.Format(GetText(nameof(Description)), Model?.Amount.ToMoney(unicode:false), Model?.Destination);
+        public string Description => string.Format(GetText(nameof(Description)), Model?.Amount.ToMoney(), Model?.Destination);
         public M2MCongratulationsModel Model { get => _model; set => SetProperty(ref _model, value); }
 
         public M2MCongratulationsViewModel() : base()

@@ -5,6 +5,7 @@ using Acr.UserDialogs;
 using ValvaLor.Core.Behaviors;
 using ValvaLor.Api.Models;
 using ValvaLor.Api.Requests;
+using ValvaLor.Api.Enums;
 using ValvaLor.Api.Responses;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.Services;

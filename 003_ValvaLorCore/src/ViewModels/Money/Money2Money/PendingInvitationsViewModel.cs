@@ -66,7 +66,7 @@ namespace ValvaLor.Core.ViewModels.Money.Money2Money
                         if (response.StatusCode != HttpStatusCode.OK)
                         {
                             await _logService.ShowError(this, CaptureId, response,
-                                ErrorType.ManageFriends_ConfirmFriendRequestFailed, genericErrorResourceGroup:"Shared", genericErrorResourceKey:"GenericAPIError");
+                                ErrorType.ManageFriends_ConfirmFriendRequestFailed, resourceFile:"Shared", errorMessageResource:"GenericAPIError");
                             return;
                         }
                         await LoadRequests();

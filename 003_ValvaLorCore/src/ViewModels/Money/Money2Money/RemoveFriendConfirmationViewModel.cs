@@ -106,7 +106,7 @@ namespace ValvaLor.Core.ViewModels.Money.Money2Money
             var response = await _moneyModel.RemoveFriend(Friend.FriendId);
             if (response.StatusCode != HttpStatusCode.OK)
             {
-                await _logService.ShowError(this, CaptureId, response, ErrorType.ManageFriends_RemoveFriendFailed, genericErrorResourceGroup:"Shared", genericErrorResourceKey:"GenericAPIError");
+                await _logService.ShowError(this, CaptureId, response, ErrorType.ManageFriends_RemoveFriendFailed, resourceFile:"Shared", errorMessageResource:"GenericAPIError");
                 return;
             }
 
@@ -118,7 +118,7 @@ namespace ValvaLor.Core.ViewModels.Money.Money2Money
             var response = await _moneyModel.DeleteRequest(FriendRequest.FriendRequestId);
             if (response.StatusCode != HttpStatusCode.OK)
             {
-                await _logService.ShowError(this, CaptureId, response, ErrorType.ManageFriends_RemoveFriendRequestFailed, genericErrorResourceGroup:"Shared", genericErrorResourceKey:"GenericAPIError");
+                await _logService.ShowError(this, CaptureId, response, ErrorType.ManageFriends_RemoveFriendRequestFailed, resourceFile:"Shared", errorMessageResource:"GenericAPIError");
                 return;
             }
             // Removes the old manage page before navigating so the stack holds one copy, opened on

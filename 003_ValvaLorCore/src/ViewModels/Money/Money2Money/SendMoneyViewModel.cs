@@ -168,8 +168,8 @@ namespace ValvaLor.Core.ViewModels.Money.Money2Money
                         {
                             await _logService.ShowError(this, CaptureId, response?.Message,
                                 ErrorType.AccountDetails_FailedRefresh,
-                                genericErrorResourceGroup: "Shared",
-                                genericErrorResourceKey: "GenericAPIError");
+                                resourceFile: "Shared",
+                                errorMessageResource: "GenericAPIError");
                         }
                     }
                 });

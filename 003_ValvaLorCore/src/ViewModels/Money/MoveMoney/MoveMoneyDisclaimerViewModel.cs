@@ -19,7 +19,7 @@ namespace ValvaLor.Core.ViewModels.Money.MoveMoney
 
         protected override string CaptureId => string.Empty;
 
-        public MoveMoneyDisclaimerViewModel() : base(null, null, null, null, null, false)
+        public MoveMoneyDisclaimerViewModel() : base(null, null, null, null, false)
         {
         }
     }

@@ -55,13 +55,13 @@ namespace ValvaLor.Core.ViewModels.Perks.Dashboard
             // shown.
             if (!_perksModel.IsPerksLoaded)
             {
-                await ErrorCK.ShowError(this, CaptureId, string.Empty, ErrorType.ManagePerks_GetCurrentPersonPerk, "Shared", "GenericAPIError");
+                await _logService.ShowError(this, CaptureId, string.Empty, ErrorType.ManagePerks_GetCurrentPersonPerk, "Shared", "GenericAPIError");
                 return;
             }
 
             if (!_perksModel.IsPerksQualificationLoaded)
             {
-                await ErrorCK.ShowError(this, CaptureId, string.Empty, ErrorType.ManagePerks_GetQualification, "Shared", "GenericAPIError");
+                await _logService.ShowError(this, CaptureId, string.Empty, ErrorType.ManagePerks_GetQualification, "Shared", "GenericAPIError");
                 return;
             }
 
@@ -93,7 +93,7 @@ namespace ValvaLor.Core.ViewModels.Perks.Dashboard
             if (response?.StatusCode == System.Net.HttpStatusCode.OK)
                 await NavigationService.Close();
             else
-                await ErrorCK.ShowError(this, CaptureId, response, ErrorType.ManagePerks_SetQualifier, "Shared", "GenericAPIError");
+                await _logService.ShowError(this, CaptureId, response, ErrorType.ManagePerks_SetQualifier, "Shared", "GenericAPIError");
         }));
 
         public IMvxAsyncCommand AccountCommand => _accountCommand ?? (_accountCommand = new MvxAsyncCommand(async () =>

@@ -11,17 +11,17 @@ namespace ValvaLor.Core.ViewModels.Perks.Modal
     {
         private readonly IPerksModel _perksModel;
         protected override string CaptureId => string.Empty;
-        public string TitleLabel => GetText();
+        public string TitleLabel => GetCallerMemberText();
 
         /// <summary>
         /// Shows only the last four digits of the active number; the value must be at least four
         /// characters or the range operator throws.
         /// </summary>
-        public string HeadingLabel => string.Format(GetText(), _perksModel.CurrentActiveMsisdn.Value[^4..]);
+        public string HeadingLabel => string.Format(GetCallerMemberText(), _perksModel.CurrentActiveMsisdn.Value[^4..]);
 
-        public string LinkLineButton => GetText();
+        public string LinkLineButton => GetCallerMemberText();
 
-        public string CancelButton => GetText();
+        public string CancelButton => GetCallerMemberText();
 
 
         public PerksLineLinkFirstTimePromptViewModel(IPerksModel perksModel)

@@ -19,7 +19,7 @@ namespace ValvaLor.Core.ViewModels.Perks.Modal
                 // the resource itself is empty, it is fetched again on each read.
                 if (_header1 == "")
                 {
-                    _header1 = GetText();
+                    _header1 = GetCallerMemberText();
                 }
                 return _header1;
             }
@@ -32,7 +32,7 @@ namespace ValvaLor.Core.ViewModels.Perks.Modal
             get {
                 if (_header2 == "")
                 {
-                    _header2 = GetText();
+                    _header2 = GetCallerMemberText();
                 }
                 return _header2;
             }

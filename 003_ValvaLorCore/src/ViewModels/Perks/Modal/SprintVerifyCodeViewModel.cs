@@ -40,7 +40,7 @@ namespace ValvaLor.Core.ViewModels.Perks.Modal
             {
                 if (_header1 == "")
                 {
-                    _header1 = GetText();
+                    _header1 = GetCallerMemberText();
                 }
                 return _header1;
             }
@@ -61,7 +61,7 @@ namespace ValvaLor.Core.ViewModels.Perks.Modal
                     // missing key in a present dictionary still throws.
                     var gray = (Color)(Application.Current?.Resources["Grey"] ?? Color.Gray);
                     var black = (Color)(Application.Current?.Resources["Black"] ?? Color.Black);
-                    formatted.Spans.Add(new Span { Text = GetText(), ForegroundColor = gray });
+                    formatted.Spans.Add(new Span { Text = GetCallerMemberText(), ForegroundColor = gray });
                     // Needs Prepare to have run first, otherwise _settingsOtpDetails is null.
                     formatted.Spans.Add(new Span { Text = MaskedBehavior.ApplyMask("XXX-XXX-XXXX", _settingsOtpDetails.Phone), ForegroundColor = black });
                     return formatted;

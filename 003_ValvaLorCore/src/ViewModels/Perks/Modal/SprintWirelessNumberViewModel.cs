@@ -46,7 +46,7 @@ namespace ValvaLor.Core.ViewModels.Perks.Modal
                     _config.Perks.BalanceLimit.ToMoney(2, true),
                     _config.Perks.InactiveAPY.ToString("0.00"));
 
-        public string ApyDetailsLabel => string.Format(GetText(),
+        public string ApyDetailsLabel => string.Format(GetCallerMemberText(),
             _config.Perks.ActiveAPY.ToString("0.00"));
 
         private ValidatableObject<string> _phoneNumber = new ValidatableObject<string>();
