@@ -161,7 +161,7 @@ namespace ValvaLor.Core.ViewModels.Modals
         /// Over the deposit limit, the submit button becomes the download-slip action, matching the
         /// branch in SubmitAmountCommand.
         /// </summary>
-        public string ContinueButton => CanViewDepositLimitErrorDetails ? GetText(nameof(ResString.DownloadDepositSlipButton)) : GetText(nameof(ResString.ContinueButton));
+        public string ContinueButton => CanViewDepositLimitErrorDetails ? GetText("DownloadDepositSlipButton") : GetText("ContinueButton");
 
         public string FormattedAmount => Amount.ToString("0.00", CultureInfo.InvariantCulture);
 
@@ -177,7 +177,7 @@ namespace ValvaLor.Core.ViewModels.Modals
                 // close is skipped.
                 if (IsRdcDeposit)
                 {
-                    LogCommand("rdc.leftAmountModal", null, functionalLoggingEventType: FunctionalLoggingEventType.loaded);
+                    LogCommand("rdc.leftAmountModal", null, eventType: FunctionalLoggingEventType.loaded);
                 }
 
                 using (var releaser = await _closeLock.LockAsync())
@@ -228,7 +228,7 @@ namespace ValvaLor.Core.ViewModels.Modals
                 await NavigationService.Navigate<PDFViewModel, PDFFileView>(new PDFFileView
                 {
                     Uri = filenameAndPath,
-                    Title = GetText(nameof(ResString.ViewDepositSlipTitle)),
+                    Title = GetText("ViewDepositSlipTitle"),
                 });
 
             }
@@ -236,7 +236,7 @@ namespace ValvaLor.Core.ViewModels.Modals
 
         public virtual async Task DisplayTransferLimitError(decimal transferLimit)
         {
-            string message = GetText(nameof(ResString.AmountLimitFormat));
+            string message = GetText("AmountLimitFormat");
             await _userDialogs.AlertAsync(string.Format(message, transferLimit));
         }
 
@@ -249,7 +249,7 @@ namespace ValvaLor.Core.ViewModels.Modals
                 {
                     if (IsRdcDeposit)
                     {
-                        LogCommand("rdc.amountSubmitted", new { Amount }.ToString(), functionalLoggingEventType: FunctionalLoggingEventType.loaded);
+                        LogCommand("rdc.amountSubmitted", new { Amount }.ToString(), eventType: FunctionalLoggingEventType.loaded);
 
                         // An over-limit deposit is not rejected; the user is sent to download a
                         // paper deposit slip instead.
@@ -334,7 +334,7 @@ namespace ValvaLor.Core.ViewModels.Modals
 
             if (IsRdcDeposit)
             {
-                LogCommand("rdc.landedOnAmountModal", null, functionalLoggingEventType: FunctionalLoggingEventType.loaded);
+                LogCommand("rdc.landedOnAmountModal", null, eventType: FunctionalLoggingEventType.loaded);
             }
 
             if (parameter.AvailableBalance.HasValue)
@@ -342,8 +342,8 @@ namespace ValvaLor.Core.ViewModels.Modals
 
             if (parameter.AccountType == AccountType.Loan)
             {
-                ExceededLoanAmount = string.Format(GetText(nameof(ResString.ExceededLoanAmount)), parameter.LoanAmountRemaining);
-                MinimumLoanPayment = string.Format(GetText(nameof(ResString.MinimumLoanPayment)), parameter.MinLoanPayment);
+                ExceededLoanAmount = string.Format(GetText("ExceededLoanAmount"), parameter.LoanAmountRemaining);
+                MinimumLoanPayment = string.Format(GetText("MinimumLoanPayment"), parameter.MinLoanPayment);
                 LoanPaymentAmountCheck();
             }
             else

@@ -36,7 +36,7 @@ namespace ValvaLor.Core.ViewModels.Modals
         /// <summary>
         /// Falls back to the generic return label when the settings supply none.
         /// </summary>
-        public string ReturnButtonText => CancelPaymentSuccessSettings?.ReturnButtonText ?? GetText(nameof(ResString.ReturnButton));
+        public string ReturnButtonText => CancelPaymentSuccessSettings?.ReturnButtonText ?? GetText("ReturnButton");
 
         public override void Prepare(ICancelPaymentSuccessSettings parameter)
         {

@@ -37,7 +37,7 @@ namespace ValvaLor.Core.ViewModels.Modals
             {
                 step = "GoToSupport",
             }),
-            functionalLoggingEventType: FunctionalLoggingEventType.completed);
+            eventType: FunctionalLoggingEventType.completed);
 
             await NavigationService.Navigate<SupportViewModel>();
         });

@@ -28,12 +28,12 @@ namespace ValvaLor.Core.ViewModels.Modals
             // Every field is optional; a missing key or unparsable value leaves that property
             // unset, so the view must tolerate nulls.
             if(customUseCaseData.ContainsKey("CardLastFour")){
-                ModalTitle = string.Format(GetText(nameof(ResString.ModalTitle)), customUseCaseData["CardLastFour"]);
+                ModalTitle = string.Format(GetText("ModalTitle"), customUseCaseData["CardLastFour"]);
             }
             if(customUseCaseData.ContainsKey("AccountName") && customUseCaseData.ContainsKey("AccountNumberLastFour"))
             {
                 string accountNameString = customUseCaseData["AccountName"];
-                AccountSectionTitle = string.Format(GetText(nameof(ResString.BalanceTitle)),
+                AccountSectionTitle = string.Format(GetText("BalanceTitle"),
                                                     accountNameString.Replace("-",
                                                                               "‑"),
                                                     customUseCaseData["AccountNumberLastFour"]);

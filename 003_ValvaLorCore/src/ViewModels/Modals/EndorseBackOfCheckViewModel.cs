@@ -16,7 +16,7 @@ namespace ValvaLor.Core.ViewModels.Modals
             await NavigationService.Close(false);
         }));
 
-        public string ReminderMessage => GetText(nameof(ResString.EndorsementReminder));
+        public string ReminderMessage => GetText("EndorsementReminder");
 
         public override void Prepare(bool? parameter)
         {

@@ -86,7 +86,7 @@ namespace ValvaLor.Core.ViewModels.Modals
             // current language's "External" or "Internal" string.
             var effectiveCapture = IsExternalTransfer ? $"{GetText("External")}AccountTransfer" : $"{GetText("Internal")}AccountTransfer";
             LogCommand($"{effectiveCapture}.complete", 
-                functionalLoggingEventType: FunctionalLoggingEventType.completed);
+                eventType: FunctionalLoggingEventType.completed);
         }
 
         public override void ViewAppeared()

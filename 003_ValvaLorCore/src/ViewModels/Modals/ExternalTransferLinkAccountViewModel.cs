@@ -81,7 +81,7 @@ namespace ValvaLor.Core.ViewModels.Modals
             if (!parameter.HasVerifiedExternal &&
                 !parameter.HasPendingVerificationExternals && !parameter.HasReadyToBeVerifiedExternals)
             {
-                LogCommand("externalAccount.noExternalAccounts", functionalLoggingEventType: FunctionalLoggingEventType.loaded);
+                LogCommand("externalAccount.noExternalAccounts", eventType: FunctionalLoggingEventType.loaded);
                 HasNoExternalAccountsLinked = true;
             }
             else if (!parameter.HasVerifiedExternal && parameter.HasReadyToBeVerifiedExternals)
@@ -94,7 +94,7 @@ namespace ValvaLor.Core.ViewModels.Modals
             }
             else
             {
-                LogCommand("externalAccount.noExternalAccounts", functionalLoggingEventType: FunctionalLoggingEventType.loaded);
+                LogCommand("externalAccount.noExternalAccounts", eventType: FunctionalLoggingEventType.loaded);
                 HasNoExternalAccountsLinked = true;
             }
         }
@@ -102,7 +102,7 @@ namespace ValvaLor.Core.ViewModels.Modals
         public IMvxCommand AddAnotherExternalAccountCommand =>
             _addAnotherExternalAccountCommand ?? (_addAnotherExternalAccountCommand = new MvxAsyncCommand(async () =>
             {
-                LogCommand("externalAccount.addAnotherExternalAccount", functionalLoggingEventType: FunctionalLoggingEventType.clicked);
+                LogCommand("externalAccount.addAnotherExternalAccount", eventType: FunctionalLoggingEventType.clicked);
                 await NavigationService.Navigate<ManagePaymentsViewModel, ManagePaymentsTab>(ManagePaymentsTab
                     .ExternalAccounts);
             }));

@@ -72,7 +72,7 @@ namespace ValvaLor.Core.ViewModels.Modals
         public IMvxAsyncCommand AddMoneyCommand => _addMoneyCommand ?? (_addMoneyCommand = new MvxAsyncCommand(async () =>
         {
             // Logged with the loaded event type, as are the other two commands here.
-            LogCommand("notifications.addMoneyFromLowBalance", functionalLoggingEventType: FunctionalLoggingEventType.loaded);
+            LogCommand("notifications.addMoneyFromLowBalance", eventType: FunctionalLoggingEventType.loaded);
             await NavigationService.Close();
             // The modal is closed before switching to the add money root tab.
             await NavigationService.ChangePresentation(new MvxChangeRootTabHint(Pages.Add));
@@ -81,7 +81,7 @@ namespace ValvaLor.Core.ViewModels.Modals
         public IMvxAsyncCommand AccountDetailsCommand =>
             _accountDetailsCommand ?? (_accountDetailsCommand = new MvxAsyncCommand(async () =>
             {
-                LogCommand("notifications.accountDetailsFromLowBalance", functionalLoggingEventType: FunctionalLoggingEventType.loaded);
+                LogCommand("notifications.accountDetailsFromLowBalance", eventType: FunctionalLoggingEventType.loaded);
                 var internalAccounts = new[] {AccountType.Checking, AccountType.SharedChecking};
                 // The same account query as ViewAppeared. If the account is no longer among
                 // checking or shared checking accounts, the tap does nothing and the modal stays
@@ -101,7 +101,7 @@ namespace ValvaLor.Core.ViewModels.Modals
 
         public override IMvxAsyncCommand BackCommand => _backCommand ?? (_backCommand = new MvxAsyncCommand(async () =>
         {
-            LogCommand("notifications.userClosedLowBalanceModal", functionalLoggingEventType: FunctionalLoggingEventType.loaded);
+            LogCommand("notifications.userClosedLowBalanceModal", eventType: FunctionalLoggingEventType.loaded);
             await base.BackCommand.ExecuteAsync();
         }));
 
