@@ -85,6 +85,36 @@ namespace ValvaLor.Core.ViewModels.Dashboard
             set => SetProperty(ref _welcomeMessage, value);
         }
 
+        /// <summary>
+        /// Every service the dashboard reads comes through the container.
+        /// </summary>
+        public DashboardViewModel(IAccountModel accountModel, IUserModel userService, IDialogs userDialogs, IPerksModel perksModel,
+            ValvaLor.Core.Interfaces.Services.IPermissions permission, IPlatformService platformService,
+            ValvaLor.Core.Models.Dashboard.EarlyLifeEngagementModel earlyLifeEngagementModel,
+            ILocationExplanationViewModelService locationExplanationViewModelService, ILoginStateMachine loginState,
+            Config config, Core.Settings settings, IApptentiveService apptentiveService, IPushNotificationService pushService,
+            IDeepLinkNavigationService deepLinkNavService, IClickSwitchModel clickSwitchService, IOfferModel offerModel, ICardModel cardService)
+        {
+            _workflowHelper = new WorkFlowHelper();
+            _accountModel = accountModel;
+            _userService = userService;
+            _userDialogs = userDialogs;
+            _perksModel = perksModel;
+            _permission = permission;
+            _platformService = platformService;
+            _earlyLifeEngagementModel = earlyLifeEngagementModel;
+            _locationExplanationViewModelService = locationExplanationViewModelService;
+            _loginState = loginState;
+            _config = config;
+            _settings = settings;
+            _apptentiveService = apptentiveService;
+            _pushService = pushService;
+            _deepLinkNavService = deepLinkNavService;
+            _clickSwitchService = clickSwitchService;
+            _offerModel = offerModel;
+            _cardService = cardService;
+        }
+
         public Config Config => _config;
 
         /// <summary>
