@@ -150,7 +150,7 @@ namespace ValvaLor.Core.ViewModels.Login
             ISignupStateMachine signupState,
             IPlatformService platformService,
             IAccountModel accountModel,
-            IResourceModel resourceModel) : base(skipDeviceInitialize: true)
+            IResourceModel resourceModel) : base(isPreAuthenticatedPage: true)
         {
             _userDialogs = userDialogs;
             _apiConfig = apiConfig;
@@ -361,7 +361,7 @@ namespace ValvaLor.Core.ViewModels.Login
                 Task.Run(async () =>
                 {
                     var resources = await _resourceModel.GetStringResources();
-                    UpdateResources(resources);
+                    _textProvider.UpdateResources(resources);
                 });
             }
         }
@@ -484,7 +484,7 @@ namespace ValvaLor.Core.ViewModels.Login
         {
             _userDialogs.HideLoading();
 
-            await ShowError(this, CaptureId, message, ErrorType.Login_WelcomeShowLoginErrorMessage, "Shared",
+            await _logService.ShowError(this, CaptureId, message, ErrorType.Login_WelcomeShowLoginErrorMessage, "Shared",
                 "GenericAPIError");
         }
 
