@@ -26,7 +26,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
 
         public DeleteInProgressSwitchViewModel(
             IClickSwitchModel clickSwitchModel, 
-            IDialogs userDialogs) : base(logProvider: null, false)
+            IDialogs userDialogs) : base(null, false)
         {
             _clickSwitchModel = clickSwitchModel;
             _userDialogs = userDialogs;
@@ -46,7 +46,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
                         // the caller cannot tell a failed delete from a successful one.
                         if (response.StatusCode != HttpStatusCode.OK)
                         {
-                           await cks.ShowError(this,
+                           await _logService.ShowError(this,
                                     "directDeposit.deleteInProgessSwitch.error",
                                    response as IResponseBase,
                                    ErrorType.ClickSwitchDeleteDirectDeposit,
@@ -56,7 +56,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
                     }
                     // Closing happens after the loading dialog is disposed, so the spinner is gone
                     // before navigation.
-                    await NavigationService.Close(this, true);
+                    await NavigationService.Close(true);
                 }));
         }
 
