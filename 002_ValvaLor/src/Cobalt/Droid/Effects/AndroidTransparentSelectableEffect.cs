@@ -2,7 +2,7 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
-[assembly: ResolutionGroupName("Cobalt")]
+[assembly: ResolutionGroupName("ValvaLor")]
 [assembly: ExportEffect(typeof(ValvaLor.Cobalt.Droid.Effects.AndroidTransparentSelectableEffect), nameof(ValvaLor.Cobalt.Effects.TransparentSelectableEffect))]
 
 namespace ValvaLor.Cobalt.Droid.Effects

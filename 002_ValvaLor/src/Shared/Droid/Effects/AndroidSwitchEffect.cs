@@ -7,6 +7,8 @@ using Xamarin.Forms.Platform.Android;
 using Color = Xamarin.Forms.Color;
 using Switch = Xamarin.Forms.Switch;
 
+[assembly: Xamarin.Forms.ExportEffect(typeof(ValvaLor.Shared.Droid.Effects.AndroidSwitchEffect), "ChangeColorSwitchEffect")]
+
 namespace ValvaLor.Shared.Droid.Effects
 {
     /// <summary>

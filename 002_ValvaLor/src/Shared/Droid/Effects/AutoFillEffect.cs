@@ -4,6 +4,8 @@ using ValvaLor.Core.Interfaces.Services;
 using Xamarin.Forms.Platform.Android;
 
 
+[assembly: Xamarin.Forms.ExportEffect(typeof(ValvaLor.Shared.Droid.Effects.AutoFillEffect), "AutoFillEffect")]
+
 namespace ValvaLor.Shared.Droid.Effects
 {
     /// <summary>

@@ -3,6 +3,8 @@ using Android.Widget;
 using AndroidX.Core.Widget;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportEffect(typeof(ValvaLor.Shared.Droid.Effects.AutoResizeEffect), "AutoResizeEffect")]
+
 namespace ValvaLor.Shared.Droid.Effects
 {
     /// <summary>

@@ -5,6 +5,8 @@ using Android.Graphics.Drawables;
 using Xamarin.Forms.Platform.Android;
 using Color = Xamarin.Forms.Color;
 
+[assembly: Xamarin.Forms.ExportEffect(typeof(ValvaLor.Shared.Droid.Effects.ButtonSliderEffect), "ButtonSliderEffect")]
+
 namespace ValvaLor.Shared.Droid.Effects
 {
     /// <summary>

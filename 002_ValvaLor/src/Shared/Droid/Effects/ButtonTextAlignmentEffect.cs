@@ -2,6 +2,8 @@ using Android.Views;
 using ValvaLor.Core.Effects;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportEffect(typeof(ValvaLor.Shared.Droid.Effects.ButtonTextAlignmentEffect), "ButtonTextAlignmentEffect")]
+
 namespace ValvaLor.Shared.Droid.Effects
 {
     /// <summary>

@@ -3,6 +3,8 @@ using ValvaLor.Core.Effects;
 using Xamarin.Forms.Platform.Android;
 using Color = Android.Graphics.Color;
 
+[assembly: Xamarin.Forms.ExportEffect(typeof(ValvaLor.Shared.Droid.Effects.DisabledTextColorEffect), "DisabledTextColorEffect")]
+
 namespace ValvaLor.Shared.Droid.Effects
 {
     /// <summary>

@@ -2,6 +2,8 @@ using Android.Views.InputMethods;
 using Android.Widget;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportEffect(typeof(ValvaLor.Shared.Droid.Effects.EntryDoneEffect), "EntryDoneEffect")]
+
 namespace ValvaLor.Shared.Droid.Effects
 {
     /// <summary>

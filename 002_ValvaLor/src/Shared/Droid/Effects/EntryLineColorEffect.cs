@@ -5,6 +5,8 @@ using Android.Widget;
 using ValvaLor.Core.Behaviors;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportEffect(typeof(ValvaLor.Shared.Droid.Effects.EntryLineColorEffect), "EntryLineColorEffect")]
+
 namespace ValvaLor.Shared.Droid.Effects
 {
     /// <summary>

@@ -9,6 +9,8 @@ using Label = Xamarin.Forms.Label;
 using Xamarin.Forms.Platform.Android;
 
 
+[assembly: Xamarin.Forms.ExportEffect(typeof(ValvaLor.Shared.Droid.Effects.LabelWordWrapEffect), "LabelWordWrapEffect")]
+
 namespace ValvaLor.Shared.Droid.Effects
 {
     /// <summary>

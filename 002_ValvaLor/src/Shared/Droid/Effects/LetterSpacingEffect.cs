@@ -1,6 +1,8 @@
 using ValvaLor.Core.Effects;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportEffect(typeof(ValvaLor.Shared.Droid.Effects.LetterSpacingEffect), "LetterSpacingEffect")]
+
 namespace ValvaLor.Shared.Droid.Effects
 {
     /// <summary>

@@ -2,6 +2,8 @@ using Android.Widget;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportEffect(typeof(ValvaLor.Shared.Droid.Effects.LineSpacingEffect), "LineSpacingEffect")]
+
 namespace ValvaLor.Shared.Droid.Effects
 {
     /// <summary>

@@ -3,6 +3,8 @@ using ValvaLor.Core.Effects;
 using ValvaLor.Core.Interfaces.Services;
 using Xamarin.CommunityToolkit.Android.Effects;
 
+[assembly: Xamarin.Forms.ExportEffect(typeof(ValvaLor.Shared.Droid.Effects.NativeA11yEffect), "NativeA11yEffect")]
+
 namespace ValvaLor.Shared.Droid.Effects
 {
     /// <summary>

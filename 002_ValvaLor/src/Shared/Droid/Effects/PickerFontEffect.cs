@@ -4,6 +4,8 @@ using Android.Widget;
 using ValvaLor.Core.Effects;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportEffect(typeof(ValvaLor.Shared.Droid.Effects.PickerFontEffect), "PickerFontEffect")]
+
 namespace ValvaLor.Shared.Droid.Effects
 {
     /// <summary>

@@ -7,6 +7,8 @@ using Android.Widget;
 using ValvaLor.Core.Effects;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportEffect(typeof(ValvaLor.Shared.Droid.Effects.ScaledImageEffect), "ScaledImageEffect")]
+
 namespace ValvaLor.Shared.Droid.Effects
 {
     /// <summary>
