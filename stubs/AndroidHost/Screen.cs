@@ -185,6 +185,7 @@ namespace AndroidHost
 
         void Typing(InputView input, string value)
         {
+            if (!input.IsEnabled) return;
             ((IElementController)input).SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, true);
             input.Text = value;
             ((IElementController)input).SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, false);
