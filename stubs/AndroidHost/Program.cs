@@ -36,6 +36,7 @@ namespace AndroidHost
             Activity.RequestPosted += _ => ui.Post(__ => launcher.ProcessRequests(), null);
             string problem = null;
             ui.Run(() => problem = launcher.Start());
+            if (problem == null && launcher.Top == null) problem = "The app stopped while starting.";
             if (problem != null) { output.WriteLine(problem); return 1; }
             Settle();
             output.Write(Show());
@@ -86,6 +87,7 @@ namespace AndroidHost
                 else
                 {
                     var popup = PopupManager.Pending.LastOrDefault();
+                    screen.Covered = popup != null;
                     if (launcher.Top is FormsAppCompatActivity) screen.Page();
                     else screen.Dialog($"activity {launcher.Top?.GetType().Name}", null, new (string, Action)[0]);
                     if (popup != null) { Popup(screen, popup); }
