@@ -1,5 +1,3 @@
-using ValvaLor.Core.PlatformServices;
-using ValvaLor.Core.Utilities.Interfaces;
 using MvvmCross;
 using MvvmCross.Localization;
 using Xamarin.Forms.Xaml;
