@@ -1,9 +1,5 @@
 using ValvaLor.Core;
-using ValvaLor.Core.Constants;
-using ValvaLor.Core.Interfaces.Repositories;
 using ValvaLor.Core.Interfaces.Services;
-using ValvaLor.Core.ViewModels.Components;
-using ValvaLor.Core.ViewModels.Pages.Perks;
 using ValvaLor.Cobalt.Core;
 using MvvmCross;
 using MvvmCross.Localization;

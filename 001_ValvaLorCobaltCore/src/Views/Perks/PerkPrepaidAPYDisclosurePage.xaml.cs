@@ -1,4 +1,3 @@
-using ValvaLor.Core.Constants;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.Extensions;
 using ValvaLor.Core.ViewModels.Perks;

@@ -5,14 +5,12 @@ using ValvaLor.Core.Interfaces.StateMachines;
 using ValvaLor.Core.ViewModels.Perks;
 using ValvaLor.Core.Behaviors;
 using ValvaLor.Core.Interfaces.ModelLayer;
-using ValvaLor.Core.Models.Accounts;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.Services;
 using ValvaLor.Api.Enums;
 using ValvaLor.Core.Models.Perks;
 using ValvaLor.Core.Models.Transactions;
 using Xamarin.Forms;
-using ValvaLor.Core.Models.Configurations;
 
 
 namespace ValvaLor.Cobalt.Core.ViewModels.Perks.Dashboard

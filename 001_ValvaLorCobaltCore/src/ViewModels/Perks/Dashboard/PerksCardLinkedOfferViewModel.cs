@@ -3,7 +3,6 @@ using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Interfaces.Services;
 using ValvaLor.Core.Interfaces.StateMachines;
-using ValvaLor.Core.Localization;
 using ValvaLor.Core.ModelLayer;
 using MvvmCross.Commands;
 using System;

@@ -2,7 +2,6 @@ using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Interfaces.Services;
 using ValvaLor.Core.Interfaces.StateMachines;
-using ValvaLor.Core.Localization;
 using ValvaLor.Core.ModelLayer;
 using ValvaLor.Core.ViewModels.ClickSwitch;
 using MvvmCross.Commands;

@@ -4,7 +4,6 @@ using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Interfaces.Services;
 using ValvaLor.Core.Interfaces.StateMachines;
-using ValvaLor.Core.Localization;
 using ValvaLor.Core.Models.Perks;
 using ValvaLor.Core.Models.Transactions;
 using ValvaLor.Core.ModelLayer;

@@ -1,5 +1,4 @@
 using ValvaLor.Core.ViewModels;
-using ValvaLor.Core.ViewModels.Payment;
 
 namespace ValvaLor.Cobalt.Core.ViewModels.Perks.Dashboard
 {

@@ -1,4 +1,3 @@
-using MvvmCross.Forms.Bindings.Views;
 using MvvmCross.Commands;
 using ValvaLor.Core.Controls;
 using ValvaLor.Cobalt.Core.ViewModels.Perks.Dashboard;
