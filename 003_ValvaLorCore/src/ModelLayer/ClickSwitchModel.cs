@@ -73,7 +73,7 @@ namespace ValvaLor.Core.ModelLayer
                 return false;
 
             // Some requests do not return the AccountType field required to be sent with updates
-            AccountsResponse accountsResponse = await _accountModel.GetAccounts(forceRefresh: true, enableCachedResponse: false);
+            AccountsResponse accountsResponse = await _accountModel.GetAccounts(isCached: false);
             // When the account list fails, the error is shown to the user and no deposit account
             // is touched.
             if (accountsResponse.StatusCode != HttpStatusCode.OK)

@@ -7,6 +7,9 @@ namespace ValvaLor.Api.Enums
     {
         OrangeBanner = 1,
         Modal,
-        CustomerTextAlert
+        CustomerTextAlert,
+        // Other names the core uses for the members above, and the members it adds
+        Account,
+        Docs,
     }
 }

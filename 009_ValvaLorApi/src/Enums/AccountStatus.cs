@@ -30,7 +30,11 @@ namespace ValvaLor.Api.Enums
         VerificationFailed=23,
         Rejected=24,
         Blocked=25,
-        PaidOff=26
-        
+        PaidOff=26,
+        // Other names the core uses for the members above, and the members it adds
+        Open = Active,
+        InActive = Inactive,
+        VerifySuccess = Verified,
+        Restricted = 27,
     }
 }

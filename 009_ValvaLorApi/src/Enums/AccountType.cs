@@ -29,6 +29,18 @@ namespace ValvaLor.Api.Enums
         [Description("Now checking")]
         NowChecking,
         [Description("Loan")]
-        Loan
+        Loan,
+        // Other names the core uses for the members above, and the members it adds
+        [Description("Checking")] Checking = FreeChecking,
+        [Description("Checking")] PrimaryCheckingAccount = FreeChecking,
+        [Description("Checking")] AccountType_Checking = FreeChecking,
+        [Description("Checking")] Cash = FreeChecking,
+        [Description("Savings")] Savings = HighYieldSavings,
+        [Description("External checking")] ExternalCheckingAccount = ExternalChecking,
+        [Description("External checking")] ExternalCheckingSource = ExternalChecking,
+        [Description("External checking")] External = ExternalChecking,
+        [Description("External savings")] ExternalSavingsAccount = ExternalSavings,
+        [Description("External savings")] LinkedClient = ExternalSavings,
+        [Description("GRS check")] GRSCheck = Loan + 1,
     }
 }

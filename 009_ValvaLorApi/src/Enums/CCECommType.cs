@@ -8,6 +8,9 @@ namespace ValvaLor.Api.Enums
         Servicing = 0,
         Marketing = 1,
         Notifications = 2,
-        General = 3
+        General = 3,
+        // Other names the core uses for the members above, and the members it adds
+        ADVANCED = 4,
+        CustomComms_CustomComms = 5,
     }
 }

@@ -10,7 +10,10 @@ namespace ValvaLor.Api.Enums
         LongField = 2,
         BooleanField = 3,
         StringField = 4,
-        ObjectField = 5
+        ObjectField = 5,
+        // Other names the core uses for the members above, and the members it adds
+        CurrencyInput = DecimalField,
+        Unknown = 6,
     }
 
 }

@@ -11,6 +11,13 @@ namespace ValvaLor.Api.Enums
         Disabled = 3,
         FeatureDisabled = 4,
         EnabledButNotForThisDevice = 5,
-        EmailOnly = 6
+        EmailOnly = 6,
+        // Other names the core uses for the members above, and the members it adds
+        Unknown = NotSet,
+        NotReady = NotSet,
+        Ready = Enabled,
+        Yes = Enabled,
+        Declined = Disabled,
+        NotificationsDisabled = EnabledButNotForThisDevice,
     }
 }

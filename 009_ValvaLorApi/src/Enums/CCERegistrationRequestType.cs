@@ -10,6 +10,11 @@ namespace ValvaLor.Api.Enums
         Check = 2,
         Reset = 3,
         DisablePushUseCases = 5,
-        EmailOnly = 6
+        EmailOnly = 6,
+        // Other names the core uses for the members above, and the members it adds
+        AllowNotifications = Enabled,
+        Declined = Disable,
+        NotificationsDisabled = DisablePushUseCases,
+        Query = Check,
     }
 }

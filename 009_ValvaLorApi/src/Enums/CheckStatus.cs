@@ -9,6 +9,12 @@ namespace ValvaLor.Api.Enums
         Cancelled = 1,
         Approved = 2,
         Rejected = 3,
-        Split = 4
+        Split = 4,
+        // Other names the core uses for the members above, and the members it adds
+        Canceled = Cancelled,
+        Pending = Submitted,
+        Deposited = Approved,
+        Returned = Rejected,
+        Processed = 5,
     }
 }

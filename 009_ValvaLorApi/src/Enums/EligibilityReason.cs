@@ -10,6 +10,12 @@ namespace ValvaLor.Api.Enums
         WirelessButNotEligible = 2,
         NonWireless = 3,
         AlreadyRegistered = 4,
-        Ineligible = 5
+        Ineligible = 5,
+        // Other names the core uses for the members above, and the members it adds
+        Success = Eligible,
+        NotEligible = Ineligible,
+        NotOnCustomerBillablePlan = WirelessButNotEligible,
+        ServerError = Unknown,
+        None = 6,
     }
 }

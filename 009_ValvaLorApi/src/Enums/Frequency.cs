@@ -19,6 +19,14 @@ namespace ValvaLor.Api.Enums
         [Description("Recurring weekly")]
         OnceAWeek = 1,
         [Description("One-time")]
-        OneTime = 0
+        OneTime = 0,
+        // Other names the core uses for the members above, and the members it adds
+        [Description("One-time")] Once = OneTime,
+        [Description("Recurring weekly")] Weekly = OnceAWeek,
+        [Description("Twice a month")] Biweekly = TwiceAMonth,
+        [Description("Once in 2 weeks")] Fortnightly = OnceIn2Weeks,
+        [Description("Recurring monthly")] Monthly = OnceAMonth,
+        [Description("Unavailable")] None = Unavailable,
+        [Description("Unavailable")] NoFrequency = Unavailable,
     }
 }

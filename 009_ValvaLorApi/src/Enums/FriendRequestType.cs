@@ -8,6 +8,10 @@ namespace ValvaLor.Api.Enums
         Unknown,
         Sent,
         Received,
-        All
+        All,
+        // Other names the core uses for the members above, and the members it adds
+        Incoming = Received,
+        Outgoing = Sent,
+        OutgoingAndIncoming = All,
     }
 }

@@ -7,6 +7,12 @@ namespace ValvaLor.Api.Enums
         /// </summary>
         Unknown,
         Sent,
-        Received
+        Received,
+        // Other names the core uses for the members above, and the members it adds
+        Send = Sent,
+        Receive = Received,
+        Credit = Received,
+        Payment,
+        Request,
     }
 }

@@ -6,6 +6,9 @@ namespace ValvaLor.Api.Enums
         /// Implicit values: Atm is 0.
         /// </summary>
         Atm,
-        CashDeposit
+        CashDeposit,
+        // Other names the core uses for the members above, and the members it adds
+        Address,
+        City,
     }
 }

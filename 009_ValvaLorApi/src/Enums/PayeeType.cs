@@ -8,6 +8,8 @@ namespace ValvaLor.Api.Enums
         Personal = 0,
         BusinessPersonal = 1,
         Business = 2,
-        Unavailable = 3
+        Unavailable = 3,
+        // Other names the core uses for the members above, and the members it adds
+        Utility = Business,
     }
 }

@@ -8,6 +8,8 @@ namespace ValvaLor.Api.Enums
         Check = 0,
         Epay = 1,
         EmailSms = 2,
-        Unavailable = 3
+        Unavailable = 3,
+        // Other names the core uses for the members above, and the members it adds
+        BillPay = 4,
     }
 }

@@ -14,6 +14,9 @@ namespace ValvaLor.Api.Enums
         [Description("Email SMS")]
         EmailSms = 2,
         [Description("Unavailable")]
-        Unavailable = 3
+        Unavailable = 3,
+        // Other names the core uses for the members above, and the members it adds
+        [Description("Debit card")] PayByDebitCard = 4,
+        [Description("Phone")] PayByPhone = 5,
     }
 }

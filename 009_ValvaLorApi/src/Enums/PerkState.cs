@@ -34,6 +34,17 @@ namespace ValvaLor.Api.Enums
         AutoPayNotEnrolled = 4001,
         ByodInterestZeroPct = 5000,
         ByodInterestNoLongerZeroPct = 5001,
-        ByodPaidOff = 5002
+        ByodPaidOff = 5002,
+        // Other names the core uses for the members above, and the members it adds
+        NONE = PerkNotActive,
+        INTEREST_QUALIFIED = InterestNoActionRequired,
+        INTEREST_UNQUALIFIED = InterestNotEarningAccountNeedsFunding,
+        PROVISIONED_PENDING_WEEKLY_QUALIFYING_CARD_TRANSACTION = InterestNotEarningNeedsQualifyingSwipes,
+        ACTIVE_INTEREST_CLAIMED_PLUS_QUALIFYING_CARD_TRANSACTIONS = ActiveFromDeposits,
+        INTEREST_UNQUALIFIED_CLAIMED = InterestEarningNeedsQualifyingSwipes,
+        NEGATIVE_BALANCE_PROTECTION_ACTIVE = GybNoActionRequired,
+        ELIGIBLE_FOR_NEGATIVE_BALANCE_PROTECTION = GybNeedsQualifyingSwipes,
+        AUTO_PAY_ACTIVE = AutoPayEnrolled,
+        UNKNOWN_STATE = 5003,
     }
 }

@@ -27,5 +27,23 @@ namespace ValvaLor.Api.Enums
         /// This user is a Prepaid Account.
         /// </summary>
         Prepaid = 1 << 11,
+        // Other names the core uses for the members above, and the members it adds
+        IsEligible = Eligible,
+        IsRegistered = Registered,
+        IsWireless = Wireless,
+        IsDdaAccount = DdaAccount,
+        IsByodLoan = ByodLoan,
+        IsLineLinked = LineLinked,
+        IsLineStatusChanged = LineStatusChanged,
+        IsBanActive = BanActive,
+        IsCannotDetermineLineLinked = CannotDetermineLineLinked,
+        IsCannotDetermineActiveBan = CannotDetermineActiveBan,
+        IsFirstTimeQualifyingDepositCompleted = FirstTimeQualifyingDepositCompleted,
+        IsPrepaid = Prepaid,
+        PRE_QUALIFIED_SSN_MATCH_ON_SPRINT = Eligible,
+        PERKS_REGISTERED = Registered,
+        OVERDRAFT_PROTECTION = 1 << 12,
+        INTEREST_PLAN = 1 << 13,
+        AUTO_PAY = 1 << 14,
     }
 }

@@ -13,6 +13,9 @@ namespace ValvaLor.Api.Enums
         Declined,
         Withdrawn,
         Expired,
-        Cancelled
+        Cancelled,
+        // Other names the core uses for the members above, and the members it adds
+        Canceled = Cancelled,
+        Confirmed = Completed,
     }
 }

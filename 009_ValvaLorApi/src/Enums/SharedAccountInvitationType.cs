@@ -8,6 +8,8 @@ namespace ValvaLor.Api.Enums
         Unknown,
         Sent,
         Received,
-        All
+        All,
+        // Other names the core uses for the members above, and the members it adds
+        New,
     }
 }

@@ -10,5 +10,8 @@ namespace ValvaLor.Api.Enums
         DDADocument = 1,
         UsefulDDADocument = 2,
         LoanDocument = 3,
+        // Other names the core uses for the members above, and the members it adds
+        Deposit = 4,
+        Disclosures = 5,
     }
 }

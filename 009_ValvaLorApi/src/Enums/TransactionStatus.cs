@@ -11,6 +11,9 @@ namespace ValvaLor.Api.Enums
         Rejected = 4,
         Reverse = 5,
         Waived = 6,
-        PendingExternal = 7
+        PendingExternal = 7,
+        // Other names the core uses for the members above, and the members it adds
+        Processed = Completed,
+        Authorized = 8,
     }
 }

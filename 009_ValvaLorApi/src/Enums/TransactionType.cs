@@ -74,6 +74,13 @@ namespace ValvaLor.Api.Enums
         /// The display label "Instant Payment" differs from the member name.
         /// </summary>
         [Description("Instant Payment")]
-        Money2MoneyTransfer
+        Money2MoneyTransfer,
+        // Other names the core uses for the members above, and the members it adds
+        [Description("Debit purchase")] CardPresentPurchase = DebitPurchase,
+        [Description("Instant Payment")] FriendTransferIn = Money2MoneyTransfer,
+        [Description("Deposit")] InterestPosting = Interest,
+        [Description("Transfer In")] InternalTransferIn = TransferIn,
+        [Description("Transfer Out")] InternalTransferOut = TransferOut,
+        [Description("Overdraft fee")] ODFee = Money2MoneyTransfer + 1,
     }
 }

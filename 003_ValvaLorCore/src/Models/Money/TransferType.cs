@@ -8,6 +8,8 @@ namespace ValvaLor.Core.Models.Money
         Account = 1,
         Transaction = 2,
         NullAccount = 3,
-        Loan = 4
+        Loan = 4,
+        // The next-day transfer the mock transfers carry
+        NextDay = 5,
     }
 }

@@ -306,7 +306,7 @@ namespace ValvaLor.Core.Models.Settings
         /// </summary>
         private async Task<string> SaveSetting(decimal? configurableValue = null, bool? emailEnabled = null, bool? pushEnabled = null)
         {
-            Api.Responses.ResponseBase response;
+            ValvaLor.Api.Responses.ResponseBase response;
             if (CommType == CCECommType.ADVANCED)
                 response = await _ceeSettingsModel.SetCCEGeneralSettings(new UpdateCCEGeneralSettingsRequest
                 {
@@ -319,7 +319,7 @@ namespace ValvaLor.Core.Models.Settings
                 response = await _ceeSettingsModel.SetCCESettings(new UpdateCCESettingsRequest()
                 {
                     PersonAccountID = PersonAccountId,
-                    Settings = new Api.Models.CCESetSettings
+                    Settings = new ValvaLor.Api.Models.CCESetSettings
                     {
                         Id = UseCaseId,
                         ConfigurableValue = configurableValue,

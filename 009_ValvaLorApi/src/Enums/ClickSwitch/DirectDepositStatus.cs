@@ -10,6 +10,10 @@ namespace ValvaLor.Api.Enums.ClickSwitch
         Submitted = 2,
         Canceled = 3,
         Inactive = 4,
-        Complete = 5
+        Complete = 5,
+        // Other names the core uses for the members above, and the members it adds
+        Incomplete = InProgress,
+        Valid = 6,
+        Invalid = 7,
     }
 }

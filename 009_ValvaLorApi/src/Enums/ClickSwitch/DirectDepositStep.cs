@@ -12,6 +12,11 @@ namespace ValvaLor.Api.Enums.ClickSwitch
         Account = 4,
         Splitting = 5,
         Complete = 6,
-        CompleteSent = 7
+        CompleteSent = 7,
+        // Other names the core uses for the members above, and the members it adds
+        Reset = NotStarted,
+        TypeAccounts = Account,
+        Submit = Complete,
+        ReviewManage = CompleteSent,
     }
 }

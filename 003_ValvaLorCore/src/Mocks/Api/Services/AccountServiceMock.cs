@@ -3,6 +3,7 @@ using ValvaLor.Api.Interfaces.Services;
 using ValvaLor.Api.Models;
 using ValvaLor.Api.Requests;
 using ValvaLor.Api.Responses;
+using TransferType = ValvaLor.Core.Models.Money.TransferType;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,6 @@
 using ValvaLor.Api.Enums;
 using ValvaLor.Api.Enums.ClickSwitch;
+using DirectDepositStatus = ValvaLor.Api.Enums.ClickSwitch.DirectDepositStatus;
 using ValvaLor.Api.Interfaces.Services;
 using ValvaLor.Api.Models.ClickSwitch;
 using ValvaLor.Api.Requests.ClickSwitch;
