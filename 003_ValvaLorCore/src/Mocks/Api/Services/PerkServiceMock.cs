@@ -170,7 +170,7 @@ namespace ValvaLor.Core.Mocks.Api.Services
                 IsEnrolled = false,
                 IsEligible = false,
                 IsAddMoneyComplete = true,
-                EligibilityReason = EligibilityRule.WirelessButNotEligible.ToString(),
+                EligibilityReason = ValvaLor.Api.Enums.EligibilityReason.WirelessButNotEligible.ToString(),
                 Qualifiers = new[] {"1234567890", "0987654321"},
                 StatusCode = HttpStatusCode.OK
             };
@@ -657,7 +657,7 @@ namespace ValvaLor.Core.Mocks.Api.Services
                     {
                         // The response carries the reason as an int, so the enum is cast. Its
                         // meaning depends on the enum's underlying values staying unchanged.
-                        EligibilityReasonCode = (int)PerkEligibilityReasonCode.NOT_SPRINT_BUT_T_MOBILE
+                        EligibilityReasonCode = PerkEligibilityResponse.WIRELESS_NOT_ELIGIBLE_CODE
                     }
                 },
                 StatusCode = HttpStatusCode.OK
