@@ -24,6 +24,10 @@ namespace ValvaLor.Api.Enums
         GoToRepower,
         GoToAccountDetails,
         GoToNotificationSettings,
-        GoToGetMoreMoney
+        GoToGetMoreMoney,
+        // Members the core adds
+        External,
+        Login,
+        Postlogin,
     }
 }

@@ -7,6 +7,7 @@ using ValvaLor.Api.Models;
 using ValvaLor.Api.Requests;
 using ValvaLor.Api.Responses;
 using ValvaLor.Api.Enums;
+using OptionType = ValvaLor.Api.Enums.NotificationOptionType;
 
 namespace ValvaLor.Core.Mocks.Api.Services
 {
