@@ -222,7 +222,7 @@ namespace ValvaLor.Core.Services
                 bool sessionExists = _authenticationStateManager.HasCurrentSession;
                 // Without a session the route is stored on the login state machine and run after
                 // sign-in.
-                if (!sessionExists && routeData.UseCaseType != PushUseCase.None)
+                if (!sessionExists && routeData.UseCaseType != ExternalNavigationLinkTypes.Unknown)
                 {
                     _loginState.HandlePostLoginNavigation = true;
                     _loginState.PostLoginNavigation = routeData;

@@ -34,7 +34,7 @@ namespace ValvaLor.Core.Models.Perks
                 // A null result from the service is not cached, so the next call fetches again.
                 if (_response == null)
                 {
-                    _response = await _perkService.GetCurrentPersonPerk(Priority.Background);
+                    _response = await _perkService.GetCurrentPersonPerk();
                 }
                 return _response;
             }
