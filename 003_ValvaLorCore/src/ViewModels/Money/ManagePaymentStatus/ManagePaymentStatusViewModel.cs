@@ -6,7 +6,6 @@ using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Models;
 using ValvaLor.Core.Models.Transactions;
-using ValvaLor.Core.ViewModels.Dashboard;
 
 namespace ValvaLor.Core.ViewModels.Money.ManagePaymentStatus
 {
@@ -84,12 +83,6 @@ namespace ValvaLor.Core.ViewModels.Money.ManagePaymentStatus
 
             var index = AccountList.Select((a, i) => (a, i)).FirstOrDefault(x => x.a.Id == _parameter?.Account?.Id).i;
             SelectedIndex = AccountList.Count == 0 ? -1 : index;
-        }
-
-        public override void ViewAppeared()
-        {
-            base.ViewAppeared();
-            NavigationService.RemovePreviousPage(typeof(QuickActionsViewModel));
         }
     }
 }
