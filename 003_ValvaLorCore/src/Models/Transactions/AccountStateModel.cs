@@ -59,20 +59,17 @@ namespace ValvaLor.Core.Models.Transactions {
 
             // Logged before taking the lock, so a start entry can appear while another load is
             // still running.
-            _logService.LogActivity("accountState.LoadTransactions.Start", JsonConvert.SerializeObject(transDictStart), "loaded", "Completed");
+            _logService.LogCommand(this, "accountState.LoadTransactions.Start", JsonConvert.SerializeObject(transDictStart));
 
             using (await _asyncLock.LockAsync()) {
-                // Types are fetched at background priority, while transactions run at
-                // user-initiated priority as the user is waiting on them.
-                Task<ITypesResponse> typesResponse = _accountService.GetTypes(Priority.Background);
-                Task<IApiTransactionsResponse> transactions = _accountService.GetTransactions(
+                Task<TypesResponse> typesResponse = _accountService.GetTypes();
+                Task<ApiTransactionsResponse> transactions = _accountService.GetTransactions(
                     new ApiTransactionsRequest 
                     { 
                         AccountId = accountId, 
                         Offset = offset, 
                         Limit = _limit 
-                    }, 
-                Priority.UserInitiated);
+                    });
 
                 // Both calls must finish before either Result is read; reading Result earlier
                 // would block.
@@ -81,15 +78,15 @@ namespace ValvaLor.Core.Models.Transactions {
                 var transDictDone = new Dictionary<string, string> {
                     {"id", accountId.ToString()},
                     {"offset", offset.ToString()},
-                    {"records", transactions.Result.Results == null? null: transactions.Result.Results.Count().ToString()},
+                    {"records", transactions.Result == null? null: transactions.Result.Count().ToString()},
                     {"message", transactions.Result.Message},
                     {"status", transactions.Result.StatusCode.ToString()},
                 };
 
-                _logService.LogActivity("accountState.LoadTransactions.Done", JsonConvert.SerializeObject(transDictDone), "loaded", "Completed");
+                _logService.LogCommand(this, "accountState.LoadTransactions.Done", JsonConvert.SerializeObject(transDictDone));
 
                 // A null result list becomes an empty page rather than throwing.
-                _response = (transactions.Result.Results ?? Enumerable.Empty<ITransaction>()).Select(t => new TransactionData {
+                _response = ((IEnumerable<Transaction>)transactions.Result ?? Enumerable.Empty<Transaction>()).Select(t => new TransactionData {
                     Amount = t.Amount,
                     Counterpart = t.Counterpart,
                     CreateDate = t.CreateDate,
@@ -99,7 +96,7 @@ namespace ValvaLor.Core.Models.Transactions {
                     StatusDate = t.StatusDate,
                     TransactionTypeCoreXRef = t.TransactionTypeCoreXRef,
                     Type = t.Type,
-                    TransactionType = typesResponse.Result.Types.TransactionTypes.SingleOrDefault(x => x.Id == (int)t.Type)
+                    TransactionType = typesResponse.Result.FirstOrDefault()?.TransactionTypes?.SingleOrDefault(x => x.Id == (int)t.Type)
                 });
 
                 return _response;
