@@ -21,6 +21,8 @@ namespace ValvaLor.Core.Helpers
         Issued = 6,
         Restricted = 7,
         InquiryOnly = 8,
-        IssuedReady = 9
+        IssuedReady = 9,
+        // The status CardModel gives a card not yet issued
+        New = 10,
     }
 }
