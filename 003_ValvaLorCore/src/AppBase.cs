@@ -185,9 +185,8 @@ namespace ValvaLor.Core
             // The device store is built eagerly because the startup task resolves and initializes
             // it straight after registration.
             Mvx.IoCProvider.ConstructAndRegisterSingleton<IDeviceStore, Storage.DeviceStore>();
-            // The mock check at the end registers IAuthenticationStateManager again, and that
-            // later registration is the one that resolves.
-            Mvx.IoCProvider.ConstructAndRegisterSingleton<IAuthenticationStateManager, Services.AuthenticationStateManager>();
+            // IAuthenticationStateManager is registered by the mock check at the end: the container
+            // keeps the first registration of a type, so it is registered there only.
 
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<ILocationExplanationViewModelService, LocationExplanationViewModelService>();
             Mvx.IoCProvider.ConstructAndRegisterSingleton<IMapNavigationService, MapNavigationService>();
