@@ -3,7 +3,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
 [assembly: ResolutionGroupName("ValvaLor")]
-[assembly: ExportEffect(typeof(ValvaLor.Cobalt.Droid.Effects.AndroidTransparentSelectableEffect), nameof(ValvaLor.Cobalt.Effects.TransparentSelectableEffect))]
+[assembly: ExportEffect(typeof(ValvaLor.Cobalt.Droid.Effects.AndroidTransparentSelectableEffect), nameof(ValvaLor.Cobalt.Core.Effects.TransparentSelectableEffect))]
 
 namespace ValvaLor.Cobalt.Droid.Effects
 {

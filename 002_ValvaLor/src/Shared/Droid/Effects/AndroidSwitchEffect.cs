@@ -2,6 +2,7 @@ using System;
 using Android.Graphics;
 using AndroidX.AppCompat.Widget;
 using ValvaLor.Core.Effects;
+using ValvaLor.Cobalt.Core.Effects;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Color = Xamarin.Forms.Color;
