@@ -10,7 +10,6 @@ namespace ValvaLor.Cobalt.Core.Views.Perks.Modal
     using Xamarin.Forms;
     using Xamarin.Forms.Xaml;
 
-    [XamlFilePath("Views/Perks/Modal/PerkCheckEligibilityPage.xaml")]
     public partial class PerkCheckEligibilityPage : MvxContentPage<PerkCheckEligibilityViewModel>, IPageTransition
     {
         /// <summary>
