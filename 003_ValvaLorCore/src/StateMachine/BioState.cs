@@ -12,6 +12,8 @@ namespace ValvaLor.Core.StateMachine
         Authorized,
         Unauthorized,
         Authenticated,
-        Backgrounded
+        Backgrounded,
+        TurningOn,
+        ValidateBioPassword
     }
 }

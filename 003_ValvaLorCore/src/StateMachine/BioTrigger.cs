@@ -20,6 +20,8 @@ namespace ValvaLor.Core.StateMachine
         AuthenticationLoginFailed,
         Authenticated,
         AuthenticationBackgrounded,
-        AuthenticationWakeup
+        AuthenticationWakeup,
+        Resume,
+        SignIn
     }
 }

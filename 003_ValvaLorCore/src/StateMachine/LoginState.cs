@@ -26,6 +26,10 @@ namespace ValvaLor.Core.StateMachine
         DeviceRegisterFailed,
         LoginStart,
         Welcome,
-        BioTrustedDeviceValidationSuccess
+        BioTrustedDeviceValidationSuccess,
+        LoginLockout,
+        ChangePassword,
+        ChangingPassword,
+        VerifyingOldPassword
     }
 }

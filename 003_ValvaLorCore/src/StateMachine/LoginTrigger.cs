@@ -68,6 +68,10 @@ namespace ValvaLor.Core.StateMachine
 
         AppResume,
 
-        PartnerLogin
+        PartnerLogin,
+
+        LockedOut,
+        PasswordChanged,
+        GoToChangePassword
     };
 }

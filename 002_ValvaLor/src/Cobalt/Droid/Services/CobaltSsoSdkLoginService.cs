@@ -6,7 +6,6 @@ using ValvaLor.Core.Models;
 using Com.Talvozo.Asdk;
 using Com.Talvozo.Commonssdk.Models;
 using Com.Talvozo.Exceptionhandlersdk.Exception;
-using Com.Talvozo.Exceptionhandlersdk.Utils;
 using Com.Talvozo.Nalactivitysdk.Models;
 using Java.Util;
 using ReactiveX.Android.Schedulers;
@@ -122,7 +121,7 @@ namespace ValvaLor.Cobalt.Droid.Services
         public void Success(AccessToken token)
         {
             IsRunning = false;
-            LogActivity(FunctionalLoggingEventType.ACTIVITY, "Success", null);
+            LogActivity(FunctionalLoggingEventType.SdkLoginAndroid, "Success", null);
             var accessToken = new PartnerAccessToken
             {
                 AccessToken = token.Token,
@@ -206,10 +205,10 @@ namespace ValvaLor.Cobalt.Droid.Services
                     _closed?.Invoke();
                     return;
                 }
-                LogActivity(FunctionalLoggingEventType.ACTIVITY, "Error", $"message: {message} - desc: {desc}; code: " + code);
+                LogActivity(FunctionalLoggingEventType.SdkLoginAndroid, "Error", $"message: {message} - desc: {desc}; code: " + code);
             }
             else
-                LogActivity(FunctionalLoggingEventType.ACTIVITY, "Error", "Exception was null");
+                LogActivity(FunctionalLoggingEventType.SdkLoginAndroid, "Error", "Exception was null");
             // Also called when exception is null, with a null Code and Message.
             _error?.Invoke(new LoginErrorInfo { Code = exception?.Code, Message = exception?.Message });
         }
@@ -222,7 +221,7 @@ namespace ValvaLor.Cobalt.Droid.Services
             Action closed,
             Action loaded)
         {
-            LogActivity(FunctionalLoggingEventType.ACTIVITY, "UserClickedLoginToMyAccount", null);
+            LogActivity(FunctionalLoggingEventType.SdkLoginAndroid, "UserClickedLoginToMyAccount", null);
             _success = success;
             _error = error;
             _closed = closed;
@@ -250,7 +249,7 @@ namespace ValvaLor.Cobalt.Droid.Services
             }
             loaded.Invoke();
             IsRunning = true;
-            LogActivity(FunctionalLoggingEventType.ACTIVITY, "ConfigureAndSetupSdk", null);
+            LogActivity(FunctionalLoggingEventType.SdkLoginAndroid, "ConfigureAndSetupSdk", null);
 
             // The handlers are bound through Instance rather than this, so results reach the
             // latest service object.
@@ -273,7 +272,7 @@ namespace ValvaLor.Cobalt.Droid.Services
             catch (NullReferenceException nre)
             {
                 var errMsg = $"{nre.GetType()} - {nre.Message} - {nre.StackTrace}";
-                LogService.LogError(this, "CobaltSsoSdkLoginService.Login", ErrorType.ERROR, errMsg);
+                LogService.LogError(this, "CobaltSsoSdkLoginService.Login", ErrorType.Login_AsdkLoginNullRefError, errMsg);
                 error.Invoke(new LoginErrorInfo { Code = "-2", Message = "Unknown login initialization error (#E2)" });
             }
         }
@@ -293,7 +292,7 @@ namespace ValvaLor.Cobalt.Droid.Services
 
         public async System.Threading.Tasks.Task LogOut()
         {
-            LogActivity(FunctionalLoggingEventType.SESSION, "Logout", null);
+            LogActivity(FunctionalLoggingEventType.SdkLogoutAndroid, "Logout", null);
             if (!_initializeStarted)
             {
                 await StartInitialize();
@@ -456,7 +455,7 @@ namespace ValvaLor.Cobalt.Droid.Services
             {
                 // The exception detail is only logged; the caller sees the generic code -1.
                 _initializeError = new LoginErrorInfo { Code = "-1", Message = "Unknown login initialization error (#E1)" };
-                LogActivity(FunctionalLoggingEventType.ACTIVITY, "ErrorInitialize", $"message: {ex.Message} - {ex.StackTrace}");
+                LogActivity(FunctionalLoggingEventType.SdkLoginAndroid, "ErrorInitialize", $"message: {ex.Message} - {ex.StackTrace}");
             }
             finally
             {

@@ -64,11 +64,11 @@ namespace ValvaLor.Shared.Droid.Services
 
         /// <summary>
         /// Samsung status is checked only when Play Services is available. Status stays
-        /// FetchingStatus if GetStatus throws before it assigns a value.
+        /// Uninitialized if GetStatus throws before it assigns a value.
         /// </summary>
         public async Task<WalletStatus> FetchStatus(Card card)
         {
-            _samsungPayStatus = WalletStatus.FetchingStatus;
+            _samsungPayStatus = WalletStatus.Uninitialized;
             
             try
             {
@@ -76,12 +76,12 @@ namespace ValvaLor.Shared.Droid.Services
                 {
                     await GetStatus();
                 
-                    if (_samsungPayStatus == WalletStatus.SamsungAccessAllowed)
+                    if (_samsungPayStatus == WalletStatus.SamsungReady)
                         return _samsungPayStatus;
                 }
                 else
                 {
-                    _logService.LogError(this, "WalletService.FetchStatus", ErrorType.GoogleServiceError, "Google play service is unavailable");
+                    _logService.LogError(this, "WalletService.FetchStatus", ErrorType.Card_GooglePlayServiceError, "Google play service is unavailable");
                 }
             }
             catch (ActivityNotFoundException e)
@@ -216,7 +216,7 @@ namespace ValvaLor.Shared.Droid.Services
                     if (response.StatusCode != 200)
                     {
                         //display the error here
-                        await _logService.ShowError(this, string.Empty, response, ErrorType.ValidationError, "Shared", "GenericAPIError");
+                        await _logService.ShowError(this, string.Empty, response, ErrorType.WalletService_RetrieveCardDataForAndroid, "Shared", "GenericAPIError");
                         return;
                     }
                     
