@@ -127,7 +127,7 @@ namespace ValvaLor.Shared.Droid.Services
             var response = await _baseModel
                 .ValvaLorAPIService(() => _cardService.RetrieveCardDataForSamsung(request));
 
-            if (response.StatusCode == 200)
+            if (response.StatusCode == System.Net.HttpStatusCode.OK)
             {
                 var listener = new SamsungPayAddCardListener(_addToWalletTcs);
                 SamsungPayUtils.AddCard(response.ModelEncryptionKeyAndroidPayload, listener);
@@ -213,7 +213,7 @@ namespace ValvaLor.Shared.Droid.Services
                     var response = await _baseModel
                         .ValvaLorAPIService(() => _cardService.RetrieveCardDataForAndroid(request));
             
-                    if (response.StatusCode != 200)
+                    if (response.StatusCode != System.Net.HttpStatusCode.OK)
                     {
                         //display the error here
                         await _logService.ShowError(this, string.Empty, response, ErrorType.WalletService_RetrieveCardDataForAndroid, "Shared", "GenericAPIError");
