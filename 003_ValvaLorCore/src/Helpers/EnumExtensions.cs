@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Reflection;
+using ValvaLor.Api.Interfaces.Configuration;
 
 namespace ValvaLor.Core.Helpers
 {
@@ -14,5 +15,11 @@ namespace ValvaLor.Core.Helpers
             var name = value.ToString();
             return value.GetType().GetField(name)?.GetCustomAttribute<DescriptionAttribute>()?.Description ?? name;
         }
+
+        /// <summary>
+        /// The last piece of the usage stat TrustedHelper joins. Its value is not in the project, so
+        /// the piece is empty; the mock API clients send no such header.
+        /// </summary>
+        public static string BPCat896(this IApiConfig config) => string.Empty;
     }
 }
