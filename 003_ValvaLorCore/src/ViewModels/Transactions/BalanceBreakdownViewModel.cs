@@ -79,7 +79,7 @@ namespace ValvaLor.Core.ViewModels.Transactions
                 // Set before the error is shown, so ViewAppeared can close the screen once it
                 // appears.
                 _error = true;
-                await this.ShowError(CaptureId, summaryResponse, ErrorType.AccountDetails_FailedSummaryRefresh, "Shared", "GenericAPIError");
+                await _logService.ShowError(this, CaptureId, summaryResponse, ErrorType.AccountDetails_FailedSummaryRefresh, "Shared", "GenericAPIError");
                 return;
             }
 

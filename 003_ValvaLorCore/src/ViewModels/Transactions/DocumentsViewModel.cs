@@ -116,7 +116,7 @@ namespace ValvaLor.Core.ViewModels.Transactions
                 }
                 catch (HttpRequestException ex)
                 {
-                    await this.ShowError(CaptureId, GetText("DocumentLoadingError"), ErrorType.Document_Load, "Shared", "GenericAPIError");
+                    await _logService.ShowError(this, CaptureId, GetText("DocumentLoadingError"), ErrorType.Document_Load, "Shared", "GenericAPIError");
                 }
             });
 
