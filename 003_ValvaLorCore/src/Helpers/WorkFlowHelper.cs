@@ -33,7 +33,7 @@ using MvvmCross.Presenters.Hints;
 
 namespace ValvaLor.Core.Helpers
 {
-    public class WorkFlowHelper : IClickSwitchMixin
+    public partial class WorkFlowHelper : IClickSwitchMixin
     {
         public static AccountType[] InternalCheckingAccountsFilter = new[] { AccountType.Checking };
 
@@ -54,16 +54,6 @@ namespace ValvaLor.Core.Helpers
 
         private readonly AsyncLock _lock = new AsyncLock();
         private const string ResourceKey = "WorkflowHelper";
-
-        /// <summary>
-        /// Sets two values on config and then returns their concatenation.
-        /// </summary>
-        public static string CLCat032(IApiConfig config)
-        {
-            config.AltProjectTag = "cob";
-            config.FirstApiAccessDate = "altmobi";
-            return config.AltProjectTag + config.FirstApiAccessDate;
-        }
 
         public Account CurrentAccount { get; set; }
 
