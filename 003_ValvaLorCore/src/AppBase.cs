@@ -370,7 +370,7 @@ namespace ValvaLor.Core
             Mvx.IoCProvider.ConstructAndRegisterSingleton<IAtmModel, AtmModel>();
             Mvx.IoCProvider.ConstructAndRegisterSingleton<IPerksModel, PerksModel>();
             Mvx.IoCProvider.ConstructAndRegisterSingleton<IClickSwitchModel, ClickSwitchModel>();
-            Mvx.IoCProvider.ConstructAndRegisterSingleton<IAccountModel, AccountModel>();
+            Mvx.IoCProvider.ConstructAndRegisterSingleton<IAccountModel, ModelLayer.AccountModel>();
             Mvx.IoCProvider.ConstructAndRegisterSingleton<IDeviceModel, DeviceModel>();
             Mvx.IoCProvider.ConstructAndRegisterSingleton<IDocumentModel, DocumentModel>();
             Mvx.IoCProvider.ConstructAndRegisterSingleton<ITaxFormsModel, TaxFormsModel>();
@@ -467,7 +467,7 @@ namespace ValvaLor.Core
 
                 // ensure the call succeeded
                 if (!available)
-                    available = await fingerprint.GetAvailabilityAsync() != FingerprintAvailability.Available;
+                    available = await fingerprint.GetAvailabilityAsync() != BiometricAvailability.Available;
 
                 // if biometric auth is NOT available, trigger Unavailable
                 if (available)

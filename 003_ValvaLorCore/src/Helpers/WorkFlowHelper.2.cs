@@ -1,10 +1,28 @@
+using ValvaLor.Api.Enums;
 using ValvaLor.Api.Interfaces.Configuration;
 
 namespace ValvaLor.Core.Helpers
 {
-    // The piece of WorkFlowHelper that ModalHelper calls at login; the rest of the class waits in WorkFlowHelper.cs.
+    // The pieces of WorkFlowHelper that ModalHelper (at login) and the transfer settings AppBase registers use; the rest of the class waits in WorkFlowHelper.cs.
     public partial class WorkFlowHelper
     {
+        public static AccountType[] InternalCheckingAccountsFilter = new[] { AccountType.Checking };
+
+        public static AccountType[] InternalSavingsAccountsFilter = new[] { AccountType.Savings };
+
+        public static AccountType[] InternalAccountsFilter = new[]
+                                                                 {
+                                                                     AccountType.Checking,
+                                                                     AccountType.Savings
+                                                                 };
+
+        public static AccountType[] ExternalAccountsFilter = new[]
+                                                                 {
+                                                                     AccountType.External,
+                                                                     AccountType.ExternalCheckingVerified,
+                                                                     AccountType.ExternalSavingsVerified
+                                                                 };
+
         /// <summary>
         /// Sets two values on config and then returns their concatenation.
         /// </summary>

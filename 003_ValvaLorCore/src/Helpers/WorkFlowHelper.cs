@@ -35,23 +35,6 @@ namespace ValvaLor.Core.Helpers
 {
     public partial class WorkFlowHelper : IClickSwitchMixin
     {
-        public static AccountType[] InternalCheckingAccountsFilter = new[] { AccountType.Checking };
-
-        public static AccountType[] InternalSavingsAccountsFilter = new[] { AccountType.Savings };
-
-        public static AccountType[] InternalAccountsFilter = new[]
-                                                                 {
-                                                                     AccountType.Checking,
-                                                                     AccountType.Savings
-                                                                 };
-
-        public static AccountType[] ExternalAccountsFilter = new[]
-                                                                 {
-                                                                     AccountType.External,
-                                                                     AccountType.ExternalCheckingVerified,
-                                                                     AccountType.ExternalSavingsVerified
-                                                                 };
-
         private readonly AsyncLock _lock = new AsyncLock();
         private const string ResourceKey = "WorkflowHelper";
 

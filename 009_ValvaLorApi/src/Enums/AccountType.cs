@@ -42,5 +42,7 @@ namespace ValvaLor.Api.Enums
         [Description("External savings")] ExternalSavingsAccount = ExternalSavings,
         [Description("External savings")] LinkedClient = ExternalSavings,
         [Description("GRS check")] GRSCheck = Loan + 1,
+        [Description("External checking")] ExternalCheckingVerified,
+        [Description("External savings")] ExternalSavingsVerified,
     }
 }
