@@ -46,5 +46,7 @@ namespace ValvaLor.Api.Enums
         ELIGIBLE_FOR_NEGATIVE_BALANCE_PROTECTION = GybNeedsQualifyingSwipes,
         AUTO_PAY_ACTIVE = AutoPayEnrolled,
         UNKNOWN_STATE = 5003,
+        PendingDEC,
+        PendingCustomerData,
     }
 }

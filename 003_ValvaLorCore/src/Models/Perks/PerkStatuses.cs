@@ -16,6 +16,16 @@ namespace ValvaLor.Core.Models.Perks
     }
 
     /// <summary>
+    /// The interest plan states DisplayAccount reads PerkItemInterestPlan.State by; the two pending ones count as active.
+    /// </summary>
+    public static class PerkInterestPlanState
+    {
+        public const PerkState Active = APYPerkStatuses.Active;
+        public const PerkState PendingDEC = PerkState.PendingDEC;
+        public const PerkState PendingCustomerData = PerkState.PendingCustomerData;
+    }
+
+    /// <summary>
     /// The overdraft protection states PerksModel reads PerkItemOverdraftProtection.State by.
     /// </summary>
     public static class OverdraftProtectionStatuses

@@ -221,7 +221,7 @@ namespace ValvaLor.Core.ViewModels.Dashboard
                         ActiveAPY = _config.Perks.ActiveAPY.ToString("0.00");
                         InactiveAPY = _config.Perks.InactiveAPY.ToString("0.00");
 
-                        ActiveBalance = _config.Perks.BalanceLimit.ToMoney(showCents: true);
+                        ActiveBalance = _config.Perks.BalanceLimit.ToMoney(2);
                         // This is the part of the balance above the cap. For example, a balance of
                         // 12,340.60 with a cap of 10,000 gives 2,341 once rounded. It goes
                         // negative when the balance is under the cap, but then it is only used in

@@ -26,7 +26,7 @@ namespace ValvaLor.Core.Views.Dashboard
 
             // With five tabs, a limit of four keeps every tab loaded on Android instead of
             // rebuilding it on each switch.
-            On<Android>().SetOffscreenPageLimit(4);
+            On<Xamarin.Forms.PlatformConfiguration.Android>().SetOffscreenPageLimit(4);
         }
 
         public bool TabBarEnabled
@@ -47,8 +47,8 @@ namespace ValvaLor.Core.Views.Dashboard
             // the order that the pages are added is the order that they are displayed in the TabbedView
             await ViewModel.NavigationService.AddTab<DashboardViewModel>(this);
             // Without an AccountContainer parameter, both money tabs receive a null account.
-            await ViewModel.NavigationService.AddTab<AddMoneyKickoffViewModel, Api.Models.Account>(this, accountContainer?.Account);
-            await ViewModel.NavigationService.AddTab<MoveMoneyKickoffViewModel, Api.Models.Account>(this, accountContainer?.Account);
+            await ViewModel.NavigationService.AddTab<AddMoneyKickoffViewModel, ValvaLor.Api.Models.Account>(this, accountContainer?.Account);
+            await ViewModel.NavigationService.AddTab<MoveMoneyKickoffViewModel, ValvaLor.Api.Models.Account>(this, accountContainer?.Account);
             await ViewModel.NavigationService.AddTab<CardsViewModel>(this);
             await ViewModel.NavigationService.AddTab<MoreViewModel>(this);
         }
