@@ -41,6 +41,7 @@ namespace ValvaLor.Api.Enums
         [Description("External checking")] External = ExternalChecking,
         [Description("External savings")] ExternalSavingsAccount = ExternalSavings,
         [Description("External savings")] LinkedClient = ExternalSavings,
+        [Description("Secondary checking")] SecondaryDepository = SecondaryChecking,
         [Description("GRS check")] GRSCheck = Loan + 1,
         [Description("External checking")] ExternalCheckingVerified,
         [Description("External savings")] ExternalSavingsVerified,

@@ -55,11 +55,11 @@ namespace ValvaLor.Core.ViewModels.Dashboard
             var accounts = await _accountService.GetAccounts();
             // The new account is found by its name. First throws if no account has that name, and
             // if names repeat it picks the first one.
-            var newAccount = accounts.Results.First(x => x.Name == _addAccountRequest.AssignedName);
-            var response = await _accountService.UpdateAccountOverdraftOption(new UpdateAccountOverdraftOptionRequest
+            var newAccount = accounts.CheckingAccounts.First(x => x.Name == _addAccountRequest.AssignedName);
+            var response = await _accountService.UpdateAccountOverdraftOption(new ValvaLor.Api.Requests.UpdateAccountOverdraftOptionRequest
             {
                 AccountId = newAccount.Id,
-                AccountTypeId = newAccount.Type,
+                AccountTypeId = (int)newAccount.Type,
                 OverdraftProtection = true
             });
             _userDialogs.HideLoading();

@@ -1,4 +1,5 @@
 using ValvaLor.Core.Validations;
+using ValvaLor.Api.Enums;
 using ValvaLor.Api.Models;
 using ValvaLor.Api.Requests;
 using ValvaLor.Api.Interfaces.Services;
@@ -20,7 +21,7 @@ namespace ValvaLor.Core.ViewModels.Dashboard
         
         public ValidatableObject<string> ValidatableAccountName { get; set; } = new ValidatableObject<string>();
         
-        public AddAccountViewModel(IMvxNavigationService navigationService, IAccountService accountService, AddAccountRequest addAccountRequest, Acr.UserDialogs.IUserDialogs userDialogs) : base(null, null, null, null, null, false)
+        public AddAccountViewModel(IMvxNavigationService navigationService, IAccountService accountService, AddAccountRequest addAccountRequest, Acr.UserDialogs.IUserDialogs userDialogs) : base(null, null, null, null, false)
         {
             _accountService = accountService;
             _addAccountRequest = addAccountRequest;

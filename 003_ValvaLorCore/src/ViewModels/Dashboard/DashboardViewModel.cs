@@ -7,6 +7,7 @@ using Acr.UserDialogs;
 using ValvaLor.Api.Enums;
 using ValvaLor.Api.Models;
 using ValvaLor.Api.Responses;
+using ValvaLor.Api.Requests;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Interfaces.Services;

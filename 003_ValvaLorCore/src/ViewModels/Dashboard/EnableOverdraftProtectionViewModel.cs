@@ -10,7 +10,7 @@ namespace ValvaLor.Core.ViewModels.Dashboard
     {
         protected override string CaptureId => string.Empty;
 
-        public EnableOverdraftProtectionViewModel() : base(null, null, null, null, null, false)
+        public EnableOverdraftProtectionViewModel() : base(null, null, null, null, false)
         {
         }
     }

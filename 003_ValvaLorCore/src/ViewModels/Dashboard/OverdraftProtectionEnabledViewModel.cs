@@ -16,7 +16,7 @@ namespace ValvaLor.Core.ViewModels.Dashboard
     {
         protected override string CaptureId => string.Empty;
 
-        public OverdraftProtectionEnabledViewModel() : base(null, null, null, null, null, false)
+        public OverdraftProtectionEnabledViewModel() : base(null, null, null, null, false)
         {
         }
     }
