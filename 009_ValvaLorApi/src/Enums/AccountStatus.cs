@@ -36,5 +36,8 @@ namespace ValvaLor.Api.Enums
         InActive = Inactive,
         VerifySuccess = Verified,
         Restricted = 27,
+        MicroTransferProcessing,
+        Pending,
+        Unverified,
     }
 }

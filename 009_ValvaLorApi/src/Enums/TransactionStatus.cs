@@ -15,5 +15,6 @@ namespace ValvaLor.Api.Enums
         // Other names the core uses for the members above, and the members it adds
         Processed = Completed,
         Authorized = 8,
+        Outstanding,
     }
 }
