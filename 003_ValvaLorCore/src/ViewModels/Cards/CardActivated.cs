@@ -84,8 +84,7 @@ namespace ValvaLor.Core.ViewModels.Cards
             }
             catch (System.Exception ex)
             {
-                // AppCenterHelper.CurrentInstance may be null, in which case the error is dropped.
-                AppCenterHelper.CurrentInstance?.LogError(ex);
+                _logService.LogError(this, CaptureId, ErrorType.Card_ActivateCard, ex.Message);
             }
         }
 
@@ -135,7 +134,7 @@ namespace ValvaLor.Core.ViewModels.Cards
                 // Passes this view model twice, once in each role the mixin expects, along with
                 // the card status and wallet service.
                 return _activateWalletCommand ?? (_activateWalletCommand = new MvxAsyncCommand(async () =>
-                    await CardsMixin.ActivateWallet(this, this, CaptureId, ActivatedData.CardsData.VirtualCard, ActivatedData.CardsData.PhysicalCard, ActivatedData.CardsData.Status, _cardsService, _userDialogs, SettingsService, _walletService)));
+                    await CardsMixin.ActivateWallet(this, this, CaptureId, ActivatedData.CardsData.VirtualCard, ActivatedData.CardsData.PhysicalCard, ActivatedData.CardsData.Status, _cardsService, _userDialogs, _logService, _walletService)));
             }
         }
 

@@ -36,7 +36,7 @@ namespace ValvaLor.Core.ViewModels.Modals
         /// An empty or null custom text falls back to the shared return-button string.
         /// </summary>
         public string ReturnButtonText => string.IsNullOrEmpty(AddToMobileWalletsSuccessSettings?.ReturnButtonText)
-                                                  ? GetText(nameof(Strings.ReturnButton))
+                                                  ? GetText("ReturnButton")
                                                   : AddToMobileWalletsSuccessSettings?.ReturnButtonText;
 
         /// <summary>
