@@ -74,7 +74,7 @@ namespace ValvaLor.Core.ViewModels.Settings
             // Navigation is refused when the question or a physical card could not be loaded.
             if (!QuestionId.HasValue || card == null)
             {
-                await MobileAppCenterService.ShowError(this, CaptureId, string.Empty, ErrorType.VerifySecurityQuestion_APILoadFailure, "Shared", "GenericAPIError", null, false);
+                await _logService.ShowError(this, CaptureId, string.Empty, ErrorType.VerifySecurityQuestion_APILoadFailure, "Shared", "GenericAPIError", null, false);
                 return false;
             }
 
@@ -100,7 +100,7 @@ namespace ValvaLor.Core.ViewModels.Settings
             // Backs out if the page shows without a question.
             if (!QuestionId.HasValue)
             {
-                await MobileAppCenterService.ShowError(this, CaptureId, string.Empty, ErrorType.VerifySecurityQuestion_NoQuestion, "Shared", "GenericAPIError", null, false);
+                await _logService.ShowError(this, CaptureId, string.Empty, ErrorType.VerifySecurityQuestion_NoQuestion, "Shared", "GenericAPIError", null, false);
                 await BackCommand.ExecuteAsync();
             }
         }
@@ -160,7 +160,7 @@ namespace ValvaLor.Core.ViewModels.Settings
 
                                 if (response?.StatusCode != HttpStatusCode.OK)
                                 {
-                                    await MobileAppCenterService.ShowError(this, CaptureId, response, ErrorType.VerifySecurityQuestion_UpdatePin, "Shared", "GenericAPIError", null, false);
+                                    await _logService.ShowError(this, CaptureId, response, ErrorType.VerifySecurityQuestion_UpdatePin, "Shared", "GenericAPIError", null, false);
                                     return;
                                 }
 
@@ -191,7 +191,7 @@ namespace ValvaLor.Core.ViewModels.Settings
                         else
                         {
                             ErrorMessage = response?.Message ?? GetText("InvalidAnswerDefaultMessage");
-                            await MobileAppCenterService.ShowError(this, CaptureId, response, ErrorType.LoginAnswer_OtherError, "Shared", "GenericAPIError", null, true);
+                            await _logService.ShowError(this, CaptureId, response, ErrorType.LoginAnswer_OtherError, "Shared", "GenericAPIError", null, true);
                         }
                     }
                 }
