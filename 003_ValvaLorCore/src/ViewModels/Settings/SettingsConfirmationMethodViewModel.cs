@@ -72,27 +72,27 @@ namespace ValvaLor.Core.ViewModels.Settings
         {
             await base.Initialize();
 
-            if (_settingsOtpDetails.OtpSettingsType == ValvaLor.Api.Enums.OtpSettingsType.AccountAddress)
+            if (_settingsOtpDetails.OtpSettingsType == ValvaLor.Api.Enums.OtpSettingsType.Address)
             {
-                HeaderText = GetText(nameof(Strings.HeaderForAddressChange));
+                HeaderText = GetText("HeaderForAddressChange");
             }
             else
             {
-                HeaderText = GetText(nameof(Strings.HeaderForPhoneEmailChange));
+                HeaderText = GetText("HeaderForPhoneEmailChange");
             }
 
             // SMS is preselected, so First in the next step always finds a match. The phone number
             // is shown masked in the XXX-XXX-XXXX pattern.
             DeliveryTypes = new List<RadioSelection>() {
                 new RadioSelection() {
-                    Heading = GetText(nameof(Strings.RadioButtonSMSHeading)),
-                    Description = string.Format(GetText(nameof(Strings.RadioButtonSMSDescription)), ValvaLor.Core.Behaviors.MaskedBehavior.ApplyMask("XXX-XXX-XXXX", _settingsOtpDetails.Phone)),
+                    Heading = GetText("RadioButtonSMSHeading"),
+                    Description = string.Format(GetText("RadioButtonSMSDescription"), ValvaLor.Core.Behaviors.MaskedBehavior.ApplyMask("XXX-XXX-XXXX", _settingsOtpDetails.Phone)),
                     Id = ValvaLor.Api.Enums.OtpConfirmationMethodTypes.SMS.GetDescription(),
                     IsSelected = true
                 },
                 new RadioSelection() {
-                    Heading = GetText(nameof(Strings.RadioButtonEmailHeading)),
-                    Description = GetText(nameof(Strings.RadioButtonEmailDescription)),
+                    Heading = GetText("RadioButtonEmailHeading"),
+                    Description = GetText("RadioButtonEmailDescription"),
                     Id = ValvaLor.Api.Enums.OtpConfirmationMethodTypes.Email.GetDescription()
                 }
             };

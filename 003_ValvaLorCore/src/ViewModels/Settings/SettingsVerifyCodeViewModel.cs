@@ -46,7 +46,7 @@ namespace ValvaLor.Core.ViewModels.Settings
                     _header1 = GetText($"Header1-{(int)_settingsOtpDetails.OtpMethod}");
                     // The SMS variant gets an empty argument; only the email variant places the
                     // address into the header text.
-                    _header1 = string.Format(_header1, _settingsOtpDetails.OtpMethod == OtpConfirmationMethodTypes.Sms ? "" : _settingsOtpDetails.Email);
+                    _header1 = string.Format(_header1, _settingsOtpDetails.OtpMethod == OtpConfirmationMethodTypes.SMS ? "" : _settingsOtpDetails.Email);
                 }
                 return _header1;
             }
@@ -73,7 +73,7 @@ namespace ValvaLor.Core.ViewModels.Settings
                     // SMS shows the phone through the mask; email shows the address unmasked.
                     header2.Spans.Add(new Span()
                     {
-                        Text = _settingsOtpDetails.OtpMethod == OtpConfirmationMethodTypes.Sms ? MaskedBehavior.ApplyMask("XXX-XXX-XXXX", _settingsOtpDetails.Phone) : _settingsOtpDetails.Email,
+                        Text = _settingsOtpDetails.OtpMethod == OtpConfirmationMethodTypes.SMS ? MaskedBehavior.ApplyMask("XXX-XXX-XXXX", _settingsOtpDetails.Phone) : _settingsOtpDetails.Email,
                         ForegroundColor = black
                     });
                     // The built value is returned without being stored, so each read builds a new
@@ -113,7 +113,7 @@ namespace ValvaLor.Core.ViewModels.Settings
                     // leaves the details unchanged.
                     if (verifyResponse.Code == 22009)
                     {
-                        await MobileAppCenterService.ShowError(this, CaptureId, verifyResponse, ErrorType.SecurityVerifyCode_VerifyOtp, "Shared", "GenericAPIError", null, false);
+                        await _logService.ShowError(this, CaptureId, verifyResponse, ErrorType.SecurityVerifyCode_VerifyOtp, "Shared", "GenericAPIError", null, false);
                         return;
                     }
 
@@ -129,7 +129,7 @@ namespace ValvaLor.Core.ViewModels.Settings
                 }
 
                 // Reached for a null response or any non-OK status.
-                await MobileAppCenterService.ShowError(this, CaptureId, verifyResponse, ErrorType.Login_SendOtpCode, "SettingsVerifyCodeViewModel", "FailedConfirmOtpGenericMessage", null, false);
+                await _logService.ShowError(this, CaptureId, verifyResponse, ErrorType.Login_SendOtpCode, "SettingsVerifyCodeViewModel", "FailedConfirmOtpGenericMessage", null, false);
             }));
         }
 
@@ -138,7 +138,7 @@ namespace ValvaLor.Core.ViewModels.Settings
         {
             get => _resendCodeCommand ?? (_resendCodeCommand = new MvxAsyncCommand(async () =>
             {
-                await SettingsHelper.SendOtpCode(this, CaptureId, NavigationService, _userDialogs, _userService, MobileAppCenterService, _settingsOtpDetails);
+                await SettingsHelper.SendOtpCode(this, CaptureId, NavigationService, _userDialogs, _userService, _logService, _settingsOtpDetails);
             }));
         }
 

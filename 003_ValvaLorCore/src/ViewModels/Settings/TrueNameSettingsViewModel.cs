@@ -112,7 +112,7 @@ namespace ValvaLor.Core.ViewModels.Settings
                 if (person.StatusCode != HttpStatusCode.OK)
                 {
                     // After the error the fields are still copied from the failed response.
-                    await MobileAppCenterService.ShowError(this, string.Empty, person, ErrorType.TrueName_GetPersonFail, "Shared", "GenericAPIError", null, false);
+                    await _logService.ShowError(this, string.Empty, person, ErrorType.TrueName_GetPersonFail, "Shared", "GenericAPIError", null, false);
                 }
 
                 LegalNameIncluded = person.LegalNameIncluded;
