@@ -272,7 +272,7 @@ namespace ValvaLor.Core.ViewModels.Settings
                     _bioStateMachine.Trigger(BioTrigger.Authenticated);
 
                     // to display an error on the UI, pass in any error parameter to show a generic error
-                    await ShowError(this, CaptureId, response, ErrorType.AppAccessSecurityAccess_SwitchToNonBio, nameof(AppAccessSecurityViewModel), "AppAccessSecurityAccess_GeneralOffError");
+                    await _logService.ShowError(this, CaptureId, response, ErrorType.AppAccessSecurityAccess_SwitchToNonBio, nameof(AppAccessSecurityViewModel), "AppAccessSecurityAccess_GeneralOffError");
                 }
 
             }
@@ -358,7 +358,7 @@ namespace ValvaLor.Core.ViewModels.Settings
                         _bioStateMachine.Trigger(BioTrigger.AuthenticationTurnedOff);
 
                         // to display an error on the UI, pass in any error parameter to show a generic error
-                        await ShowError(this, CaptureId, response, ErrorType.AppAccessSecurityAccess_SwitchToBio, nameof(AppAccessSecurityViewModel), "AppAccessSecurityAccess_GeneralOnError");
+                        await _logService.ShowError(this, CaptureId, response, ErrorType.AppAccessSecurityAccess_SwitchToBio, nameof(AppAccessSecurityViewModel), "AppAccessSecurityAccess_GeneralOnError");
 
                     }
                 }
@@ -373,7 +373,7 @@ namespace ValvaLor.Core.ViewModels.Settings
                     _bioStateMachine.Trigger(BioTrigger.AuthenticationTurnedOff);
 
                     // to display an error on the UI, pass in any error parameter to show a generic error
-                    await ShowError(this, CaptureId, logoutResponse, ErrorType.AppAccessSecurityAccess_LogoutFailed, nameof(AppAccessSecurityViewModel), "AppAccessSecurityAccess_GeneralOnError");
+                    await _logService.ShowError(this, CaptureId, logoutResponse, ErrorType.AppAccessSecurityAccess_LogoutFailed, nameof(AppAccessSecurityViewModel), "AppAccessSecurityAccess_GeneralOnError");
                 }
             }
             finally

@@ -189,7 +189,7 @@ namespace ValvaLor.Core.ViewModels.Settings
                         // Hidden before the error dialog so the spinner does not cover it; toggles
                         // already sent stay saved and later ones stay changed.
                         ProcessingSpinner.Hide();
-                        await ShowError(this, CaptureId, updateSettingsResponse, ErrorType.ConfigureSecuritytAlerts_UpdatePersonApplicationSetting);
+                        await _logService.ShowError(this, CaptureId, updateSettingsResponse, ErrorType.ConfigureSecuritytAlerts_UpdatePersonApplicationSetting);
                         return;
                     }
                 }
