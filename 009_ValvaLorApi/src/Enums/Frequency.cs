@@ -28,5 +28,8 @@ namespace ValvaLor.Api.Enums
         [Description("Recurring monthly")] Monthly = OnceAMonth,
         [Description("Unavailable")] None = Unavailable,
         [Description("Unavailable")] NoFrequency = Unavailable,
+        [Description("Once in 2 weeks")] BiWeekly = OnceIn2Weeks,
+        [Description("Twice a month")] BiMonthly = TwiceAMonth,
+        [Description("Unavailable")] Annually = Unavailable,
     }
 }
