@@ -9,6 +9,11 @@ namespace ValvaLor.Core.Helpers
 
         Completed = 2,
         Disabled = 3,
-        ReadyForReview = 4
+        ReadyForReview = 4,
+        // The states the selection modals give their rows
+        Deselected,
+        Available,
+        Default,
+        SelectedContinue
     }
 }

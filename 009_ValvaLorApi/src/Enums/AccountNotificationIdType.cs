@@ -27,5 +27,7 @@ namespace ValvaLor.Api.Enums
         UserFiledForBankruptcyCTA,
         ReturnedCard,
         E1099IntTaxForm,
+        // Other names the core uses for the members above; a member appended after these needs its own number.
+        TaxFormAvail = E1099IntTaxForm,
     }
 }

@@ -39,5 +39,15 @@ namespace ValvaLor.Api.Enums
         MicroTransferProcessing,
         Pending,
         Unverified,
+        PendingMicroDepositSend,
+        WaitingCSAction,
+        External,
+        Close = Closed,
+        Frozen = Blocked,
+        AccessRestricted = Restricted,
+        Denied = VerificationFailed,
+        PendingNameVerification = PendingVerification,
+        CustomerFinishedWaitingMicroDepositResponse = ReadyToVerify,
+        MicroDepositCoolOffPeriod = MicroTransferProcessing,
     }
 }

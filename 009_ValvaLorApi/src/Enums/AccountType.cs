@@ -45,5 +45,10 @@ namespace ValvaLor.Api.Enums
         [Description("GRS check")] GRSCheck = Loan + 1,
         [Description("External checking")] ExternalCheckingVerified,
         [Description("External savings")] ExternalSavingsVerified,
+        [Description("No fee ATM")] NoFeeATM,
+        [Description("Shared checking")] SharedChecking,
+        [Description("Commercial CD")] CommercialCD,
+        // The unset type (0); a member appended after it needs its own number.
+        [Description("Unspecified")] Unspecified = 0,
     }
 }

@@ -7,6 +7,9 @@ namespace ValvaLor.Api.Enums
         /// </summary>
         Success = 0,
         Cancelled = 1,
-        Error = 2
+        Error = 2,
+        // Other names the core uses for the members above
+        OK = Success,
+        FailedToCaptureImage = Error,
     }
 }

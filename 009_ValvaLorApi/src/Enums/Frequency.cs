@@ -31,5 +31,7 @@ namespace ValvaLor.Api.Enums
         [Description("Once in 2 weeks")] BiWeekly = OnceIn2Weeks,
         [Description("Twice a month")] BiMonthly = TwiceAMonth,
         [Description("Unavailable")] Annually = Unavailable,
+        [Description("One-time")] Onetime = OneTime,
+        [Description("One-time")] NoRepeat = OneTime,
     }
 }

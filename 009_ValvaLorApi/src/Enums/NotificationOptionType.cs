@@ -29,5 +29,23 @@ namespace ValvaLor.Api.Enums
         External,
         Login,
         Postlogin,
+        // Other names CUINavigate calls the members above by (the JSON numbers unchanged); a member
+        // appended after these needs its own number.
+        Redirect = GoToUrl,
+        AddMoney = GoToAddMoney,
+        DirectDeposit = GoToDirectDeposit,
+        SeeCards = GoToActivateCard,
+        ManagePayments = GoToManagePayees,
+        Move = GoToMoveMoney,
+        HighYieldSavings = ViewInterest,
+        NavMyPayee = MakePayment,
+        BillPay = SetupBillPay,
+        YourPerks = SetupAutoPay,
+        NavAdditionalPerks = GoToMyPerks,
+        NavAtmLocator = GoToAtm,
+        NavCashDepositLocator = GoToRepower,
+        NavAccountDetail = GoToAccountDetails,
+        NavSettings = GoToNotificationSettings,
+        NavGetMoreMoney = GoToGetMoreMoney,
     }
 }
