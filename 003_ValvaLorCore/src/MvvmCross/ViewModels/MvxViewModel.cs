@@ -17,6 +17,11 @@ namespace MvvmCross.ViewModels
     {
         public IMvxNavigationService NavigationService { get; set; }
 
+        /// <summary>
+        /// The app's log, as the navigation view models of MvvmCross give it.
+        /// </summary>
+        protected MvvmCross.Logging.IMvxLog Log => Mvx.IoCProvider.Resolve<MvvmCross.Logging.IMvxLog>();
+
         public Guid Id { get; set; } = Guid.NewGuid();
 
         public virtual void Prepare() { }

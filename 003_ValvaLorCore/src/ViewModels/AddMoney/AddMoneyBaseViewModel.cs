@@ -188,7 +188,7 @@ namespace ValvaLor.Core.ViewModels.AddMoney
             {
                 // Navigation happens only once camera permission is granted; otherwise it stops
                 // quietly, and whatever prompt appears is left to CheckCameraPermissions.
-                if (await this.CheckCameraPermissions(_permission, _settings, _platformService, ckt, _userDialogs, NavigationService, GetText))
+                if (await this.CheckCameraPermissions(_permission, _settings, _platformService, _deviceStore, _userDialogs, NavigationService, GetText))
                 {
                     await NavigationService.Navigate<DepositCheckTransferInWorkflowViewModel, Account>(_account);
                 }

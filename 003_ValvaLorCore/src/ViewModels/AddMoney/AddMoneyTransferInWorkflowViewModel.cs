@@ -326,13 +326,11 @@ namespace ValvaLor.Core.ViewModels.AddMoney
                         IsValid =
                             await ModalHelper.TransactionIsValid(
                                 _accountTransactionSettings,
-                                scheduleDateRequired: true,
-                                sourceAccountRequired: true,
-                                destinationAccountRequired: false,
-                                scheduleAmountRequired: true,
-                                scheduleFrequencyRequired: true,
-                                opningAccountBalanceRequired: false,
-                                minODFITransferAmount: new decimal(3000.00)
+                                checkSourceRequired: true,
+                                checkDestinationRequired: false,
+                                checkAmountRequired: true,
+                                checkAmountAndBalanceComparison: false,
+                                dailyLimit: new decimal(3000.00)
                             );
 
                         // IsValid.Value is read directly, so TransactionIsValid must return a
@@ -369,7 +367,7 @@ namespace ValvaLor.Core.ViewModels.AddMoney
                             }
                             else
                             {
-                                await ErrorHelper.ShowError(this, CaptureId, addedTransactionResponse, ErrorType.AddMoneyTransfer_AddedTransaction, "Shared", "GenericAPIError", null, false);
+                                await _logService.ShowError(this, CaptureId, addedTransactionResponse, ErrorType.AddMoneyTransfer_AddedTransaction, "Shared", "GenericAPIError", null, false);
                             }
 
                             // Resetting to null clears the validation state so the review UI does

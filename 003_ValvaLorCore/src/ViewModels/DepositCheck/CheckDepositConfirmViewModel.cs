@@ -121,7 +121,7 @@ namespace ValvaLor.Core.ViewModels.DepositCheck
                 },
                 SourceDevice = new ValvaLor.Api.Models.DepositCheckSource
                 {
-                    Id = ApiDeviceId
+                    Id = _deviceStore.ApiDeviceId
                 },
             });
 

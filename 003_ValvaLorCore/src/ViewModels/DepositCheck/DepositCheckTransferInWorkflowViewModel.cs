@@ -656,7 +656,7 @@ namespace ValvaLor.Core.ViewModels.DepositCheck
                 DepositAccountId = AccountId,
                 SourceDevice = new DepositCheckSource()
                 {
-                    Id = this.ckt.ApiDeviceId
+                    Id = this._deviceStore.ApiDeviceId
                 }
             });
 

@@ -108,13 +108,13 @@ namespace ValvaLor.Core.ViewModels.Modals
                 {
                     transactionCompletedType = TransactionCompletedType.ExternalTransferInCompleted;
                 }
-                else if (Model.Source.Type == Api.Enums.AccountType.Checking &&
-                         Model.Destination.Type == Api.Enums.AccountType.Savings)
+                else if (Model.Source.Type == ValvaLor.Api.Enums.AccountType.Checking &&
+                         Model.Destination.Type == ValvaLor.Api.Enums.AccountType.Savings)
                 {
                     transactionCompletedType = TransactionCompletedType.InternalTransferDDAToSavings;
                 }
-                else if (Model.Source.Type == Api.Enums.AccountType.Savings &&
-                         Model.Destination.Type == Api.Enums.AccountType.Checking)
+                else if (Model.Source.Type == ValvaLor.Api.Enums.AccountType.Savings &&
+                         Model.Destination.Type == ValvaLor.Api.Enums.AccountType.Checking)
                 {
                     transactionCompletedType = TransactionCompletedType.InternalTransferSavingsToDDA;
                 }

@@ -132,7 +132,7 @@ namespace ValvaLor.Core.ViewModels.Modals
         public IMvxAsyncCommand ShowSavingsPromoOverlayCommand =>
             _showSavingsPromoOverlayCommand ?? (_showSavingsPromoOverlayCommand = new MvxAsyncCommand(async () =>
             {
-                this.LogCommand("savings.promoTile.openCreateAccount", null,
+                _logService.LogCommand(this, "savings.promoTile.openCreateAccount", null,
                     FunctionalLoggingEventType.clicked, "Completed");
                 await NavigationService.Navigate<SavingsPromoViewModel>();
             }));

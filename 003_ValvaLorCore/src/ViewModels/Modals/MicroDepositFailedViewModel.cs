@@ -42,7 +42,7 @@ namespace ValvaLor.Core.ViewModels.Modals
                     var response = await _accountService.CloseExternalAccount(_account.Id);
                     if (response.StatusCode != HttpStatusCode.OK)
                     {
-                        await this.ShowError(CaptureId, response, ErrorType.MicroDeposit_CloseExternalAccount, "Shared", "GenericAPIError");
+                        await _logService.ShowError(this, CaptureId, response, ErrorType.MicroDeposit_CloseExternalAccount, "Shared", "GenericAPIError");
                         return;
                     }
 

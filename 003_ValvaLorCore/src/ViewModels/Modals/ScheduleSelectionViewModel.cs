@@ -10,6 +10,7 @@ using ValvaLor.Core.ViewModels.MoveMoney;
 using ValvaLor.Api.Interfaces.Services;
 using Acr.UserDialogs;
 using System.Threading;
+using ValvaLor.Api.Enums;
 using ValvaLor.Api.Models;
 using ValvaLor.Api.Responses;
 using ValvaLor.Shared.Contracts.Data;
@@ -92,8 +93,8 @@ namespace ValvaLor.Core.ViewModels.Modals
         {
             // Holidays from the service replace those passed in Prepare; if the response is null,
             // the passed list stays in use.
-            IScheduleResponse holidays = await _accountService
-                .GetProcessingSchedule(Priority.Standard, default(CancellationToken));
+            var holidays = await _accountService
+                .GetProcessingSchedule(default(CancellationToken));
 
             if (holidays != null)
             {

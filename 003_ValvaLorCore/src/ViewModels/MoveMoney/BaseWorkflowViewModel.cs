@@ -177,7 +177,7 @@ namespace ValvaLor.Core.ViewModels.MoveMoney
             {
                 // A null or non-OK response ends the flow: the error is shown and navigation
                 // returns to the root tabs. The model keeps whatever schedule it had before.
-                await _userDialogs.ShowError(this, CaptureId, schedulingResponse, ErrorType.Workflow_GetProcessingSchedule);
+                await _logService.ShowError(this, CaptureId, schedulingResponse, ErrorType.Workflow_GetProcessingSchedule);
 
                 await NavigationService.BackNavigate<RootTabbedViewModel>();
             }

@@ -166,7 +166,7 @@ namespace ValvaLor.Core.ViewModels.MoveMoney
           Model.Source = fromAccountSelection.fromAccount;
           _hasChanged = true;
         }
-      }, arg => Model.EnableSourceStep)
+      }, () => Model.EnableSourceStep)
     );
     }
     
@@ -213,7 +213,7 @@ namespace ValvaLor.Core.ViewModels.MoveMoney
           // Re-evaluated because the payee type decides whether a memo is allowed.
           SetupMemoNavigation();
         }
-      }, arg => Model.EnablePayeeStep)
+      }, () => Model.EnablePayeeStep)
     );
     }
 
@@ -249,7 +249,7 @@ namespace ValvaLor.Core.ViewModels.MoveMoney
           // A change to or from a recurring frequency can add or remove the memo option.
           SetupMemoNavigation();
         }
-      }, arg => Model.EnableScheduledDateStep)
+      }, () => Model.EnableScheduledDateStep)
     );
     }
     
@@ -338,7 +338,7 @@ namespace ValvaLor.Core.ViewModels.MoveMoney
           // Reset to the neutral state so the review step can be submitted again.
           IsValid = null;
         }
-      }, arg => Model.EnableReviewStep)
+      }, () => Model.EnableReviewStep)
       );
     }
 
@@ -349,7 +349,7 @@ namespace ValvaLor.Core.ViewModels.MoveMoney
     private void SetNavigateToMemos() => NavigateToMemos = new MvxAsyncCommand(async () =>
     {
       _memo = await NavigationService.Navigate<MemoViewModel, string, string>(_memo);
-    }, (arg) => true);
+    }, () => true);
 
     public virtual async Task<ResponseBase> AddBillPay(AccountTransactionSettings settings)
     {

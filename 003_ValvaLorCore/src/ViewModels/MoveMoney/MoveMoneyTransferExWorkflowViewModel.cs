@@ -126,10 +126,10 @@ namespace ValvaLor.Core.ViewModels.MoveMoney
             IMvxLog logging) : base(
             scheduleConfigSettings,
             accountService,
-            internalOnly: false,
-            verifiedOnly: true,
-            accountsFilter: WorkFlowHelper.InternalAccountsFilter,
-            externalAccountsFilter: WorkFlowHelper.ExternalAccountsFilter,
+            sourceVerifiedOnly: false,
+            destinationVerifiedOnly: true,
+            sourceFilterType: WorkFlowHelper.InternalAccountsFilter,
+            destinationFilterType: WorkFlowHelper.ExternalAccountsFilter,
             userDialogs,
             config)
         {
@@ -550,10 +550,10 @@ namespace ValvaLor.Core.ViewModels.MoveMoney
                                                                   }
                                                                   else
                                                                   {
-                                                                      string message = ErrorMessageHandler.GenerateErrorMessage(TextProvider, addedTransactionResponse, ErrorType.MoveMoneyTransfer_AddTransaction);
+                                                                      string message = ErrorMessageHandler.GenerateErrorMessage(_textProvider, addedTransactionResponse, ErrorType.MoveMoneyTransfer_AddTransaction);
                                                                       LogCommand("externalAccountTransfer.error", message, FunctionalLoggingEventType.failed);
                                                                       
-                                                                      await Errors.ShowError(this, CaptureId, addedTransactionResponse, ErrorType.MoveMoneyTransfer_AddTransaction);
+                                                                      await _logService.ShowError(this, CaptureId, addedTransactionResponse, ErrorType.MoveMoneyTransfer_AddTransaction);
                                                                   }
 
                                                                   // Reset after every submit, whether it succeeded or

@@ -275,7 +275,7 @@ namespace ValvaLor.Core.ViewModels.MoveMoney
                 {
                     // The message is built only for the functional log. ShowError receives the
                     // same error arguments separately.
-                    var message = ErrorMessageHandler.GenerateErrorMessage(ckr, addedTransactionResponse, ErrorType.MoveMoneyTransfer_AddTransactionReviewCommand, "Shared", "GenericAPIError");
+                    var message = ErrorMessageHandler.GenerateErrorMessage(_textProvider, addedTransactionResponse, ErrorType.MoveMoneyTransfer_AddTransactionReviewCommand, "Shared", "GenericAPIError");
                     LogCommand("moveMoneyIn.error", message, FunctionalLoggingEventType.failed);
                     
                     await _logService.ShowError(this, CaptureId, addedTransactionResponse, ErrorType.MoveMoneyTransfer_AddTransactionReviewCommand, "Shared", "GenericAPIError");
