@@ -266,7 +266,7 @@ namespace ValvaLor.Core.ViewModels.ManagePaymentStatus
                 {
                     // The message is built separately from the dialog only so the log entry
                     // carries the same text the user sees.
-                    var message = ErrorMessageHandler.GenerateErrorMessage(TextProvider, cancelRecurringPaymentResponse, ErrorType.ScheduledPaymentDetails_CancelRecurringPayment);
+                    var message = ErrorMessageHandler.GenerateErrorMessage(_textProvider, cancelRecurringPaymentResponse, ErrorType.ScheduledPaymentDetails_CancelRecurringPayment);
                     await _logService.ShowError(this, CaptureId, cancelRecurringPaymentResponse, ErrorType.ScheduledPaymentDetails_CancelRecurringPayment);
                     // This failure is logged under the single-payment event name, unlike the
                     // success event above.
@@ -306,7 +306,7 @@ namespace ValvaLor.Core.ViewModels.ManagePaymentStatus
                     }
                     else
                     {
-                        var message = ErrorMessageHandler.GenerateErrorMessage(TextProvider, cancelScheduledTransactionResponse, ErrorType.ScheduledPaymentDetails_CancelTransfer);
+                        var message = ErrorMessageHandler.GenerateErrorMessage(_textProvider, cancelScheduledTransactionResponse, ErrorType.ScheduledPaymentDetails_CancelTransfer);
 
                         await _logService.ShowError(this, CaptureId, cancelScheduledTransactionResponse, ErrorType.ScheduledPaymentDetails_CancelTransfer);
 
@@ -336,5 +336,25 @@ namespace ValvaLor.Core.ViewModels.ManagePaymentStatus
         public DateTime Date { get; private set; }
         public bool IsPending { get; private set; }
         public bool IsRecurring { get; private set; }
+
+        // The flat row form that WorkFlowHelper.SelectedAccountPaymentStatuses builds: one transfer, payment or check per row.
+        public TransferGroupViewModel() { }
+
+        public DateTime? StartDate { get; set; }
+        public string Amount { get; set; }
+        public string Type { get; set; }
+        public string FromAccount { get; set; }
+        public string ToAccount { get; set; }
+        public string Status { get; set; }
+        public long TransferId { get; set; }
+        public bool IsExternal { get; set; }
+        public bool InternalTransfer { get; set; }
+        public bool Debit { get; set; }
+        public bool Recurring { get; set; }
+        public bool TransferCancelable { get; set; }
+        public long? FromAccountId { get; set; }
+        public long? ToAccountId { get; set; }
+        public bool IsLoanPayment { get; set; }
+        public bool IsScheduled { get; set; }
     }
 }
