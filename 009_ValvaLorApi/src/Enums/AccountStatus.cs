@@ -39,5 +39,6 @@ namespace ValvaLor.Api.Enums
         MicroTransferProcessing,
         Pending,
         Unverified,
+        Failed = VerificationFailed,
     }
 }

@@ -45,5 +45,6 @@ namespace ValvaLor.Api.Enums
         [Description("GRS check")] GRSCheck = Loan + 1,
         [Description("External checking")] ExternalCheckingVerified,
         [Description("External savings")] ExternalSavingsVerified,
+        [Description("Corporate card")] CorporateCard,
     }
 }

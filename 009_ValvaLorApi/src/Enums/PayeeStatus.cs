@@ -9,6 +9,8 @@ namespace ValvaLor.Api.Enums
         Active = 1,
         Deleted = 2,
         MBillInactive = 3,
-        Pending = 4
+        Pending = 4,
+        // Other names the core uses for the members above
+        PendingReview = Pending,
     }
 }

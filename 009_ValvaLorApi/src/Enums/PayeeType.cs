@@ -11,5 +11,7 @@ namespace ValvaLor.Api.Enums
         Unavailable = 3,
         // Other names the core uses for the members above, and the members it adds
         Utility = Business,
+        Check = Unavailable + 1,
+        PayeeIsTestedAsInvalid,
     }
 }

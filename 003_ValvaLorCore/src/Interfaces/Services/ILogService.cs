@@ -28,7 +28,7 @@ namespace ValvaLor.Core.Interfaces.Services
             object caller,
             string captureId,
             ErrorType errorType,
-            string exceptionMessage);
+            string exceptionMessage = null);
 
         /// <summary>
         /// Falls back to the Shared resource file and the GenericAPIError message. logOnly defaults

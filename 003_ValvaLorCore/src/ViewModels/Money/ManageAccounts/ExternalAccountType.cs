@@ -19,6 +19,7 @@ namespace ValvaLor.Core.ViewModels.Money.ManageAccounts
     {
         Checking,
         Spending,
-        Savings
+        Savings,
+        CorporateCard
     }
 }
