@@ -39,6 +39,7 @@ namespace ValvaLor.Api.Enums
         MicroTransferProcessing,
         Pending,
         Unverified,
+        Failed = VerificationFailed,
         PendingMicroDepositSend,
         WaitingCSAction,
         External,

@@ -45,6 +45,7 @@ namespace ValvaLor.Api.Enums
         [Description("GRS check")] GRSCheck = Loan + 1,
         [Description("External checking")] ExternalCheckingVerified,
         [Description("External savings")] ExternalSavingsVerified,
+        [Description("Corporate card")] CorporateCard,
         [Description("No fee ATM")] NoFeeATM,
         [Description("Shared checking")] SharedChecking,
         [Description("Commercial CD")] CommercialCD,

@@ -266,7 +266,7 @@ namespace ValvaLor.Core.ViewModels.ManagePaymentStatus
                 {
                     // The message is built separately from the dialog only so the log entry
                     // carries the same text the user sees.
-                    var message = ErrorMessageHandler.GenerateErrorMessage(TextProvider, cancelRecurringPaymentResponse, ErrorType.ScheduledPaymentDetails_CancelRecurringPayment);
+                    var message = ErrorMessageHandler.GenerateErrorMessage(_textProvider, cancelRecurringPaymentResponse, ErrorType.ScheduledPaymentDetails_CancelRecurringPayment);
                     await _logService.ShowError(this, CaptureId, cancelRecurringPaymentResponse, ErrorType.ScheduledPaymentDetails_CancelRecurringPayment);
                     // This failure is logged under the single-payment event name, unlike the
                     // success event above.
@@ -306,7 +306,7 @@ namespace ValvaLor.Core.ViewModels.ManagePaymentStatus
                     }
                     else
                     {
-                        var message = ErrorMessageHandler.GenerateErrorMessage(TextProvider, cancelScheduledTransactionResponse, ErrorType.ScheduledPaymentDetails_CancelTransfer);
+                        var message = ErrorMessageHandler.GenerateErrorMessage(_textProvider, cancelScheduledTransactionResponse, ErrorType.ScheduledPaymentDetails_CancelTransfer);
 
                         await _logService.ShowError(this, CaptureId, cancelScheduledTransactionResponse, ErrorType.ScheduledPaymentDetails_CancelTransfer);
 
@@ -314,27 +314,5 @@ namespace ValvaLor.Core.ViewModels.ManagePaymentStatus
                     }
                 }
             }));
-    }
-
-    /// <summary>
-    /// A date-keyed group of transactions for grouped list display. The flags are fixed when the
-    /// group is built.
-    /// </summary>
-    public class TransferGroupViewModel : List<TransactionStatusModel>
-    {
-        /// <summary>
-        /// The items are copied into the list by the base constructor, so later changes to the
-        /// source sequence do not reach the group.
-        /// </summary>
-        public TransferGroupViewModel(DateTime date, IEnumerable<TransactionStatusModel> items, bool isPending = false, bool isRecurring = false) : base(items)
-        {
-            Date = date;
-            IsRecurring = isRecurring;
-            IsPending = isPending;
-        }
-
-        public DateTime Date { get; private set; }
-        public bool IsPending { get; private set; }
-        public bool IsRecurring { get; private set; }
     }
 }
