@@ -9,6 +9,9 @@ namespace ValvaLor.Core.ModelLayer
         NotActive,
         Start,
         Active,
-        Completed
+        Completed,
+        // Other names the core uses: both mean no qualifier to show
+        None = NotAvailable,
+        Hidden = NotAvailable
     }
 }

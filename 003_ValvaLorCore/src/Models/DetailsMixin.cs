@@ -78,10 +78,10 @@ namespace ValvaLor.Core.Models
             InfiniteScrollCollection<TransactionGroupViewModel> groupedTransactions = new InfiniteScrollCollection<TransactionGroupViewModel>();
 
             // Pending and on-review items share one group; fees are left out of both lists.
-            IEnumerable<Models.Transactions.TransactionData> pendingTransactions = transactions.Where(t => (t.Status == TransactionStatus.Pending || t.Status == TransactionStatus.OnBankReview) && t.Type != Models.Transactions.TransactionType.Fee);
+            IEnumerable<Models.Transactions.TransactionData> pendingTransactions = transactions.Where(t => (t.Status == TransactionStatus.Pending || t.Status == TransactionStatus.OnBankReview) && t.Type != TransactionType.Fee);
             // Settled items are grouped by calendar day of CreateDate, kept in the order the
             // response gives.
-            IEnumerable<TransactionGroupViewModel> finalTransactions = transactions.Where(t => t.Status != TransactionStatus.Pending && t.Status != TransactionStatus.OnBankReview && t.Type != Models.Transactions.TransactionType.Fee)
+            IEnumerable<TransactionGroupViewModel> finalTransactions = transactions.Where(t => t.Status != TransactionStatus.Pending && t.Status != TransactionStatus.OnBankReview && t.Type != TransactionType.Fee)
                                                                                          .GroupBy(t => t.CreateDate.Date)
                                                                                          .Select(g => new TransactionGroupViewModel(g.Key, g, false, false));
 

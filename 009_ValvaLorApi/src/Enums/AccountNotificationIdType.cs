@@ -27,5 +27,6 @@ namespace ValvaLor.Api.Enums
         UserFiledForBankruptcyCTA,
         ReturnedCard,
         E1099IntTaxForm,
+        TaxFormNotice = E1099IntTaxForm,
     }
 }

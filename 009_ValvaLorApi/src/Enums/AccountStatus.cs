@@ -39,5 +39,8 @@ namespace ValvaLor.Api.Enums
         MicroTransferProcessing,
         Pending,
         Unverified,
+        PendingFundingVerification = ReadyToVerify,
+        Opened = Active,
+        OneDDA = Unverified + 1,
     }
 }

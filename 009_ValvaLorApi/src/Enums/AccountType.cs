@@ -45,5 +45,13 @@ namespace ValvaLor.Api.Enums
         [Description("GRS check")] GRSCheck = Loan + 1,
         [Description("External checking")] ExternalCheckingVerified,
         [Description("External savings")] ExternalSavingsVerified,
+        [Description("Checking")] Primary = FreeChecking,
+        [Description("Checking")] Check = FreeChecking,
+        [Description("Checking")] DDA = FreeChecking,
+        [Description("Savings")] SDA = HighYieldSavings,
+        [Description("Savings")] Spend = HighYieldSavings,
+        [Description("External checking")] GLA = ExternalChecking,
+        [Description("Unknown")] Unknown = 0,
+        [Description("Retail card")] RetailCard = ExternalSavingsVerified + 1,
     }
 }

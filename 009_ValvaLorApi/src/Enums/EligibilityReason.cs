@@ -17,5 +17,7 @@ namespace ValvaLor.Api.Enums
         NotOnCustomerBillablePlan = WirelessButNotEligible,
         ServerError = Unknown,
         None = 6,
+        ProductTypeIncorrect = None + 1,
+        BankInstitutionIdIncorrect,
     }
 }

@@ -29,5 +29,13 @@ namespace ValvaLor.Api.Enums
         External,
         Login,
         Postlogin,
+        Dismiss = DontAskAgain,
+        Postpone = RemindMeLater,
+        Action = Postlogin + 1,
+        DismissRedirect_1,
+        DismissRemind_6,
+        DismissRedirect_9,
+        DismissRedirect_12,
+        DismissRedirect_13,
     }
 }

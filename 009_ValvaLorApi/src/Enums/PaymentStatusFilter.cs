@@ -12,6 +12,7 @@ namespace ValvaLor.Api.Enums
         Pending = 0,
         PaymentHistory = 1,
         ScheduledPayments = 2,
-        All = 4
+        All = 4,
+        Scheduled = ScheduledPayments,
     }
 }

@@ -13,5 +13,8 @@ namespace ValvaLor.Api.Enums
         // Other names the core uses for the members above, and the members it adds
         Deposit = 4,
         Disclosures = 5,
+        Manual = UsefulDDADocument,
+        TermsConditions = DDADocument,
+        PromissoryNotes = LoanDocument,
     }
 }

@@ -8,5 +8,6 @@ namespace ValvaLor.Api.Enums
         e1099Int = 0,
         // Other names the core uses for the members above, and the members it adds
         Tax1099int = e1099Int,
+        AccountStatement = 1,
     }
 }

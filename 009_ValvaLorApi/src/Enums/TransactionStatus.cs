@@ -16,5 +16,7 @@ namespace ValvaLor.Api.Enums
         Processed = Completed,
         Authorized = 8,
         Outstanding,
+        Declined = Rejected,
+        OnBankReview = Outstanding + 1,
     }
 }

@@ -16,6 +16,8 @@ namespace ValvaLor.Core.Models.Transactions
         None,
         Active,
         AccountOverdrawn,
-        Inactive
+        Inactive,
+        Information,
+        Warning
     }
 }

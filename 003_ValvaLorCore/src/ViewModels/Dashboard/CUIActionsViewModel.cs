@@ -86,7 +86,7 @@ namespace ValvaLor.Core.ViewModels.Dashboard
                     // This overlay is removed from the stack first, so going back from the next
                     // page skips the question.
                     NavigationService.RemovePreviousPage(this.GetType());
-					await _workflowHelper.CUINavigate((NotificationOptionType)typeId, _accountService, NavigationService, _perksModel, _userDialogs, _userService, _textProvider, _locationExplanationViewModelService, account, _platformService, _cuiNotificiation.NotificationRedirectUrl, cks, _clickSwitchModel);
+					await _workflowHelper.CUINavigate((NotificationOptionType)typeId, _accountService, NavigationService, _perksModel, _userDialogs, _userService, _textProvider, _locationExplanationViewModelService, account, _platformService, _cuiNotificiation.NotificationRedirectUrl, _logService, _clickSwitchModel);
 					break;
 			}
 		}));

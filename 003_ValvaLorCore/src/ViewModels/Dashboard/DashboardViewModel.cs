@@ -504,7 +504,7 @@ namespace ValvaLor.Core.ViewModels.Dashboard
                 
                 // The automatic prompts are skipped when a deep link was followed or the PIN-reset
                 // flow is pending.
-                if (!visitedDeepLink && ckt.DidUserResetQuestionsThroughChangePin is false)
+                if (!visitedDeepLink && _deviceStore.DidUserResetQuestionsThroughChangePin is false)
                     await ShowAutoPopMessages();
 
                 // Runs after the prompts. It does nothing unless the flag set by the change-PIN
@@ -1002,11 +1002,11 @@ namespace ValvaLor.Core.ViewModels.Dashboard
         private async Task goToResetPinPage()
         {
             // If the user came from change pin, navigate them to the reset pin page
-            if (ckt.DidUserResetQuestionsThroughChangePin is true)
+            if (_deviceStore.DidUserResetQuestionsThroughChangePin is true)
             {
                 await ResetDebitCardPin();
                 // The flag is cleared after the reset attempt so the PIN flow runs only once.
-                ckt.SaveValue(ckt.Keys.DidUserResetQuestionsThroughChangePin, false.ToString());
+                _deviceStore.SaveValue(_deviceStore.Keys.DidUserResetQuestionsThroughChangePin, false.ToString());
             }
         }
 
@@ -1063,7 +1063,7 @@ namespace ValvaLor.Core.ViewModels.Dashboard
                 LogCommand("cuiPanel", type, FunctionalLoggingEventType.completed);
                 var primaryDisplayAccount = Accounts.FirstOrDefault(x => x.IsPrimaryChecking == true);
                 await _workflowHelper.CUINavigate(parsedType, _accountModel, NavigationService, _perksModel, _userDialogs,
-                    _userService, _textProvider, _locationExplanationViewModelService, primaryDisplayAccount, _platformService, redirectUrl, cks, _clickSwitchService, "Promo Tile");
+                    _userService, _textProvider, _locationExplanationViewModelService, primaryDisplayAccount, _platformService, redirectUrl, _logService, _clickSwitchService, "Promo Tile");
             }
             else
             {
@@ -1169,7 +1169,7 @@ namespace ValvaLor.Core.ViewModels.Dashboard
             using (_userDialogs.Loading())
             {
                 LogCommand("nav.directDeposit", "{\"source\": \"EDD Link\"}", FunctionalLoggingEventType.clicked);
-                await this.DirectDepositQuickNavigate(NavigationService, _userDialogs, _clickSwitchService, cks, string.Empty);
+                await this.DirectDepositQuickNavigate(NavigationService, _userDialogs, _clickSwitchService, _logService, string.Empty);
             }
         }));
         private IMvxAsyncCommand _directDepositActionsCommand;
@@ -1258,7 +1258,7 @@ namespace ValvaLor.Core.ViewModels.Dashboard
             {
                 var primaryDisplayAccount = Accounts.FirstOrDefault(x => x.IsPrimaryChecking == true);
                 await _workflowHelper.CUINavigate(notificationOptionType, _accountModel, NavigationService,
-                    _perksModel, _userDialogs, _userService, _textProvider, _locationExplanationViewModelService, primaryDisplayAccount, _platformService, CUINotification.NotificationRedirectUrl, cks, _clickSwitchService, "CUI");
+                    _perksModel, _userDialogs, _userService, _textProvider, _locationExplanationViewModelService, primaryDisplayAccount, _platformService, CUINotification.NotificationRedirectUrl, _logService, _clickSwitchService, "CUI");
             }
         }));
         private IMvxAsyncCommand _cuiActionsCommand;

@@ -256,7 +256,7 @@ namespace ValvaLor.Core.ViewModels.Dashboard
                     // The JSON payload records that direct deposit was reached from the add-money
                     // quick action.
                     LogCommand("nav.directDeposit", "{\"source\": \"quickAction.addMoney\"}", FunctionalLoggingEventType.clicked);
-                    await ClickSwitchMixin.DirectDepositQuickNavigate(this, NavigationService, _userDialogs, _clickSwitchModel, cks, string.Empty);
+                    await ClickSwitchMixin.DirectDepositQuickNavigate(this, NavigationService, _userDialogs, _clickSwitchModel, _logService, string.Empty);
                     break;
                 case QuickActionLinks.AddMoneyTransferIn:
                     await AddMoneyTransferInCommand.ExecuteAsync();
@@ -339,7 +339,7 @@ namespace ValvaLor.Core.ViewModels.Dashboard
             {
                 // The deposit workflow opens only if camera permission is granted. If it is
                 // refused, the mixin handles the prompt and the customer stays here.
-                if (await CameraPermissionMixin.CheckCameraPermissions(this, _permission, _settings, _platformService, cks, _userDialogs, NavigationService, GetText))
+                if (await CameraPermissionMixin.CheckCameraPermissions(this, _permission, _settings, _platformService, _deviceStore, _userDialogs, NavigationService, GetText))
                     await NavigationService.Navigate<DepositCheckTransferInWorkflowViewModel, Account>(DisplayAccount.Account);
             }
             else

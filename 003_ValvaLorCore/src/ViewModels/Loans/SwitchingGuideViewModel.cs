@@ -134,7 +134,7 @@ namespace ValvaLor.Core.ViewModels.Loans
             if (!cardId.HasValue)
             {
                 LogCommand("switchingGuide.noCardProvided", null, FunctionalLoggingEventType.failed);
-                await this.ShowError(CaptureId, GetText("ActivationError"), ErrorType.SwitchingGuide_ActivationError, "Shared", "GenericAPIError");
+                await _logService.ShowError(this, CaptureId, GetText("ActivationError"), ErrorType.SwitchingGuide_ActivationError, "Shared", "GenericAPIError");
                 return;
             }
 
@@ -150,7 +150,7 @@ namespace ValvaLor.Core.ViewModels.Loans
                     return;
                 case false:
                     LogCommand("switchingGuide.failedActivateVirtualCard", null, FunctionalLoggingEventType.failed);
-                    await this.ShowError(
+                    await _logService.ShowError(this, 
                         CaptureId,
                         GetText("ActivationError"),
                         ErrorType.SwitchingGuide_ActivationVirtualCardError, 

@@ -535,7 +535,7 @@ namespace ValvaLor.Core.ViewModels.Transactions
             {
                 if ((CurrentAccount?.Type == ValvaLor.Api.Enums.AccountType.Checking) && ((response?.CheckingAccounts == null) || (response?.CheckingAccounts?.Count() == 0)))
                 {
-                    await this.ShowError(CaptureId, response, ErrorType.AccountDetails_FailedRefresh);
+                    await _logService.ShowError(this, CaptureId, response, ErrorType.AccountDetails_FailedRefresh);
                     await NavigationService.Close();
 
                     CurrentAccount = null;
@@ -543,7 +543,7 @@ namespace ValvaLor.Core.ViewModels.Transactions
                 }
                 if ((CurrentAccount?.Type == ValvaLor.Api.Enums.AccountType.Savings) && ((response?.SavingsAccounts == null) || (response?.SavingsAccounts?.Count() == 0)))
                 {
-                    await this.ShowError(CaptureId, response, ErrorType.AccountDetails_FailedRefresh);
+                    await _logService.ShowError(this, CaptureId, response, ErrorType.AccountDetails_FailedRefresh);
                     await NavigationService.Close();
 
                     CurrentAccount = null;
@@ -567,7 +567,7 @@ namespace ValvaLor.Core.ViewModels.Transactions
                 // closes.
                 if (account == null)
                 {
-                    await this.ShowError(CaptureId, response, ErrorType.AccountDetails_FailedRefreshAccountNull);
+                    await _logService.ShowError(this, CaptureId, response, ErrorType.AccountDetails_FailedRefreshAccountNull);
                     await NavigationService.Close();
 
                     CurrentAccount = null;
@@ -949,7 +949,7 @@ namespace ValvaLor.Core.ViewModels.Transactions
                 }
                 else
                 {
-                    await this.ShowError(CaptureId, response, Helpers.ErrorType.Account_GetFriendTransactionDetailFailed);
+                    await _logService.ShowError(this, CaptureId, response, Helpers.ErrorType.Account_GetFriendTransactionDetailFailed);
                 }
             }
             finally

@@ -5,6 +5,7 @@ using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.ModelLayer;
 using ValvaLor.Core.Models;
+using AccountModel = ValvaLor.Core.ModelLayer.AccountModel;
 using ValvaLor.Core.ViewModels.Money;
 using ValvaLor.Core.ViewModels.Money.ManagePaymentStatus;
 using MvvmCross.Commands;
