@@ -39,7 +39,9 @@ namespace ValvaLor.Api.Enums
         MicroTransferProcessing,
         Pending,
         Unverified,
-        Failed = VerificationFailed,
+        PendingFundingVerification = ReadyToVerify,
+        Opened = Active,
+        OneDDA = Unverified + 1,
         PendingMicroDepositSend,
         WaitingCSAction,
         External,
@@ -50,5 +52,6 @@ namespace ValvaLor.Api.Enums
         PendingNameVerification = PendingVerification,
         CustomerFinishedWaitingMicroDepositResponse = ReadyToVerify,
         MicroDepositCoolOffPeriod = MicroTransferProcessing,
+        Failed = VerificationFailed,
     }
 }
