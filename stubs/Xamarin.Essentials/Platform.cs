@@ -99,4 +99,15 @@ namespace Xamarin.Essentials
         {
         }
     }
+
+    public class FeatureNotEnabledException : InvalidOperationException
+    {
+        public FeatureNotEnabledException()
+        {
+        }
+
+        public FeatureNotEnabledException(string message) : base(message)
+        {
+        }
+    }
 }

@@ -26,6 +26,7 @@ namespace ValvaLor.Core.ViewModels
         private readonly IAuthenticationStateManager _authenticationStateManager;
         protected readonly ILogService _logService;
         protected readonly IDeviceStore _deviceStore;
+        protected IDeviceStore DeviceStore => _deviceStore;
         private readonly IDeviceInfo _deviceInfo;
         private bool _isViewModelVisible;
         private readonly bool _isPreAuthenticatedPage;

@@ -22,7 +22,7 @@ using EventArgs = System.EventArgs;
 
 namespace ValvaLor.Core.ViewModels.Repower
 {
-    public class RepowerSearchViewModel : BaseViewModel<RepowerLocatorType>
+    public partial class RepowerSearchViewModel : BaseViewModel<RepowerLocatorType>
     {
         readonly IGeolocator _locator;
         readonly IDialogs _userDialog;
@@ -466,18 +466,6 @@ namespace ValvaLor.Core.ViewModels.Repower
         #endregion
 
         #region Methods
-
-        /// <summary>
-        /// Method for when we have navigated to this page
-        /// </summary>
-        public override void OnNavigated()
-        {
-            base.OnNavigated();
-            // These pages are dropped from the back stack so Back from the map skips the
-            // permission explanation and quick actions screens.
-            NavigationService.RemovePreviousPage(typeof(LocationExplanationViewModel));
-            NavigationService.RemovePreviousPage(typeof(ValvaLor.Core.ViewModels.Dashboard.QuickActionsViewModel));
-        }
 
         public override async Task Initialize()
         {
