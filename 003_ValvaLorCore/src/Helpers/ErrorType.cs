@@ -74,6 +74,7 @@ namespace ValvaLor.Core.Helpers
         SMC_AttachmentTooLargeModal = 77,
         SMC_AttachmentTooLargeCompose = 78,
         SMC_MarkAsReadFailed = 79,
+        SMC_SubjectCategories = 69,
 
         Perks_QualificationResponseDashboard = 80,
         Perks_GetCurrentPersonPerkDashboard = 81,

@@ -35,6 +35,7 @@ namespace ValvaLor.Api.Enums
         [Description("Checking")] PrimaryCheckingAccount = FreeChecking,
         [Description("Checking")] AccountType_Checking = FreeChecking,
         [Description("Checking")] Cash = FreeChecking,
+        [Description("Checking")] Demand = FreeChecking,
         [Description("Savings")] Savings = HighYieldSavings,
         [Description("External checking")] ExternalCheckingAccount = ExternalChecking,
         [Description("External checking")] ExternalCheckingSource = ExternalChecking,

@@ -17,5 +17,6 @@ namespace ValvaLor.Api.Enums
         // Other names the core uses for the members above, and the members it adds
         Canceled = Cancelled,
         Confirmed = Completed,
+        AppPersonApprovalPending = PendingFinalApproval,
     }
 }

@@ -123,7 +123,7 @@ namespace ValvaLor.Core.ViewModels.Repower
         private async Task<bool> ShowATMDisclosure()
         {
             // go to atm disclosure if never seen prior
-            if (DataAccess.DidAlreadyShowAllPointATMDisclosure == false && !_didShowDisclosure)
+            if (DeviceStore.DidAlreadyShowAllPointATMDisclosure == false && !_didShowDisclosure)
             {
                 await NavigationService.Navigate<AllPointATMViewModel>();
                 _didShowDisclosure = true;

@@ -1,11 +1,13 @@
 using ValvaLor.Core.Controls;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.Services;
+using ValvaLor.Core.Models;
 using ValvaLor.Core.Models.Repower;
 using ValvaLor.Core.Services;
 using MvvmCross.Commands;
 using System;
 using System.Collections.Generic;
+using System.Threading.Tasks;
 using Xamarin.Essentials;
 using Xamarin.Forms.GoogleMaps;
 using Location = Xamarin.Essentials.Location;
@@ -124,6 +126,51 @@ namespace ValvaLor.Core.ViewModels.Repower
         }
 
         public virtual void PinCleared(RepowerLocatorType type) { }
+
+        /// <summary>
+        /// Asks for location while the system may still ask; once it was declined here or the user
+        /// chose "don't ask again", offers the location settings instead. Returns the device
+        /// position when permission is granted and a fix comes back, else null.
+        /// </summary>
+        protected async Task<Position?> EnableLocationServices()
+        {
+            var status = await _permissions.CheckStatusAsync<Permissions.LocationWhenInUse>();
+            if (status != PermissionStatus.Granted)
+            {
+                if (_locationAlreadyDeclined || _permissionCheckerService.CheckNeverAskAgain<Permissions.LocationWhenInUse>())
+                {
+                    var showSettings = await _dialogs.ConfirmAsync(new Acr.UserDialogs.ConfirmConfig()
+                    {
+                        Title = GetText("LocationPermissionSettingsTitle"),
+                        Message = GetText("LocationPermissionSettingsMessage"),
+                        CancelText = GetText("LocationPermissionSettingsCancelText"),
+                        OkText = GetText("LocationPermissionSettingsOkText")
+                    });
+                    if (showSettings)
+                        _platformService.OpenSettingsApp(SystemSettingsPage.Location);
+                }
+                else
+                    status = await _permissions.RequestAsync<Permissions.LocationWhenInUse>();
+
+                _locationAlreadyDeclined = status != PermissionStatus.Granted;
+            }
+
+            HasLocationPermissions = status == PermissionStatus.Granted;
+            MapModel.HasLocationPermission = HasLocationPermissions;
+            if (!HasLocationPermissions)
+                return null;
+
+            MapModel.ShouldShowLocationPane = false;
+            try
+            {
+                Location location = await _geolocator.GetPositionAsync(TimeSpan.FromSeconds(5));
+                return location == null ? (Position?)null : new Position(location.Latitude, location.Longitude);
+            }
+            catch (Exception ex) when (ex is FeatureNotEnabledException || ex is TaskCanceledException)
+            {
+                return null;
+            }
+        }
 
         MvxAsyncCommand<SelectableLocation> _selectLocationCommand;
         public IMvxAsyncCommand<SelectableLocation> SelectLocationCommand => _selectLocationCommand = _selectLocationCommand ?? new MvxAsyncCommand<SelectableLocation>(async (location) =>

@@ -159,7 +159,7 @@ namespace ValvaLor.Core.ViewModels.Repower
         {
             // _didShowTour keeps the tour to once per view model, even before the setting is
             // saved.
-            if (Settings.DidAlreadyShowRepowerTour == false && !_didShowTour)
+            if (DeviceStore.DidAlreadyShowRepowerTour == false && !_didShowTour)
             {
                 await NavigationService.Navigate<RepowerTourViewModel>();
                 _didShowTour = true;
@@ -313,7 +313,7 @@ namespace ValvaLor.Core.ViewModels.Repower
             {
                 // Logged under the enable-location id, with the search text embedded in a JSON
                 // string.
-                LogCommand("cashDepositLocations.enableLocationsServices", customParams: "{\"searchText\": \"" + SearchText + "\"}", eventType: FunctionalLoggingEventType.clicked);
+                LogCommand("cashDepositLocations.enableLocationsServices", contextData: "{\"searchText\": \"" + SearchText + "\"}", eventType: FunctionalLoggingEventType.clicked);
 
                 MapModel.DidSearchByText = true;
                 var hasPermission = await _mapNavigationService.HasLocationPermission();

@@ -58,9 +58,9 @@ namespace ValvaLor.Core.ViewModels.SharedAccounts
                 {
                     // A blank TrueName falls back to FirstName.
                     PreferredName = string.IsNullOrWhiteSpace(person.TrueName) ? person.FirstName : person.TrueName;
-                    // showAllErrors false keeps the lookup quiet; a null result means the user is
-                    // ineligible, and the ineligible text and decline path are used.
-                    HasDDA = ((await _accountModel.GetPrimaryCheckingAccount(showAllErrors: false)) != null);
+                    // The lookup shows no error; a null result means the user is ineligible, and
+                    // the ineligible text and decline path are used.
+                    HasDDA = ((await _accountModel.GetPrimaryCheckingAccount()) != null);
                 }
                 else
                 {

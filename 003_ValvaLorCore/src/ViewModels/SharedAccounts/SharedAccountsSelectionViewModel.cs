@@ -6,6 +6,7 @@ using ValvaLor.Api.Responses;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Interfaces.Services;
+using ValvaLor.Core.Models;
 using ValvaLor.Core.Models.Money;
 using ValvaLor.Core.ViewModels.Money;
 using MvvmCross.Commands;

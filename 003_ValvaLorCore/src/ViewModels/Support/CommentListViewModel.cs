@@ -170,7 +170,7 @@ namespace ValvaLor.Core.ViewModels.Support
 
             // Set only when the case is waiting on the customer. Nothing here sets it back to
             // false.
-            if (parameter.Status == (int) IncidentStatus.WaitingResponseFromClient)
+            if (parameter.Status == (int) IncidentStatus.Waiting)
                 IsReplying = true;
             
             // A null attachment list becomes an empty list, so the counting and upload loop always

@@ -74,28 +74,28 @@ namespace ValvaLor.Core.ViewModels.Support
                 ValvaLor.Api.Enums.AccountType.Loan
             };
 
-            AccountsResponse response = await _accountModel.GetAllAccounts(types);
+            AccountsResponse response = await _accountModel.GetAccounts(types);
 
             // Categories are fetched only after the accounts call returns OK; on any other status
             // both Accounts and Categories stay unset.
             if (response.StatusCode == HttpStatusCode.OK)
             {
-                List<DisplayAccount> a = response.DemandDepositAccounts.Select(x => DisplayAccount.FromAccount(x)).ToList();
-                List<DisplayAccount> l = response.Loans.Select(x => DisplayAccount.FromLoan(x)).ToList();
+                List<DisplayAccount> a = response.CheckingAccounts.Select(x => DisplayAccount.FromAccount(x)).ToList();
+                List<DisplayAccount> l = response.LoanAccounts.Select(x => DisplayAccount.FromLoan(x)).ToList();
                 Accounts = new List<DisplayAccount>();
                 // Demand accounts come before loans. TransformAccountsToHierarchicalData depends
                 // on this order to build one header per type.
                 Accounts = a.Concat(l).ToList();
 
                 var categoriesResponse = await _rightNowModel.GetCategories();
-                if (categoriesResponse.IsError)
+                if (categoriesResponse.StatusCode != HttpStatusCode.OK)
                 {
                     await _logService.ShowError(this, CaptureId, categoriesResponse, ErrorType.SMC_SubjectCategories, "Shared", "GenericAPIError");
                 }
                 else
                 {
                     // Sorted by LookupName so the picker lists topics alphabetically.
-                    Categories = categoriesResponse.MessageSubjectCategories.OrderBy(x => x.LookupName).ToList();
+                    Categories = categoriesResponse.OrderBy(x => x.LookupName).ToList();
                 }
             }
         }

@@ -69,7 +69,7 @@ namespace ValvaLor.Core.ViewModels.Support
                         };
 
                         inProgress.AddRange(response
-                            .Where(x => x.Status != DisplayIncidentStatus.Closed)
+                            .Where(x => x.Status != (int)IncidentStatus.Closed)
                             .OrderByDescending(x => x.CreatedTime)
                             .Select(x => DisplayIncident.FromQueryIncident(x, rightNowId)));
 
@@ -80,7 +80,7 @@ namespace ValvaLor.Core.ViewModels.Support
                         };
 
                         closed.AddRange(response
-                            .Where(x => x.Status == DisplayIncidentStatus.Closed)
+                            .Where(x => x.Status == (int)IncidentStatus.Closed)
                             .OrderByDescending(x => x.CreatedTime)
                             .Select(x => DisplayIncident.FromQueryIncident(x, rightNowId)));
 
@@ -172,7 +172,7 @@ namespace ValvaLor.Core.ViewModels.Support
         /// <summary>
         /// Any status other than Closed counts as in progress, including AwaitingReply.
         /// </summary>
-        public bool InProgress => Status != DisplayIncidentStatus.Closed;
+        public bool InProgress => Status != (int)IncidentStatus.Closed;
         public DisplayIncidentStatus MessageStatus
         {
             get
