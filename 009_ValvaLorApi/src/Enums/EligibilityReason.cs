@@ -17,5 +17,12 @@ namespace ValvaLor.Api.Enums
         NotOnCustomerBillablePlan = WirelessButNotEligible,
         ServerError = Unknown,
         None = 6,
+        Qualified = Eligible,
+        NotQualified = Ineligible,
+        NoChimeAccount = 7,
+        DRANONONotEligibleSoftQualifiedWireless = WirelessButNotEligible,
+        DRANONONotEligibleHardQualifiedWireless = 8,
+        DRANONOPlusNonWireless = NonWireless,
+        NonDranonoNonWireless = 9,
     }
 }

@@ -48,5 +48,8 @@ namespace ValvaLor.Api.Enums
         UNKNOWN_STATE = 5003,
         PendingDEC,
         PendingCustomerData,
+        APY_EARNING = InterestNoActionRequired,
+        APY_ACHIEVED = ActiveFromDeposits,
+        APY_COUNTING = InterestEarningNeedsQualifyingSwipes,
     }
 }

@@ -161,7 +161,7 @@ namespace ValvaLor.Core.ViewModels.Perks
             get => _callToActionPrimaryCommand ?? (_callToActionPrimaryCommand = new MvxAsyncCommand(async () =>
             {
                 if (CallToActionPrimary != null) await CallToActionPrimary();
-            }, CallToActionPrimaryCanExecute));
+            }, () => CallToActionPrimaryCanExecute?.Invoke(null) ?? true));
         }
 
         public IMvxAsyncCommand APYDetailsCommand

@@ -119,7 +119,7 @@ namespace ValvaLor.Core.ViewModels.Perks
             get => _primaryCommand ?? (_primaryCommand = new MvxAsyncCommand(async () =>
             {
                 if (Primary != null) await Primary();
-            }, PrimaryCanExecute));
+            }, () => PrimaryCanExecute?.Invoke(null) ?? true));
         }
 
         public virtual string PrimaryText
@@ -140,7 +140,7 @@ namespace ValvaLor.Core.ViewModels.Perks
             get => _secondaryCommand ?? (_secondaryCommand = new MvxAsyncCommand(async () =>
             {
                 if (Secondary != null) await Secondary();
-            }, SecondaryCanExecute));
+            }, () => SecondaryCanExecute?.Invoke(null) ?? true));
         }
 
         public string SecondaryText
