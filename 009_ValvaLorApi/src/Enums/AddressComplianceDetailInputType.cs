@@ -7,6 +7,7 @@ namespace ValvaLor.Api.Enums
         /// </summary>
         Unknown = 0, //Error on backend side
         Mailing = 1,
-        Physical = 2
+        Physical = 2,
+        Both = 3
     }
 }

@@ -371,7 +371,7 @@ namespace ValvaLor.Core.ViewModels.Cards
                 CardsData = await _cardsService.GetCardsDisplayData(_deviceInfo.Id);
                 _userDialogs.HideLoading();
                 if (response.StatusCode != HttpStatusCode.OK)
-                    await this.ShowError(CaptureId, response, ErrorType.Card_EnableCard, "Shared");
+                    await _logService.ShowError(this, CaptureId, response, ErrorType.Card_EnableCard, "Shared");
             }
         }));
 
@@ -388,7 +388,7 @@ namespace ValvaLor.Core.ViewModels.Cards
         public IMvxAsyncCommand ActivateWalletCommand => _activateWalletCommand ?? (_activateWalletCommand = new MvxAsyncCommand(async () =>
         {
             await this.ActivateWallet(this, CaptureId, CardsData.VirtualCard, CardsData.PhysicalCard, CardsData.Status,
-                _cardsService, _userDialogs, _platformService, _walletService);
+                _cardsService, _userDialogs, _logService, _walletService);
 
         }));
 
@@ -483,7 +483,7 @@ namespace ValvaLor.Core.ViewModels.Cards
                     {
                         LogCommand("mycard.activateCardFlow", JsonConvert.SerializeObject( new { actionType = "failedActivationCvv", cardId = CardsData?.PhysicalCard?.CardId} ), FunctionalLoggingEventType.clicked);
 
-                        await this.ShowError(CaptureId, resp, ErrorType.Card_ActivateCard, "Shared");
+                        await _logService.ShowError(this, CaptureId, resp, ErrorType.Card_ActivateCard, "Shared");
                         // On failure the result screen is skipped.
                         return;
                     }

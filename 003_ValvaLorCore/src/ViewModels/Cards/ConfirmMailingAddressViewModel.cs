@@ -88,7 +88,7 @@ namespace ValvaLor.Core.ViewModels.Cards
                                                          else
                                                          {
                                                              await _dialogs.AlertAsync(ErrorMessageHandler
-                                                                 .GenerateErrorMessage(this, response, ErrorType.Card_ConfirmMailingAddress, "Shared"));
+                                                                 .GenerateErrorMessage(_textProvider, response, ErrorType.Card_ConfirmMailingAddress, "Shared"));
                                                          }
                                                      }));
 

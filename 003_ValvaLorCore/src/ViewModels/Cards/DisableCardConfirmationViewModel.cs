@@ -81,7 +81,7 @@ namespace ValvaLor.Core.ViewModels.Cards
                                                           {
                                                               // On failure, shows the error and then closes,
                                                               // returning the user to the previous screen.
-                                                              await this.ShowError(CaptureId, response, ErrorType.Card_Disable, "Shared", "GenericAPIError");
+                                                              await _logService.ShowError(this, CaptureId, response, ErrorType.Card_Disable, "Shared", "GenericAPIError");
                                                               await NavigationService.Close();
                                                           }
                                                       }

@@ -63,7 +63,7 @@ namespace ValvaLor.Core.ViewModels.Cards
                    }
                    else
                    {
-                       await this.ShowError(CaptureId, response, ErrorType.Card_Enable, "Shared", "GenericAPIError");
+                       await _logService.ShowError(this, CaptureId, response, ErrorType.Card_Enable, "Shared", "GenericAPIError");
                        await NavigationService.Close();
                    }
                }

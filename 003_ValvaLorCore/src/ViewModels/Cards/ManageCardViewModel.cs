@@ -127,7 +127,7 @@ namespace ValvaLor.Core.ViewModels.Cards
             var response = await _cardService.ReportLost(request);
             if (response.StatusCode != HttpStatusCode.OK)
             {
-                await this.ShowError(CaptureId, response, ErrorType.Card_ReportLostStolenDisable, "Shared", "GenericAPIError");
+                await _logService.ShowError(this, CaptureId, response, ErrorType.Card_ReportLostStolenDisable, "Shared", "GenericAPIError");
             }
             await NavigationService.Close();
         }
@@ -157,7 +157,7 @@ namespace ValvaLor.Core.ViewModels.Cards
                         }
                         else
                         {
-                            await this.ShowError(CaptureId, response, ErrorType.Card_ReportLostReplace, "Shared", "GenericAPIError");
+                            await _logService.ShowError(this, CaptureId, response, ErrorType.Card_ReportLostReplace, "Shared", "GenericAPIError");
                             // On other errors, the confirmation page is removed from under this
                             // one and then this page is closed, returning to this screen's caller.
                             NavigationService.RemovePreviousPage();
@@ -255,7 +255,7 @@ namespace ValvaLor.Core.ViewModels.Cards
                         }
                         else
                         {
-                            await this.ShowError(CaptureId, response, ErrorType.Card_ReportDamaged, "Shared", "GenericAPIError");
+                            await _logService.ShowError(this, CaptureId, response, ErrorType.Card_ReportDamaged, "Shared", "GenericAPIError");
                             NavigationService.RemovePreviousPage();
                             await NavigationService.Close();   
                         }

@@ -462,7 +462,7 @@ namespace ValvaLor.Core.ViewModels.Settings
                     await ConfirmActivateDebitCard();
                 }
             }
-        }, _ => PhoneEmailChanged));
+        }, () => PhoneEmailChanged));
 
         /// <summary>
         /// GetPerson and the navigation methods are virtual so that tests can replace them.
@@ -600,7 +600,7 @@ namespace ValvaLor.Core.ViewModels.Settings
                             await ConfirmActivateDebitCard();
                         }
                     }
-                }, _ => PhysicalAddressChanged || MailingAddressChanged));
+                }, () => PhysicalAddressChanged || MailingAddressChanged));
 
 
         public async Task SaveAddresses()
@@ -797,20 +797,20 @@ namespace ValvaLor.Core.ViewModels.Settings
         {
             // A field is compliant unless its bit is set in the flag. The default of 0 therefore
             // marks every field compliant, which is how the highlighting is cleared.
-            _mailingAddressLine1.IsCompliant = (invalidFieldIndicatorFlag & (long)AddressBitwiseFlag.AddressLine1) == 0;
-            _mailingAddressLine2.IsCompliant = (invalidFieldIndicatorFlag & (long)AddressBitwiseFlag.AddressLine2) == 0;
-            _mailingCity.IsCompliant = (invalidFieldIndicatorFlag & (long)AddressBitwiseFlag.City) == 0;
-            _mailingStateIndex.IsCompliant = (invalidFieldIndicatorFlag & (long)AddressBitwiseFlag.State) == 0;
-            _mailingZip.IsCompliant = (invalidFieldIndicatorFlag & (long)AddressBitwiseFlag.Zip) == 0;
+            _mailingAddressLine1.IsCompliant = (invalidFieldIndicatorFlag & (long)ComplianceInvalidFieldIndicator.AddressLine1) == 0;
+            _mailingAddressLine2.IsCompliant = (invalidFieldIndicatorFlag & (long)ComplianceInvalidFieldIndicator.AddressLine2) == 0;
+            _mailingCity.IsCompliant = (invalidFieldIndicatorFlag & (long)ComplianceInvalidFieldIndicator.City) == 0;
+            _mailingStateIndex.IsCompliant = (invalidFieldIndicatorFlag & (long)ComplianceInvalidFieldIndicator.State) == 0;
+            _mailingZip.IsCompliant = (invalidFieldIndicatorFlag & (long)ComplianceInvalidFieldIndicator.Zipcode) == 0;
         }
 
         private void HighlightPhysicalAddressFields(long invalidFieldIndicatorFlag = 0)
         {
-            _addressLine1.IsCompliant = (invalidFieldIndicatorFlag & (long)AddressBitwiseFlag.AddressLine1) == 0;
-            _addressLine2.IsCompliant = (invalidFieldIndicatorFlag & (long)AddressBitwiseFlag.AddressLine2) == 0;
-            _city.IsCompliant = (invalidFieldIndicatorFlag & (long)AddressBitwiseFlag.City) == 0;
-            _stateIndex.IsCompliant = (invalidFieldIndicatorFlag & (long)AddressBitwiseFlag.State) == 0;
-            _zip.IsCompliant = (invalidFieldIndicatorFlag & (long)AddressBitwiseFlag.Zip) == 0;
+            _addressLine1.IsCompliant = (invalidFieldIndicatorFlag & (long)ComplianceInvalidFieldIndicator.AddressLine1) == 0;
+            _addressLine2.IsCompliant = (invalidFieldIndicatorFlag & (long)ComplianceInvalidFieldIndicator.AddressLine2) == 0;
+            _city.IsCompliant = (invalidFieldIndicatorFlag & (long)ComplianceInvalidFieldIndicator.City) == 0;
+            _stateIndex.IsCompliant = (invalidFieldIndicatorFlag & (long)ComplianceInvalidFieldIndicator.State) == 0;
+            _zip.IsCompliant = (invalidFieldIndicatorFlag & (long)ComplianceInvalidFieldIndicator.Zipcode) == 0;
         }
 
         /// <summary>Returns the status part of the value whose key matches, or Failed when no key matches.</summary>
