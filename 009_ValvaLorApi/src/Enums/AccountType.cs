@@ -45,5 +45,8 @@ namespace ValvaLor.Api.Enums
         [Description("GRS check")] GRSCheck = Loan + 1,
         [Description("External checking")] ExternalCheckingVerified,
         [Description("External savings")] ExternalSavingsVerified,
+        [Description("Pocket")] Pocket,
+        [Description("Secondary checking")] Deposit = SecondaryChecking,
+        [Description("External checking")] ExternalAccount = ExternalChecking,
     }
 }

@@ -12,5 +12,6 @@ namespace ValvaLor.Api.Enums
         // Other names the core uses for the members above, and the members it adds
         ADVANCED = 4,
         CustomComms_CustomComms = 5,
+        GeneralPostedTransactions = 6,
     }
 }

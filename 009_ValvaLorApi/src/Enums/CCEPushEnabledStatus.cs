@@ -19,5 +19,7 @@ namespace ValvaLor.Api.Enums
         Yes = Enabled,
         Declined = Disabled,
         NotificationsDisabled = EnabledButNotForThisDevice,
+        YesSilent = 7,
+        Unreachable = 8,
     }
 }

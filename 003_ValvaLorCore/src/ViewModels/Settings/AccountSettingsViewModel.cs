@@ -180,7 +180,7 @@ namespace ValvaLor.Core.ViewModels.Settings
                        Header = Details.AccountName + GetText("HeaderSuffix");
                        NotificationsText = Details.AccountName + GetText("NotificationsSuffix");
 
-                       LogCommand("settings.account.saveChanges", type: FunctionalLoggingEventType.clicked);
+                       LogCommand("settings.account.saveChanges", eventType: FunctionalLoggingEventType.clicked);
                        await NavigationService.Navigate<AccountUpdateCongratulationsViewModel>();
                    }));
             }
@@ -194,7 +194,7 @@ namespace ValvaLor.Core.ViewModels.Settings
             {
                 return _goToCommunicationSettings ?? (_goToCommunicationSettings = new MvxAsyncCommand(async () =>
                 {
-                    LogCommand("settings.account.gotoCommunicationSettings", type: FunctionalLoggingEventType.clicked);
+                    LogCommand("settings.account.gotoCommunicationSettings", eventType: FunctionalLoggingEventType.clicked);
 
                     await NavigationService.Navigate<NotificationSettingsViewModel>();
                 }));

@@ -158,7 +158,7 @@ namespace ValvaLor.Core.ViewModels.Settings {
         /// just the placeholder.
         /// </summary>
         public async Task<List<Account>> LoadAccounts() {
-            var accountsResponse = await _accountService.GetAccounts(areOpenOnly: true, arePendingIncluded: false, includeExternal: false, includeVerified: true );
+            var accountsResponse = await _accountService.GetAccounts(allowClosed: false);
             var accountList = accountsResponse?.CheckingAccounts?.ToList() ?? new List<Account>();
 
             var allAccountAccount = new Account() {

@@ -110,7 +110,7 @@ namespace ValvaLor.Core.ViewModels.Settings
                 }
                 else
                 {
-                    await UiHelper.ShowError(this, CaptureId, response, ErrorType.CommSettings_FailedAccountToggle);
+                    await _logService.ShowError(this, CaptureId, response, ErrorType.CommSettings_FailedAccountToggle);
                     // On failure the data is reloaded with the use case list cleared, so the
                     // switch snaps back to the server's value.
                     await RefreshDataFromHub();
@@ -166,7 +166,7 @@ namespace ValvaLor.Core.ViewModels.Settings
                 // A null response also lands here, since null?.StatusCode is never OK.
                 if (settings?.StatusCode != HttpStatusCode.OK)
                 {
-                    await UiHelper.ShowError(this, CaptureId, settings, ErrorType.CommSettings_NoSettingsLoad);
+                    await _logService.ShowError(this, CaptureId, settings, ErrorType.CommSettings_NoSettingsLoad);
                     return;
                 }
 
@@ -246,7 +246,7 @@ namespace ValvaLor.Core.ViewModels.Settings
 
 
 
-                subTitle = string.Format(TextProvider.GetText("AccountGroupItem", "SharedOwnerLabel"), typeDescription, OwnderMask, accountNumber);
+                subTitle = string.Format(_textProvider.GetText("AccountGroupItem", "SharedOwnerLabel"), typeDescription, OwnderMask, accountNumber);
             }
             else
             {
@@ -282,10 +282,10 @@ namespace ValvaLor.Core.ViewModels.Settings
                              _cceSettings,
                             _permissionCheckerService,
                             _platformService,
-                            TextProvider,
+                            _textProvider,
                             NavigationService,
                             _pushService,
-                            UiHelper)
+                            _logService)
                         {
                             PersonAccountId = _accountItem.CceAccount.PersonAccountId,
                             UseCaseTitle = item.DisplayName,

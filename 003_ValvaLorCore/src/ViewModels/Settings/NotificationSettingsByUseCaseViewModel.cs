@@ -94,7 +94,7 @@ namespace ValvaLor.Core.ViewModels.Settings
             };
 
             // This creates the JSON object that needs to be logged in value of call.
-            UiHelper.LogCommand(this, captureID, JsonConvert.SerializeObject(valuePairs), FunctionalLoggingEventType.changed, "Completed");
+            _logService.LogCommand(this, captureID, JsonConvert.SerializeObject(valuePairs), FunctionalLoggingEventType.changed, "Completed");
         }
 
         private IMvxAsyncCommand _apyDetailsCommand;

@@ -140,7 +140,7 @@ namespace ValvaLor.Core.ViewModels.Settings
                 // A null response also fails here, since null differs from OK; no later step runs.
                 if (cceResponse?.StatusCode != System.Net.HttpStatusCode.OK)
                 {
-                    await _logService.ShowError(this, CaptureId, cceResponse, ErrorType.CommSettings_NoSettingsLoad, nameof(Strings.Shared), nameof(Strings.Shared.GenericAPIError));
+                    await _logService.ShowError(this, CaptureId, cceResponse, ErrorType.CommSettings_NoSettingsLoad, "Shared", "GenericAPIError");
                     return;
                 }
 
@@ -148,7 +148,7 @@ namespace ValvaLor.Core.ViewModels.Settings
                 // either, though the account response succeeded.
                 if (cceGeneralResponse?.StatusCode != System.Net.HttpStatusCode.OK)
                 {
-                    await _logService.ShowError(this, CaptureId, cceGeneralResponse, ErrorType.CommSettings_NoGeneralSettingsLoad, nameof(Strings.Shared), nameof(Strings.Shared.GenericAPIError));
+                    await _logService.ShowError(this, CaptureId, cceGeneralResponse, ErrorType.CommSettings_NoGeneralSettingsLoad, "Shared", "GenericAPIError");
                 }
                 else
                 {
@@ -238,7 +238,7 @@ namespace ValvaLor.Core.ViewModels.Settings
             var useCaseTitle = GetText("GeneralLabel");
             var useCaseDescription = GetText("GeneralDescriptionLabel");
 
-            MarketingUseCase = new NotificationUseCaseModel(_userDialogs, _cceSettings, _permissionCheckerService, _platformService, AnalyticsService, NavigationService, _pushService, _logService)
+            MarketingUseCase = new NotificationUseCaseModel(_userDialogs, _cceSettings, _permissionCheckerService, _platformService, _textProvider, NavigationService, _pushService, _logService)
             {
                 PersonAccountId = _personAccountId,
                 UseCaseTitle = useCaseTitle,
@@ -270,7 +270,7 @@ namespace ValvaLor.Core.ViewModels.Settings
                 bool emailSetting = setting.Settings.EmailEnabled;
                 bool pushSetting = setting.Settings.PushEnabled;
 
-                var useCase = new NotificationUseCaseModel(_userDialogs, _cceSettings, _permissionCheckerService, _platformService, AnalyticsService, NavigationService, _pushService, _logService)
+                var useCase = new NotificationUseCaseModel(_userDialogs, _cceSettings, _permissionCheckerService, _platformService, _textProvider, NavigationService, _pushService, _logService)
                 {
                     PersonAccountId = _personAccountId,
                     UseCaseTitle = setting.DisplayName,

@@ -4,7 +4,6 @@ using MvvmCross.Forms.Views;
 using System;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using CardGroup = ValvaLor.Api.Models.CardGroup;
 
 namespace ValvaLor.Core.Views.Cards
 {
@@ -27,15 +26,15 @@ namespace ValvaLor.Core.Views.Cards
             // visibility.
             expiringLabel.SetBinding(VisualElement.IsVisibleProperty, "Card.IsExpiringOrExpired");
 
-            var blockOption = CreateOption("Block card", OptionState.Block);
+            var blockOption = CreateOption("Block card", OptionState.DisableCard);
 
-            var disableOption = CreateOption("Disable card", OptionState.Disable);
+            var disableOption = CreateOption("Disable card", OptionState.DisableCard);
             // Only the disable option is bound to visibility; the other options always show.
             disableOption.SetBinding(VisualElement.IsVisibleProperty, nameof(ManageCardViewModel.CanDisable));
 
-            var replaceOption = CreateOption("Replace card", OptionState.Replace);
-            var lostOption = CreateOption("Report lost", OptionState.ReportLost);
-            var stolenOption = CreateOption("Report stolen", OptionState.ReportStolen);
+            var replaceOption = CreateOption("Replace card", OptionState.DamagedCard);
+            var lostOption = CreateOption("Report lost", OptionState.LostCard);
+            var stolenOption = CreateOption("Report stolen", OptionState.StolenCard);
 
             var confirmButton = new Button { Text = "Confirm" };
             confirmButton.SetBinding(Button.CommandProperty, nameof(ManageCardViewModel.ConfirmCommand));
