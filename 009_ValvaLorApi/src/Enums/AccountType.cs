@@ -60,5 +60,8 @@ namespace ValvaLor.Api.Enums
         [Description("Commercial CD")] CommercialCD,
         // The unset type (0); a member appended after it needs its own number.
         [Description("Unspecified")] Unspecified = 0,
+        [Description("Pocket")] Pocket = CommercialCD + 1,
+        [Description("Secondary checking")] Deposit = SecondaryChecking,
+        [Description("External checking")] ExternalAccount = ExternalChecking,
     }
 }
