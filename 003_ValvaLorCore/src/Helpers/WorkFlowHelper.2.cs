@@ -62,7 +62,7 @@ namespace ValvaLor.Core.Helpers
             return data;
         }
 
-        public async Task<(Account, Account)> SelectSourceAccount(
+        public async Task<(Account fromAccount, Account toAccount)> SelectSourceAccount(
             IMvxNavigationService navigationService,
             AccountType[] filterType,
             bool verifiedOnly,

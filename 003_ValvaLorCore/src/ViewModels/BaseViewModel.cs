@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using ValvaLor.Core.Helpers;
@@ -180,6 +181,15 @@ namespace ValvaLor.Core.ViewModels
                 )
         {
             _logService.LogCommand(this, captureId, contextData, eventType);
+        }
+
+        /// <summary>
+        /// Sends each handled exception to the crash log, without showing anything.
+        /// </summary>
+        protected void LogHandledExceptionAppCenter(IEnumerable<Exception> exceptions)
+        {
+            foreach (var ex in exceptions)
+                Log.LogException(ex, GetType().Name);
         }
 
         public virtual void LogEvent(AnalyticsRequest request)

@@ -58,6 +58,7 @@ namespace ValvaLor.Api.Enums
         [Description("No fee ATM")] NoFeeATM,
         [Description("Shared checking")] SharedChecking,
         [Description("Commercial CD")] CommercialCD,
+        [Description("Transfer recipient")] OutboundTransferRecipient,
         // The unset type (0); a member appended after it needs its own number.
         [Description("Unspecified")] Unspecified = 0,
         [Description("Pocket")] Pocket = CommercialCD + 1,

@@ -213,7 +213,7 @@ namespace ValvaLor.Core.ViewModels.AddMoney
                     NavigationService,
                     _destinationFilterType,
                     _destinationVerifiedOnly,
-                    exceptAccount: null,
+                    previouslySelectedAccountId: null,
                     _workflowTitleKey,
                     _destHeroText,
                     _destHeroHighlight,

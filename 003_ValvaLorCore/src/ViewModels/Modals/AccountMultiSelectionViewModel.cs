@@ -200,7 +200,7 @@ namespace ValvaLor.Core.ViewModels.Modals
 
         async Task LoadExternalAccounts()
         {
-            AccountsResponse profile = await _accountService.GetAccounts(WorkFlowHelper.ExternalAccountsFilter, isExternal: true, includePrimaryOnly: true);
+            AccountsResponse profile = await _accountService.GetAccounts(WorkFlowHelper.ExternalAccountsFilter);
 
             if (profile != null && profile.StatusCode == System.Net.HttpStatusCode.OK)
             {
@@ -295,7 +295,7 @@ namespace ValvaLor.Core.ViewModels.Modals
         {
             // Backing out returns two nulls with the External type, so callers must check for a
             // null account before using the type.
-            await NavigationService.Close((null, null, AccountSelectionType.External));
+            await NavigationService.Close(((Account)null, (Account)null, AccountSelectionType.External));
         }));
     }
 }

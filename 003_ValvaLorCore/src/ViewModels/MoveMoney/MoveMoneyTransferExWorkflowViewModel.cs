@@ -347,9 +347,9 @@ namespace ValvaLor.Core.ViewModels.MoveMoney
                     false,
                     null,
                     _workflowTitleKey,
-                    _heroTextDestination: _destHeroText,
-                    _heroHighlightDestination: _destHeroHighlight,
-                    heading: "MoveMoneyAccountExternalSourceHeading",
+                    heroTextKey: _destHeroText,
+                    heroHighlightKey: _destHeroHighlight,
+                    headingKey: "MoveMoneyAccountExternalSourceHeading",
                     GetText);
             }
 
