@@ -127,6 +127,9 @@ namespace ValvaLor.Core.Controls
         public static readonly BindableProperty TitleColorProperty = Create(nameof(TitleColor), typeof(Color), Color.Default);
         public static readonly BindableProperty ShowNotificationDotProperty = Create(nameof(ShowNotificationDot), typeof(bool), false);
         public static readonly BindableProperty NotificationCountProperty = Create(nameof(NotificationCount), typeof(int), 0);
+        public static readonly BindableProperty DescriptionColorProperty = Create(nameof(DescriptionColor), typeof(Color), Color.Default);
+        public static readonly BindableProperty HasSeparatorProperty = Create(nameof(HasSeparator), typeof(bool), false);
+        public static readonly BindableProperty SeparatorColorProperty = Create(nameof(SeparatorColor), typeof(Color), Color.Default);
 
         static BindableProperty Create(string name, System.Type type, object value) =>
             BindableProperty.Create(name, type, typeof(ContentLinkButton), value, propertyChanged: (b, o, n) => ((ContentLinkButton)b).Update());
@@ -139,18 +142,29 @@ namespace ValvaLor.Core.Controls
         public Color TitleColor { get => (Color)GetValue(TitleColorProperty); set => SetValue(TitleColorProperty, value); }
         public bool ShowNotificationDot { get => (bool)GetValue(ShowNotificationDotProperty); set => SetValue(ShowNotificationDotProperty, value); }
         public int NotificationCount { get => (int)GetValue(NotificationCountProperty); set => SetValue(NotificationCountProperty, value); }
+        public Color DescriptionColor { get => (Color)GetValue(DescriptionColorProperty); set => SetValue(DescriptionColorProperty, value); }
+        public bool HasSeparator { get => (bool)GetValue(HasSeparatorProperty); set => SetValue(HasSeparatorProperty, value); }
+        public Color SeparatorColor { get => (Color)GetValue(SeparatorColorProperty); set => SetValue(SeparatorColorProperty, value); }
 
         private readonly Image _icon = new Image { WidthRequest = 32, HeightRequest = 32 };
         private readonly Label _title = new Label();
         private readonly Label _description = new Label();
         private readonly Label _badge = new Label { HorizontalOptions = LayoutOptions.End };
+        private readonly BoxView _separator = new BoxView { HeightRequest = 1, IsVisible = false };
 
         public ContentLinkButton()
         {
             Content = new StackLayout
             {
-                Orientation = StackOrientation.Horizontal,
-                Children = { _icon, new StackLayout { Spacing = 4, HorizontalOptions = LayoutOptions.FillAndExpand, Children = { _title, _description } }, _badge }
+                Children =
+                {
+                    new StackLayout
+                    {
+                        Orientation = StackOrientation.Horizontal,
+                        Children = { _icon, new StackLayout { Spacing = 4, HorizontalOptions = LayoutOptions.FillAndExpand, Children = { _title, _description } }, _badge }
+                    },
+                    _separator
+                }
             };
             Update();
         }
@@ -165,6 +179,10 @@ namespace ValvaLor.Core.Controls
                 _title.TextColor = TitleColor;
             _description.Text = Description;
             _description.Style = DescriptionStyle;
+            if (DescriptionColor != Color.Default)
+                _description.TextColor = DescriptionColor;
+            _separator.IsVisible = HasSeparator;
+            _separator.Color = SeparatorColor;
             _badge.Text = NotificationCount > 0 ? NotificationCount.ToString() : ShowNotificationDot ? "\u25CF" : null;
             _badge.IsVisible = NotificationCount > 0 || ShowNotificationDot;
         }

@@ -18,7 +18,9 @@ namespace ValvaLor.Core.Controls
             BindingContext = ViewModel;
         }
 
-        public string MvxLang { get; set; }
+        public static readonly Xamarin.Forms.BindableProperty MvxLangProperty = Xamarin.Forms.BindableProperty.Create(nameof(MvxLang), typeof(string), typeof(TabbedContentView<TViewModel>));
+
+        public string MvxLang { get => (string)GetValue(MvxLangProperty); set => SetValue(MvxLangProperty, value); }
 
         public string ImageSource { get; set; }
 
@@ -44,5 +46,14 @@ namespace ValvaLor.Core.Controls
         public virtual void ViewAppeared() => ViewModel?.ViewAppeared();
 
         public virtual void ViewDisappeared() => ViewModel?.ViewDisappeared();
+    }
+
+    public static class TabbedContentViewExtensions
+    {
+        /// <summary>
+        /// Makes the view model the tab built for itself its BindingContext.
+        /// </summary>
+        public static void SetBindingContext<TViewModel>(this TabbedContentView<TViewModel> view)
+            where TViewModel : BaseViewModel<object> => view.BindingContext = view.ViewModel;
     }
 }

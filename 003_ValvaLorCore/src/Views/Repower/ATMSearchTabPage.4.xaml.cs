@@ -6,11 +6,6 @@ namespace ValvaLor.Core.Views.Repower
 {
     public partial class ATMSearchTabPage : TabbedContentView<ATMSearchTabViewModel>
     {
-        public ATMSearchTabPage()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Builds one list cell: a coloured selection bar on the left and the name, distance and
         /// address lines beside it.
@@ -131,20 +126,6 @@ namespace ValvaLor.Core.Views.Repower
 
             cell.View = layout;
             return cell;
-        }
-
-        /// <summary>
-        /// Looks in the page's own resources first, then the application's. The application
-        /// dictionary indexer throws KeyNotFoundException when the key exists in neither.
-        /// </summary>
-        private object FindResource(string key)
-        {
-            if (Resources != null && Resources.TryGetValue(key, out var value))
-            {
-                return value;
-            }
-
-            return Application.Current.Resources[key];
         }
     }
 }

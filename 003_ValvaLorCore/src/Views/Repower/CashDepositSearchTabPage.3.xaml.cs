@@ -8,7 +8,7 @@ namespace ValvaLor.Core.Views.Repower
 	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class CashDepositSearchTabPage : ValvaLor.Core.Controls.TabbedContentView<CashDepositSearchTabViewModel>
 	{
-		protected override DataTemplate LoadDataTemplate()
+		private DataTemplate LoadDataTemplate()
 		{
 			// The factory runs once for each cell that is created, so every row gets its own views
 			// and triggers.

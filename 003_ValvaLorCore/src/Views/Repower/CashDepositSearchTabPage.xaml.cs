@@ -87,7 +87,7 @@ namespace ValvaLor.Core.Views.Repower
 
             var searchIcon = new CachedImage
             {
-                Source = ImageSource.FromFile("IconSearchGrey"),
+                Source = Xamarin.Forms.ImageSource.FromFile("IconSearchGrey"),
                 BitmapOptimizations = true,
                 FadeAnimationEnabled = false,
                 VerticalOptions = LayoutOptions.Center,
@@ -98,7 +98,7 @@ namespace ValvaLor.Core.Views.Repower
                 AutomationId = "IconSearchGrey"
             };
             var magentaIconTrigger = new DataTrigger(typeof(CachedImage)) { Binding = new Binding("ShouldShowMagentaIcon"), Value = "True" };
-            magentaIconTrigger.Setters.Add(new Setter { Property = CachedImage.SourceProperty, Value = ImageSource.FromFile("IconSearchMagenta") });
+            magentaIconTrigger.Setters.Add(new Setter { Property = CachedImage.SourceProperty, Value = Xamarin.Forms.ImageSource.FromFile("IconSearchMagenta") });
             searchIcon.Triggers.Add(magentaIconTrigger);
             grid.Children.Add(searchIcon);
 
@@ -153,7 +153,7 @@ namespace ValvaLor.Core.Views.Repower
             clearButton.GestureRecognizers.Add(clearGesture);
             clearButton.Children.Add(new CachedImage
             {
-                Source = ImageSource.FromFile("IconCloseGrey"),
+                Source = Xamarin.Forms.ImageSource.FromFile("IconCloseGrey"),
                 HeightRequest = 16,
                 WidthRequest = 16,
                 BitmapOptimizations = true,
@@ -237,7 +237,7 @@ namespace ValvaLor.Core.Views.Repower
             locationList.SetBinding(ListView.ItemsSourceProperty, new Binding("Locations"));
             locationList.BackgroundColor = (Color)StaticResource("White", locationList, VisualElement.BackgroundColorProperty);
             locationList.SetBinding(NoSelectionList.ItemClickProperty, new Binding("SelectLocationCommand"));
-            locationList.ItemTemplate = new DataTemplate(LoadLocationTemplate);
+            locationList.ItemTemplate = LoadDataTemplate();
             locationList.Footer = new Label();
             results.Children.Add(locationList);
 

@@ -124,9 +124,9 @@ namespace ValvaLor.Core.Views.SharedAccounts
             nameValueLabel.Margin = new Thickness(0, 24);
 
             var trueNameLabel = AddDataLabel(detailsGrid, 2, "TrueNameLabel", "TrueNameLabel");
-            trueNameLabel.SetBinding(IsVisibleProperty, new Binding("AccountInvite.Recipient.TrueName", converter: new IsNotNullOrEmptyConverter()));
+            trueNameLabel.SetBinding(IsVisibleProperty, new Binding("AccountInvite.Recipient.TrueName", converter: new ValvaLor.Core.Converters.IsNotNullOrEmptyConverter()));
             var trueNameValueLabel = AddDataValue(detailsGrid, 2, new Binding("AccountInvite.Recipient.TrueName"), "TrueNameValueLabel");
-            trueNameValueLabel.SetBinding(IsVisibleProperty, new Binding("AccountInvite.Recipient.TrueName", converter: new IsNotNullOrEmptyConverter()));
+            trueNameValueLabel.SetBinding(IsVisibleProperty, new Binding("AccountInvite.Recipient.TrueName", converter: new ValvaLor.Core.Converters.IsNotNullOrEmptyConverter()));
 
             AddDataLabel(detailsGrid, 3, "MailingAddressLabel", "MailingAddressLabel");
             AddDataValue(detailsGrid, 3, new Binding("AccountInvite.Recipient.Address.DisplayAddress"), "AddressValueLabel");
