@@ -46,5 +46,13 @@ namespace ValvaLor.Api.Enums
         [Description("GRS check")] GRSCheck = Loan + 1,
         [Description("External checking")] ExternalCheckingVerified,
         [Description("External savings")] ExternalSavingsVerified,
+        [Description("No fee ATM")] NoFeeATM,
+        [Description("Shared checking")] SharedChecking,
+        [Description("Commercial CD")] CommercialCD,
+        // The unset type (0); a member appended after it needs its own number.
+        [Description("Unspecified")] Unspecified = 0,
+        [Description("Pocket")] Pocket = CommercialCD + 1,
+        [Description("Secondary checking")] Deposit = SecondaryChecking,
+        [Description("External checking")] ExternalAccount = ExternalChecking,
     }
 }
