@@ -36,6 +36,13 @@ namespace AndroidHost
         // created, then the launcher activity.
         public string Start()
         {
+            // As Android sets up the app's process: HOME and the Personal/MyDocuments folder are its files
+            // folder, TMPDIR its cache, both in the device's storage folder.
+            var data = Environment.GetEnvironmentVariable("VALVALOR_DATA_DIR") is { Length: > 0 } d ? d
+                : System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "ValvaLor");
+            Environment.SetEnvironmentVariable("VALVALOR_DATA_DIR", data);
+            foreach (var (name, folder) in new[] { ("HOME", "files"), ("XDG_DOCUMENTS_DIR", "files"), ("TMPDIR", "cache") })
+                Environment.SetEnvironmentVariable(name, System.IO.Directory.CreateDirectory(System.IO.Path.Combine(data, folder)).FullName);
             LoadAll(appAssembly, new HashSet<string>());
             var types = appAssembly.GetTypes();
             var appType = types.FirstOrDefault(t => typeof(Application).IsAssignableFrom(t) && t.GetCustomAttribute<ApplicationAttribute>() != null)

@@ -33,11 +33,11 @@ namespace Android.Content
         public virtual Java.IO.File CacheDir => Dir("cache");
         public virtual Java.IO.File FilesDir => Dir("files");
         public virtual Java.IO.File GetExternalFilesDir(string type) => Dir("external/" + (type ?? ""));
-        // The app's data folder on this machine: VALVALOR_DATA, else a folder in the user's local data.
+        // The app's data folder on this machine: VALVALOR_DATA_DIR, else a folder in the user's local data.
         static Java.IO.File Dir(string name)
         {
-            var root = System.Environment.GetEnvironmentVariable("VALVALOR_DATA")
-                ?? System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData), "valvalor");
+            var root = System.Environment.GetEnvironmentVariable("VALVALOR_DATA_DIR") is { Length: > 0 } dir ? dir
+                : System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData), "ValvaLor");
             var d = new Java.IO.File(System.IO.Path.Combine(root, name));
             d.Mkdirs();
             return d;
