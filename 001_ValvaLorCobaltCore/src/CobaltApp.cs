@@ -16,12 +16,7 @@ namespace ValvaLor.Cobalt.Core
 {
     public sealed class CobaltApp : AppBase
     {
-        public CobaltApp(Config config)
-        {
-            // The colours, fonts and styles the pages name.
-            Resources.MergedDictionaries.Add(new ClientStyles());
-            Initialize(typeof(CobaltApp), config);
-        }
+        public CobaltApp(Config config) => Initialize(typeof(CobaltApp), config);
 
         public override void Initialize(Type type, Config config)
         {
@@ -29,6 +24,8 @@ namespace ValvaLor.Cobalt.Core
             // initialization resolves.
             Mvx.IoCProvider.RegisterSingleton<IMvxNavigationService>(() => new NavigationService(Mvx.IoCProvider.Resolve<IPlatformService>()));
             Mvx.IoCProvider.RegisterSingleton<IMvxTextProvider>(() => new TextProvider(new TextProviderBuilder()));
+            // The colours, fonts and styles the pages name (their converters read the text provider).
+            Resources.MergedDictionaries.Add(new ClientStyles());
             base.Initialize(type, config);
             // Runs after base initialization and replaces any document list already set on the
             // config.

@@ -31,7 +31,7 @@ namespace AndroidHost
 
         public static int Run(Assembly app, System.IO.TextReader input, System.IO.TextWriter output)
         {
-            ui = new UiLoop { Crashed = e => output.WriteLine($"!! {e.GetType().Name}: {e.Message}\n{e.StackTrace}") };
+            ui = new UiLoop { Crashed = e => output.WriteLine($"!! {e.GetType().Name}: {e.Message}\n{e.StackTrace}{(e.GetBaseException() is { } b && b != e ? $"\n!! caused by {b.GetType().Name}: {b.Message}\n{b.StackTrace}" : "")}") };
             launcher = new Launcher(app);
             Activity.RequestPosted += _ => ui.Post(__ => launcher.ProcessRequests(), null);
             string problem = null;
@@ -60,7 +60,7 @@ namespace AndroidHost
             return 0;
         }
 
-        static long timersAtRest = long.MaxValue;
+        static long timersAtRest = 0;
 
         // Lets the app finish what the input started: the UI thread goes quiet, the loading spinner goes,
         // and the timers the step started (a delay in a mock service) run out, up to a few seconds.
