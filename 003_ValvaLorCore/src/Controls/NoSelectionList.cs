@@ -17,7 +17,7 @@ namespace ValvaLor.Core.Controls
         {
         }
 
-        public NoSelectionList(ListViewCachingStrategy cachingStrategy) : base(cachingStrategy)
+        public NoSelectionList([Parameter("CachingStrategy")] ListViewCachingStrategy cachingStrategy) : base(cachingStrategy)
         {
             ItemTapped += (s, e) =>
             {
@@ -26,5 +26,20 @@ namespace ValvaLor.Core.Controls
                 SelectedItem = null;
             };
         }
+    }
+}
+
+namespace Xamarin.Forms
+{
+    /// <summary>
+    /// Marks a constructor parameter that XAML sets as an attribute (CachingStrategy="..."), as
+    /// ListView's own constructor does; XamlC knows the mark by this name and Forms keeps its own internal.
+    /// </summary>
+    [System.AttributeUsage(System.AttributeTargets.Parameter)]
+    internal sealed class ParameterAttribute : System.Attribute
+    {
+        public ParameterAttribute(string name) => Name = name;
+
+        public string Name { get; }
     }
 }

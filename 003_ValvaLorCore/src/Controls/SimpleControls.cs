@@ -20,6 +20,8 @@ namespace ValvaLor.Core.Controls
 
         public double Inset { get => (double)GetValue(InsetProperty); set => SetValue(InsetProperty, value); }
 
+        public Color DividerColor { get => Color; set => Color = value; }
+
         public Divider()
         {
             HeightRequest = 1;

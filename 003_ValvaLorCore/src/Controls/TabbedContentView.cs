@@ -1,6 +1,7 @@
 using System;
 using MvvmCross;
 using MvvmCross.Forms.Views;
+using Xamarin.Forms;
 using ValvaLor.Core.ViewModels;
 
 namespace ValvaLor.Core.Controls
@@ -18,7 +19,9 @@ namespace ValvaLor.Core.Controls
             BindingContext = ViewModel;
         }
 
-        public string MvxLang { get; set; }
+        public static readonly BindableProperty MvxLangProperty = BindableProperty.Create(nameof(MvxLang), typeof(string), typeof(TabbedContentView<TViewModel>));
+
+        public string MvxLang { get => (string)GetValue(MvxLangProperty); set => SetValue(MvxLangProperty, value); }
 
         public string ImageSource { get; set; }
 

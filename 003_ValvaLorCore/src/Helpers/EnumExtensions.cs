@@ -21,5 +21,10 @@ namespace ValvaLor.Core.Helpers
         /// the piece is empty; the mock API clients send no such header.
         /// </summary>
         public static string BPCat896(this IApiConfig config) => string.Empty;
+
+        /// <summary>
+        /// True where the value is its type's default (a status code never set).
+        /// </summary>
+        public static bool IsNullOrDefault<T>(this T value) where T : struct, Enum => value.Equals(default(T));
     }
 }

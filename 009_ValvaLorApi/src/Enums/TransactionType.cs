@@ -82,5 +82,6 @@ namespace ValvaLor.Api.Enums
         [Description("Transfer In")] InternalTransferIn = TransferIn,
         [Description("Transfer Out")] InternalTransferOut = TransferOut,
         [Description("Overdraft fee")] ODFee = Money2MoneyTransfer + 1,
+        [Description("Return")] ReturnedPayment = Return,
     }
 }

@@ -65,7 +65,7 @@ namespace ValvaLor.Core.ViewModels.Money.Money2Money
                     // Any status other than OK shows the generic API error and keeps the user on
                     // the terms screen.
                     if(response?.StatusCode != System.Net.HttpStatusCode.OK)
-                        await _userDialogs.ShowError(this, CaptureId, response, ErrorType.UpdateAcknowledgement, "Shared", "GenericAPIError");
+                        await _logService.ShowError(this, CaptureId, response, ErrorType.UpdateAcknowledgement, "Shared", "GenericAPIError");
                     else
                         await NavigationService.Navigate<M2MGetStartedViewModel>();
                 }

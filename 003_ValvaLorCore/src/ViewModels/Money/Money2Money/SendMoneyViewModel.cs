@@ -100,7 +100,7 @@ namespace ValvaLor.Core.ViewModels.Money.Money2Money
             {
                 return _amountCommand ??= new MvxAsyncCommand(async () =>
                 {
-                    var state = MoneyWorkflowViewModel.WorkflowState((int) CurrentStep, step: 3, isFinished: IsFinished);
+                    var state = MoneyWorkflowViewModel.WorkflowState((int) CurrentStep, itemStep: 3, isFinished: IsFinished);
                     if (state == MenuItemState.Disabled) return; //if Disabled do nothing
 
                     var newAmount = await NavigationService

@@ -11,6 +11,9 @@ namespace ValvaLor.Core.Views.Money.ManageAccounts
     {
         #region • layout
 
+        private EntryComplete NicknameEntry, AccountNumberEntry, Address1Entry, Address2Entry, CityEntry, ZipEntry;
+        private Picker StatePicker;
+
         /// <summary>
         /// For new payees a trigger rebinds Save to AddPayeeCommand; otherwise the name entry stays
         /// disabled.

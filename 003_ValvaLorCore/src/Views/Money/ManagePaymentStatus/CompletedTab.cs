@@ -85,7 +85,7 @@ namespace ValvaLor.Core.Views.Money.ManagePaymentStatus
             skeleton.Margin = new Thickness(24, 0, 24, 0);
             skeleton.SetValue(SkeletonLoadListViewBlock.TopLineWidthPercentProperty, 0.7f);
             skeleton.SetValue(SkeletonLoadListViewBlock.SecondLineWidthPercentProperty, 0.4f);
-            skeleton.SetValue(Layout.IsClippedToBoundsProperty, true);
+            skeleton.SetValue(Xamarin.Forms.Layout.IsClippedToBoundsProperty, true);
             skeleton.SetValue(SkeletonLoadListViewBlock.IncludeRightSideBlockProperty, true);
             skeleton.SetValue(SkeletonLoadListViewBlock.RightSideWidthPercentProperty, 0.2f);
             skeleton.SetBinding(VisualElement.IsVisibleProperty, new Binding("IsBusy"));

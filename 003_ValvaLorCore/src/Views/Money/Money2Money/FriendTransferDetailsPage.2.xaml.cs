@@ -11,9 +11,12 @@ using Xamarin.CommunityToolkit.Effects;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Xamarin.Forms.Xaml.Internals;
+using IsNotNullOrEmptyConverter = Xamarin.CommunityToolkit.Converters.IsNotNullOrEmptyConverter;
 #nullable disable
 namespace ValvaLor.Core.Views.Money.Money2Money {
 	public partial class FriendTransferDetailsPage : global::MvvmCross.Forms.Views.MvxContentPage<global::ValvaLor.Core.ViewModels.Money.Money2Money.FriendTransferDetailsViewModel> {
+		private FriendTransferDetailsPage @this;
+
 		/// <summary>
 		/// Styles are registered before any label looks them up.
 		/// </summary>

@@ -6,7 +6,7 @@ namespace ValvaLor.Core.Views.Money.Money2Money
 {
     public partial class PaymentActivityPage : MvxContentPage<PaymentActivityViewModel>
     {
-        object LoadDataTemplate()
+        object LoadPastDateTemplate()
         {
             var dateHeaderStyle = new Label();
             dateHeaderStyle.SetBinding(

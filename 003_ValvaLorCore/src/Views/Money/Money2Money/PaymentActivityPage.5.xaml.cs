@@ -165,26 +165,5 @@ namespace ValvaLor.Core.Views.Money.Money2Money
             // the target object and property it would normally get from the XAML parser.
             return ((IMarkupExtension<BindingBase>)text).ProvideValue(new ValueTargetProvider(target, property));
         }
-
-        private sealed class ValueTargetProvider : IServiceProvider, IProvideValueTarget
-        {
-            public ValueTargetProvider(object targetObject, object targetProperty)
-            {
-                TargetObject = targetObject;
-                TargetProperty = targetProperty;
-            }
-
-            public object TargetObject { get; }
-
-            public object TargetProperty { get; }
-
-            /// <summary>
-            /// Only IProvideValueTarget is served; any other service request gets null.
-            /// </summary>
-            public object GetService(Type serviceType)
-            {
-                return serviceType == typeof(IProvideValueTarget) ? this : null;
-            }
-        }
     }
 }
