@@ -1,7 +1,6 @@
 using System;
 using MvvmCross;
 using MvvmCross.Forms.Views;
-using Xamarin.Forms;
 using ValvaLor.Core.ViewModels;
 
 namespace ValvaLor.Core.Controls
@@ -19,7 +18,7 @@ namespace ValvaLor.Core.Controls
             BindingContext = ViewModel;
         }
 
-        public static readonly BindableProperty MvxLangProperty = BindableProperty.Create(nameof(MvxLang), typeof(string), typeof(TabbedContentView<TViewModel>));
+        public static readonly Xamarin.Forms.BindableProperty MvxLangProperty = Xamarin.Forms.BindableProperty.Create(nameof(MvxLang), typeof(string), typeof(TabbedContentView<TViewModel>));
 
         public string MvxLang { get => (string)GetValue(MvxLangProperty); set => SetValue(MvxLangProperty, value); }
 
@@ -47,5 +46,14 @@ namespace ValvaLor.Core.Controls
         public virtual void ViewAppeared() => ViewModel?.ViewAppeared();
 
         public virtual void ViewDisappeared() => ViewModel?.ViewDisappeared();
+    }
+
+    public static class TabbedContentViewExtensions
+    {
+        /// <summary>
+        /// Makes the view model the tab built for itself its BindingContext.
+        /// </summary>
+        public static void SetBindingContext<TViewModel>(this TabbedContentView<TViewModel> view)
+            where TViewModel : BaseViewModel<object> => view.BindingContext = view.ViewModel;
     }
 }
