@@ -49,5 +49,6 @@ namespace ValvaLor.Api.Enums
         PendingNameVerification = PendingVerification,
         CustomerFinishedWaitingMicroDepositResponse = ReadyToVerify,
         MicroDepositCoolOffPeriod = MicroTransferProcessing,
+        Failed = VerificationFailed,
     }
 }

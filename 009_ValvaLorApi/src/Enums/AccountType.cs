@@ -54,5 +54,6 @@ namespace ValvaLor.Api.Enums
         [Description("Pocket")] Pocket = CommercialCD + 1,
         [Description("Secondary checking")] Deposit = SecondaryChecking,
         [Description("External checking")] ExternalAccount = ExternalChecking,
+        [Description("Corporate card")] CorporateCard = Pocket + 1,
     }
 }
