@@ -35,7 +35,7 @@ namespace ValvaLor.Core.ViewModels.More
 
             // Shows the loading dialog and surfaces errors to the user; a null response leads to
             // the default description.
-            var accountsResponse = await _accountService.GetAccounts(null, showLoading: true, isUserDialogSilent: false);
+            var accountsResponse = await _accountService.GetAccounts(null);
 
             // Takes the first checking account that is active, pending or opened; closed or other
             // statuses are skipped.

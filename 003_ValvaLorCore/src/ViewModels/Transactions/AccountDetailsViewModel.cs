@@ -783,7 +783,7 @@ namespace ValvaLor.Core.ViewModels.Transactions
                         gybDescription = string.Format(GetText("GYBDescriptionLabel"), _config.Perks.OverdraftProtection.ToMoney(2));
                         break;
                     case GYBPerkStatus.Registered_PlanNotEligible:
-                        gybDescription = string.Format(GetText("GYBRegistered_PlanNotEligibleLabel"), _config.Perks.OverdraftProtection.ToMoney(showPositiveSign: false));
+                        gybDescription = string.Format(GetText("GYBRegistered_PlanNotEligibleLabel"), _config.Perks.OverdraftProtection.ToMoney());
                         gybPointList = new List<Point>
                         {
                             new Point
@@ -798,7 +798,7 @@ namespace ValvaLor.Core.ViewModels.Transactions
                         gybMessageStatus = MessageStatus.None;
                         break;
                     case GYBPerkStatus.Registered_PlanUpgrade:
-                        gybDescription = string.Format(GetText("GYBRegistered_PlanUpgradeLabel"), _config.Perks.OverdraftProtection.ToMoney(showPositiveSign: false));
+                        gybDescription = string.Format(GetText("GYBRegistered_PlanUpgradeLabel"), _config.Perks.OverdraftProtection.ToMoney());
                         gybPointList = new List<Point>
                         {
                             new Point
@@ -813,7 +813,7 @@ namespace ValvaLor.Core.ViewModels.Transactions
                         gybMessageStatus = MessageStatus.None;
                         break;
                     case GYBPerkStatus.Registered_NotActive:
-                        gybDescription = string.Format(GetText("GYBRegistered_NotActiveLabel"), _config.Perks.OverdraftProtection.ToMoney(showPositiveSign: false), _config.Perks.TotalQualifyingPurchasesRequired, _perksModel.CurrentPeriodEndDate.ToString("MMMM"), _perksModel.CurrentPeriodEndDate.ToString("dd"), _perksModel.CurrentPeriodEndDate.ToString("yyyy"));
+                        gybDescription = string.Format(GetText("GYBRegistered_NotActiveLabel"), _config.Perks.OverdraftProtection.ToMoney(), _config.Perks.TotalQualifyingPurchasesRequired, _perksModel.CurrentPeriodEndDate.ToString("MMMM"), _perksModel.CurrentPeriodEndDate.ToString("dd"), _perksModel.CurrentPeriodEndDate.ToString("yyyy"));
                         gybIconColor = (Color)Application.Current.Resources["Magenta"];
                         gybMessageStatus = MessageStatus.Inactive;
                         break;

@@ -108,9 +108,9 @@ namespace ValvaLor.Core.ViewModels.Transactions
             _useCacheNextLoad = true;
 
             // A null response list and an empty one are treated alike.
-            if (response.taxFormResponse?.Count > 0)
+            if (response.taxForms?.Count > 0)
             {
-                var forms = response.taxFormResponse.Select(form => new DisplayTaxForm
+                var forms = response.taxForms.Select(form => new DisplayTaxForm
                 {
                     DocumentLink = form.DocumentLink,
                     Year = form.Year,
@@ -126,7 +126,7 @@ namespace ValvaLor.Core.ViewModels.Transactions
                 TaxForms = new MvxObservableCollection<DisplayTaxForm>();
                 // An empty result that has a cache means the account truly has no forms; without a
                 // cache the load is taken to have failed.
-                TaxFormsEmptyLabel = response.cacheExists ? GetText("EmptyLabel") : GetText("ErrorLabel");
+                TaxFormsEmptyLabel = response.isSuccess ? GetText("EmptyLabel") : GetText("ErrorLabel");
             }
 
             StopSkeletonLoading();

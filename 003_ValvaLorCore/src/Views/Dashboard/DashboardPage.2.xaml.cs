@@ -90,7 +90,7 @@ namespace ValvaLor.Core.Views.Dashboard
                 }
             };
 
-            var promotions = new CarouselView();
+            var promotions = new Xamarin.Forms.CarouselView();
             promotions.SetBinding(VisualElement.IsVisibleProperty, nameof(DashboardViewModel.HasPromotions));
             promotions.SetBinding(ItemsView.ItemsSourceProperty, nameof(DashboardViewModel.Promotions));
 

@@ -103,6 +103,19 @@ namespace ValvaLor.Core.Views.More
             Content = grid;
         }
 
+        // The row templates: the main row of .3, the sub row of .4 and the sign-out row of .6;
+        // the sign-out row looks its styles and the page's view model up through the page.
+        private object LoadMoreMainRowTemplate() => CreateMoreMenuItemTemplate().CreateContent();
+
+        private object LoadMoreSubRowTemplate() => new MoreSubRowTemplate().LoadDataTemplate();
+
+        private object LoadMoreSignoutRowTemplate() => new SignoutRowCell { parentValues = new object[] { this } }.LoadDataTemplate();
+
+        private sealed partial class SignoutRowCell
+        {
+            internal object[] parentValues;
+        }
+
         /// <summary>
         /// Looks a key up in this page's own resources first, then in the application's. Page
         /// entries shadow application entries with the same key, so each style or template must be

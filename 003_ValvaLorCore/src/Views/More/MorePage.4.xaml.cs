@@ -11,10 +11,6 @@ namespace ValvaLor.Core.Views.More
 {
     public partial class MorePage : MvxContentPage<MoreViewModel>
     {
-        public MorePage()
-        {
-        }
-
         private sealed partial class MoreSubRowTemplate
         {
             internal object LoadDataTemplate()
