@@ -42,5 +42,16 @@ namespace ValvaLor.Api.Enums
         PendingFundingVerification = ReadyToVerify,
         Opened = Active,
         OneDDA = Unverified + 1,
+        PendingMicroDepositSend,
+        WaitingCSAction,
+        External,
+        Close = Closed,
+        Frozen = Blocked,
+        AccessRestricted = Restricted,
+        Denied = VerificationFailed,
+        PendingNameVerification = PendingVerification,
+        CustomerFinishedWaitingMicroDepositResponse = ReadyToVerify,
+        MicroDepositCoolOffPeriod = MicroTransferProcessing,
+        Failed = VerificationFailed,
     }
 }

@@ -35,6 +35,7 @@ namespace ValvaLor.Api.Enums
         [Description("Checking")] PrimaryCheckingAccount = FreeChecking,
         [Description("Checking")] AccountType_Checking = FreeChecking,
         [Description("Checking")] Cash = FreeChecking,
+        [Description("Checking")] Demand = FreeChecking,
         [Description("Savings")] Savings = HighYieldSavings,
         [Description("External checking")] ExternalCheckingAccount = ExternalChecking,
         [Description("External checking")] ExternalCheckingSource = ExternalChecking,
@@ -53,5 +54,14 @@ namespace ValvaLor.Api.Enums
         [Description("External checking")] GLA = ExternalChecking,
         [Description("Unknown")] Unknown = 0,
         [Description("Retail card")] RetailCard = ExternalSavingsVerified + 1,
+        [Description("Corporate card")] CorporateCard,
+        [Description("No fee ATM")] NoFeeATM,
+        [Description("Shared checking")] SharedChecking,
+        [Description("Commercial CD")] CommercialCD,
+        // The unset type (0); a member appended after it needs its own number.
+        [Description("Unspecified")] Unspecified = 0,
+        [Description("Pocket")] Pocket = CommercialCD + 1,
+        [Description("Secondary checking")] Deposit = SecondaryChecking,
+        [Description("External checking")] ExternalAccount = ExternalChecking,
     }
 }
