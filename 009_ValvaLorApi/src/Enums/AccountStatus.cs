@@ -39,6 +39,8 @@ namespace ValvaLor.Api.Enums
         MicroTransferProcessing,
         Pending,
         Unverified,
+        PendingFundingVerification = ReadyToVerify,
+        Opened = Active,
         PendingMicroDepositSend,
         WaitingCSAction,
         External,
@@ -50,5 +52,6 @@ namespace ValvaLor.Api.Enums
         CustomerFinishedWaitingMicroDepositResponse = ReadyToVerify,
         MicroDepositCoolOffPeriod = MicroTransferProcessing,
         Failed = VerificationFailed,
+        OneDDA = External + 1,
     }
 }

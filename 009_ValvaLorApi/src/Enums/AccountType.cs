@@ -55,5 +55,13 @@ namespace ValvaLor.Api.Enums
         [Description("Secondary checking")] Deposit = SecondaryChecking,
         [Description("External checking")] ExternalAccount = ExternalChecking,
         [Description("Corporate card")] CorporateCard = Pocket + 1,
+        [Description("Retail card")] RetailCard = CorporateCard + 1,
+        [Description("Checking")] Primary = FreeChecking,
+        [Description("Checking")] Check = FreeChecking,
+        [Description("Checking")] DDA = FreeChecking,
+        [Description("Savings")] SDA = HighYieldSavings,
+        [Description("Savings")] Spend = HighYieldSavings,
+        [Description("External checking")] GLA = ExternalChecking,
+        [Description("Unknown")] Unknown = 0,
     }
 }
