@@ -41,7 +41,6 @@ namespace ValvaLor.Api.Enums
         Unverified,
         PendingFundingVerification = ReadyToVerify,
         Opened = Active,
-        OneDDA = Unverified + 1,
         PendingMicroDepositSend,
         WaitingCSAction,
         External,
@@ -53,5 +52,6 @@ namespace ValvaLor.Api.Enums
         CustomerFinishedWaitingMicroDepositResponse = ReadyToVerify,
         MicroDepositCoolOffPeriod = MicroTransferProcessing,
         Failed = VerificationFailed,
+        OneDDA = External + 1,
     }
 }
