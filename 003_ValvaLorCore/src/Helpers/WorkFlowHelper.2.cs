@@ -134,7 +134,7 @@ namespace ValvaLor.Core.Helpers
             string redirectUrl,
             ILogService logService,
             IClickSwitchModel clickSwitchModel,
-            string ddNavSource)
+            string ddNavSource = "")
         {
             switch (typeId)
             {

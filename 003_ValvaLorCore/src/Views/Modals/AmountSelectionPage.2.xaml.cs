@@ -3,7 +3,6 @@ using ValvaLor.Core.ViewModels.Modals;
 using MvvmCross.Binding.BindingContext;
 using MvvmCross.Commands;
 using MvvmCross.Forms.Views;
-using MvvmCross.IoC;
 using SkiaSharp;
 using SkiaSharp.Views.Forms;
 using Xamarin.Forms;

@@ -49,7 +49,7 @@ namespace ValvaLor.Core.Views.MoveMoney
             };
 
             NavigationPage.SetHasNavigationBar(this, false);
-            SetBinding(TitleProperty, "MoveMoneyTitle");
+            this.SetBinding(TitleProperty, "MoveMoneyTitle");
             Style = StaticResource<Style>("ContentBackgroundStyle");
 
             var header = new NavigationHeader();
