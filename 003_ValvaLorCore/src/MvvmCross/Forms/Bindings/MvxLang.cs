@@ -24,12 +24,14 @@ namespace MvvmCross.Forms.Bindings
 
         public Object ProvideValue(IServiceProvider serviceProvider)
         {
-            var provideValueTarget = serviceProvider.GetService(typeof(IProvideValueTarget)) as IProvideValueTarget;
-            var rootObjectProvider = serviceProvider.GetService(typeof(IRootObjectProvider)) as IRootObjectProvider;
+            var provideValueTarget = serviceProvider?.GetService(typeof(IProvideValueTarget)) as IProvideValueTarget;
+            var rootObjectProvider = serviceProvider?.GetService(typeof(IRootObjectProvider)) as IRootObjectProvider;
 
             object targetObject = null;
 
-            if (rootObjectProvider == null)
+            // Called from code with no service provider (a code-built page's text), the text is
+            // read for TransitioningViewModel, the view model whose page is being built.
+            if (rootObjectProvider == null && provideValueTarget != null)
             {
                 // Without a root object provider, the root is read by reflection from the last
                 // item of the target's ParentObjects.
@@ -40,7 +42,7 @@ namespace MvvmCross.Forms.Bindings
 
                 targetObject = valuesList.Last();
             }
-            else
+            else if (rootObjectProvider != null)
                 targetObject = rootObjectProvider.RootObject;
 
             string vmName = string.Empty;
