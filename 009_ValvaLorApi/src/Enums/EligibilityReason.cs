@@ -24,5 +24,7 @@ namespace ValvaLor.Api.Enums
         DRANONONotEligibleHardQualifiedWireless = 8,
         DRANONOPlusNonWireless = NonWireless,
         NonDranonoNonWireless = 9,
+        ProductTypeIncorrect = NonDranonoNonWireless + 1,
+        BankInstitutionIdIncorrect,
     }
 }
