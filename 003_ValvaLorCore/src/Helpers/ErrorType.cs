@@ -275,5 +275,9 @@ namespace ValvaLor.Core.Helpers
         DepositCheck_RDCFailureFieldMissing = 261,
         DepositCheck_RDCFailureImageFailure = 262,
         DepositCheck_RDCFailureBadRequest = 263,
+
+        // Other names the brand's perks screens use for the members above
+        Generic203 = PerkRegistration_SetQualifierEmpty,
+        Generic33Undisabled = PerkRegistration_SetQualifier,
     }
 }

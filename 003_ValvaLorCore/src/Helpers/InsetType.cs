@@ -10,6 +10,10 @@ namespace ValvaLor.Core.Helpers
         Margin,
         Height,
         BottomMargin,
-        BottomPadding
+        BottomPadding,
+        // Other names the brand pages use for the members above
+        Top = Padding,
+        TopPadding = Padding,
+        Bottom = BottomPadding
     }
 }

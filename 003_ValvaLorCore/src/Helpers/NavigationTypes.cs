@@ -7,6 +7,8 @@ namespace ValvaLor.Core.Helpers
         /// </summary>
         Close,
         Back,
-        None
+        None,
+        // Another name a brand page uses
+        HidesNavigationButton = None
     }
 }

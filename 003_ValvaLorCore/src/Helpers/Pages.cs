@@ -9,6 +9,9 @@ namespace ValvaLor.Core.Helpers
         Add,
         Move,
         More,
-        MyCard
+        MyCard,
+
+        // Another name the brand's perks screens use: the accounts and their transactions are on Home
+        Transactions = Home
     }
 }

@@ -45,6 +45,24 @@ namespace ValvaLor.Core.Helpers
         /// <summary>
         /// This is Modal
         /// </summary>
-        Modal = 7
+        Modal = 7,
+
+        // Other names the brand pages use for the members above, and the members they add
+        SlideFromBottom = 8,
+        SlideBottom = SlideFromBottom,
+        PresentFromBottom = SlideFromBottom,
+        Bottom = SlideFromBottom,
+        SingleUp = SlideFromBottom,
+        UpDown = SlideFromBottom,
+        SlideDown = SlideFromTop,
+        SlideLeft = SlideFromRight,
+        SlideAndDimToRight = SlideFromLeft,
+        CypsSignup = SlideFromRight,
+        ModalSlideFromBottom = Modal,
+        MvxModal = Modal,
+        Present = Modal,
+        ModalFade = Fade,
+        FlipTransition = Flip,
+        Both = Default
     }
 }

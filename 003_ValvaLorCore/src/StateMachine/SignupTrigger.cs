@@ -14,5 +14,8 @@ namespace ValvaLor.Core.StateMachine
         SignupFailed,
 
         StartLogin,
+
+        // Another name the brand's perks screens use: it starts the signup flow
+        DownloadApp = StartSignup,
     }
 }
