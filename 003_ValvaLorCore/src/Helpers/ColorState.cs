@@ -7,6 +7,9 @@ namespace ValvaLor.Core.Helpers
     {
         Dark,
         Light,
-        DarkWithGreySub
+        DarkWithGreySub,
+        // Other names the brand pages use: the header's default, dark
+        Default = Dark,
+        Black = Dark
     }
 }

@@ -8,6 +8,7 @@ namespace ValvaLor.Core.Helpers
         Default,
         Next,
         Go,
-        Search
+        Search,
+        Done
     }
 }

@@ -6,6 +6,8 @@ namespace ValvaLor.Core.Helpers
     public enum StatusBarColor
     {
         Dark,
-        Light
+        Light,
+        // Another name a brand page uses: the default, dark
+        Default = Dark
     }
 }

@@ -25,7 +25,7 @@ using System.Threading.Tasks;
 
 namespace ValvaLor.Cobalt.Core.ViewModels.Perks.Dashboard
 {
-    public class BasePerksViewModel : BaseViewModel<object>, INotificationEnabled
+    public partial class BasePerksViewModel : BaseViewModel<object>, INotificationEnabled
     {
         protected readonly Config _config;
         protected readonly IDialogs _userDialogs;
@@ -291,6 +291,8 @@ namespace ValvaLor.Cobalt.Core.ViewModels.Perks.Dashboard
         }
 
         // Command properties
+        private static Func<bool> ToCanExecute(Func<object, bool> canExecute) => canExecute == null ? null : () => canExecute(null);
+
         public Func<Task> CallToActionPrimary { get; protected set; }
 
         public Func<object, bool> CallToActionPrimaryCanExecute { get; protected set; }
@@ -306,7 +308,7 @@ namespace ValvaLor.Cobalt.Core.ViewModels.Perks.Dashboard
             {
                 // When no action is assigned, the command completes without doing anything.
                 if (CallToActionPrimary != null) await CallToActionPrimary?.Invoke();
-            }, CallToActionPrimaryCanExecute));
+            }, ToCanExecute(CallToActionPrimaryCanExecute)));
         }
 
         private string _callToActionPrimaryText;
@@ -342,7 +344,7 @@ namespace ValvaLor.Cobalt.Core.ViewModels.Perks.Dashboard
             get => _callToActionSecondaryCommand ?? (_callToActionSecondaryCommand = new MvvmCross.Commands.MvxAsyncCommand(async () =>
             {
                 if (CallToActionSecondary != null) await CallToActionSecondary?.Invoke();
-            }, CallToActionSecondaryCanExecute));
+            }, ToCanExecute(CallToActionSecondaryCanExecute)));
         }
 
         private string _callToActionSecondaryText;
@@ -370,7 +372,7 @@ namespace ValvaLor.Cobalt.Core.ViewModels.Perks.Dashboard
         public MvvmCross.Commands.IMvxAsyncCommand CallToActionTertiaryCommand => new MvvmCross.Commands.MvxAsyncCommand(async () =>
         {
             if (CallToActionTertiary != null) await CallToActionTertiary?.Invoke();
-        }, CallToActionTertiaryCanExecute);
+        }, ToCanExecute(CallToActionTertiaryCanExecute));
 
         private string _callToActionTertiaryText;
         public string CallToActionTertiaryText
@@ -398,7 +400,7 @@ namespace ValvaLor.Cobalt.Core.ViewModels.Perks.Dashboard
             get => _callToActionLinkCommand ?? (_callToActionLinkCommand = new MvvmCross.Commands.MvxAsyncCommand(async () =>
             {
                 if (CallToActionLink != null) await CallToActionLink?.Invoke();
-            }, CallToActionLinkCanExecute));
+            }, ToCanExecute(CallToActionLinkCanExecute)));
         }
 
         private string _callToActionLinkText;
@@ -419,7 +421,7 @@ namespace ValvaLor.Cobalt.Core.ViewModels.Perks.Dashboard
             get => _footnoteLinkCommand ?? (_footnoteLinkCommand = new MvvmCross.Commands.MvxAsyncCommand(async () =>
             {
                 if (FootnoteLink != null) await FootnoteLink?.Invoke();
-            }, FootnoteLinkCanExecute));
+            }, ToCanExecute(FootnoteLinkCanExecute)));
         }
 
         public Func<Task> AdditionalPerksLink { get; protected set; }
@@ -433,7 +435,7 @@ namespace ValvaLor.Cobalt.Core.ViewModels.Perks.Dashboard
             get => _additionalPerksCommand ?? (_additionalPerksCommand = new MvvmCross.Commands.MvxAsyncCommand(async () =>
             {
                 if (AdditionalPerksLink != null) await AdditionalPerksLink?.Invoke();
-            }, AdditionalPerksLinkCanExecute));
+            }, ToCanExecute(AdditionalPerksLinkCanExecute)));
         }
 
         /// <summary>
@@ -661,28 +663,6 @@ namespace ValvaLor.Cobalt.Core.ViewModels.Perks.Dashboard
             get => _expandTransactionListCommand ?? (_expandTransactionListCommand = new MvvmCross.Commands.MvxCommand(() =>
             {
                 IsTransactionListExpanded = !IsTransactionListExpanded;
-            }));
-        }
-
-        private IMvxAsyncCommand _goToTransactionsCommand;
-        public IMvxAsyncCommand GoToTransactionsCommand
-        {
-            get => _goToTransactionsCommand ?? (_goToTransactionsCommand = new MvvmCross.Commands.MvxAsyncCommand(async () =>
-            {
-                // For a closed account, the error is shown but navigation still proceeds. The
-                // selected display account is replaced with one built by New from the fetched
-                // account's id before the transactions page opens.
-                var account = await _accountModel.GetAccount(_accountModel.SelectedDisplayAccount.AccountId);
-                if (account?.Status == AccountStatus.Closed)
-                {
-                    _userDialogs.ShowError(this.GetText("Shared", "Account.Closed.Transactions.Error"));
-                    var displayAccount = _accountModel.SelectedDisplayAccount?.New(account?.AccountId);
-                    _accountModel.SelectedDisplayAccount = displayAccount;
-                }
-
-                var container = new AccountContainer { Page = Pages.Transactions };
-                await NavigationService.NavigateAcrossStacks<RootTabbedAccountsViewModel, AccountContainer>(container);
-                LogCommand("perks.transactions");
             }));
         }
 
