@@ -41,6 +41,17 @@ namespace ValvaLor.Api.Enums
         Unverified,
         PendingFundingVerification = ReadyToVerify,
         Opened = Active,
-        OneDDA = Unverified + 1,
+        PendingMicroDepositSend,
+        WaitingCSAction,
+        External,
+        Close = Closed,
+        Frozen = Blocked,
+        AccessRestricted = Restricted,
+        Denied = VerificationFailed,
+        PendingNameVerification = PendingVerification,
+        CustomerFinishedWaitingMicroDepositResponse = ReadyToVerify,
+        MicroDepositCoolOffPeriod = MicroTransferProcessing,
+        Failed = VerificationFailed,
+        OneDDA = External + 1,
     }
 }

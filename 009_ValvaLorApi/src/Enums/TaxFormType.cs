@@ -9,5 +9,6 @@ namespace ValvaLor.Api.Enums
         // Other names the core uses for the members above, and the members it adds
         Tax1099int = e1099Int,
         AccountStatement = 1,
+        Admin,
     }
 }
