@@ -129,6 +129,11 @@ namespace ValvaLor.Cobalt.Core.Services
         private bool ShowGYB(IPerksModel perksModel) => !(perksModel.DisplayMode == (PerkDisplayMode.Apy | PerkDisplayMode.LowBalance));
 
         /// <summary>
+        /// Shown when the person's perks hold the autopay perk.
+        /// </summary>
+        private bool ShowAutopay(IPerksModel perksModel) => perksModel?.PerkItemAutoPay != null;
+
+        /// <summary>
         /// Maps a numeric perk type to its page. Autopay is 2 and early deposit is 3, even though
         /// the checks are written in a different order. Unknown values return null.
         /// </summary>

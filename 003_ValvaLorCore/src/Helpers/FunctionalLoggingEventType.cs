@@ -18,6 +18,11 @@ namespace ValvaLor.Core.Helpers
         pageView = 10,
         genericEvent = 11,
         SdkLoginAndroid = 12,
-        SdkLogoutAndroid = 13
+        SdkLogoutAndroid = 13,
+        // The event names the brand's perks screens log
+        Click = 14,
+        Activate = 15,
+        LinkClicked = 16,
+        Navigation = 17
     }
 }

@@ -12,6 +12,8 @@ namespace ValvaLor.Core.ModelLayer
         Registered_FirstFunded,
         Completed,
         ActiveSwipesRemaining,
-        Inactive
+        Inactive,
+        // Another name the brand's GYB screen uses
+        NotEligible = Inactive
     }
 }

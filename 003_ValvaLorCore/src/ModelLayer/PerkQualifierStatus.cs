@@ -12,6 +12,9 @@ namespace ValvaLor.Core.ModelLayer
         Completed,
         // Other names the core uses: both mean no qualifier to show
         None = NotAvailable,
-        Hidden = NotAvailable
+        Hidden = NotAvailable,
+        // Other names the brand's GYB screen uses: no qualifying swipe yet, or some
+        Denied = NotActive,
+        Qualified = Active
     }
 }

@@ -51,5 +51,11 @@ namespace ValvaLor.Api.Enums
         APY_EARNING = InterestNoActionRequired,
         APY_ACHIEVED = ActiveFromDeposits,
         APY_COUNTING = InterestEarningNeedsQualifyingSwipes,
+        InterestEarningNoActionRequired = InterestNoActionRequired,
+        InterestNotEarningNeedsFunding = InterestNotEarningAccountNeedsFunding,
+        Active_NoActionRequired = GybNoActionRequired,
+        Active_NegativeBalance = GybNegativeBalance,
+        Active_MissedQualifyingSwipes = GybDisabled,
+        Active_NeedQualifyingSwipes = GybNeedsQualifyingSwipes,
     }
 }

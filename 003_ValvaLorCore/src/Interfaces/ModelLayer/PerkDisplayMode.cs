@@ -14,6 +14,12 @@ namespace ValvaLor.Core.Interfaces.ModelLayer
         CompleteTheSwitchClosed,
         ReOpenDda,
         Registered,
-        Prepaid
+        Prepaid,
+        // Other names the brand's perks screens use: a phone line is still to be registered
+        MobileNumberRequired = UnregisteredRegister,
+        SelectPhoneForGYB = UnregisteredRegister,
+        // Modes the brand's dashboard checks for, which the perks model does not set
+        Apy = 100,
+        LowBalance = 200
     }
 }

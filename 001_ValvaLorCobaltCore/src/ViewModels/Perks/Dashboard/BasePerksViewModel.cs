@@ -567,7 +567,7 @@ namespace ValvaLor.Cobalt.Core.ViewModels.Perks.Dashboard
                 // error is shown.
                 if (string.IsNullOrEmpty(SelectedQualifier?.Value))
                 {
-                    await _logService.ShowError(this, CaptureId, null, ErrorType.Generic203, "Shared", "GenericAPIError");
+                    await _logService.ShowError(this, CaptureId, string.Empty, ErrorType.Generic203, "Shared", "GenericAPIError");
                 }
                 else
                 {
@@ -631,7 +631,7 @@ namespace ValvaLor.Cobalt.Core.ViewModels.Perks.Dashboard
 
             // The signup state machine is triggered before navigating so SignupViewModel starts
             // from the state DownloadApp sets.
-            _signupState.Trigger(SignupTrigger.DownloadApp, trigger: "OpenCheckingAccount");
+            _signupState.Trigger(SignupTrigger.DownloadApp, caller: "OpenCheckingAccount");
 
             await NavigationService.Navigate<SignupViewModel>();
         }

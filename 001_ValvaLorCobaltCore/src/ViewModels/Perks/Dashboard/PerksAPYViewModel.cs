@@ -11,6 +11,7 @@ using ValvaLor.Api.Enums;
 using ValvaLor.Core.Models.Perks;
 using ValvaLor.Core.Models.Transactions;
 using Xamarin.Forms;
+using Point = ValvaLor.Core.Models.Transactions.Point;
 
 
 namespace ValvaLor.Cobalt.Core.ViewModels.Perks.Dashboard
@@ -79,6 +80,22 @@ namespace ValvaLor.Cobalt.Core.ViewModels.Perks.Dashboard
             get => _notFundedDescription;
             set => SetProperty(ref _notFundedDescription, value);
         }
+
+        /// <summary>
+        /// The status panel the view shows: waiting room while the plan is pending, not funded
+        /// while NotFundedDescription is set.
+        /// </summary>
+        public PerkEnrollmentStatus PerkEnrollmentStatus =>
+            Model?.PerkItemInterestPlan?.State is PerkState.PendingDEC or PerkState.PendingCustomerData ? PerkEnrollmentStatus.InWaitingRoom
+            : NotFundedDescription != null ? PerkEnrollmentStatus.NotFunded : PerkEnrollmentStatus.Enrolled;
+
+        public string WaitingRoomDescription => GetText("WaitingRoomDescription");
+        public string ExpiredDescription => GetText("ExpiredDescription");
+        public string TierAllocationText => GetText("TierAllocationText");
+        public string TierAllocation_A11y_Hint => GetText("TierAllocation_A11y_Hint");
+        public string ExpandCollapseA11y_Hint => GetText("ExpandCollapseA11y_Hint");
+        public string RemainingCollapsedDescription => string.Format(GetText("RemainingCollapsedDescription"), Math.Max(0, (Model.CurrentPeriodEndDate.Date - DateTime.Today).Days));
+        public string TermCountdown_A11y_Hint => GetText("TermCountdown_A11y_Hint");
         #endregion
 
         #region PerkMessages

@@ -38,7 +38,7 @@ namespace ValvaLor.Cobalt.Core.ViewModels.Perks.Dashboard
             LogCommand("nav.directDeposit", "{\"source\": \"perks.EDD\"}", FunctionalLoggingEventType.Navigation);
             // Navigation is handled by the click-switch mixin, which picks the direct deposit
             // route using the click-switch model.
-            await this.DirectDepositQuickNavigate(NavigationService, _userDialogs, _clickSwitchModel, _logService);
+            await this.DirectDepositQuickNavigate(NavigationService, _userDialogs, _clickSwitchModel, _logService, CaptureId);
         });
 
         public IMvxAsyncCommand SeeDetailsCommand => new MvxAsyncCommand(async () =>

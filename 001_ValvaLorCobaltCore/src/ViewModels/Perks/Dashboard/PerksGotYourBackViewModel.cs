@@ -15,6 +15,7 @@ using System.Collections.Generic;
 using System.Net.Http;
 using System.Threading.Tasks;
 using Xamarin.Forms;
+using Point = ValvaLor.Core.Models.Transactions.Point;
 
 namespace ValvaLor.Cobalt.Core.ViewModels.Perks.Dashboard
 {
