@@ -79,7 +79,7 @@ namespace ValvaLor.Core.ModelLayer
             // leaves it to be closed elsewhere; only the paths that reach HideLoading close it
             // here.
             dialogs.ShowLoading();
-            logService.LogCommand(instance, captureId, eventType: FunctionalLoggingEventType.started, clickSwitchState: "Completed");
+            logService.LogCommand(instance, captureId, eventType: FunctionalLoggingEventType.started, textContent: "Completed");
 
             var allDeposits = await clickSwitchModel.GetDirectDeposits();
             if (allDeposits.StatusCode != HttpStatusCode.OK)
@@ -121,7 +121,7 @@ namespace ValvaLor.Core.ModelLayer
 
         private static async Task CreateNewDirectDeposit(this IClickSwitchMixin instance, IMvxNavigationService navigationService, IClickSwitchModel clickSwitchModel, ILogService logService, string captureId)
         {
-            logService.LogCommand(instance, captureId, eventType: FunctionalLoggingEventType.started, clickSwitchState: "Completed");
+            logService.LogCommand(instance, captureId, eventType: FunctionalLoggingEventType.started, textContent: "Completed");
             var customerStatus = await clickSwitchModel.GetStatus();
 
             // A Code of -1 and a non-OK status both stop silently; no error is shown on this path,
@@ -340,7 +340,7 @@ namespace ValvaLor.Core.ModelLayer
         {
             using (dialogs.Loading())
             {
-                logService.LogCommand(instance, captureId, eventType: FunctionalLoggingEventType.clicked, clickSwitchState: "Completed");
+                logService.LogCommand(instance, captureId, eventType: FunctionalLoggingEventType.clicked, textContent: "Completed");
 
                 // The update result is not checked here, so a failed save still goes on to reload
                 // the list and leave the flow.
@@ -440,7 +440,7 @@ namespace ValvaLor.Core.ModelLayer
             var filenameAndPath = string.Empty;
             using (userDialogs.Loading())
             {
-                var response = await clickSwitchModel.Print((long)directDeposit.DirectDepositSwitchId, (Guid)directDeposit.DirectDepositDocumentId);
+                var response = await clickSwitchModel.Print((long)directDeposit.DirectDepositSwitchId, (long)directDeposit.DirectDepositDocumentId);
                 if (response.Data == null)
                 {
                     await logService.ShowError(instance, captureId, response, ErrorType.ClickSwitch_PrintDepositForm);

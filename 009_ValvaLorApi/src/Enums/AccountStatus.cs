@@ -39,5 +39,14 @@ namespace ValvaLor.Api.Enums
         MicroTransferProcessing,
         Pending,
         Unverified,
+        Good = Active,
+        ACC_PND = Pending,
+        ExternalAddPending = Pending,
+        ExternalPendingVerification = PendingVerification,
+        NegativeBalance = Unverified + 1,
+        Hold,
+        Limit1,
+        Limit2,
+        LimStatAtt,
     }
 }

@@ -45,5 +45,16 @@ namespace ValvaLor.Api.Enums
         [Description("GRS check")] GRSCheck = Loan + 1,
         [Description("External checking")] ExternalCheckingVerified,
         [Description("External savings")] ExternalSavingsVerified,
+        [Description("Checking")] CHK = FreeChecking,
+        [Description("Checking")] DDA = FreeChecking,
+        [Description("Savings")] SAV = HighYieldSavings,
+        [Description("Savings")] SHA = HighYieldSavings,
+        [Description("Savings")] Saving = HighYieldSavings,
+        [Description("External checking")] AchChk = ExternalChecking,
+        [Description("External savings")] AchSav = ExternalSavings,
+        [Description("Secondary checking")] TMM = SecondaryChecking,
+        [Description("Secondary checking")] TmmChk = SecondaryChecking,
+        [Description("Now checking")] DdaChk = NowChecking,
+        INVALID = 0,
     }
 }

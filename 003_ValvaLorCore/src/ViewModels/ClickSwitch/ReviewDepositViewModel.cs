@@ -42,7 +42,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
         private List<Account> _selectedAccounts;
         private bool _isPaneExpanded;
 
-        public ReviewDepositViewModel(IClickSwitchModel clickSwitchModel, IDialogs userDialogs, IFileStorage fileStorage, IPlatformService platformService) : base(navigationService: null, validateAuthentication: false)
+        public ReviewDepositViewModel(IClickSwitchModel clickSwitchModel, IDialogs userDialogs, IFileStorage fileStorage, IPlatformService platformService) : base(null, false)
         {
             _clickSwitchModel = clickSwitchModel;
             _userDialogs = userDialogs;
@@ -281,7 +281,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
 
                     // A printed status with a document id leads to the PDF flow. Any other result
                     // opens the submitted page.
-                    if (DirectDeposit.DirectDepositSubmissionStatus == DirectDepositSubmissionState.Printed.ToString() && DirectDeposit.DirectDepositDocumentId != null)
+                    if (DirectDeposit.DirectDepositSubmissionStatus == DirectDepositRequestStatus.Printed.ToString() && DirectDeposit.DirectDepositDocumentId != null)
                     {
                         printDeposit = true;
                     }

@@ -70,7 +70,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
 		public SelectAccountsViewModel(IAccountModel accountService,
 			IDialogs userDialogs,
 			IClickSwitchModel clickSwitchModel) :
-			base(isRequiredCleanupStackViewModel: false)
+			base()
 		{
 
 			_clickSwitchModel = clickSwitchModel;
@@ -330,7 +330,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
 				}
 
 				// A null result means the save did not succeed, and the user stays on this page.
-				var switchProgress = await this.SaveSwitchProgress(_userDialogs, _clickSwitchModel, FunctionalLogger, DirectDeposit, "directDeposit.setReceivingAccount.saveProgress");
+				var switchProgress = await this.SaveSwitchProgress(_userDialogs, _clickSwitchModel, _logService, DirectDeposit, "directDeposit.setReceivingAccount.saveProgress");
 
 				if (switchProgress == null)
 				{
@@ -374,7 +374,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
 			{
 				LogCommand("directDeposit.accountList.saveAndFinishLater", null, FunctionalLoggingEventType.clicked);
 
-				await this.SaveForLater(NavigationService, _userDialogs, _clickSwitchModel, FunctionalLogger, DirectDeposit, "directDeposit.setReceivingAccount.saveForLater");
+				await this.SaveForLater(NavigationService, _userDialogs, _clickSwitchModel, _logService, DirectDeposit, "directDeposit.setReceivingAccount.saveForLater");
 			});
 		}
 

@@ -89,7 +89,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
         {
             LogCommand("directDeposit.percentageSplit.saveAndFinishLater");
             
-            await this.SaveForLater(NavigationService, _dialogs, _clickSwitchModel, _logService, DirectDeposit);
+            await this.SaveForLater(NavigationService, _dialogs, _clickSwitchModel, _logService, DirectDeposit, "directDeposit.percentageSplit.saveAndFinishLater");
         });
 
         public IMvxAsyncCommand HowItWorksCommand => new MvxAsyncCommand(async () =>

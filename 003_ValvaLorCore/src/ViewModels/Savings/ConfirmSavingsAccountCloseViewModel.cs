@@ -1,6 +1,7 @@
 using System;
 using System.Net;
 using System.Runtime.CompilerServices;
+using ValvaLor.Api.Enums;
 using ValvaLor.Api.Models;
 using ValvaLor.Api.Responses;
 using ValvaLor.Core.Helpers;
@@ -55,7 +56,7 @@ namespace ValvaLor.Core.ViewModels.Savings
                                                                   // screen rather than a generic error.
                                                                   if (response?.Code == (int)ResponseStatus.AccountNotSupportedForUser)
                                                                   {
-                                                                      crashes.LogError(this, CaptureId, ErrorType.SavingsAccount_CloseAccountFailed, $"{response?.Code} - {response?.Message}");
+                                                                      _logService.LogError(this, CaptureId, ErrorType.SavingsAccount_CloseAccountFailed, $"{response?.Code} - {response?.Message}");
                                                                       await NavigationService.Navigate<SavingsFeatureUnavailableViewModel>();
                                                                       return;
                                                                   }
@@ -79,7 +80,7 @@ namespace ValvaLor.Core.ViewModels.Savings
                                                                   }
                                                                   else
                                                                   {
-                                                                      await crashes.ShowError(this, CaptureId, response, ErrorType.SavingsAccount_DeleteAccount, "Shared", "GenericAPIError");
+                                                                      await _logService.ShowError(this, CaptureId, response, ErrorType.SavingsAccount_DeleteAccount, "Shared", "GenericAPIError");
                                                                   }
                                                               });
 

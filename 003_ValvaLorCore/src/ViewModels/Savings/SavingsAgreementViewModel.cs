@@ -98,7 +98,7 @@ namespace ValvaLor.Core.ViewModels.Savings
                                                                    response?.Code == (int)ResponseStatus.AccountNotSupportedForUser
                                                                )
                                                                {
-                                                                   crashes.LogError(this, CaptureId, ErrorType.SavingsAccount_AddAccountFailed, $"{response?.Code} - {response?.Message}");
+                                                                   _logService.LogError(this, CaptureId, ErrorType.SavingsAccount_AddAccountFailed, $"{response?.Code} - {response?.Message}");
                                                                    await NavigationService.Navigate<SavingsFeatureUnavailableViewModel>();
                                                                }
                                                                else
@@ -106,7 +106,7 @@ namespace ValvaLor.Core.ViewModels.Savings
                                                                    // Navigate first, then drop this agreement page and
                                                                    // the entry page, so Back from congratulations skips
                                                                    // both.
-                                                                   LogCommand(CaptureId, FunctionalLoggingEventType.completed);
+                                                                   LogCommand(CaptureId, eventType: FunctionalLoggingEventType.completed);
                                                                    await NavigationService.Navigate<SavingsCongratulationsViewModel>();
                                                                    NavigationService.RemovePreviousPage();
                                                                    NavigationService.RemovePreviousPage(typeof(GetMoreMoneyViewModel));

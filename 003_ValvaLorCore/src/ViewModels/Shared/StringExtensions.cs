@@ -25,7 +25,7 @@ namespace ValvaLor.Core.ViewModels.Shared
             return !str.IsEmpty();
         }
 
-        public static string ForceTitleCase(string confusedCaseStr)
+        public static string ForceTitleCase(this string confusedCaseStr)
         {
             if (confusedCaseStr.IsEmpty())
             {

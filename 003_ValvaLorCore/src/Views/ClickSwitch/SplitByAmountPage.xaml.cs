@@ -38,7 +38,7 @@ namespace ValvaLor.Core.Views.ClickSwitch
         {
             // Assumes the event always carries MoveUpDownEventArgs; any other EventArgs throws
             // InvalidCastException.
-            var args = (MoveUpDown.MoveUpDownEventArgs)e;
+            var args = (Controls.MoveUpDown.MoveUpDownEventArgs)e;
             ViewModel.Swap((Models.ClickSwitch.SplitAccountModel)args.Model, args.Direction);
         }
 

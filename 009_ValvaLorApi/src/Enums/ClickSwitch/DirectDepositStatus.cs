@@ -15,5 +15,6 @@ namespace ValvaLor.Api.Enums.ClickSwitch
         Incomplete = InProgress,
         Valid = 6,
         Invalid = 7,
+        AccountsSelected = 8,
     }
 }
