@@ -35,6 +35,7 @@ namespace ValvaLor.Api.Enums
         [Description("Checking")] PrimaryCheckingAccount = FreeChecking,
         [Description("Checking")] AccountType_Checking = FreeChecking,
         [Description("Checking")] Cash = FreeChecking,
+        [Description("Checking")] Demand = FreeChecking,
         [Description("Savings")] Savings = HighYieldSavings,
         [Description("External checking")] ExternalCheckingAccount = ExternalChecking,
         [Description("External checking")] ExternalCheckingSource = ExternalChecking,
@@ -45,6 +46,14 @@ namespace ValvaLor.Api.Enums
         [Description("GRS check")] GRSCheck = Loan + 1,
         [Description("External checking")] ExternalCheckingVerified,
         [Description("External savings")] ExternalSavingsVerified,
+        [Description("No fee ATM")] NoFeeATM,
+        [Description("Shared checking")] SharedChecking,
+        [Description("Commercial CD")] CommercialCD,
+        // The unset type (0); a member appended after it needs its own number.
+        [Description("Unspecified")] Unspecified = 0,
+        [Description("Pocket")] Pocket = CommercialCD + 1,
+        [Description("Secondary checking")] Deposit = SecondaryChecking,
+        [Description("External checking")] ExternalAccount = ExternalChecking,
         [Description("Checking")] CHK = FreeChecking,
         [Description("Checking")] DDA = FreeChecking,
         [Description("Savings")] SAV = HighYieldSavings,
@@ -55,6 +64,6 @@ namespace ValvaLor.Api.Enums
         [Description("Secondary checking")] TMM = SecondaryChecking,
         [Description("Secondary checking")] TmmChk = SecondaryChecking,
         [Description("Now checking")] DdaChk = NowChecking,
-        INVALID = 0,
+        [Description("Unspecified")] INVALID = Unspecified,
     }
 }

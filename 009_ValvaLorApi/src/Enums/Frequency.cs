@@ -28,5 +28,10 @@ namespace ValvaLor.Api.Enums
         [Description("Recurring monthly")] Monthly = OnceAMonth,
         [Description("Unavailable")] None = Unavailable,
         [Description("Unavailable")] NoFrequency = Unavailable,
+        [Description("Once in 2 weeks")] BiWeekly = OnceIn2Weeks,
+        [Description("Twice a month")] BiMonthly = TwiceAMonth,
+        [Description("Unavailable")] Annually = Unavailable,
+        [Description("One-time")] Onetime = OneTime,
+        [Description("One-time")] NoRepeat = OneTime,
     }
 }
