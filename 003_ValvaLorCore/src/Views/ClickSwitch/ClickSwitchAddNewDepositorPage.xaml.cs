@@ -7,11 +7,11 @@ using Xamarin.Forms.Xaml;
 namespace ValvaLor.Core.Views.ClickSwitch
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    public partial class ClickSwitchAddNewDepositorPage : MvvmCross.Forms.Views.MvxContentPage<ClickSwitchAddNewDepositorViewModel>
+    public partial class ClickSwitchAddNewDepositorPage : MvvmCross.Forms.Views.MvxContentPage<AddDepositorViewModel>
     {
         /// <summary>
         /// Page carries no logic; binding and behaviour come from
-        /// ClickSwitchAddNewDepositorViewModel via MvxContentPage.
+        /// AddDepositorViewModel via MvxContentPage.
         /// </summary>
         public ClickSwitchAddNewDepositorPage()
         {

@@ -12,6 +12,8 @@ namespace ValvaLor.Core.Views.ClickSwitch
 	{
 		private sealed partial class bry
 		{
+			internal SplitByAmountPage root;
+
 			internal object LoadDataTemplate()
 			{
 				var cell = new ViewCell();
@@ -42,7 +44,7 @@ namespace ValvaLor.Core.Views.ClickSwitch
 					Binding = new Binding("IsSelected", converter: (IValueConverter)GetResource("NotConverter")),
 					Value = "False"
 				};
-				headerTrigger.Setters.Add(new Setter { Property = Layout.PaddingProperty, Value = new Thickness(16, 8, 0, 16) });
+				headerTrigger.Setters.Add(new Setter { Property = Xamarin.Forms.Layout.PaddingProperty, Value = new Thickness(16, 8, 0, 16) });
 				header.Triggers.Add(headerTrigger);
 
 				var accountIcon = new CachedImage

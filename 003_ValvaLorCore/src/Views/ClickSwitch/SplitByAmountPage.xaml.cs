@@ -27,6 +27,8 @@ namespace ValvaLor.Core.Views.ClickSwitch
         public SplitByAmountPage()
         {
             InitializeComponent();
+            // The account card (name, amount entry, reorder, remainder choice) is built in code.
+            Repeater.ItemTemplate = new DataTemplate(() => new bry { root = this }.LoadDataTemplate());
 
             PageDecriptionContent.SizeChanged += OnPageDescriptionSizeChanged;
             LockContent.SizeChanged += OnLockContentSizeChanged;
