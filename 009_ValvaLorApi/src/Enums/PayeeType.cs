@@ -13,5 +13,7 @@ namespace ValvaLor.Api.Enums
         Utility = Business,
         Person = Personal,
         Vendor = Business,
+        Check = Unavailable + 1,
+        PayeeIsTestedAsInvalid,
     }
 }

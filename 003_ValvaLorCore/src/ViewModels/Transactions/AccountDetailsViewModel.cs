@@ -535,7 +535,7 @@ namespace ValvaLor.Core.ViewModels.Transactions
             {
                 if ((CurrentAccount?.Type == ValvaLor.Api.Enums.AccountType.Checking) && ((response?.CheckingAccounts == null) || (response?.CheckingAccounts?.Count() == 0)))
                 {
-                    await this.ShowError(CaptureId, response, ErrorType.AccountDetails_FailedRefresh);
+                    await _logService.ShowError(this, CaptureId, response, ErrorType.AccountDetails_FailedRefresh);
                     await NavigationService.Close();
 
                     CurrentAccount = null;
@@ -543,7 +543,7 @@ namespace ValvaLor.Core.ViewModels.Transactions
                 }
                 if ((CurrentAccount?.Type == ValvaLor.Api.Enums.AccountType.Savings) && ((response?.SavingsAccounts == null) || (response?.SavingsAccounts?.Count() == 0)))
                 {
-                    await this.ShowError(CaptureId, response, ErrorType.AccountDetails_FailedRefresh);
+                    await _logService.ShowError(this, CaptureId, response, ErrorType.AccountDetails_FailedRefresh);
                     await NavigationService.Close();
 
                     CurrentAccount = null;
@@ -567,7 +567,7 @@ namespace ValvaLor.Core.ViewModels.Transactions
                 // closes.
                 if (account == null)
                 {
-                    await this.ShowError(CaptureId, response, ErrorType.AccountDetails_FailedRefreshAccountNull);
+                    await _logService.ShowError(this, CaptureId, response, ErrorType.AccountDetails_FailedRefreshAccountNull);
                     await NavigationService.Close();
 
                     CurrentAccount = null;
@@ -783,7 +783,7 @@ namespace ValvaLor.Core.ViewModels.Transactions
                         gybDescription = string.Format(GetText("GYBDescriptionLabel"), _config.Perks.OverdraftProtection.ToMoney(2));
                         break;
                     case GYBPerkStatus.Registered_PlanNotEligible:
-                        gybDescription = string.Format(GetText("GYBRegistered_PlanNotEligibleLabel"), _config.Perks.OverdraftProtection.ToMoney(showPositiveSign: false));
+                        gybDescription = string.Format(GetText("GYBRegistered_PlanNotEligibleLabel"), _config.Perks.OverdraftProtection.ToMoney());
                         gybPointList = new List<Point>
                         {
                             new Point
@@ -798,7 +798,7 @@ namespace ValvaLor.Core.ViewModels.Transactions
                         gybMessageStatus = MessageStatus.None;
                         break;
                     case GYBPerkStatus.Registered_PlanUpgrade:
-                        gybDescription = string.Format(GetText("GYBRegistered_PlanUpgradeLabel"), _config.Perks.OverdraftProtection.ToMoney(showPositiveSign: false));
+                        gybDescription = string.Format(GetText("GYBRegistered_PlanUpgradeLabel"), _config.Perks.OverdraftProtection.ToMoney());
                         gybPointList = new List<Point>
                         {
                             new Point
@@ -813,7 +813,7 @@ namespace ValvaLor.Core.ViewModels.Transactions
                         gybMessageStatus = MessageStatus.None;
                         break;
                     case GYBPerkStatus.Registered_NotActive:
-                        gybDescription = string.Format(GetText("GYBRegistered_NotActiveLabel"), _config.Perks.OverdraftProtection.ToMoney(showPositiveSign: false), _config.Perks.TotalQualifyingPurchasesRequired, _perksModel.CurrentPeriodEndDate.ToString("MMMM"), _perksModel.CurrentPeriodEndDate.ToString("dd"), _perksModel.CurrentPeriodEndDate.ToString("yyyy"));
+                        gybDescription = string.Format(GetText("GYBRegistered_NotActiveLabel"), _config.Perks.OverdraftProtection.ToMoney(), _config.Perks.TotalQualifyingPurchasesRequired, _perksModel.CurrentPeriodEndDate.ToString("MMMM"), _perksModel.CurrentPeriodEndDate.ToString("dd"), _perksModel.CurrentPeriodEndDate.ToString("yyyy"));
                         gybIconColor = (Color)Application.Current.Resources["Magenta"];
                         gybMessageStatus = MessageStatus.Inactive;
                         break;
@@ -949,7 +949,7 @@ namespace ValvaLor.Core.ViewModels.Transactions
                 }
                 else
                 {
-                    await this.ShowError(CaptureId, response, Helpers.ErrorType.Account_GetFriendTransactionDetailFailed);
+                    await _logService.ShowError(this, CaptureId, response, Helpers.ErrorType.Account_GetFriendTransactionDetailFailed);
                 }
             }
             finally
