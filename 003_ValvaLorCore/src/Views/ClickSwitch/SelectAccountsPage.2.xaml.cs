@@ -214,6 +214,23 @@ namespace ValvaLor.Core.Views.ClickSwitch
         }
 
         /// <summary>
+        /// Load the account cell and the group header for the list's templates.
+        /// </summary>
+        private sealed class AccountTemplateLoader
+        {
+            internal object[] parentValues;
+            internal SelectAccountsPage root;
+            internal object LoadDataTemplate() => root.CreateAccountCell();
+        }
+
+        private sealed class GroupHeaderTemplateLoader
+        {
+            internal object[] parentValues;
+            internal SelectAccountsPage root;
+            internal object LoadDataTemplate() => root.CreateGroupHeaderTemplate().CreateContent();
+        }
+
+        /// <summary>
         /// Resolves a localized string through the MvxLang markup extension as XAML would, so the
         /// extension sees the target object and property; the page is passed as root so its binding
         /// context supplies the text source.

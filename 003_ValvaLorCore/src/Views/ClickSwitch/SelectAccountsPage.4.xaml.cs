@@ -5,6 +5,8 @@ using MvvmCross.Forms.Views;
 using MvvmCross.Forms.Presenters.Attributes;
 using ValvaLor.Core.ViewModels.ClickSwitch;
 using ValvaLor.Core.Controls;
+using ValvaLor.Core.Controls.Accounts;
+using ValvaLor.Core.ViewModels.Cells.Accounts;
 using ValvaLor.Core.Models;
 
 namespace ValvaLor.Core.Views.ClickSwitch
@@ -16,6 +18,19 @@ namespace ValvaLor.Core.Views.ClickSwitch
         public SelectAccountsPage()
         {
             InitializeComponent();
+        }
+
+        private DataTemplate CreateGroupHeaderTemplate()
+        {
+            // The factory runs once per rendered group, so each header gets its own control and
+            // binding.
+            return new DataTemplate( () =>
+            {
+                var header = new AccountGroupHeader { Height = 36d };
+                // Binds by name to the group's Heading, so each header shows its own group title.
+                header.SetBinding( AccountGroupHeader.TitleProperty, nameof( AccountGroupCellViewModel.Heading ) );
+                return header;
+            } );
         }
 
         private ViewCell CreateAccountCell()

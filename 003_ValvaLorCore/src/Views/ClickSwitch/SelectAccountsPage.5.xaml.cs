@@ -14,18 +14,5 @@ namespace ValvaLor.Core.Views.ClickSwitch
         {
             this.InitializeComponent();
         }
-
-        private DataTemplate CreateGroupHeaderTemplate()
-        {
-            // The factory runs once per rendered group, so each header gets its own control and
-            // binding.
-            return new DataTemplate( () =>
-            {
-                var header = new AccountGroupHeader { Height = 36d };
-                // Binds by name to the group's Heading, so each header shows its own group title.
-                header.SetBinding( AccountGroupHeader.TitleProperty, nameof( AccountGroupCellViewModel.Heading ) );
-                return header;
-            } );
-        }
     }
 }
