@@ -1,10 +1,10 @@
 namespace ValvaLor.Core.Helpers
 {
     /// <summary>
-    /// Pages whose number is the id of the document (Config.Documents) they show.
+    /// Ids of the documents in Config.Documents that ShowPDF opens; the terms and conditions are document 2.
     /// </summary>
     public enum PageNumber
     {
-        TermsAndCondition = 2
+        TermsAndCondition = 2,
     }
 }

@@ -63,5 +63,15 @@ namespace ValvaLor.Api.Enums
         [Description("Savings")] Spend = HighYieldSavings,
         [Description("External checking")] GLA = ExternalChecking,
         [Description("Unknown")] Unknown = 0,
+        [Description("Checking")] CHK = FreeChecking,
+        [Description("Savings")] SAV = HighYieldSavings,
+        [Description("Savings")] SHA = HighYieldSavings,
+        [Description("Savings")] Saving = HighYieldSavings,
+        [Description("External checking")] AchChk = ExternalChecking,
+        [Description("External savings")] AchSav = ExternalSavings,
+        [Description("Secondary checking")] TMM = SecondaryChecking,
+        [Description("Secondary checking")] TmmChk = SecondaryChecking,
+        [Description("Now checking")] DdaChk = NowChecking,
+        [Description("Unspecified")] INVALID = Unspecified,
     }
 }
