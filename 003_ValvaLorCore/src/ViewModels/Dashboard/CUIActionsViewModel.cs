@@ -69,7 +69,7 @@ namespace ValvaLor.Core.ViewModels.Dashboard
 			var primaryAccount = await _accountService.GetPrimaryCheckingAccount(false);
 			// Passing false to the primary account lookup here is needed because CUINavigate may
 			// use this account for the chosen option.
-			var account = new DisplayAccount(primaryAccount, GetText, AssemblyHelper.GetExecutingVersion(), DateTime.Now.ToString());
+			var account = new DisplayAccount(primaryAccount, GetText, nameof(DashboardViewModel), _perksModel, MvvmCross.Mvx.IoCProvider.Resolve<Config>());
 			LogCommand("cuiHeader", JsonConvert.SerializeObject(new { notificationId = _cuiNotificiation.Id, actionId = typeId}), FunctionalLoggingEventType.completed);
 			switch ((NotificationOptionType)typeId)
 			{
