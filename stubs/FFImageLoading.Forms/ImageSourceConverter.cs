@@ -1,5 +1,5 @@
-// Stand-in for FFImageLoading.Forms.ImageSourceConverter: turns the text a page gives (a resource
-// name, a file path or a web address) into the ImageSource that names it.
+// Stand-in for FFImageLoading.Forms.ImageSourceConverter: turns the text an image is named by into
+// its source, an address into a UriImageSource and any other name into a file (app resource).
 using System;
 using Xamarin.Forms;
 
@@ -12,7 +12,7 @@ namespace FFImageLoading.Forms
             if (string.IsNullOrWhiteSpace(value))
                 return null;
             if (Uri.TryCreate(value, UriKind.Absolute, out var uri) && (uri.Scheme == Uri.UriSchemeHttp || uri.Scheme == Uri.UriSchemeHttps))
-                return ImageSource.FromUri(uri);
+                return new UriImageSource { Uri = uri };
             return ImageSource.FromFile(value);
         }
     }

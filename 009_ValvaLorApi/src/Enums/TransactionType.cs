@@ -82,6 +82,7 @@ namespace ValvaLor.Api.Enums
         [Description("Transfer In")] InternalTransferIn = TransferIn,
         [Description("Transfer Out")] InternalTransferOut = TransferOut,
         [Description("Overdraft fee")] ODFee = Money2MoneyTransfer + 1,
+        [Description("Return")] ReturnedPayment = Return,
         [Description("Debit purchase")] CardCharge = DebitPurchase,
         [Description("Written check")] CheckPayment = Check,
         [Description("Mobile check deposit")] CheckDeposit = RemoteDepositCapture,
