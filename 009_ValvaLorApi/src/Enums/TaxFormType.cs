@@ -8,6 +8,7 @@ namespace ValvaLor.Api.Enums
         e1099Int = 0,
         // Other names the core uses for the members above, and the members it adds
         Tax1099int = e1099Int,
-        Admin = 1,
+        AccountStatement = 1,
+        Admin,
     }
 }
