@@ -74,6 +74,7 @@ namespace ValvaLor.Core.Helpers
         SMC_AttachmentTooLargeModal = 77,
         SMC_AttachmentTooLargeCompose = 78,
         SMC_MarkAsReadFailed = 79,
+        SMC_SubjectCategories = 69,
 
         Perks_QualificationResponseDashboard = 80,
         Perks_GetCurrentPersonPerkDashboard = 81,
@@ -275,5 +276,9 @@ namespace ValvaLor.Core.Helpers
         DepositCheck_RDCFailureFieldMissing = 261,
         DepositCheck_RDCFailureImageFailure = 262,
         DepositCheck_RDCFailureBadRequest = 263,
+
+        // Other names the brand's perks screens use for the members above
+        Generic203 = PerkRegistration_SetQualifierEmpty,
+        Generic33Undisabled = PerkRegistration_SetQualifier,
     }
 }

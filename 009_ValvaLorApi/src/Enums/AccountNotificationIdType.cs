@@ -29,5 +29,6 @@ namespace ValvaLor.Api.Enums
         E1099IntTaxForm,
         // Other names the core uses for the members above; a member appended after these needs its own number.
         TaxFormAvail = E1099IntTaxForm,
+        TaxFormNotice = E1099IntTaxForm,
     }
 }

@@ -39,6 +39,8 @@ namespace ValvaLor.Api.Enums
         MicroTransferProcessing,
         Pending,
         Unverified,
+        PendingFundingVerification = ReadyToVerify,
+        Opened = Active,
         PendingMicroDepositSend,
         WaitingCSAction,
         External,
@@ -49,5 +51,7 @@ namespace ValvaLor.Api.Enums
         PendingNameVerification = PendingVerification,
         CustomerFinishedWaitingMicroDepositResponse = ReadyToVerify,
         MicroDepositCoolOffPeriod = MicroTransferProcessing,
+        Failed = VerificationFailed,
+        OneDDA = External + 1,
     }
 }

@@ -35,6 +35,7 @@ namespace ValvaLor.Api.Enums
         [Description("Checking")] PrimaryCheckingAccount = FreeChecking,
         [Description("Checking")] AccountType_Checking = FreeChecking,
         [Description("Checking")] Cash = FreeChecking,
+        [Description("Checking")] Demand = FreeChecking,
         [Description("Savings")] Savings = HighYieldSavings,
         [Description("External checking")] ExternalCheckingAccount = ExternalChecking,
         [Description("External checking")] ExternalCheckingSource = ExternalChecking,
@@ -53,5 +54,14 @@ namespace ValvaLor.Api.Enums
         [Description("Pocket")] Pocket = CommercialCD + 1,
         [Description("Secondary checking")] Deposit = SecondaryChecking,
         [Description("External checking")] ExternalAccount = ExternalChecking,
+        [Description("Corporate card")] CorporateCard = Pocket + 1,
+        [Description("Retail card")] RetailCard = CorporateCard + 1,
+        [Description("Checking")] Primary = FreeChecking,
+        [Description("Checking")] Check = FreeChecking,
+        [Description("Checking")] DDA = FreeChecking,
+        [Description("Savings")] SDA = HighYieldSavings,
+        [Description("Savings")] Spend = HighYieldSavings,
+        [Description("External checking")] GLA = ExternalChecking,
+        [Description("Unknown")] Unknown = 0,
     }
 }
