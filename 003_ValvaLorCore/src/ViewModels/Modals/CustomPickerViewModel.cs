@@ -40,7 +40,7 @@ namespace ValvaLor.Core.ViewModels.Modals
             // Catch-all group for children whose parent is not a top-level item.
             var otherGroup = new GroupHierarchicalData
                 {
-                    Heading = GetText(nameof(Resources.Text.ResString.OtherHeading)),
+                    Heading = GetText("OtherHeading"),
                     Id = "",
                 };
 
