@@ -85,7 +85,7 @@ namespace ValvaLor.Core.ViewModels.Modals
 
                 // Any status other than 200 shows an error and leaves FilePath unset.
                 if (response.StatusCode != System.Net.HttpStatusCode.OK)
-                    await ShowError(this, CaptureId, response, ErrorType.ViewAttachment_File);
+                    await _logService.ShowError(this, CaptureId, response, ErrorType.ViewAttachment_File);
                 else
                 {
                     // The downloaded payload is Base64 text and is decoded to bytes before

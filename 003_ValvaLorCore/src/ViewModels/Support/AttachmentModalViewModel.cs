@@ -151,7 +151,7 @@ namespace ValvaLor.Core.ViewModels.Support
                             if (ms.Length > 10485760)
                             {
                                 await Task.Delay(1000);
-                                await _logService.ShowError(this, CaptureId, null, ErrorType.SMC_AttachmentTooLargeModal, "Shared", "FileSizeTooLarge");
+                                await _logService.ShowError(this, CaptureId, (IResponseBase)null, ErrorType.SMC_AttachmentTooLargeModal, "Shared", "FileSizeTooLarge");
                                 // A file over the limit is never added, and the list and title
                                 // stay as they were.
                                 return;

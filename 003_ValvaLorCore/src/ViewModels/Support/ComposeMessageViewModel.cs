@@ -430,7 +430,7 @@ namespace ValvaLor.Core.ViewModels.Support
                     if (ms.Length > 10485760) // 10 MB
                     {
                         await Task.Delay(1000);
-                        await _logService.ShowError(this, CaptureId, null, ErrorType.SMC_AttachmentTooLargeModal, "Shared", "FileSizeTooLarge");
+                        await _logService.ShowError(this, CaptureId, (IResponseBase)null, ErrorType.SMC_AttachmentTooLargeModal, "Shared", "FileSizeTooLarge");
                         // Returning here skips both adding the file and UpdateFileDetails, so an
                         // oversized file leaves the list unchanged.
                         return;

@@ -9,7 +9,7 @@ using Xamarin.Forms.Xaml;
 namespace ValvaLor.Core.Views.Support
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    public class ComposeMessagePage : MvxContentPage<ComposeMessageViewModel>, IPageTransition
+    public partial class ComposeMessagePage : MvxContentPage<ComposeMessageViewModel>, IPageTransition
     {
         public Helpers.TransitionType PageTransition => Helpers.TransitionType.Modal;
 
@@ -95,17 +95,6 @@ namespace ValvaLor.Core.Views.Support
                     }
                 }
             };
-        }
-
-        public async Task FadeInTransition()
-        {
-            this.BindCommand("BackCommand");
-        }
-
-        public Task FadeOutTransition()
-        {
-            // No fade-out runs; callers continue immediately.
-            return Task.CompletedTask;
         }
     }
 }

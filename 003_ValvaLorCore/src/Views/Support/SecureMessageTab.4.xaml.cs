@@ -6,11 +6,6 @@ namespace ValvaLor.Core.Views.Support
 {
     public partial class SecureMessageTab : Controls.TabbedContentView<SecureMessageViewModel>
     {
-        public SecureMessageTab()
-        {
-            InitializeComponent();
-        }
-
         private DataTemplate CreateGroupHeaderTemplate()
         {
             // The factory runs once per group header, so each header gets its own label, container
@@ -80,19 +75,6 @@ namespace ValvaLor.Core.Views.Support
                     View = headerGrid
                 };
             });
-        }
-
-        /// <summary>
-        /// Looks in this view's own resources first, then the application's. A key missing from
-        /// both makes the application dictionary indexer throw, so every key used here must exist
-        /// in one of them.
-        /// </summary>
-        private object FindResource(string key)
-        {
-            if (Resources != null && Resources.TryGetValue(key, out var value))
-                return value;
-
-            return Application.Current.Resources[key];
         }
     }
 }

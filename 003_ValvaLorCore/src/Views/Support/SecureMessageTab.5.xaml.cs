@@ -201,7 +201,7 @@ namespace ValvaLor.Core.Views.Support
 			{
 				var image = new CachedImage
 				{
-					Source = ImageSource.FromFile(source),
+					Source = Xamarin.Forms.ImageSource.FromFile(source),
 					BitmapOptimizations = true,
 					FadeAnimationEnabled = false,
 					AutomationId = source
@@ -228,11 +228,10 @@ namespace ValvaLor.Core.Views.Support
 			private object FindResource(string key)
 			{
 				// Parents are searched in the order parentValues holds them, and the first one
-				// whose resources are created and contain the key wins. Providers whose resources
-				// are not created yet are skipped instead of forcing creation.
+				// whose resources contain the key wins.
 				foreach (var parent in parentValues)
 				{
-					if (parent is IResourcesProvider provider && provider.IsResourcesCreated && provider.Resources.TryGetValue(key, out var value))
+					if (parent is VisualElement provider && provider.Resources.TryGetValue(key, out var value))
 					{
 						return value;
 					}

@@ -24,23 +24,26 @@ namespace MvvmCross.Forms.Bindings
 
         public Object ProvideValue(IServiceProvider serviceProvider)
         {
-            var provideValueTarget = serviceProvider.GetService(typeof(IProvideValueTarget)) as IProvideValueTarget;
-            var rootObjectProvider = serviceProvider.GetService(typeof(IRootObjectProvider)) as IRootObjectProvider;
+            var provideValueTarget = serviceProvider?.GetService(typeof(IProvideValueTarget)) as IProvideValueTarget;
+            var rootObjectProvider = serviceProvider?.GetService(typeof(IRootObjectProvider)) as IRootObjectProvider;
 
             object targetObject = null;
 
-            if (rootObjectProvider == null)
+            // With no service provider at all (a text resolved in code), there is no target and
+            // TransitioningViewModel names the text's view model.
+            if (rootObjectProvider == null && provideValueTarget != null)
             {
                 // Without a root object provider, the root is read by reflection from the last
                 // item of the target's ParentObjects.
                 var dpInfo = provideValueTarget.GetType().GetTypeInfo().DeclaredProperties.FirstOrDefault(dp => dp.Name.Contains("ParentObjects"));
-                var parentObjects = dpInfo.GetValue(provideValueTarget) as System.Collections.Generic.IEnumerable<object>;
+                // A target that lists no parents (a view built in code) stands as its own root.
+                var parentObjects = dpInfo?.GetValue(provideValueTarget) as System.Collections.Generic.IEnumerable<object>;
 
-                var valuesList = parentObjects.ToList();
+                var valuesList = parentObjects?.ToList();
 
-                targetObject = valuesList.Last();
+                targetObject = valuesList != null ? valuesList.Last() : provideValueTarget.TargetObject;
             }
-            else
+            else if (rootObjectProvider != null)
                 targetObject = rootObjectProvider.RootObject;
 
             string vmName = string.Empty;
