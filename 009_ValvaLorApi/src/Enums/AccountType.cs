@@ -54,5 +54,14 @@ namespace ValvaLor.Api.Enums
         [Description("Pocket")] Pocket = CommercialCD + 1,
         [Description("Secondary checking")] Deposit = SecondaryChecking,
         [Description("External checking")] ExternalAccount = ExternalChecking,
+        [Description("Corporate card")] CorporateCard = Pocket + 1,
+        [Description("Retail card")] RetailCard = CorporateCard + 1,
+        [Description("Checking")] Primary = FreeChecking,
+        [Description("Checking")] Check = FreeChecking,
+        [Description("Checking")] DDA = FreeChecking,
+        [Description("Savings")] SDA = HighYieldSavings,
+        [Description("Savings")] Spend = HighYieldSavings,
+        [Description("External checking")] GLA = ExternalChecking,
+        [Description("Unknown")] Unknown = 0,
     }
 }

@@ -29,6 +29,14 @@ namespace ValvaLor.Api.Enums
         External,
         Login,
         Postlogin,
+        Dismiss = DontAskAgain,
+        Postpone = RemindMeLater,
+        Action = Postlogin + 1,
+        DismissRedirect_1,
+        DismissRemind_6,
+        DismissRedirect_9,
+        DismissRedirect_12,
+        DismissRedirect_13,
         // Other names CUINavigate calls the members above by (the JSON numbers unchanged); a member
         // appended after these needs its own number.
         Redirect = GoToUrl,
