@@ -12,6 +12,8 @@ namespace ValvaLor.Core.Views.ClickSwitch
         {
             // Builds the controls declared in the page's markup.
             InitializeComponent();
+            // Each found employer is a button that opens its details.
+            SearchResults.ItemTemplate = CreateVerifiedDepositorItemTemplate();
         }
     }
 }
