@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 
 namespace ValvaLor.Core.Views.ClickSwitch
 {
-	[XamlFilePath("Views/ClickSwitch/OtherSetupOptionsPage.xaml")]
 	public partial class OtherSetupOptionsPage : MvvmCross.Forms.Views.MvxContentPage<ValvaLor.Core.ViewModels.ClickSwitch.OtherSetupOptionsViewModel>
 	{
 		/// <summary>

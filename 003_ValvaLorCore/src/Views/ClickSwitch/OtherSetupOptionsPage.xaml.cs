@@ -18,6 +18,8 @@ namespace ValvaLor.Core.Views.ClickSwitch
             // Must run first; builds the XAML layout, compiled at build time, before bindings can
             // apply.
             InitializeComponent();
+            // Each question opens and closes its answer when tapped.
+            FaqRepeater.ItemTemplate = new DataTemplate(CreateFaqCell);
         }
     }
 }
