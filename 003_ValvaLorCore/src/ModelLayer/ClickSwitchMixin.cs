@@ -366,7 +366,7 @@ namespace ValvaLor.Core.ModelLayer
             IDialogs dialogs,
             IClickSwitchModel clickSwitchModel,
             ILogService logService,
-            string captureId)
+            string captureId = "")
         {
             await navigationService.Navigate<KickoffDepositViewModel>();
 
