@@ -162,10 +162,10 @@ namespace ValvaLor.Core.ViewModels.Modals
             // The texts are read from DashboardViewModel's resources, so the same error strings
             // are shared with the dashboard.
             return await _userDialogs.ConfirmAsync(
-                message: GetText(nameof(DashboardViewModel), "AccountLoadErrorMessage"),
-                title: GetText(nameof(DashboardViewModel), "AccountLoadErrorTitle"),
-                okText: GetText(nameof(DashboardViewModel), "AccountLoadErrorRetry"),
-                cancelText: GetText(nameof(DashboardViewModel), "AccountLoadErrorCancel"));
+                message: GetText("DashboardViewModel", "AccountLoadErrorMessage"),
+                title: GetText("DashboardViewModel", "AccountLoadErrorTitle"),
+                okText: GetText("DashboardViewModel", "AccountLoadErrorRetry"),
+                cancelText: GetText("DashboardViewModel", "AccountLoadErrorCancel"));
         }
 
         async Task LoadInternalAccounts()

@@ -157,12 +157,12 @@ namespace ValvaLor.Core.ViewModels.Modals
         private async Task<bool> ShowRetryDialog()
         {
             // The retry dialog reuses the dashboard's account-load error strings.
-            const string resource = nameof( DashboardViewModel );
+            const string resource = "DashboardViewModel";
             return await _userDialogs.ConfirmAsync(
-                message: GetText( resource, nameof(DashboardViewModel.AccountLoadErrorMessage) ),
-                title: GetText( resource, nameof( DashboardViewModel.AccountLoadErrorTitle ) ),
-                okText: GetText( resource, nameof( DashboardViewModel.AccountLoadErrorRetry ) ),
-                cancelText: GetText( resource, nameof( DashboardViewModel.AccountLoadErrorCancel ) ) );
+                message: GetText( resource, "AccountLoadErrorMessage" ),
+                title: GetText( resource, "AccountLoadErrorTitle" ),
+                okText: GetText( resource, "AccountLoadErrorRetry" ),
+                cancelText: GetText( resource, "AccountLoadErrorCancel" ) );
         }
 
         private async Task LoadAccounts()
