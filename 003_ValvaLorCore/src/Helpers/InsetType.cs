@@ -10,6 +10,10 @@ namespace ValvaLor.Core.Helpers
         Margin,
         Height,
         BottomMargin,
-        BottomPadding
+        BottomPadding,
+        // Named by the brand's pages (Welcome, the perks pages).
+        Top,
+        Bottom,
+        TopPadding
     }
 }
