@@ -31,7 +31,7 @@ namespace AndroidHost
 
         public static int Run(Assembly app, System.IO.TextReader input, System.IO.TextWriter output)
         {
-            ui = new UiLoop { Crashed = e => output.WriteLine($"!! {e.GetType().Name}: {e.Message}\n{e.StackTrace}{(e.GetBaseException() is { } b && b != e ? $"\n!! caused by {b.GetType().Name}: {b.Message}\n{b.StackTrace}" : "")}") };
+            ui = new UiLoop { Crashed = e => output.WriteLine($"!! {e.GetType().Name}: {e.Message}\n{e.StackTrace}{(Cause(e) is { } b && b != e ? $"\n!! caused by {b.GetType().Name}: {b.Message}\n{b.StackTrace}" : "")}") };
             launcher = new Launcher(app);
             Activity.RequestPosted += _ => ui.Post(__ => launcher.ProcessRequests(), null);
             string problem = null;
@@ -59,6 +59,8 @@ namespace AndroidHost
             if (launcher.Ended) output.WriteLine("(the app has finished)");
             return 0;
         }
+
+        static Exception Cause(Exception e) { while (e.InnerException != null) e = e.InnerException; return e; }
 
         static long timersAtRest = 0;
 
