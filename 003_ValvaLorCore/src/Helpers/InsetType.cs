@@ -11,9 +11,9 @@ namespace ValvaLor.Core.Helpers
         Height,
         BottomMargin,
         BottomPadding,
-        // Named by the brand's pages (Welcome, the perks pages).
-        Top,
-        Bottom,
-        TopPadding
+        // Other names the brand pages use for the members above
+        Top = Padding,
+        TopPadding = Padding,
+        Bottom = BottomPadding
     }
 }
