@@ -35,7 +35,7 @@ namespace ValvaLor.Core.Views.Settings
 
          var shadowItemStyle = new Style(typeof(ShadowFrame));
          shadowItemStyle.Setters.Add(new Setter { Property = View.MarginProperty, Value = new Thickness(0, 0, 0, 0) });
-         shadowItemStyle.Setters.Add(new Setter { Property = Layout.PaddingProperty, Value = new Thickness(17) });
+         shadowItemStyle.Setters.Add(new Setter { Property = Xamarin.Forms.Layout.PaddingProperty, Value = new Thickness(17) });
          resources.Add("ShadowItemStyle", shadowItemStyle);
 
          var bulletPointStyle = new Style(typeof(Label));
@@ -88,7 +88,7 @@ namespace ValvaLor.Core.Views.Settings
          accountsSkeleton.SetValue(SkeletonLoadListViewBlock.SecondLineWidthPercentProperty, 0.3f);
          accountsSkeleton.IsClippedToBounds = true;
          accountsSkeleton.Margin = new Thickness(8, 0, 12, 0);
-         accountsSkeleton.SetBinding(SkeletonLoad.IsBusyProperty, new Binding("IsBusy"));
+         accountsSkeleton.SetBinding(Controls.Deprecated.SkeletonLoad.IsBusyProperty, new Binding("IsBusy"));
          accountsLoadingFrame.Content = accountsSkeleton;
          content.Children.Add(accountsLoadingFrame);
 
@@ -132,7 +132,7 @@ namespace ValvaLor.Core.Views.Settings
          };
          useCasesLoadingFrame.SetBinding(VisualElement.IsVisibleProperty, new Binding("IsBusy"));
          var useCasesSkeleton = new SkeletonLoadUseCaseBlock();
-         useCasesSkeleton.SetBinding(SkeletonLoad.IsBusyProperty, new Binding("IsBusy"));
+         useCasesSkeleton.SetBinding(Controls.Deprecated.SkeletonLoad.IsBusyProperty, new Binding("IsBusy"));
          useCasesSkeleton.SetValue(SkeletonLoadUseCaseBlock.TopLineWidthPercentProperty, 0.5f);
          useCasesSkeleton.SetValue(SkeletonLoadUseCaseBlock.SecondLineWidthPercentProperty, 0.5f);
          useCasesSkeleton.Margin = new Thickness(8, 0, 12, 0);
@@ -240,5 +240,26 @@ namespace ValvaLor.Core.Views.Settings
       /// </summary>
       private static string Localize(string key) =>
          (string)((IMarkupExtension)new MvxLang { Source = key }).ProvideValue(null);
+
+      // The page's own x:Name field and the loaders of its two row templates, which nothing
+      // held; their cells are built by CreateNotificationAccountCell (.4) and
+      // CreateNotificationUseCaseTemplate (.5).
+      private NotificationSettingsPage @this;
+
+      private class AccountGroupTemplate
+      {
+         public object[] parentValues;
+         public NotificationSettingsPage root;
+
+         public object LoadDataTemplate() => root.CreateNotificationAccountCell();
+      }
+
+      private class UseCaseTemplate
+      {
+         public object[] parentValues;
+         public NotificationSettingsPage root;
+
+         public object LoadDataTemplate() => root.CreateNotificationUseCaseTemplate().CreateContent();
+      }
    }
 }

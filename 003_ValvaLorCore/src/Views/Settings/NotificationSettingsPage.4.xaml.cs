@@ -9,11 +9,6 @@ namespace ValvaLor.Core.Views.Settings
     [XamlFilePath ("Views/Settings/NotificationSettingsPage.xaml")]
     public partial class NotificationSettingsPage : MvxContentPage<NotificationSettingsViewModel>
     {
-        public NotificationSettingsPage ()
-        {
-            InitializeComponent ();
-        }
-
         /// <summary>
         /// Builds one row card: account text on the left, short status and chevron on the right.
         /// </summary>
@@ -124,18 +119,6 @@ namespace ValvaLor.Core.Views.Settings
             return new ViewCell {
                 View = shadowFrame
             };
-        }
-
-        /// <summary>
-        /// Looks up page resources first so a page-level entry overrides the application one.
-        /// </summary>
-        private object FindResource (string key)
-        {
-            if (Resources != null && Resources.TryGetValue (key, out var value))
-                return value;
-            // Falls back to application-wide resources when the page has no such key; the indexer
-            // throws if the key is missing there too.
-            return Application.Current.Resources[key];
         }
     }
 }

@@ -7,7 +7,6 @@ using Xamarin.Forms.Xaml;
 
 namespace ValvaLor.Core.Views.Settings
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class NotificationSettingsPage : MvxContentPage<NotificationSettingsViewModel>
     {
         /// <summary>
@@ -47,18 +46,6 @@ namespace ValvaLor.Core.Views.Settings
 
                 return cell;
             });
-        }
-
-        private object FindResource(string key)
-        {
-            if (Resources != null && Resources.TryGetValue(key, out var value))
-            {
-                return value;
-            }
-
-            // Falls back to application resources; a key missing from both throws instead of
-            // returning null.
-            return Application.Current.Resources[key];
         }
     }
 }
