@@ -49,6 +49,7 @@ namespace ValvaLor.Api.Enums
         [Description("No fee ATM")] NoFeeATM,
         [Description("Shared checking")] SharedChecking,
         [Description("Commercial CD")] CommercialCD,
+        [Description("Transfer recipient")] OutboundTransferRecipient,
         // The unset type (0); a member appended after it needs its own number.
         [Description("Unspecified")] Unspecified = 0,
         [Description("Pocket")] Pocket = CommercialCD + 1,
@@ -63,5 +64,15 @@ namespace ValvaLor.Api.Enums
         [Description("Savings")] Spend = HighYieldSavings,
         [Description("External checking")] GLA = ExternalChecking,
         [Description("Unknown")] Unknown = 0,
+        [Description("Checking")] CHK = FreeChecking,
+        [Description("Savings")] SAV = HighYieldSavings,
+        [Description("Savings")] SHA = HighYieldSavings,
+        [Description("Savings")] Saving = HighYieldSavings,
+        [Description("External checking")] AchChk = ExternalChecking,
+        [Description("External savings")] AchSav = ExternalSavings,
+        [Description("Secondary checking")] TMM = SecondaryChecking,
+        [Description("Secondary checking")] TmmChk = SecondaryChecking,
+        [Description("Now checking")] DdaChk = NowChecking,
+        [Description("Unspecified")] INVALID = Unspecified,
     }
 }
