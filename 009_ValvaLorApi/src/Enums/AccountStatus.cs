@@ -53,5 +53,14 @@ namespace ValvaLor.Api.Enums
         MicroDepositCoolOffPeriod = MicroTransferProcessing,
         Failed = VerificationFailed,
         OneDDA = External + 1,
+        Good = Active,
+        ACC_PND = Pending,
+        ExternalAddPending = Pending,
+        ExternalPendingVerification = PendingVerification,
+        NegativeBalance = OneDDA + 1,
+        Hold,
+        Limit1,
+        Limit2,
+        LimStatAtt,
     }
 }
