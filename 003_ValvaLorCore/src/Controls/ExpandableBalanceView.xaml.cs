@@ -16,27 +16,27 @@ namespace ValvaLor.Core.Controls
         private bool _expanded;
         private IMvxAsyncCommand _expandCommand;
 
-        public static BindableProperty TitleProperty =
+        public static readonly BindableProperty TitleProperty =
             BindableProperty.Create(nameof(Title), typeof(string), typeof(ExpandableBalanceView), "", BindingMode.TwoWay);
 
-        public static BindableProperty DescriptionProperty =
+        public static readonly BindableProperty DescriptionProperty =
             BindableProperty.Create(nameof(Description), typeof(string), typeof(ExpandableBalanceView), "", BindingMode.TwoWay);
 
         /// <summary>
         /// The default is read from application resources when the type is first used, so a
         /// "Magenta" entry must already exist by then.
         /// </summary>
-        public static BindableProperty AmountColorProperty =
+        public static readonly BindableProperty AmountColorProperty =
             BindableProperty.Create(nameof(AmountColor), typeof(Color), typeof(ExpandableBalanceView), Application.Current.Resources["Magenta"], BindingMode.TwoWay);
 
-        public static BindableProperty AmountProperty =
+        public static readonly BindableProperty AmountProperty =
             BindableProperty.Create(nameof(Amount), typeof(string), typeof(ExpandableBalanceView), string.Empty, BindingMode.TwoWay);
 
         /// <summary>
         /// The changed callback acts only when the new value is true; setting false from outside
         /// does not collapse the view.
         /// </summary>
-        public static BindableProperty IsExpandedProperty =
+        public static readonly BindableProperty IsExpandedProperty =
             BindableProperty.Create(nameof(IsExpanded), typeof(bool), typeof(ExpandableBalanceView), false, BindingMode.TwoWay,
                 null, new BindableProperty.BindingPropertyChangedDelegate((b, o, n) =>
                 {

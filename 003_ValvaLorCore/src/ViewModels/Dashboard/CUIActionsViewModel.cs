@@ -69,7 +69,7 @@ namespace ValvaLor.Core.ViewModels.Dashboard
 			var primaryAccount = await _accountService.GetPrimaryCheckingAccount(false);
 			// Passing false to the primary account lookup here is needed because CUINavigate may
 			// use this account for the chosen option.
-			var account = new DisplayAccount(primaryAccount, GetText, nameof(DashboardViewModel), _perksModel, MvvmCross.Mvx.IoCProvider.Resolve<Config>());
+			var account = new DisplayAccount(primaryAccount, GetText, nameof(DashboardViewModel), _perksModel, Mvx.IoCProvider.Resolve<Config>());
 			LogCommand("cuiHeader", JsonConvert.SerializeObject(new { notificationId = _cuiNotificiation.Id, actionId = typeId}), FunctionalLoggingEventType.completed);
 			switch ((NotificationOptionType)typeId)
 			{
@@ -86,7 +86,7 @@ namespace ValvaLor.Core.ViewModels.Dashboard
                     // This overlay is removed from the stack first, so going back from the next
                     // page skips the question.
                     NavigationService.RemovePreviousPage(this.GetType());
-					await _workflowHelper.CUINavigate((NotificationOptionType)typeId, _accountService, NavigationService, _perksModel, _userDialogs, _userService, _textProvider, _locationExplanationViewModelService, account, _platformService, _cuiNotificiation.NotificationRedirectUrl, _logService, _clickSwitchModel);
+					await _workflowHelper.CUINavigate((NotificationOptionType)typeId, _accountService, NavigationService, _perksModel, _userDialogs, _userService, _textProvider, _locationExplanationViewModelService, account, _platformService, _cuiNotificiation.NotificationRedirectUrl, _logService, _clickSwitchModel, "CUI");
 					break;
 			}
 		}));

@@ -692,6 +692,12 @@ namespace ValvaLor.Core.ViewModels.Dashboard
                 GetText("AccountLoadErrorRetry"),
                 GetText("AccountLoadErrorCancel"));
         }
+
+        // The retry dialog's texts, under the names the account pickers read them by.
+        public string AccountLoadErrorMessage => GetText(nameof(AccountLoadErrorMessage));
+        public string AccountLoadErrorTitle => GetText(nameof(AccountLoadErrorTitle));
+        public string AccountLoadErrorRetry => GetText(nameof(AccountLoadErrorRetry));
+        public string AccountLoadErrorCancel => GetText(nameof(AccountLoadErrorCancel));
         
         private async Task LoadPerkModel()
         {

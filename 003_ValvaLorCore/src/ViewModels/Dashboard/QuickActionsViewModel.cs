@@ -235,7 +235,7 @@ namespace ValvaLor.Core.ViewModels.Dashboard
         /// </summary>
         public override void Prepare(OverlayAccount parameter)
         {
-            DisplayAccount = new DisplayAccount(parameter.Account, GetText, "DashboardViewModel", MvvmCross.Mvx.IoCProvider.Resolve<IPerksModel>(), MvvmCross.Mvx.IoCProvider.Resolve<Config>());
+            DisplayAccount = new DisplayAccount(parameter.Account, GetText, "DashboardViewModel", Mvx.IoCProvider.Resolve<IPerksModel>(), Mvx.IoCProvider.Resolve<Config>());
             // DDA is treated as the primary account and SDA as savings. Both flags feed the close
             // and external-transfer branches.
             IsPrimaryAccount = DisplayAccount.Type == AccountType.DDA;

@@ -10,6 +10,7 @@ using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Interfaces.StateMachines;
 using ValvaLor.Core.Models.Money;
 using ValvaLor.Core.StateMachine;
+using ValvaLor.Core.ViewModels.Dashboard;
 using ValvaLor.Core.ViewModels.Cells.Accounts;
 using ValvaLor.Core.ViewModels.Money.ManageAccounts;
 using ValvaLor.Core.ViewModels.Shared;

@@ -971,7 +971,7 @@ namespace ValvaLor.Core.ViewModels.Transactions
         public IMvxAsyncCommand ScheduledPaymentsCommand => _scheduledPaymentsCommand ?? (_scheduledPaymentsCommand = new MvxAsyncCommand(async () =>
         {
             LogCommand("accountDetails.showPTC");
-            await NavigationService.Navigate<Money.ManagePaymentStatus.ManagePaymentStatusViewModel, ManagePaymentContainer>(new ManagePaymentContainer { Account = _currentAccount?.Account });
+            await NavigationService.Navigate<Money.ManagePaymentStatus.ManagePaymentStatusViewModel, Money.ManagePaymentStatus.ManagePaymentContainer>(new Money.ManagePaymentStatus.ManagePaymentContainer { Account = _currentAccount?.Account });
         }));
 
         IMvxAsyncCommand _apyDetailsCommand;

@@ -43,7 +43,7 @@ namespace ValvaLor.Cobalt.ViewModels.PerksQualifier
 
             // The setter only logs when the index differs from prevTabIndex, which starts at 0, so
             // the first page is logged here. This requires at least one tab.
-            this.cks.LogCommand(Tabs[0], "perksQualifierTour.pageView"
+            this._logService.LogCommand(Tabs[0], "perksQualifierTour.pageView"
                       , null
                       , ValvaLor.Core.Helpers.FunctionalLoggingEventType.clicked
                       , "Completed");
@@ -74,7 +74,7 @@ namespace ValvaLor.Cobalt.ViewModels.PerksQualifier
                 // prevTabIndex keeps re-setting the same index from logging twice.
                 if (value != prevTabIndex && value >= 0)
                 {
-                    this.cks.LogCommand(Tabs[value], "perksQualifierTour.pageView"
+                    this._logService.LogCommand(Tabs[value], "perksQualifierTour.pageView"
                       , null
                       , ValvaLor.Core.Helpers.FunctionalLoggingEventType.clicked
                       , "Completed");
