@@ -3,6 +3,7 @@ using ValvaLor.Core.Interfaces.Services;
 using ValvaLor.Core.ViewModels.Shared;
 using MvvmCross.Localization;
 using ValvaLor.Cobalt.Core.ViewModels.Settings;
+using ValvaLor.Core.ViewModels.Settings;
 
 namespace ValvaLor.Cobalt.Core.Services
 {
@@ -22,7 +23,7 @@ namespace ValvaLor.Cobalt.Core.Services
                 if (_menuSettings == null)
                 {
                     _menuSettings = new List<NavCellViewModel>();
-                    _menuSettings.Add(new NavCellViewModel<MyTalvoZoIDViewModel>() { Name = _textProvider.GetText(nameof(MainSettingsViewModel), nameof(MainSettingsViewModel.MyTalvoZoIDTitle)) });
+                    _menuSettings.Add(new NavCellViewModel<MyTalvoZoIDViewModel>() { Name = _textProvider.GetText(nameof(MainSettingsViewModel), "MyTalvoZoIDTitle") });
                 }
                 return _menuSettings;
             }
