@@ -27,6 +27,8 @@ namespace ValvaLor.Core.Views.ClickSwitch
         public SplitByAmountPage()
         {
             InitializeComponent();
+            // The account card (name, amount entry, reorder, remainder choice) is built in code.
+            Repeater.ItemTemplate = new DataTemplate(() => new bry { root = this }.LoadDataTemplate());
 
             PageDecriptionContent.SizeChanged += OnPageDescriptionSizeChanged;
             LockContent.SizeChanged += OnLockContentSizeChanged;
@@ -38,7 +40,7 @@ namespace ValvaLor.Core.Views.ClickSwitch
         {
             // Assumes the event always carries MoveUpDownEventArgs; any other EventArgs throws
             // InvalidCastException.
-            var args = (MoveUpDown.MoveUpDownEventArgs)e;
+            var args = (Controls.MoveUpDown.MoveUpDownEventArgs)e;
             ViewModel.Swap((Models.ClickSwitch.SplitAccountModel)args.Model, args.Direction);
         }
 
