@@ -50,10 +50,13 @@ namespace ValvaLor.Core.Views.ClickSwitch
             var termsAgreementCheckMarkImage = new Image { WidthRequest = 24, HeightRequest = 24 };
             termsAgreementCheckMarkImage.GestureRecognizers.Add(termsAgreementTap);
             var termsPartThreeLabel = new Label { HorizontalOptions = LayoutOptions.FillAndExpand };
+            // The agreement box submit waits on; the image beside it opens the terms.
+            var agreeTermsCheckBox = new CheckBox();
+            agreeTermsCheckBox.SetBinding(CheckBox.IsCheckedProperty, nameof(ReviewDepositViewModel.IsAgreeTermsChecked), BindingMode.TwoWay);
             var termsStackLayout = new StackLayout
             {
                 Orientation = StackOrientation.Horizontal,
-                Children = { termsAgreementCheckMarkImage, termsPartThreeLabel }
+                Children = { agreeTermsCheckBox, termsAgreementCheckMarkImage, termsPartThreeLabel }
             };
 
             var submitButton = new Button();
