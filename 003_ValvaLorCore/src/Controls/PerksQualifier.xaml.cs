@@ -77,7 +77,7 @@ namespace ValvaLor.Core.Controls
        BindableProperty.Create(nameof(IsFooterShown),
            returnType: typeof(bool), typeof(PerkQualifier), defaultValue: true);
 
-        private void SetValues()
+        private void UpdateEndEarningLabels()
         {
             // The first-step text shows the full required purchase count from config; once at
             // least one swipe is counted and the status is past Start, the text shows the

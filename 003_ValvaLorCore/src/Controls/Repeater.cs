@@ -7,7 +7,8 @@ namespace ValvaLor.Core.Controls
     /// <summary>
     /// A StackLayout that makes one child per item of ItemsSource from ItemTemplate (a view or a
     /// ViewCell), with an optional Separator template between items. It follows changes of an
-    /// observable source.
+    /// observable source. Grouped, each item is a group: its GroupHeaderTemplate, then its items;
+    /// an empty source shows EmptyTemplate.
     /// </summary>
     public class Repeater : StackLayout
     {
@@ -17,6 +18,17 @@ namespace ValvaLor.Core.Controls
             propertyChanged: (b, o, n) => ((Repeater)b).Populate());
         public static readonly BindableProperty SeparatorProperty = BindableProperty.Create(nameof(Separator), typeof(DataTemplate), typeof(Repeater),
             propertyChanged: (b, o, n) => ((Repeater)b).Populate());
+
+        public static readonly BindableProperty IsGroupedProperty = BindableProperty.Create(nameof(IsGrouped), typeof(bool), typeof(Repeater), false,
+            propertyChanged: (b, o, n) => ((Repeater)b).Populate());
+        public static readonly BindableProperty GroupHeaderTemplateProperty = BindableProperty.Create(nameof(GroupHeaderTemplate), typeof(DataTemplate), typeof(Repeater),
+            propertyChanged: (b, o, n) => ((Repeater)b).Populate());
+        public static readonly BindableProperty EmptyTemplateProperty = BindableProperty.Create(nameof(EmptyTemplate), typeof(DataTemplate), typeof(Repeater),
+            propertyChanged: (b, o, n) => ((Repeater)b).Populate());
+
+        public bool IsGrouped { get => (bool)GetValue(IsGroupedProperty); set => SetValue(IsGroupedProperty, value); }
+        public DataTemplate GroupHeaderTemplate { get => (DataTemplate)GetValue(GroupHeaderTemplateProperty); set => SetValue(GroupHeaderTemplateProperty, value); }
+        public DataTemplate EmptyTemplate { get => (DataTemplate)GetValue(EmptyTemplateProperty); set => SetValue(EmptyTemplateProperty, value); }
 
         public IEnumerable ItemsSource { get => (IEnumerable)GetValue(ItemsSourceProperty); set => SetValue(ItemsSourceProperty, value); }
         public DataTemplate ItemTemplate { get => (DataTemplate)GetValue(ItemTemplateProperty); set => SetValue(ItemTemplateProperty, value); }
@@ -42,11 +54,21 @@ namespace ValvaLor.Core.Controls
             var first = true;
             foreach (var item in ItemsSource)
             {
+                if (IsGrouped)
+                {
+                    if (GroupHeaderTemplate != null)
+                        Children.Add(Create(GroupHeaderTemplate, item));
+                    foreach (var groupItem in (IEnumerable)item)
+                        Children.Add(Create(ItemTemplate, groupItem));
+                    continue;
+                }
                 if (!first && Separator != null)
                     Children.Add(Create(Separator, item));
                 Children.Add(Create(ItemTemplate, item));
                 first = false;
             }
+            if (Children.Count == 0 && EmptyTemplate != null)
+                Children.Add(Create(EmptyTemplate, BindingContext));
         }
 
         private View Create(DataTemplate template, object item)

@@ -15,6 +15,8 @@ namespace ValvaLor.Core.ModelLayer
         Hidden = NotAvailable,
         // Other names the brand's GYB screen uses: no qualifying swipe yet, or some
         Denied = NotActive,
-        Qualified = Active
+        Qualified = Active,
+        // Another name the qualifier control uses: no qualifier to show
+        NotStarted = NotAvailable
     }
 }

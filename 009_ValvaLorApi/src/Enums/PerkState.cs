@@ -57,5 +57,7 @@ namespace ValvaLor.Api.Enums
         Active_NegativeBalance = GybNegativeBalance,
         Active_MissedQualifyingSwipes = GybDisabled,
         Active_NeedQualifyingSwipes = GybNeedsQualifyingSwipes,
+        NotStarted = PerkNotActive,
+        Expired = PendingCustomerData + 1,
     }
 }

@@ -152,9 +152,9 @@ namespace ValvaLor.Core.Views.PerksQualifier
             transactionsRepeater.SetValue(StackLayout.SpacingProperty, 0d);
             transactionsRepeater.SetValue(Repeater.IsGroupedProperty, true);
             transactionsRepeater.SetBinding(Repeater.ItemsSourceProperty, new Binding("QualifyingTransactions"));
-            transactionsRepeater.SetValue(Repeater.GroupHeaderTemplateProperty, new DataTemplate(CreateTransactionGroupHeader));
-            transactionsRepeater.SetValue(Repeater.ItemTemplateProperty, new DataTemplate(CreateTransactionItem));
-            transactionsRepeater.SetValue(Repeater.EmptyTemplateProperty, new DataTemplate(CreateEmptyTransactions));
+            transactionsRepeater.SetValue(Repeater.GroupHeaderTemplateProperty, new DataTemplate(CreateDateHeaderCell));
+            transactionsRepeater.SetValue(Repeater.ItemTemplateProperty, CreateTransactionTemplate());
+            transactionsRepeater.SetValue(Repeater.EmptyTemplateProperty, CreateNoTransactionsTemplate());
             transactionsScrollView.Content = transactionsRepeater;
             rootLayout.Children.Add(transactionsScrollView);
 

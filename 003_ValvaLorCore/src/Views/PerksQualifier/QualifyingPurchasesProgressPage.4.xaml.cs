@@ -7,15 +7,9 @@ using Xamarin.Forms.Xaml;
 
 namespace ValvaLor.Core.Views.PerksQualifier
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class QualifyingPurchasesProgressPage : MvxContentPage<QualifyingPurchasesProgressViewModel>,
         IPageTransition
     {
-        public QualifyingPurchasesProgressPage()
-        {
-            InitializeComponent();
-        }
-
         private ViewCell CreateDateHeaderCell()
         {
             // The binding source is the page, so ViewModel resolves here rather than against the

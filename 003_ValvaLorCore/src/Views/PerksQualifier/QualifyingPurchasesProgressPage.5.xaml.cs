@@ -8,11 +8,9 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using ListViewCachingStrategy = Xamarin.Forms.ListViewCachingStrategy;
-using PerksQualifierModels = ValvaLor.Core.Models.PerksQualifier;
 
 namespace ValvaLor.Core.Views.PerksQualifier
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class QualifyingPurchasesProgressPage : MvxContentPage<QualifyingPurchasesProgressViewModel>, IPageTransition
     {
         private DataTemplate CreateTransactionTemplate()

@@ -4,7 +4,6 @@ using MvvmCross.Forms.Bindings;
 using MvvmCross.Forms.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using static ValvaLor.Core.Services.Utility.Common;
 
 namespace ValvaLor.Core.Views.PerksQualifier
 {
