@@ -87,9 +87,10 @@ namespace ValvaLor.Core.ViewModels.Modals
         public override async Task Initialize()
         {
             await base.Initialize();
-            // The resource holds an OnPlatform value, so it is cast through object before the
-            // implicit conversion to string for the current platform.
-            AmountTypeface = await ConvertSkiaFont((string)(OnPlatform<string>)(object)Application.Current.Resources["PrimaryFontBolder"]);
+            // The resource holds an OnPlatform value (or the plain font name), so it is cast
+            // through object before the implicit conversion to string for the current platform.
+            var font = Application.Current.Resources["PrimaryFontBolder"];
+            AmountTypeface = await ConvertSkiaFont(font as string ?? (string)(OnPlatform<string>)(object)font);
         }
 
         public override void ViewAppeared()
