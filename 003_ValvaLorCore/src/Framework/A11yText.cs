@@ -60,6 +60,8 @@ namespace ValvaLor.Core.Framework
             // Both values must be set to skip discovery. If only one is given, the other is still
             // derived and Source is overwritten.
             if (Source is not null && TextSourceFile is not null) return;
+            // Built in code (no provider): "Source." values bind the binding context, texts come from Shared.
+            if (valueProvider is null) return;
 
             // Reads the provider's ParentObjects through reflection and uses the last entry as the
             // object that decides the default binding source and text file.
@@ -98,7 +100,7 @@ namespace ValvaLor.Core.Framework
 
         private void IsHintProperty(BindableProperty property, out bool isHint)
         {
-            string propertyName = property.PropertyName;
+            string propertyName = property?.PropertyName ?? string.Empty;
             // Any explicit HintPrefix forces hint mode. Otherwise a target property whose name
             // contains "Hint" switches it on.
             isHint = HintPrefix is not HintPrefixProperty.Null || propertyName.Contains("Hint");
