@@ -62,7 +62,8 @@ namespace ValvaLor.Shared.Droid
             context = appContext;
             if (resetToken)
                 Xamarin.Essentials.SecureStorage.SetAsync(TokenKey, null).Wait();
-            current.Token = Xamarin.Essentials.SecureStorage.GetAsync(TokenKey).Result;
+            // The messaging service gives each install its token at the first start, registered or not.
+            current.Token = Xamarin.Essentials.SecureStorage.GetAsync(TokenKey).Result ?? NewToken();
             if (autoRegistration)
                 current.RegisterForPushNotifications();
         }
@@ -73,11 +74,15 @@ namespace ValvaLor.Shared.Droid
         public void RegisterForPushNotifications()
         {
             if (string.IsNullOrEmpty(Token))
-            {
-                Token = Guid.NewGuid().ToString("N");
-                Xamarin.Essentials.SecureStorage.SetAsync(TokenKey, Token).Wait();
-            }
+                Token = NewToken();
             OnTokenRefresh?.Invoke(this, new PushNotificationTokenEventArgs(Token));
+        }
+
+        static string NewToken()
+        {
+            var token = Guid.NewGuid().ToString("N");
+            Xamarin.Essentials.SecureStorage.SetAsync(TokenKey, token).Wait();
+            return token;
         }
 
         /// <summary>
