@@ -328,10 +328,9 @@ namespace ValvaLor.Core.ViewModels.Modals
             Model = parameter;
             Amount = parameter.PreviouslySelectedAmount;
             // The flow type comes from the caller's view model type, so the deposit and bill-pay
-            // checks in submit depend on callers passing this exactly. Compared by name while
-            // DepositCheckTransferInWorkflowViewModel and MoveMoneyBillPayWorkflowViewModel are pending.
-            IsRdcDeposit = parameter.CallingViewModel?.FullName == "ValvaLor.Core.ViewModels.DepositCheck.DepositCheckTransferInWorkflowViewModel";
-            IsBillPayment = parameter.CallingViewModel?.FullName == "ValvaLor.Core.ViewModels.MoveMoney.MoveMoneyBillPayWorkflowViewModel";
+            // checks in submit depend on callers passing this exactly.
+            IsRdcDeposit = parameter.CallingViewModel == typeof(DepositCheckTransferInWorkflowViewModel);
+            IsBillPayment = parameter.CallingViewModel == typeof(MoveMoneyBillPayWorkflowViewModel);
 
             if (IsRdcDeposit)
             {
