@@ -48,7 +48,7 @@ namespace ValvaLor.Core.ViewModels.Perks
         private string _selectedQualifier;
         private IList<string> _qualifiers;
 
-        public PerkRegistrationViewModel(IUserDialogs userDialogs, IPlatformService platformService, IPerkService perkService, IScreenshotService screenshotService, Config config) : base(null, false)
+        public PerkRegistrationViewModel(IDialogs userDialogs, IPlatformService platformService, IPerkService perkService, IScreenshotService screenshotService, Config config) : base(null, false)
         {
             _perkService = perkService;
             _userDialogs = userDialogs;
