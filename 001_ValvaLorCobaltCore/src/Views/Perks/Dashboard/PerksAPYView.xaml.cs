@@ -166,6 +166,7 @@ namespace ValvaLor.Cobalt.Core.Views.Perks.Dashboard
                 set.Bind(CallToActionPrimaryButton)
                    .For(x => x.IsEnabled)
                    .To(e => e.DisableRegisterButton)
+                   .WithConversion(new ValvaLor.Core.Converters.InverseBoolConverter())
                    .OneWay();
 
                 set.Bind(CallToActionSecondaryButton)
