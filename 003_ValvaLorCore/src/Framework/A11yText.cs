@@ -60,6 +60,9 @@ namespace ValvaLor.Core.Framework
             // Both values must be set to skip discovery. If only one is given, the other is still
             // derived and Source is overwritten.
             if (Source is not null && TextSourceFile is not null) return;
+            // Views built in code call ProvideValue with no service provider: nothing to discover,
+            // so "Source." values bind to the element's own binding context.
+            if (valueProvider is null) return;
 
             // Reads the provider's ParentObjects through reflection and uses the last entry as the
             // object that decides the default binding source and text file.
@@ -98,7 +101,7 @@ namespace ValvaLor.Core.Framework
 
         private void IsHintProperty(BindableProperty property, out bool isHint)
         {
-            string propertyName = property.PropertyName;
+            string propertyName = property?.PropertyName ?? string.Empty;
             // Any explicit HintPrefix forces hint mode. Otherwise a target property whose name
             // contains "Hint" switches it on.
             isHint = HintPrefix is not HintPrefixProperty.Null || propertyName.Contains("Hint");
