@@ -57,11 +57,12 @@ namespace ValvaLor.Core.Views.Dashboard
 
             var accountsLayout = new StackLayout();
             accountsLayout.SetBinding(BindableLayout.ItemsSourceProperty, nameof(DashboardViewModel.Accounts));
+            BindableLayout.SetItemTemplate(accountsLayout, new DataTemplate(CreateAccountRow));
 
             var accountInvitesLayout = new StackLayout();
             accountInvitesLayout.SetBinding(BindableLayout.ItemsSourceProperty, nameof(DashboardViewModel.AccountInvites));
 
-            var additionalAccounts = new Frame();
+            var additionalAccounts = new Frame { Content = CreateTextLabel("AdditionalAccountsLabel") };
             additionalAccounts.GestureRecognizers.Add(CreateTapGesture(nameof(DashboardViewModel.AdditionalAccountsCommand)));
 
             var loadingPlaceholders = new StackLayout();
@@ -131,6 +132,8 @@ namespace ValvaLor.Core.Views.Dashboard
         {
             var tile = new Grid();
             tile.GestureRecognizers.Add(CreateTapGesture(commandPath));
+            // The tile's text is the command's name with "Label" for "Command".
+            tile.Children.Add(CreateTextLabel(commandPath.Replace("Command", "Label")));
 
             if (requiresActiveAccount)
             {
@@ -146,6 +149,42 @@ namespace ValvaLor.Core.Views.Dashboard
             }
 
             return tile;
+        }
+
+        /// <summary>
+        /// A label showing the view model's text for key, read through its text indexer.
+        /// </summary>
+        private static Label CreateTextLabel(string key)
+        {
+            var label = new Label();
+            label.SetBinding(Label.TextProperty, $"[{key}]");
+            return label;
+        }
+
+        /// <summary>
+        /// One row of the accounts list (a DisplayAccount): name and balance open the account's
+        /// details, and its more link the quick actions overlay, through the page's commands.
+        /// </summary>
+        private object CreateAccountRow()
+        {
+            var name = new Label();
+            name.SetBinding(Label.TextProperty, nameof(DisplayAccount.Name));
+            var balance = new Label();
+            balance.SetBinding(Label.TextProperty, new Binding(nameof(DisplayAccount.CurrentBalance), converter: new Converters.ToMoneyValueConverter()));
+            var row = new StackLayout { Children = { name, balance } };
+            var details = new TapGestureRecognizer();
+            details.SetBinding(TapGestureRecognizer.CommandProperty, new Binding($"{nameof(BindingContext)}.{nameof(DashboardViewModel.ShowAccountDetailsCommand)}", source: this));
+            details.SetBinding(TapGestureRecognizer.CommandParameterProperty, nameof(DisplayAccount.Id));
+            row.GestureRecognizers.Add(details);
+
+            var more = new Label();
+            more.SetBinding(Label.TextProperty, new Binding("[AccountMoreLabel]", source: ViewModel));
+            var moreTap = new TapGestureRecognizer();
+            moreTap.SetBinding(TapGestureRecognizer.CommandProperty, new Binding($"{nameof(BindingContext)}.{nameof(DashboardViewModel.AccountMoreCommand)}", source: this));
+            moreTap.SetBinding(TapGestureRecognizer.CommandParameterProperty, nameof(DisplayAccount.Id));
+            more.GestureRecognizers.Add(moreTap);
+
+            return new Frame { Content = new StackLayout { Children = { row, more } } };
         }
 
         /// <summary>
