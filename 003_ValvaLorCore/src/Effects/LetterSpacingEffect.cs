@@ -12,5 +12,10 @@ namespace ValvaLor.Core.Effects
         {
             
         }
+
+        /// <summary>
+        /// The spacing the page asks for on the effect itself.
+        /// </summary>
+        public double LetterSpacing { get; set; }
     }
 }

@@ -11,6 +11,7 @@ using Xamarin.Forms.Xaml;
 
 namespace ValvaLor.Core.Views.Transactions
 {
+    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class AccountDetailsPage : MvxContentPage<AccountDetailsViewModel>, IPageTransition
     {
         public AccountDetailsPage()
