@@ -41,6 +41,20 @@ namespace ValvaLor.Core.ViewModels.Transactions
         readonly IPlatformService _platformService;
         readonly IDialogs _userDialogs;
 
+        /// <summary>
+        /// Every service the account page reads comes through the container.
+        /// </summary>
+        public AccountDetailsViewModel(IAccountModel accountModel, IPerksModel perksModel, Config config, IFileStorage fileStorage,
+            IPlatformService platformService, IDialogs userDialogs) : base(null)
+        {
+            _accountModel = accountModel;
+            _perksModel = perksModel;
+            _config = config;
+            _fileStorage = fileStorage;
+            _platformService = platformService;
+            _userDialogs = userDialogs;
+        }
+
         bool IDetailsMixin.ShouldInfiniteScroll { get; set; }
         public string InterestCounterpart => GetText("InterestLabel");
         /// <summary>
