@@ -741,6 +741,7 @@ namespace ValvaLor.Core.ModelLayer
             .OrderByDescending(c => c.IssueDate)
             .Where(c => !c.IsVirtual &&
                         (
+                            c.CardStatusId == (int)CardStatus.Deactivated ||
                             c.CardStatusId == (int)CardStatus.Issued ||
                             c.CardStatusId == (int)CardStatus.IssuedReady ||
                             c.CardStatusId == (int)CardStatus.Active ||
