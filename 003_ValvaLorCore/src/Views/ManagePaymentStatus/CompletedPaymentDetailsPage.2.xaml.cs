@@ -32,7 +32,7 @@ namespace ValvaLor.Core.Views.ManagePaymentStatus
             var resources = new ResourceDictionary();
             resources.SetAndLoadSource(
                 new Uri("ManagePaymentStatusStyles.xaml;assembly=ValvaLor.Core", UriKind.RelativeOrAbsolute),
-                "Views/Money/ManagePaymentStatus/ManagePaymentStatusStyles.xaml",
+                "src/Views/Money/ManagePaymentStatus/ManagePaymentStatusStyles.xaml",
                 typeof(CompletedPaymentDetailsPage).Assembly,
                 null);
             Resources = resources;

@@ -36,7 +36,7 @@ namespace ValvaLor.Core.Views.Money.ManagePaymentStatus
             Resources = resources;
             resources.SetAndLoadSource(
                 new Uri("ManagePaymentStatusStyles.xaml;assembly=ValvaLor.Core", UriKind.RelativeOrAbsolute),
-                "Views/Money/ManagePaymentStatus/ManagePaymentStatusStyles.xaml",
+                "src/Views/Money/ManagePaymentStatus/ManagePaymentStatusStyles.xaml",
                 typeof(CompletedTab).GetTypeInfo().Assembly,
                 new XmlLineInfo(22, 29));
             SetValue(MvxLangProperty, "CompletedTabViewModel|CompletedTabTitle");

@@ -20,6 +20,8 @@ namespace ValvaLor.Core.Views.Money.ManagePaymentStatus
 		/// </summary>
 		private void InitializeComponent()
 		{
+			SetValue(MvxLangProperty, "ScheduledTabViewModel|ScheduledTabTitle");
+
 			var emptyLabel = new Label
 			{
 				HorizontalTextAlignment = TextAlignment.Center,
