@@ -12,6 +12,8 @@ namespace ValvaLor.Core.Views.Dashboard
             // The ScrollView wraps the whole layout because the stacked sections can grow past the
             // screen height as accounts and invites are added.
             Content = new ScrollView { Content = BuildDashboardLayout() };
+            // The home tab's name, read through the view model's text indexer.
+            SetBinding(TitleProperty, new Binding("[DashboardTabTitle]"));
         }
 
         /// <summary>
