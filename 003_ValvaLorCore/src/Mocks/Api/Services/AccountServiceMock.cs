@@ -304,7 +304,8 @@ namespace ValvaLor.Core.Mocks.Api.Services
 
             ResponseBase response = new ResponseBase
             {
-                StatusCode = HttpStatusCode.OK
+                StatusCode = HttpStatusCode.OK,
+                Code = (int)ValvaLor.Core.Helpers.ApiMessageCodes.TransfersAndPaymentsMessageCode.TransferCanceled
             };
 
             return Task.FromResult(response);
