@@ -794,6 +794,7 @@ namespace ValvaLor.Core.Mocks.Api.Services
                 }
             });
             response.AddRange(payees);
+            response.StatusCode = HttpStatusCode.OK;
 
             return Task.FromResult(response);
         }
