@@ -418,6 +418,7 @@ namespace ValvaLor.Core.Mocks.Api.Services
         /// </summary>
         public Task<UpdateAddressResponse> UpdateAddresses(UpdateAddressesRequest request, CancellationToken cancellationToken = default(CancellationToken))
         {
+            _updateAddressResponse.StatusCode = HttpStatusCode.OK;
             _updateAddressResponse.Code = (int) ResponseCode.PersonAddressUpdatedSuccessfully;
             _updateAddressResponse.Params = new Dictionary<string, object>();
             _updateAddressResponse.Params["mailing Address Change"] = "Successful";
@@ -432,6 +433,7 @@ namespace ValvaLor.Core.Mocks.Api.Services
         /// </summary>
         public Task<ResponseBase> UpdateEmailPhone(UpdateEmailPhoneRequest request, CancellationToken cancellationToken = default(CancellationToken))
         {
+            _updateEmailPhoneResponse.StatusCode = HttpStatusCode.OK;
             _updateEmailPhoneResponse.Code = (int) ResponseCode.PersonEmailPhoneUpdatedSuccess;
             _updateEmailPhoneResponse.Params = new Dictionary<string, object>();
             _updateEmailPhoneResponse.Params["primary Phone Number Change"] = "Successful";
