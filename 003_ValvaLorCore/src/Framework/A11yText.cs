@@ -66,6 +66,8 @@ namespace ValvaLor.Core.Framework
             // Reads the provider's ParentObjects through reflection and uses the last entry as the
             // object that decides the default binding source and text file.
             PropertyInfo dContextList = valueProvider.GetType().GetTypeInfo().DeclaredProperties.FirstOrDefault(dp => dp.Name.Contains("ParentObjects"));
+            // A provider built in code that lists no parents is treated as no provider.
+            if (dContextList is null) return;
             dynamic parentObject = (dContextList.GetValue(valueProvider) as IEnumerable<object>).ToList().Last();
             // When the parent's base type is generic, its first type argument is tested against
             // BaseViewModel instead of the parent's own type.
