@@ -58,10 +58,8 @@ namespace ValvaLor.Core.Framework
         private void DetermineSource(IProvideValueTarget valueProvider)
         {
             // Both values must be set to skip discovery. If only one is given, the other is still
-            // derived and Source is overwritten.
-            if (Source is not null && TextSourceFile is not null) return;
-            // Built in code (no provider): "Source." values bind the binding context, texts come from Shared.
-            if (valueProvider is null) return;
+            // derived and Source is overwritten. Pages built in code pass no provider: nothing to discover.
+            if (valueProvider is null || Source is not null && TextSourceFile is not null) return;
 
             // Reads the provider's ParentObjects through reflection and uses the last entry as the
             // object that decides the default binding source and text file.
