@@ -29,7 +29,8 @@ namespace ValvaLor.Core.Views.Dashboard
             // both open the same flow.
             perksHeader.GestureRecognizers.Add(CreateTapGesture(nameof(DashboardViewModel.PerksActionsCommand)));
 
-            var cuiAction = new Frame();
+            // The action's text is the notification's first option, the one CUIActionsCommand runs.
+            var cuiAction = new Frame { Content = CreateBoundLabel("CUINotification.Options[0].Text") };
             cuiAction.GestureRecognizers.Add(CreateTapGesture(nameof(DashboardViewModel.CUIActionsCommand)));
 
             var welcomeLabel = new Label();
@@ -96,6 +97,14 @@ namespace ValvaLor.Core.Views.Dashboard
             var promotions = new Xamarin.Forms.CarouselView();
             promotions.SetBinding(VisualElement.IsVisibleProperty, nameof(DashboardViewModel.HasPromotions));
             promotions.SetBinding(ItemsView.ItemsSourceProperty, nameof(DashboardViewModel.Promotions));
+            // One promotion tile (a PromotionModel): title, description and the button that runs its PromoCommand.
+            promotions.ItemTemplate = new DataTemplate(() =>
+            {
+                var promoButton = new Button();
+                promoButton.SetBinding(Button.TextProperty, nameof(Models.Dashboard.PromotionModel.ButtonText));
+                promoButton.SetBinding(Button.CommandProperty, nameof(Models.Dashboard.PromotionModel.PromoCommand));
+                return new StackLayout { Children = { CreateBoundLabel(nameof(Models.Dashboard.PromotionModel.Title)), CreateBoundLabel(nameof(Models.Dashboard.PromotionModel.Description)), promoButton } };
+            });
 
             var apyDetailsLabel = new Label();
             apyDetailsLabel.SetBinding(Label.TextProperty, nameof(DashboardViewModel.APYDetailsLabel));
@@ -160,6 +169,13 @@ namespace ValvaLor.Core.Views.Dashboard
         {
             var label = new Label();
             label.SetBinding(Label.TextProperty, $"[{key}]");
+            return label;
+        }
+
+        private static Label CreateBoundLabel(string path)
+        {
+            var label = new Label();
+            label.SetBinding(Label.TextProperty, path);
             return label;
         }
 

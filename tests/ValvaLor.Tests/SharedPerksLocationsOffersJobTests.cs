@@ -1,0 +1,34 @@
+using System;
+using System.IO;
+using Xunit;
+
+namespace ValvaLor.Tests
+{
+    // Jobs 18 to 20 and 27, each run from the start in the launcher, logged in through the mock API clients.
+    public class SharedPerksLocationsOffersJobTests
+    {
+        const string LogIn = "Skip\nLog in\ntype 1 = joesmith1\ntype 2 = Password1\ntap 4\ntap 7\nwait 2000\ntype 3 = 123456\nVerify\nwait 2000\ntype 2 = blue\nContinue\nwait 3000\nNot now\nwait 2000\n";
+
+        static string Run(string script)
+        {
+            Environment.SetEnvironmentVariable("VALVALOR_DATA_DIR", Path.Combine(Path.GetTempPath(), "valvalor-jobs4-" + Guid.NewGuid().ToString("N")));
+            var screen = new StringWriter();
+            Assert.Equal(0, AndroidHost.Program.Run(typeof(ValvaLor.Cobalt.Droid.MainActivity).Assembly, new StringReader(LogIn + script + "\nquit"), screen));
+            return screen.ToString();
+        }
+
+        // Job 27: the dashboard shows the CUI notification's card and its promotion tiles; the card's action opens
+        // the notification's options and a tile's button runs its panel's flow (cash deposit: the locations).
+        [Fact]
+        public void DashboardShowsOfferTilesAndNotificationCard()
+        {
+            var screen = Run("Do a direct deposit\nwait 1000");
+            Assert.Contains("Get more out of your tax refund", screen);
+            Assert.Contains("══ CUIActionsPage ══", screen);
+            Assert.Contains("(Add Money to your account)", screen);
+
+            screen = Run("swipe on ›\nFind a location\nwait 1000");
+            Assert.Contains("══ LocationExplanationPage ══", screen);
+        }
+    }
+}
