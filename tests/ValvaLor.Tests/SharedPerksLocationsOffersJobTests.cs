@@ -17,6 +17,16 @@ namespace ValvaLor.Tests
             return screen.ToString();
         }
 
+        // Job 18: an invite received on the dashboard opens accept or decline; an eligible user (with a primary
+        // checking account) accepts, agrees to the disclosures and gets the next steps.
+        [Fact]
+        public void ReceivedInviteIsAcceptedFromTheDashboard()
+        {
+            var screen = Run("Accept invite\nwait 1500\nPrimary accept\ntap 2\ntap 3\nConfirm\nwait 1500");
+            Assert.Contains("══ SharedAccountsAcceptOrDeclineInvitePage ══\nEligible heading", screen);
+            Assert.Contains("══ SharedAccountsNextStepsPendingFinalApprovalPage ══", screen);
+        }
+
         // Job 27: the dashboard shows the CUI notification's card and its promotion tiles; the card's action opens
         // the notification's options and a tile's button runs its panel's flow (cash deposit: the locations).
         [Fact]

@@ -62,11 +62,11 @@ namespace ValvaLor.Core.Controls
             {
                 return _acceptInviteCommand ??= new MvxAsyncCommand<AccountInvite>(async (account) =>
                 {
-                    // Pending invites go to final approval and Open invites to accept/decline; any
+                    // Invites pending final approval go to final approval and pending ones to accept/decline; any
                     // other status is ignored, so tapping does nothing.
-                    if (account.InvitationStatus == SharedAccountInvitationStatus.Pending)
+                    if (account.InvitationStatus == SharedAccountInvitationStatus.PendingFinalApproval)
                         await _navigationService.Navigate<SharedAccountsInviteFinalApprovalViewModel, AccountInvite>(account);
-                    else if (account.InvitationStatus == SharedAccountInvitationStatus.Open)
+                    else if (account.InvitationStatus == SharedAccountInvitationStatus.Pending)
                         await _navigationService.Navigate<SharedAccountsAcceptOrDeclineInviteViewModel, AccountInvite>(account);
                 });
             }

@@ -10,6 +10,6 @@ namespace ValvaLor.Api.Enums
         Received,
         All,
         // Other names the core uses for the members above, and the members it adds
-        New,
+        New = Received,
     }
 }

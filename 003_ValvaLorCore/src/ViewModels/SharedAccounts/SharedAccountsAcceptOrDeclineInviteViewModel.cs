@@ -61,6 +61,7 @@ namespace ValvaLor.Core.ViewModels.SharedAccounts
                     // The lookup shows no error; a null result means the user is ineligible, and
                     // the ineligible text and decline path are used.
                     HasDDA = ((await _accountModel.GetPrimaryCheckingAccount()) != null);
+                    RaisePropertyChanged(string.Empty);
                 }
                 else
                 {
@@ -97,8 +98,8 @@ namespace ValvaLor.Core.ViewModels.SharedAccounts
         }
 
         /// <summary>
-        /// Heading, Description and PrimaryButtonLabel are computed from HasDDA and PreferredName
-        /// but get no change notice when those are set.
+        /// Heading, Description and PrimaryButtonLabel are computed from HasDDA and PreferredName;
+        /// ViewAppearing raises their change once both are set.
         /// </summary>
         private string HeadingFormat
             => HasDDA ? GetText("EligibleHeading") : GetText("IneligibleHeading");

@@ -62,8 +62,9 @@ namespace ValvaLor.Core.Views.Dashboard
             accountsLayout.SetBinding(BindableLayout.ItemsSourceProperty, nameof(DashboardViewModel.Accounts));
             BindableLayout.SetItemTemplate(accountsLayout, new DataTemplate(CreateAccountRow));
 
-            var accountInvitesLayout = new StackLayout();
-            accountInvitesLayout.SetBinding(BindableLayout.ItemsSourceProperty, nameof(DashboardViewModel.AccountInvites));
+            // The invites with no account of their own, as cards that open accept/decline, final approval or the invite.
+            var accountInvitesLayout = new Controls.SharedAccountInviteControl();
+            accountInvitesLayout.SetBinding(Controls.SharedAccountInviteControl.SharedAccountInvitesProperty, nameof(DashboardViewModel.AccountInvites));
 
             var additionalAccounts = new Frame { Content = CreateTextLabel("AdditionalAccountsLabel") };
             additionalAccounts.GestureRecognizers.Add(CreateTapGesture(nameof(DashboardViewModel.AdditionalAccountsCommand)));
