@@ -27,6 +27,17 @@ namespace ValvaLor.Tests
             Assert.Contains("══ SharedAccountsNextStepsPendingFinalApprovalPage ══", screen);
         }
 
+        // Job 20: Find an ATM explains the location permission; once allowed, the search page lists the ATMs found
+        // for the address searched.
+        [Fact]
+        public void AtmSearchListsLocationsForAnAddress()
+        {
+            var screen = Run("Find an ATM\nEnable location services\nAllow\nwait 2000\ntype 4 = Philadelphia\ntap 4\nwait 2000");
+            Assert.Contains("══ LocationExplanationPage ══", screen);
+            Assert.Contains("══ RepowerSearchPage ══", screen);
+            Assert.Contains("House of Pizza", screen);
+        }
+
         // Job 27: the dashboard shows the CUI notification's card and its promotion tiles; the card's action opens
         // the notification's options and a tile's button runs its panel's flow (cash deposit: the locations).
         [Fact]
