@@ -1,0 +1,60 @@
+using System;
+using System.IO;
+using Xunit;
+
+namespace ValvaLor.Tests
+{
+    // Jobs 15 to 17 and 25, walked in the launcher from the start through the mock API clients.
+    public class DepositSwitchSavingsWalletJobsTests
+    {
+        // The mock user's login up to the dashboard (the biometrics and trust device offers passed where shown).
+        const string Login = "Skip\nLog in\ntype 1 joesmith1\ntype 2 Password1\ntap 4\ntap Login\ntype 3 123456\nVerify\n"
+            + "type 2 blue\nContinue\nDismiss\nContinue\nNot now\n";
+
+        static string Run(string script)
+        {
+            Environment.SetEnvironmentVariable("VALVALOR_DATA_DIR", Path.Combine(Path.GetTempPath(), "valvalor-jobs3-" + Guid.NewGuid().ToString("N")));
+            var screen = new StringWriter();
+            Assert.Equal(0, AndroidHost.Program.Run(typeof(ValvaLor.Cobalt.Droid.MainActivity).Assembly, new StringReader(Login + script + "quit"), screen));
+            return screen.ToString();
+        }
+
+        static string After(string screen, string step) => screen.Substring(screen.LastIndexOf("> " + step, StringComparison.Ordinal));
+
+        // Job 16: a found employer, its required field, two accounts split by amount, review and submit.
+        [Fact]
+        public void SwitchDirectDepositSplitByAmount()
+        {
+            var screen = Run("Direct deposit\nStart new\ntype 2 ugs\ntap Ubiquity\ntype 2 12345\nContinue\n"
+                + "tap TalvoZo MONEY\ntap Savings - #0007\ntap 8\ntap 3\ntype 5 100\ntype 9 50\ntap 14\ntap checkbox\nSubmit\n");
+
+            Assert.Contains("══ KickoffDepositPage ══", screen);
+            Assert.Contains("$150.00", After(screen, "type 9 50"));
+            Assert.Contains("══ SubmittedDepositPage ══", After(screen, "Submit"));
+        }
+
+        // Job 16: an employer added by hand is refused while a required field is empty; split by percent.
+        [Fact]
+        public void SwitchDirectDepositNewEmployerSplitByPercent()
+        {
+            var screen = Run("Direct deposit\nStart new\ntype 2 zzz\ntap add new depositor\ntype 3 5555550101\ntype 5 1 Main St\n"
+                + "type 7 Richmond\ntype 8 Indiana\ntype 9 47374\nContinue\ntap TalvoZo MONEY\ntap Savings - #0007\ntap 8\ntap 2\ntap 6\ntap checkbox\nSubmit\n");
+
+            Assert.Contains("(Continue, disabled)", After(screen, "type 8 Indiana"));
+            Assert.Contains("══ SelectAccountsPage ══", After(screen, "type 9 47374"));
+            Assert.Contains("══ SplitByPercentagePage ══", screen);
+            Assert.Contains("══ SubmittedDepositPage ══", After(screen, "Submit"));
+        }
+
+        // Job 17: the APY disclosure, then the savings account opened with the agreement to congratulations.
+        [Fact]
+        public void OpenSavings()
+        {
+            var screen = Run("Add an account\ntap 2\nAPY details\nback\ntap Open account\ntap 2\ntap 3\ntap 4\n");
+
+            Assert.Contains("══ SavingsAPYDisclosurePage ══", screen);
+            Assert.Contains("(Open account, disabled)", After(screen, "tap Open account"));
+            Assert.Contains("══ SavingsCongratulationsPage ══", screen);
+        }
+    }
+}
