@@ -91,7 +91,7 @@ namespace AndroidHost
                     var popup = PopupManager.Pending.LastOrDefault();
                     screen.Covered = popup != null;
                     if (launcher.Top is FormsAppCompatActivity) screen.Page();
-                    else screen.Dialog($"activity {launcher.Top?.GetType().Name}", null, new (string, Action)[0]);
+                    else InApp(screen, launcher.Top);
                     if (popup != null) { Popup(screen, popup); }
                     if (PopupManager.IsBusy) screen.Dialog("Please wait…", null, new (string, Action)[0]);
                 }
@@ -157,6 +157,26 @@ namespace AndroidHost
                 request.Kind == ActivityRequestKind.StartForResult ? ($"answer: {outsideData} {string.Join(" ", outsideExtras.Select(kv => kv.Key + "=" + kv.Value))}  (type a Uri, or name=value for an extra)",
                     (Action<string>)(t => { var i = t.IndexOf('='); if (i > 0 && !t.Contains("://")) outsideExtras[t.Substring(0, i).Trim()] = t.Substring(i + 1).Trim(); else outsideData = t; })) : null);
         }
+
+        // A screen of the app that is no Forms page (a library's own activity, such as a camera capture): the user
+        // finishes it, Done with the extras typed (image:blank puts a blank picture), or Cancel.
+        static void InApp(Screen s, Activity activity)
+        {
+            void End(Result result)
+            {
+                var data = new Intent();
+                foreach (var kv in outsideExtras) if (kv.Value == "image:blank") data.PutExtra(kv.Key, BlankImage); else data.PutExtra(kv.Key, kv.Value);
+                outsideExtras.Clear();
+                activity.SetResult(result, result == Result.Ok ? data : null);
+                activity.Finish();
+            }
+            s.Dialog($"activity {activity?.GetType().Name}", "type name=value for an extra of its result (image:blank: a blank picture), then Done",
+                new (string, Action)[] { ("Done", () => End(Result.Ok)), ("Cancel", () => End(Result.Canceled)) },
+                ($"answer: {string.Join(" ", outsideExtras.Select(kv => kv.Key + "=" + kv.Value))}", (Action<string>)(t => { var i = t.IndexOf('='); if (i > 0) outsideExtras[t.Substring(0, i).Trim()] = t.Substring(i + 1).Trim(); })));
+        }
+
+        // A 1x1 white PNG.
+        static readonly byte[] BlankImage = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mP8/5+hHgAHggJ/PchI7wAAAABJRU5ErkJggg==");
 
         static Item Find(string target)
         {
