@@ -8,7 +8,7 @@ namespace ValvaLor.Tests
     public class DepositSwitchSavingsWalletJobsTests
     {
         // The mock user's login up to the dashboard (the biometrics and trust device offers passed where shown).
-        const string Login = "Skip\nLog in\ntype 1 joesmith1\ntype 2 Password1\ntap 4\ntap Login\ntype 3 123456\nVerify\n"
+        const string Login = "wait 1500\nSkip\nLog in\ntype 1 joesmith1\ntype 2 Password1\ntap 4\ntap Login\ntype 3 123456\nVerify\n"
             + "type 2 blue\nContinue\nDismiss\nContinue\nNot now\n";
 
         static string Run(string script)
@@ -55,6 +55,20 @@ namespace ValvaLor.Tests
             Assert.Contains("══ SavingsAPYDisclosurePage ══", screen);
             Assert.Contains("(Open account, disabled)", After(screen, "tap Open account"));
             Assert.Contains("══ SavingsCongratulationsPage ══", screen);
+        }
+
+        // Job 15 (as far as it runs): the camera permission, front and back captured through the capture activity
+        // (a blank picture returned), the endorsement reminder, then the amount, which opens only once both sides are in.
+        [Fact]
+        public void DepositCheckCapturesFrontAndBack()
+        {
+            const string capture = "type 1 com.brivomex.misnap.PICTURE=image:blank\nDone\n";
+            var screen = Run("tap Add money\ntap Mobile check\ntap Allow camera access\ntap Allow\ntap 2\n" + capture + "tap 3\nGot it\n" + capture + "tap 4\n");
+
+            Assert.Contains("══ CameraPermissionPage ══", screen);
+            Assert.Contains("activity LormenixCaptureActivity", screen);
+            Assert.Contains("══ EndorseBackOfCheckPage ══", screen);
+            Assert.Contains("══ AmountSelectionPage ══", After(screen, "tap 4"));
         }
     }
 }

@@ -67,8 +67,15 @@ namespace ValvaLor.Core.Views.Modals
 
             placeHolderComma = new Grid();
 
+            // The amount itself: AmountView holds the digit buffer the keystrokes go to and writes Amount back.
+            var amountView = new AmountView();
+            amountView.SetBinding(AmountView.NextCharacterProperty, nameof(AmountSelectionViewModel.NextCharacter));
+            amountView.SetBinding(AmountView.AmountProperty, nameof(AmountSelectionViewModel.Amount));
+            amountView.SetBinding(AmountView.InitialAmountProperty, nameof(AmountSelectionViewModel.InitialAmount));
+
             var amountLayout = new Grid();
             amountLayout.Children.Add(amountCanvas);
+            amountLayout.Children.Add(amountView);
             amountLayout.Children.Add(placeHolderComma);
 
             var minimumLoanPaymentLabel = new Label();
