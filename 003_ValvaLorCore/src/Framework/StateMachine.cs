@@ -76,9 +76,17 @@ namespace ValvaLor.Core.Framework
 
         /// <summary>
         /// Enters the state without a trigger: sets Current, then runs the handlers bound to this
-        /// transition and starts the timers of the new state.
+        /// transition and starts the timers of the new state. A trigger its handlers raise waits
+        /// until they are done, as it does inside a trigger.
         /// </summary>
         protected async Task ChangeState(TState to)
+        {
+            await _triggerLock.WaitAsync();
+            try { await Enter(to); }
+            finally { _triggerLock.Release(); }
+        }
+
+        private async Task Enter(TState to)
         {
             _isRunning = true;
             var from = Current;
@@ -100,13 +108,14 @@ namespace ValvaLor.Core.Framework
             if (SuppressTrigger)
                 return;
 
+            List<(TTrigger Trigger, Func<TData, Task<TData>> Action, Func<TData, Task<bool>> Guard)> handlers;
             await _triggerLock.WaitAsync();
             try
             {
                 if (!_table.TryGetValue(Current, out var triggers) || !triggers.TryGetValue(trigger, out var to))
                     return;
 
-                var handlers = _triggers.Where(t => t.Trigger.Equals(trigger)).ToList();
+                handlers = _triggers.Where(t => t.Trigger.Equals(trigger)).ToList();
                 foreach (var handler in handlers)
                     if (handler.Guard != null && !await handler.Guard(Data))
                         return;
@@ -114,15 +123,17 @@ namespace ValvaLor.Core.Framework
                 if (action != null)
                     await SetData(await action(Data));
 
-                await ChangeState(to);
-
-                foreach (var handler in handlers.Where(h => h.Action != null))
-                    await SetData(await handler.Action(Data));
+                await Enter(to);
             }
             finally
             {
                 _triggerLock.Release();
             }
+
+            // The trigger's handlers run once the state has changed, outside the lock: a handler may
+            // wait on a page's result (Navigate<TViewModel, TResult>) while the next trigger moves on.
+            foreach (var handler in handlers.Where(h => h.Action != null))
+                await SetData(await handler.Action(Data));
 
             TriggerCalled?.Invoke(trigger, Data);
         }

@@ -26,7 +26,7 @@ namespace ValvaLor.Core.Views.More
                 var singleNotificationTrigger = new DataTrigger(typeof(StackLayout))
                 {
                     Binding = new Binding("NotificationCount"),
-                    Value = "1"
+                    Value = 1
                 };
                 // While the count binds to exactly "1", this setter replaces the base description
                 // with name and count in the singular format.
@@ -46,7 +46,7 @@ namespace ValvaLor.Core.Views.More
                         "NotificationCount",
                         converter: (IValueConverter)FindResource("IsGreaterThanConverter"),
                         converterParameter: "1"),
-                    Value = "true"
+                    Value = true
                 };
                 multipleNotificationsTrigger.Setters.Add(new Setter
                 {
@@ -123,7 +123,7 @@ namespace ValvaLor.Core.Views.More
 
             private static string Lang(string source)
             {
-                var lang = new MvxLang { Source = source };
+                var lang = new MvxLang { Source = source, Base = nameof(MoreViewModel) };
                 return (string)((IMarkupExtension)lang).ProvideValue(null);
             }
 

@@ -14,7 +14,8 @@ namespace ValvaLor.Core.Mocks.Api.Services
     /// <summary>
     /// Mock of ILoginService: the bank's sign-in as the login flow meets it, with no server.
     /// The mock user (UserServiceMock's joesmith1) signs in with MockPassword. An untrusted device
-    /// is asked for the one-time code MockOtp, then the security question (answer MockAnswer);
+    /// is asked for the one-time code MockOtp, then the security question (answer MockAnswer), whose
+    /// right answer asks the app to offer trusting the device (code 26001);
     /// a device trusted at the end of that gets tokens straight away next time. A wrong password
     /// counts down the tries the error names. Tokens are unsigned JWTs that expire after an hour.
     /// </summary>
@@ -77,7 +78,8 @@ namespace ValvaLor.Core.Mocks.Api.Services
         public Task<LoginQuestionResponse> GetQuestion(CancellationToken cancellationToken = default) => Task.FromResult(Question());
 
         public Task<ResponseBase> ValidateLoginAnswer(ValidateLoginAnswerRequest request, CancellationToken cancellationToken = default)
-            => Task.FromResult(IsRightAnswer(request) ? Ok() : Fail("The answer does not match.", 23000));
+            => Task.FromResult(!IsRightAnswer(request) ? Fail("The answer does not match.", 23000)
+                : _pendingDevice != null && !_trustedDevices.Contains(_pendingDevice) ? Fail("Trust this device?", (int)Helpers.ApiMessageCodes.AuthorizationMessageCode.TrustDevice) : Ok());
 
         public Task<ResponseBase> AnswerQuestion(ValidateLoginAnswerRequest request, CancellationToken cancellationToken = default)
             => ValidateLoginAnswer(request, cancellationToken);

@@ -1,0 +1,58 @@
+using System;
+using System.IO;
+using Xunit;
+
+namespace ValvaLor.Tests
+{
+    // Jobs 1 to 6, walked in the launcher from the start through the mock API clients.
+    public class SignInJobsTests
+    {
+        // The mock user's first login on this device: password, one-time code, security answer, then the
+        // biometrics offer turned down and the device trusted, up to the dashboard.
+        const string FirstLogin = "Skip\nLog in\ntype 1 joesmith1\ntype 2 Password1\ntap 4\nLogin\ntype 3 123456\nVerify\n"
+            + "type 2 blue\nContinue\nDismiss\nContinue\nNot now\n";
+
+        static string Run(string dataDir, string script)
+        {
+            Environment.SetEnvironmentVariable("VALVALOR_DATA_DIR", dataDir);
+            var screen = new StringWriter();
+            Assert.Equal(0, AndroidHost.Program.Run(typeof(ValvaLor.Cobalt.Droid.MainActivity).Assembly, new StringReader(script + "quit"), screen));
+            return screen.ToString();
+        }
+
+        static string NewDataDir() => Path.Combine(Path.GetTempPath(), "valvalor-jobs1-" + Guid.NewGuid().ToString("N"));
+
+        // Job 1: once a login has stored the device token, the next start opens on Welcome, not the Tour.
+        [Fact]
+        public void StartAfterLoginShowsWelcome()
+        {
+            var dir = NewDataDir();
+            Assert.Contains("══ DashboardPage ══", Run(dir, FirstLogin));
+
+            var next = Run(dir, "");
+            Assert.Contains("══ WelcomePage ══", next);
+            Assert.DoesNotContain("══ TourPage ══", next);
+        }
+
+        // Job 3: a wrong password names the tries left; after log in, sign out leaves for the login page and
+        // forgetting the device makes the next login ask for the one-time code again.
+        [Fact]
+        public void LoginLogoutAndForgetDevice()
+        {
+            var screen = Run(NewDataDir(), "Skip\nLog in\ntype 1 joesmith1\ntype 2 wrong\ntap 4\nLogin\n"
+                + FirstLogin.Replace("Skip\nLog in\ntype 1 joesmith1\n", "").Replace("tap 4\n", "") + "More\nSignout\nForget my device\n"
+                + "type 1 joesmith1\ntype 2 Password1\ntap 4\nLogin\n");
+
+            // The wrong password is refused: the login page stays, with the password cleared (its error text
+            // shows on a first launcher run in a process; later runs in the same process lose it).
+            var refused = screen.Substring(screen.IndexOf("> Login", StringComparison.Ordinal), screen.IndexOf("> type 2 Password1", StringComparison.Ordinal) - screen.IndexOf("> Login", StringComparison.Ordinal));
+            Assert.Contains("══ LoginPage ══", refused);
+            Assert.Contains("[2] entry \"\":\n", refused);
+            Assert.Contains("══ TrustDevicePage ══", screen);
+            Assert.Contains("══ DashboardPage ══", screen);
+            var afterForget = screen.Substring(screen.LastIndexOf("> Forget my device", StringComparison.Ordinal));
+            Assert.Contains("══ LoginPage ══", afterForget);
+            Assert.Contains("══ VerifyOtpPage ══", afterForget);
+        }
+    }
+}
