@@ -34,6 +34,19 @@ namespace ValvaLor.Tests
             Assert.DoesNotContain("══ TourPage ══", next);
         }
 
+        // Job 2: Next pages through the Tour's tabs and its last one leaves for Welcome, whose buttons lead to
+        // log in and to sign up.
+        [Fact]
+        public void TourLeadsToLoginAndSignup()
+        {
+            var screen = Run(NewDataDir(), string.Concat(System.Linq.Enumerable.Repeat("Next\n", 8)) + "Log in\nback\nSign up\n");
+
+            Assert.Contains("Get paid up to two days early with direct deposit.", screen);
+            var welcome = screen.Substring(screen.IndexOf("══ WelcomePage ══", StringComparison.Ordinal));
+            Assert.Contains("══ LoginPage ══", welcome);
+            Assert.Contains("══ SignupPage ══", welcome);
+        }
+
         // Job 3: a wrong password names the tries left; after log in, sign out leaves for the login page and
         // forgetting the device makes the next login ask for the one-time code again.
         [Fact]

@@ -31,7 +31,7 @@ namespace ValvaLor.Core.Views
             NavigationHeader = new NavigationHeader { Title = string.Empty };
             WebView = new AuthenticatingWebView();
 
-            var primaryFontBold = (OnPlatform<string>)Application.Current.Resources["PrimaryFontBold"];
+            var primaryFontBold = (string)Application.Current.Resources["PrimaryFontBold"];
             var magenta = (Color)Application.Current.Resources["Magenta"];
             
             BottomBackButton = new Button

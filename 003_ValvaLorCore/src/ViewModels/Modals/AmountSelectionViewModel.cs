@@ -89,7 +89,7 @@ namespace ValvaLor.Core.ViewModels.Modals
             await base.Initialize();
             // The resource holds an OnPlatform value, so it is cast through object before the
             // implicit conversion to string for the current platform.
-            AmountTypeface = await ConvertSkiaFont((string)(OnPlatform<string>)(object)Application.Current.Resources["PrimaryFontBolder"]);
+            AmountTypeface = await ConvertSkiaFont((string)Application.Current.Resources["PrimaryFontBolder"]);
         }
 
         public override void ViewAppeared()
