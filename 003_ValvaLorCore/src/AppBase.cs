@@ -169,6 +169,7 @@ namespace ValvaLor.Core
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<Core.Interfaces.Services.IAppVersionService, AppVersionService>();
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<ITransactionCompletedService, TransactionCompletedService>();
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<Settings, Settings>();
+            Mvx.IoCProvider.RegisterType(() => new ValvaLor.Api.Requests.ForgotUserPassRequest());
 
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IPayeeService, PayeeService>();
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IAccountTransactionSettings, AccountTransactionSettings>();

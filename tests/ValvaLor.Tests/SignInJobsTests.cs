@@ -67,5 +67,20 @@ namespace ValvaLor.Tests
             Assert.Contains("══ LoginPage ══", afterForget);
             Assert.Contains("══ VerifyOtpPage ══", afterForget);
         }
+
+        // Job 5: forgot password refuses fewer than four SSN digits and then confirms the reset link; the
+        // security question's "forgot answers" link checks the personal details, up to the next steps.
+        [Fact]
+        public void ForgotPasswordAndResetSecurityAnswers()
+        {
+            var forgot = Run(NewDataDir(), "Skip\nLog in\nForgot password\ntype 2 joesmith1\ntype 3 12\nSubmit\ntype 3 1234\nSubmit\n");
+            var refused = forgot.Substring(forgot.IndexOf("> Submit", StringComparison.Ordinal));
+            Assert.StartsWith("> Submit\n\n══ ForgotPasswordPage ══", refused);
+            Assert.Contains("══ Forgot password link ══", refused);
+
+            var reset = Run(NewDataDir(), "Skip\nLog in\ntype 1 joesmith1\ntype 2 Password1\ntap 4\nLogin\ntype 3 123456\nVerify\n"
+                + "Forgot your security answers\ntype 3 12345\ntype 5 1234\ntype 2 Smith\ntype 4 01/15/1980\nSave\n");
+            Assert.Contains("══ ResetSecurityNextStepsPage ══", reset);
+        }
     }
 }

@@ -159,7 +159,8 @@ namespace ValvaLor.Core.Mocks.Api.Services
         {
             StatusCode = HttpStatusCode.OK,
             QuestionId = MockQuestionId,
-            Question = "What is your favorite color?"
+            Question = "What is your favorite color?",
+            IsCardActivatedUser = true
         };
 
         private static PersonSecurityQuestionResetResponse ResetResponse()
