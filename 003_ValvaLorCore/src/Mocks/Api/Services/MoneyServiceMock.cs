@@ -14,9 +14,9 @@ namespace ValvaLor.Core.Mocks.Api.Services
 {
     public class MoneyServiceMock : BaseModelMock, IMoneyService
     {
-        private FriendRequestsResponse _friendRequestReceivedResponse;
-        private FriendRequestsResponse _friendRequestSentResponse;
-        private FriendsResponse _personFriendsResponse;
+        private FriendRequestsResponse _friendRequestReceivedResponse = new FriendRequestsResponse { new FriendRequest { FriendRequestId = 1, Nickname = "Maria Lopez", Number = "5555550142", FriendRequestStatus = FriendRequestStatus.Pending, FriendRequestType = FriendRequestType.Received } };
+        private FriendRequestsResponse _friendRequestSentResponse = new FriendRequestsResponse { new FriendRequest { FriendRequestId = 2, Nickname = "Sam Patel", Number = "5555550177", FriendRequestStatus = FriendRequestStatus.Pending, FriendRequestType = FriendRequestType.Sent } };
+        private FriendsResponse _personFriendsResponse = new FriendsResponse { new Friend { FriendId = 1, Name = "Alex Kim", Number = "5555550123" }, new Friend { FriendId = 2, Name = "Jordan Lee", Number = "5555550156" } };
 
         private FriendTransfersResponse _friendTransfersResponse { get; set; }
 
