@@ -87,9 +87,10 @@ namespace ValvaLor.Core.ViewModels.Modals
         public override async Task Initialize()
         {
             await base.Initialize();
-            // The resource holds an OnPlatform value, so it is cast through object before the
-            // implicit conversion to string for the current platform.
-            AmountTypeface = await ConvertSkiaFont((string)Application.Current.Resources["PrimaryFontBolder"]);
+            // The resource holds an OnPlatform value (or the plain font name), so it is cast
+            // through object before the implicit conversion to string for the current platform.
+            var font = Application.Current.Resources["PrimaryFontBolder"];
+            AmountTypeface = await ConvertSkiaFont(font as string ?? (string)(OnPlatform<string>)(object)font);
         }
 
         public override void ViewAppeared()
@@ -328,10 +329,9 @@ namespace ValvaLor.Core.ViewModels.Modals
             Model = parameter;
             Amount = parameter.PreviouslySelectedAmount;
             // The flow type comes from the caller's view model type, so the deposit and bill-pay
-            // checks in submit depend on callers passing this exactly. Compared by name while
-            // DepositCheckTransferInWorkflowViewModel and MoveMoneyBillPayWorkflowViewModel are pending.
-            IsRdcDeposit = parameter.CallingViewModel?.FullName == "ValvaLor.Core.ViewModels.DepositCheck.DepositCheckTransferInWorkflowViewModel";
-            IsBillPayment = parameter.CallingViewModel?.FullName == "ValvaLor.Core.ViewModels.MoveMoney.MoveMoneyBillPayWorkflowViewModel";
+            // checks in submit depend on callers passing this exactly.
+            IsRdcDeposit = parameter.CallingViewModel == typeof(DepositCheckTransferInWorkflowViewModel);
+            IsBillPayment = parameter.CallingViewModel == typeof(MoveMoneyBillPayWorkflowViewModel);
 
             if (IsRdcDeposit)
             {
