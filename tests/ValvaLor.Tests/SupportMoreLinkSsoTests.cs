@@ -14,18 +14,25 @@ namespace ValvaLor.Tests
             Environment.SetEnvironmentVariable("VALVALOR_DATA_DIR", Path.Combine(Path.GetTempPath(), "valvalor-j5-" + Guid.NewGuid().ToString("N")));
             var screen = new StringWriter();
             Assert.Equal(0, AndroidHost.Program.Run(typeof(ValvaLor.Cobalt.Droid.MainActivity).Assembly, new StringReader(script + "quit"), screen));
+            // The screen the last step left: what follows the last input line before quit.
             var text = screen.ToString();
-            return text.Substring(text.LastIndexOf("══ ", text.LastIndexOf("════", StringComparison.Ordinal) - 1, StringComparison.Ordinal));
+            text = text.Substring(0, text.LastIndexOf("> quit", StringComparison.Ordinal));
+            return text.Substring(text.LastIndexOf("\n> ", StringComparison.Ordinal)).Split('\n', 3)[2].TrimStart('\n');
         }
 
         // Job 24: a deep link opened before login is followed once the user has signed in.
         [Fact]
         public void DeepLinkBeforeLoginOpensItsScreenAfterLogin() =>
-            Assert.StartsWith("══ Move money kickoff ══", Run("open https://secure.walletbank.example/move-money\n" + Login));
+            Assert.Contains("══ Move money kickoff ══", Run("open https://secure.walletbank.example/move-money\n" + Login));
 
         // Job 24: a tapped notification's use case opens its screen after login.
         [Fact]
         public void NotificationTapOpensItsScreenAfterLogin() =>
-            Assert.StartsWith("══ CardSwipeTransactionPage ══", Run("notify usecase=spendnotification\n" + Login));
+            Assert.Contains("══ CardSwipeTransactionPage ══", Run("notify usecase=spendnotification\n" + Login));
+
+        // Job 23: More, order checks, a check printer link leaves the app for the browser through the host.
+        [Fact]
+        public void OrderChecksOpensThePrinterLinkInTheBrowser() =>
+            Assert.Contains("Browser (outside the app)", Run(Login + "Not now\nMore\nOrder checks\nCheck printer 1\nContinue\n"));
     }
 }
