@@ -34,5 +34,14 @@ namespace ValvaLor.Tests
         [Fact]
         public void OrderChecksOpensThePrinterLinkInTheBrowser() =>
             Assert.Contains("Browser (outside the app)", Run(Login + "Not now\nMore\nOrder checks\nCheck printer 1\nContinue\n"));
+
+        // Job 22: a secure message's comments; a reply is written and sent, and the composer closes.
+        [Fact]
+        public void ReplyToASecureMessageIsSent()
+        {
+            var shown = Run(Login + "Not now\nMore\nSupport\ntap 6\nReply\ntype 6 = Thanks, that helps\nReply\n");
+            Assert.Contains("══ CommentListPage ══", shown);
+            Assert.DoesNotContain("Characters remaining", shown);
+        }
     }
 }

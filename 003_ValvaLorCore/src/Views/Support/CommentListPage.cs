@@ -15,6 +15,35 @@ namespace ValvaLor.Core.Views.Support
     [MvxContentPagePresentation(NoHistory = false)]
     public partial class CommentListPage : MvxContentPage<CommentListViewModel>
     {
+        // Its XAML does not stand: the page in its plainest form from CommentListViewModel's members.
+        public CommentListPage()
+        {
+            Label Bound(string path) { var l = new Label(); l.SetBinding(Label.TextProperty, path); return l; }
+            string Text(string key) => (string)((IMarkupExtension)new MvvmCross.Forms.Bindings.MvxLang { Source = key }).ProvideValue(null);
+            // The styles the comment template (CommentListPage.3.xaml.cs) looks up in the page's own resources.
+            Resources = new ResourceDictionary { { "LocalNameStyle", new Style(typeof(Label)) }, { "LocalMessageStyle", new Style(typeof(Label)) }, { "LighterMagenta", Color.FromHex("#FCE8F3") } };
+            var comments = new ListView { HasUnevenRows = true, ItemTemplate = CreateCommentTemplate() };
+            comments.SetBinding(ListView.ItemsSourceProperty, "Comments");
+            var banner = Bound("BannerText");
+            banner.SetBinding(IsVisibleProperty, "DoesMessageContainUrl");
+            var message = new Editor { AutomationId = "MessageEditor" };
+            message.SetBinding(Editor.TextProperty, "Message");
+            message.SetBinding(IsVisibleProperty, "IsMessaging");
+            message.Unfocused += (s, e) => ViewModel?.ValidateCommand.Execute();
+            var remaining = Bound("CharactersRemaining");
+            remaining.SetBinding(IsVisibleProperty, "IsMessaging");
+            var attach = new Button { Text = Text("AttachmentButton") };
+            attach.SetBinding(Button.CommandProperty, "AttachmentCommand");
+            attach.SetBinding(IsVisibleProperty, "IsMessaging");
+            var reply = new Button { Text = Text("ReplyButton") };
+            reply.SetBinding(Button.CommandProperty, "ReplyCommand");
+            reply.SetBinding(IsEnabledProperty, "IsValid");
+            var close = new Button { Text = Text("CancelButton") };
+            close.SetBinding(Button.CommandProperty, "CloseMessageReplyCommand");
+            close.SetBinding(IsVisibleProperty, "IsMessaging");
+            Content = new StackLayout { Children = { Bound("Heading"), Bound("Status"), Bound("CaseNumber"), comments, banner, message, remaining, attach, reply, close } };
+        }
+
         void ExpandCollapseBtn_Clicked(System.Object sender, System.EventArgs e)
         {
             // Taps from any other sender type are ignored.
