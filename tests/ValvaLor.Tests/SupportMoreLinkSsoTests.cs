@@ -43,5 +43,15 @@ namespace ValvaLor.Tests
             Assert.Contains("══ CommentListPage ══", shown);
             Assert.DoesNotContain("Characters remaining", shown);
         }
+
+        // Job 22: a secure message with a file picked through the picker reaches its success page.
+        [Fact]
+        public void ComposedMessageWithAttachmentIsSent()
+        {
+            var file = Path.Combine(Path.GetTempPath(), "valvalor-j5-statement.pdf");
+            File.WriteAllText(file, "%PDF-1.4");
+            var shown = Run(Login + "Not now\nMore\nSupport\nNew message\ntap 2\ntap 7\ntap 3\ntap 1\ntype 4 = Statements\ntype 5 = Where are my statements?\nAttach\nAllow\ntype " + new Uri(file) + "\nDone\nSubmit\n");
+            Assert.Contains("══ ComposeMessageSuccessPage ══", shown);
+        }
     }
 }
