@@ -253,7 +253,8 @@ namespace AndroidHost
             var cache = rows.GetOrCreateValue(iv);
             if (item != null && cache.TryGetValue(item, out var view)) return view;
             var chosen = template is DataTemplateSelector selector ? selector.SelectTemplate(item, iv) : template;
-            view = chosen?.CreateContent() as View ?? new Label { Text = item?.ToString() };
+            var content = chosen?.CreateContent();
+            view = (content as ViewCell)?.View ?? content as View ?? new Label { Text = item?.ToString() };  // a ViewCell template gives its View, as Forms does in a CollectionView
             iv.AddLogicalChild(view);
             view.BindingContext = item;
             if (item != null) cache[item] = view;

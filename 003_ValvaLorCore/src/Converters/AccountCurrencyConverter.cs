@@ -31,9 +31,8 @@ namespace ValvaLor.Core.Converters
                 // printed as is.
                 if (dec == null && !HideDecimal)
                     dec = "00";
-                // Throws if the "PrimaryFontBolder" resource is absent or is not an
-                // OnPlatform<string>.
-                OnPlatform<string> tempFont = (OnPlatform<string>)Application.Current.Resources["PrimaryFontBolder"];
+                // The "PrimaryFontBolder" resource holds the font name as a string.
+                string tempFont = (string)Application.Current.Resources["PrimaryFontBolder"];
                 FormattedString formattedString = new FormattedString();
 
                 formattedString.Spans.Add(new Span { Text = "$", ForegroundColor = GetTextColor(isEnabled), FontFamily = tempFont, FontSize = SmallFontSize });

@@ -205,9 +205,8 @@ namespace ValvaLor.Core.Converters
 								span.FontSize /= 1.25;
 							break;
 						case CSSStyle.FontFamily:
-							// The resource must be an OnPlatform<string>. If no entry matches the
-							// running platform, FontFamily is null.
-							span.FontFamily = ((OnPlatform<string>)Application.Current.Resources[style.Value]).Platforms.FirstOrDefault(p => p.Platform[0] == Device.RuntimePlatform)?.Value as string;
+							// The resource holds the font name as a string.
+							span.FontFamily = Application.Current.Resources[style.Value] as string;
 							break;
 						case CSSStyle.Bold:
 							if (style.Value == "bold")

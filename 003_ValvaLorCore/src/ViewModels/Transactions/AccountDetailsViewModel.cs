@@ -315,7 +315,7 @@ namespace ValvaLor.Core.ViewModels.Transactions
             // the default typeface is used.
             if (_primaryFont == null)
                 _primaryFont = Application.Current != null
-                    ? await GetFontFromIFile((string)(OnPlatform<string>)Application.Current.Resources["PrimaryFontBolder"])
+                    ? await GetFontFromIFile((string)Application.Current.Resources["PrimaryFontBolder"])
                     : SKTypeface.Default;
 
             PrimaryFont = _primaryFont;

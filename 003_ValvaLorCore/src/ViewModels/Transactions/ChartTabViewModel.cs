@@ -64,9 +64,8 @@ namespace ValvaLor.Core.ViewModels.Transactions
 
         public override async Task Initialize()
         {
-            // The resource must be an OnPlatform<string>; the cast throws if the key holds any
-            // other type or is missing.
-            PrimaryFont = LoadFont((string)(OnPlatform<string>)Application.Current.Resources["PrimaryFontBolder"]);
+            // The resource holds the font name as a string.
+            PrimaryFont = LoadFont((string)Application.Current.Resources["PrimaryFontBolder"]);
             SecondaryFont = SKTypeface.FromFamilyName("HelveticaNeue");
 
             await LoadBalance();
