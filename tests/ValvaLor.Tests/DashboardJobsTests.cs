@@ -1,0 +1,56 @@
+using System;
+using System.IO;
+using Xunit;
+
+namespace ValvaLor.Tests
+{
+    // Jobs 7 to 10 and 21, each walked from the start in the launcher, logged in with the mock.
+    public class DashboardJobsTests
+    {
+        const string LogIn = "Skip\nLog in\ntype 1 = joesmith1\ntype 2 = Password1\ntap 4\ntap 7\nwait 1500\ntype 3 = 123456\nVerify\nwait 1500\ntype 2 = blue\nContinue\nwait 3000\nNot now\nwait 1500\n";
+
+        static string Run(string script)
+        {
+            Environment.SetEnvironmentVariable("VALVALOR_DATA_DIR", Path.Combine(Path.GetTempPath(), "valvalor-jobs2-" + Guid.NewGuid().ToString("N")));
+            var screen = new StringWriter();
+            AndroidHost.Program.Run(typeof(ValvaLor.Cobalt.Droid.MainActivity).Assembly, new StringReader(LogIn + script + "\nquit"), screen);
+            var text = screen.ToString();
+            return text.Substring(text.LastIndexOf("> Not now", StringComparison.Ordinal));
+        }
+
+        // Jobs 7 and 8: the dashboard's account opens its details with the balance and the transactions by day;
+        // a transaction opens its details, and "Show detail" the balance breakdown.
+        [Fact]
+        public void AccountDetailsListsTransactionsDetailsAndBreakdown()
+        {
+            var text = Run("tap 8\nwait 1000\ntap Show detail\nwait 800\ntap Got it\nwait 1000\ntap Starbucks 18998322 LANCASTER -$2.75\nwait 800");
+
+            Assert.Contains("Available balance\n3,200.00", text);
+            Assert.Contains("— DECEMBER 12, 2026", text);
+            Assert.Contains("══ TransactionDetailsPage ══\n[1] (Back)\nStarbucks 18998322 LANCASTER", text);
+            Assert.Contains("══ BalanceBreakdownPage ══", text);
+            Assert.DoesNotContain("!! ", text);
+        }
+
+        // Job 21: More opens the settings, and the settings the contact info held by the mock.
+        [Fact]
+        public void SettingsFromMoreShowContactInfo()
+        {
+            var text = Run("tap 5\nwait 800\nMy settings\nwait 1000\nMy contact info title\nwait 1000");
+
+            Assert.Contains("══ MainSettingsPage ══", text);
+            Assert.Contains("entry \"City\": Lancaster", text);
+        }
+
+        // Job 10: the card locks (confirmation, then the card shows inactive) and unlocks again.
+        [Fact]
+        public void CardLocksAndUnlocks()
+        {
+            var text = Run("tap 4\nwait 1000\ntap Lock or unlock card\nwait 800\ntap Confirm\nwait 1500\ntap 2\nwait 1500\ntap Lock or unlock card\nwait 1500");
+
+            Assert.Contains("══ DisableCardCongratsPage ══", text);
+            Assert.Contains("Card status inactive", text);
+            Assert.EndsWith("Card status active", text.Substring(0, text.LastIndexOf("\n1234", StringComparison.Ordinal)));
+        }
+    }
+}
