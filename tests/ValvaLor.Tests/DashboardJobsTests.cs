@@ -52,5 +52,21 @@ namespace ValvaLor.Tests
             Assert.Contains("Card status inactive", text);
             Assert.EndsWith("Card status active", text.Substring(0, text.LastIndexOf("\n1234", StringComparison.Ordinal)));
         }
+
+        // Job 9: a tax form opens as a PDF, downloaded from the address the mock's documents name (served on this machine).
+        [Fact]
+        public void TaxFormOpensAsPdf()
+        {
+            using var server = new System.Net.HttpListener();
+            server.Prefixes.Add("http://localhost:18733/");
+            server.Start();
+            Environment.SetEnvironmentVariable("VALVALOR_DOCUMENT_URL", "http://localhost:18733/form.pdf");
+            System.Threading.Tasks.Task.Run(() => { while (server.IsListening) try { var c = server.GetContext(); c.Response.OutputStream.Write(System.Text.Encoding.ASCII.GetBytes("%PDF-1.1\n%%EOF\n")); c.Response.Close(); } catch { } });
+
+            var text = Run("tap 5\nwait 1000\ntap Statement\nwait 1500\ntap Tax forms\nwait 1500\ntap 6\nwait 2500");
+
+            Assert.Contains("══ PDFPage ══", text);
+            Assert.Contains(".pdf]", text);
+        }
     }
 }

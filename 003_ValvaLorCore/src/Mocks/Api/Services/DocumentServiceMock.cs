@@ -17,6 +17,9 @@ namespace ValvaLor.Core.Mocks.Api.Services
 	/// </summary>
 	public class DocumentServiceMock : BaseModelMock, IDocumentService
     {
+        // The documents are served from this machine: VALVALOR_DOCUMENT_URL names where.
+        static readonly string DummyPdfLink = System.Environment.GetEnvironmentVariable("VALVALOR_DOCUMENT_URL") ?? "https://www.w3.org/WAI/ER/tests/xhtml/testfiles/resources/pdf/dummy.pdf";
+
 
 		/// <summary>
 		/// The response carries only a status code, so callers reading the form's content get
@@ -104,7 +107,7 @@ namespace ValvaLor.Core.Mocks.Api.Services
                             // number, so the two lists do not share an account value.
                             AccountNumber = 1,
                             Date = new DateTime(2019, 07, 18),
-                            DocumentLink = "https://www.w3.org/WAI/ER/tests/xhtml/testfiles/resources/pdf/dummy.pdf",
+                            DocumentLink = DummyPdfLink,
                             Name = "Notice title w/ date (07/18/19)",
                             HasBeenViewed = false
                         },
@@ -203,7 +206,7 @@ namespace ValvaLor.Core.Mocks.Api.Services
                         // viewed), so both read states appear in the list.
                         AccountNumber = 1,
                         Date = new DateTime(2019, 07, 18),
-                        DocumentLink = "https://www.w3.org/WAI/ER/tests/xhtml/testfiles/resources/pdf/dummy.pdf" ,
+                        DocumentLink = DummyPdfLink ,
                         Name = "Notice title w/ date (07/18/19)",
                         HasBeenViewed = false
                     },

@@ -17,6 +17,9 @@ namespace ValvaLor.Core.Mocks.Api.Services
     /// </summary>
     public class TaxFormsServiceMock : BaseModelMock, ITaxFormsService
     {
+        // The documents are served from this machine: VALVALOR_DOCUMENT_URL names where.
+        static readonly string DummyPdfLink = System.Environment.GetEnvironmentVariable("VALVALOR_DOCUMENT_URL") ?? "https://www.w3.org/WAI/ER/tests/xhtml/testfiles/resources/pdf/dummy.pdf";
+
         public Task<TaxFormResponse> GetTaxForms(long accountId, string taxFormType, CancellationToken cancellationToken = default(CancellationToken))
         {
             // The accountId and taxFormType arguments are ignored; every call builds a new
@@ -35,7 +38,7 @@ namespace ValvaLor.Core.Mocks.Api.Services
                             // Both forms point at the same public sample PDF. The 2020 form is
                             // neither viewed nor acknowledged and the 2019 form is both, so both
                             // display states appear.
-                            DocumentLink = "https://www.w3.org/WAI/ER/tests/xhtml/testfiles/resources/pdf/dummy.pdf",
+                            DocumentLink = DummyPdfLink,
                             Year = "2020",
                             FormType = TaxFormType.Tax1099int,
                             Acknowledged = false,
@@ -43,7 +46,7 @@ namespace ValvaLor.Core.Mocks.Api.Services
                         },
                         new TaxForm()
                         {
-                            DocumentLink = "https://www.w3.org/WAI/ER/tests/xhtml/testfiles/resources/pdf/dummy.pdf",
+                            DocumentLink = DummyPdfLink,
                             Year = "2019",
                             FormType = TaxFormType.Tax1099int,
                             Acknowledged = true,
