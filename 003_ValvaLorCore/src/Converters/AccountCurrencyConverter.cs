@@ -31,7 +31,7 @@ namespace ValvaLor.Core.Converters
                 // printed as is.
                 if (dec == null && !HideDecimal)
                     dec = "00";
-                // The "PrimaryFontBolder" resource holds the font name as a string.
+                // Throws if the "PrimaryFontBolder" resource is not a string.
                 string tempFont = (string)Application.Current.Resources["PrimaryFontBolder"];
                 FormattedString formattedString = new FormattedString();
 

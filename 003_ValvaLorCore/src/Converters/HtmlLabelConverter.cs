@@ -205,7 +205,7 @@ namespace ValvaLor.Core.Converters
 								span.FontSize /= 1.25;
 							break;
 						case CSSStyle.FontFamily:
-							// The resource holds the font name as a string.
+							// The resource names the font family as a string.
 							span.FontFamily = Application.Current.Resources[style.Value] as string;
 							break;
 						case CSSStyle.Bold:

@@ -64,7 +64,7 @@ namespace ValvaLor.Core.ViewModels.Transactions
 
         public override async Task Initialize()
         {
-            // The resource holds the font name as a string.
+            // The resource must be a string; the cast throws if the key holds any other type.
             PrimaryFont = LoadFont((string)Application.Current.Resources["PrimaryFontBolder"]);
             SecondaryFont = SKTypeface.FromFamilyName("HelveticaNeue");
 

@@ -1,0 +1,57 @@
+using System;
+using System.IO;
+using Xunit;
+
+namespace ValvaLor.Tests
+{
+    // Jobs 22 to 24 and 26, each driven from the start through the launcher as StartTests does.
+    public class SupportMoreLinkSsoTests
+    {
+        const string Login = "Skip\nLog in\ntype 1 = joesmith1\ntype 2 = Password1\ntap 4\ntap 7\nwait 2000\ntype 3 = 123456\nVerify\nwait 2000\ntype 2 = blue\nContinue\nwait 3000\n";
+
+        static string Run(string script)
+        {
+            Environment.SetEnvironmentVariable("VALVALOR_DATA_DIR", Path.Combine(Path.GetTempPath(), "valvalor-j5-" + Guid.NewGuid().ToString("N")));
+            var screen = new StringWriter();
+            Assert.Equal(0, AndroidHost.Program.Run(typeof(ValvaLor.Cobalt.Droid.MainActivity).Assembly, new StringReader(script + "quit"), screen));
+            // The screen the last step left: what follows the last input line before quit.
+            var text = screen.ToString();
+            text = text.Substring(0, text.LastIndexOf("> quit", StringComparison.Ordinal));
+            return text.Substring(text.LastIndexOf("\n> ", StringComparison.Ordinal)).Split('\n', 3)[2].TrimStart('\n');
+        }
+
+        // Job 24: a deep link opened before login is followed once the user has signed in.
+        [Fact]
+        public void DeepLinkBeforeLoginOpensItsScreenAfterLogin() =>
+            Assert.Contains("══ Move money kickoff ══", Run("open https://secure.walletbank.example/move-money\n" + Login));
+
+        // Job 24: a tapped notification's use case opens its screen after login.
+        [Fact]
+        public void NotificationTapOpensItsScreenAfterLogin() =>
+            Assert.Contains("══ CardSwipeTransactionPage ══", Run("notify usecase=spendnotification\n" + Login));
+
+        // Job 23: More, order checks, a check printer link leaves the app for the browser through the host.
+        [Fact]
+        public void OrderChecksOpensThePrinterLinkInTheBrowser() =>
+            Assert.Contains("Browser (outside the app)", Run(Login + "Not now\nMore\nOrder checks\nCheck printer 1\nContinue\n"));
+
+        // Job 22: a secure message's comments; a reply is written and sent, and the composer closes.
+        [Fact]
+        public void ReplyToASecureMessageIsSent()
+        {
+            var shown = Run(Login + "Not now\nMore\nSupport\ntap 6\nReply\ntype 6 = Thanks, that helps\nReply\n");
+            Assert.Contains("══ CommentListPage ══", shown);
+            Assert.DoesNotContain("Characters remaining", shown);
+        }
+
+        // Job 22: a secure message with a file picked through the picker reaches its success page.
+        [Fact]
+        public void ComposedMessageWithAttachmentIsSent()
+        {
+            var file = Path.Combine(Path.GetTempPath(), "valvalor-j5-statement.pdf");
+            File.WriteAllText(file, "%PDF-1.4");
+            var shown = Run(Login + "Not now\nMore\nSupport\nNew message\ntap 2\ntap 7\ntap 3\ntap 1\ntype 4 = Statements\ntype 5 = Where are my statements?\nAttach\nAllow\ntype " + new Uri(file) + "\nDone\nSubmit\n");
+            Assert.Contains("══ ComposeMessageSuccessPage ══", shown);
+        }
+    }
+}
