@@ -49,7 +49,7 @@ namespace ValvaLor.Core.Views.Modals
             var internalAccountsList = new ListView
             {
                 SeparatorVisibility = SeparatorVisibility.None,
-                ItemTemplate = CreateDividerTemplate()
+                ItemTemplate = new DataTemplate(() => LoadAccountDataTemplate("InternalAccountSelectCommand"))
             };
             internalAccountsList.SetBinding(ItemsView<Cell>.ItemsSourceProperty, nameof(AccountMultiSelectionViewModel.InternalAccounts));
             // ListView.IsRefreshing is two-way by default, so a pull-to-refresh gesture can write
@@ -63,9 +63,7 @@ namespace ValvaLor.Core.Views.Modals
             externalBusyIndicator.SetBinding(ActivityIndicator.IsRunningProperty, nameof(AccountMultiSelectionViewModel.IsBusy));
             externalBusyIndicator.SetBinding(IsVisibleProperty, nameof(AccountMultiSelectionViewModel.IsBusy));
 
-            // No ItemTemplate is set here, so external items fall back to the ListView's default
-            // cell rendering.
-            var externalAccountsList = new ListView { SeparatorVisibility = SeparatorVisibility.None };
+            var externalAccountsList = new ListView { SeparatorVisibility = SeparatorVisibility.None, ItemTemplate = new DataTemplate(() => LoadAccountDataTemplate("ExternalAccountSelectCommand")) };
             externalAccountsList.SetBinding(ItemsView<Cell>.ItemsSourceProperty, nameof(AccountMultiSelectionViewModel.ExternalAccounts));
             externalAccountsList.SetBinding(ListView.IsRefreshingProperty, nameof(AccountMultiSelectionViewModel.IsBusy));
 

@@ -13,13 +13,13 @@ namespace ValvaLor.Core.Views.Modals
         /// Builds one ViewCell per row each time it is called, so every row gets its own controls
         /// and bindings.
         /// </summary>
-        private object LoadAccountDataTemplate()
+        private object LoadAccountDataTemplate(string selectCommand)
         {
             var selectTap = new TapGestureRecognizer();
             // The source is the page, not the row, because a row's BindingContext is its account
             // item; the command is reached through the page's ViewModel and the row item is passed
             // as the parameter.
-            selectTap.SetBinding(TapGestureRecognizer.CommandProperty, new Binding("ViewModel.InternalAccountSelectCommand", source: this));
+            selectTap.SetBinding(TapGestureRecognizer.CommandProperty, new Binding("ViewModel." + selectCommand, source: this));
             // "." binds the whole row item, so the command receives the account object the row
             // shows.
             selectTap.SetBinding(TapGestureRecognizer.CommandParameterProperty, new Binding("."));

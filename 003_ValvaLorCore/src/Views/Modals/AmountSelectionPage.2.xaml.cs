@@ -67,8 +67,17 @@ namespace ValvaLor.Core.Views.Modals
 
             placeHolderComma = new Grid();
 
+            // The keypad's keystrokes reach the AmountView, which keeps the digits and writes Amount back.
+            var amountView = new AmountView();
+            amountView.SetBinding(AmountView.NextCharacterProperty, nameof(AmountSelectionViewModel.NextCharacter));
+            amountView.SetBinding(AmountView.AmountTypefaceProperty, nameof(AmountSelectionViewModel.AmountTypeface));
+            amountView.SetBinding(AmountView.FontScaleProperty, nameof(AmountSelectionViewModel.FontScale));
+            amountView.SetBinding(AmountView.AmountProperty, nameof(AmountSelectionViewModel.Amount));
+            amountView.SetBinding(AmountView.InitialAmountProperty, nameof(AmountSelectionViewModel.InitialAmount));
+
             var amountLayout = new Grid();
             amountLayout.Children.Add(amountCanvas);
+            amountLayout.Children.Add(amountView);
             amountLayout.Children.Add(placeHolderComma);
 
             var minimumLoanPaymentLabel = new Label();
