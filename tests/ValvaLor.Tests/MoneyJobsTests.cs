@@ -1,0 +1,46 @@
+using System;
+using System.IO;
+using Xunit;
+
+namespace ValvaLor.Tests
+{
+    // Jobs 11 to 14 from the start in the launcher, logged in with the mock (moving and adding money, payees).
+    public class MoneyJobsTests
+    {
+        const string Login = "Skip\nLog in\ntype 1 joesmith1\ntype 2 Password1\ntap 4\nLogin\ntype 3 123456\nVerify\n"
+            + "type 2 blue\nContinue\nDismiss\nContinue\nNot now\n";
+
+        // Move money tab, the transfer entry, From: Savings #0007, To: the given row of the picker, then the amount modal.
+        const string Transfer = "tap 3\nwait 1000\ntap 6\nwait 500\ntap 2\nwait 500\ntap 3\nwait 500\ntap 3\nwait 500\ntap {0}\nwait 500\ntap 4\nwait 500\n";
+
+        static string Run(string script)
+        {
+            Environment.SetEnvironmentVariable("VALVALOR_DATA_DIR", Path.Combine(Path.GetTempPath(), "valvalor-jobs6-" + Guid.NewGuid().ToString("N")));
+            var screen = new StringWriter();
+            Assert.Equal(0, AndroidHost.Program.Run(typeof(ValvaLor.Cobalt.Droid.MainActivity).Assembly, new StringReader(Login + script + "quit"), screen));
+            return screen.ToString();
+        }
+
+        // Job 11: between own accounts, the keypad's "2" makes $2.00, slide to confirm reaches the congratulations page.
+        [Fact]
+        public void MoveMoneyBetweenOwnAccounts()
+        {
+            var screen = Run(string.Format(Transfer, 4) + "tap 3\nwait 800\nContinue\nwait 500\nSlide to confirm\nwait 1000\n");
+
+            var end = screen.Substring(screen.LastIndexOf("> Slide to confirm", StringComparison.Ordinal));
+            Assert.Contains("══ ExternalTransferCongratulationsPage ══", end);
+            Assert.Contains("$2.00", end);
+        }
+
+        // Job 11's rule: to an external account an amount over the daily limit is refused and the keypad stays.
+        [Fact]
+        public void AmountOverTheDailyLimitIsRefused()
+        {
+            var screen = Run(string.Format(Transfer, 6) + "tap 10\nwait 500\ntap 10\nwait 500\ntap 10\nwait 500\ntap 10\nwait 800\nContinue\nwait 800\n");
+
+            var end = screen.Substring(screen.LastIndexOf("> Continue", StringComparison.Ordinal));
+            Assert.Contains("══ AmountSelectionPage ══", end);
+            Assert.Contains("┌─ Dialog", end);
+        }
+    }
+}
