@@ -42,5 +42,25 @@ namespace ValvaLor.Tests
             Assert.Contains("══ AmountSelectionPage ══", end);
             Assert.Contains("┌─ Dialog", end);
         }
+            // Job 13: add a payee from the payee search (a verified merchant, account ID and ZIP) to its congratulations page.
+        [Fact]
+        public void AddAPayee()
+        {
+            var screen = Run("tap 3\nwait 1000\ntap 10\nwait 1000\ntap 4\nwait 1000\ntype 2 Test\nwait 1500\ntap 3\nwait 1000\n"
+                + "type 3 123456789\ntype 4 12345\nwait 500\nSave payee\nwait 1000\n");
+
+            Assert.Contains("══ PayeeAddedCongratulationsPage ══", screen.Substring(screen.LastIndexOf("> Save payee", StringComparison.Ordinal)));
+        }
+
+        // Job 13: payment status lists completed and scheduled payments; a scheduled transfer's details, cancelled, reach the success page.
+        [Fact]
+        public void CancelAScheduledPayment()
+        {
+            var screen = Run("tap 3\nwait 1000\ntap 9\nwait 1500\nScheduled\nwait 1500\ntap 5\nwait 1500\ntap 5\nwait 1500\ntap 2\nwait 1500\n");
+
+            Assert.Contains("American Red Cross Payment 5", screen);
+            Assert.Contains("══ ScheduledPaymentDetailsPage ══", screen);
+            Assert.Contains("══ CancelPaymentSuccessPage ══", screen.Substring(screen.LastIndexOf("> tap 2", StringComparison.Ordinal)));
+        }
     }
 }
