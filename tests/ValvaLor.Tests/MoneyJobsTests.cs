@@ -62,5 +62,16 @@ namespace ValvaLor.Tests
             Assert.Contains("══ ScheduledPaymentDetailsPage ══", screen);
             Assert.Contains("══ CancelPaymentSuccessPage ══", screen.Substring(screen.LastIndexOf("> tap 2", StringComparison.Ordinal)));
         }
+            // Job 12: send money to a friend (the mock's friends stand in for contacts): friend, amount $2, note, slide to the success page.
+        [Fact]
+        public void SendMoneyToAFriend()
+        {
+            var screen = Run("tap 3\nwait 1000\ntap 7\nwait 1500\ntap 3\nwait 1500\ntap 3\nwait 1500\ntap 3\nwait 1500\n"
+                + "tap 4\nwait 800\ntap 3\nwait 800\nContinue\nwait 800\ntap 5\nwait 800\ntype 2 Lunch\nContinue\nwait 800\nSlide to confirm\nwait 1500\n");
+
+            var end = screen.Substring(screen.LastIndexOf("> Slide to confirm", StringComparison.Ordinal));
+            Assert.Contains("══ PaymentSuccessPage ══", end);
+            Assert.Contains("Alex Kim", end);
+        }
     }
 }
