@@ -73,5 +73,15 @@ namespace ValvaLor.Tests
             Assert.Contains("══ PaymentSuccessPage ══", end);
             Assert.Contains("Alex Kim", end);
         }
+            // Job 14: add money, transfer in from the verified external account to checking, $2, slide to the congratulations page.
+        [Fact]
+        public void TransferInFromAnotherBank()
+        {
+            var screen = Run("tap 2\nwait 1500\ntap 7\nwait 1500\ntap 3\nwait 1000\ntap 2\nwait 1000\ntap 4\nwait 1000\ntap 3\nwait 800\nContinue\nwait 800\nSlide to confirm\nwait 1500\n");
+
+            var end = screen.Substring(screen.LastIndexOf("> Slide to confirm", StringComparison.Ordinal));
+            Assert.Contains("══ ExternalTransferCongratulationsPage ══", end);
+            Assert.Contains("$2.00", end);
+        }
     }
 }
