@@ -67,9 +67,11 @@ namespace ValvaLor.Core.Views.Modals
 
             placeHolderComma = new Grid();
 
-            // The amount itself: AmountView holds the digit buffer the keystrokes go to and writes Amount back.
+            // The keypad's keystrokes reach the AmountView, which keeps the digits and writes Amount back.
             var amountView = new AmountView();
             amountView.SetBinding(AmountView.NextCharacterProperty, nameof(AmountSelectionViewModel.NextCharacter));
+            amountView.SetBinding(AmountView.AmountTypefaceProperty, nameof(AmountSelectionViewModel.AmountTypeface));
+            amountView.SetBinding(AmountView.FontScaleProperty, nameof(AmountSelectionViewModel.FontScale));
             amountView.SetBinding(AmountView.AmountProperty, nameof(AmountSelectionViewModel.Amount));
             amountView.SetBinding(AmountView.InitialAmountProperty, nameof(AmountSelectionViewModel.InitialAmount));
 
