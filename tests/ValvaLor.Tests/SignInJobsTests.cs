@@ -22,12 +22,12 @@ namespace ValvaLor.Tests
 
         static string NewDataDir() => Path.Combine(Path.GetTempPath(), "valvalor-jobs1-" + Guid.NewGuid().ToString("N"));
 
-        // Job 1: once a login has stored the device token, the next start opens on Welcome, not the Tour.
+        // Job 1 ("Tabs:" is the dashboard's tabbed root): once a login has stored the device token, the next start opens on Welcome, not the Tour.
         [Fact]
         public void StartAfterLoginShowsWelcome()
         {
             var dir = NewDataDir();
-            Assert.Contains("══ DashboardPage ══", Run(dir, FirstLogin));
+            Assert.Contains("Tabs:", Run(dir, FirstLogin));
 
             var next = Run(dir, "");
             Assert.Contains("══ WelcomePage ══", next);
@@ -62,7 +62,7 @@ namespace ValvaLor.Tests
             Assert.Contains("══ LoginPage ══", refused);
             Assert.Contains("[2] entry \"\":\n", refused);
             Assert.Contains("══ TrustDevicePage ══", screen);
-            Assert.Contains("══ DashboardPage ══", screen);
+            Assert.Contains("Tabs:", screen);
             var afterForget = screen.Substring(screen.LastIndexOf("> Forget my device", StringComparison.Ordinal));
             Assert.Contains("══ LoginPage ══", afterForget);
             Assert.Contains("══ VerifyOtpPage ══", afterForget);
