@@ -7,7 +7,8 @@ namespace ValvaLor.Tests
     // Jobs 18 to 20 and 27, each run from the start in the launcher, logged in through the mock API clients.
     public class SharedPerksLocationsOffersJobTests
     {
-        const string LogIn = "Skip\nLog in\ntype 1 = joesmith1\ntype 2 = Password1\ntap 4\ntap 7\nwait 2000\ntype 3 = 123456\nVerify\nwait 2000\ntype 2 = blue\nContinue\nwait 3000\nNot now\nwait 2000\n";
+        // Password, one-time code, security answer; biometrics and trust device dismissed, notifications not now.
+        const string LogIn = "Skip\nLog in\ntype 1 = joesmith1\ntype 2 = Password1\ntap 4\ntap 7\nwait 2000\ntype 3 = 123456\nVerify\nwait 2000\ntype 2 = blue\nContinue\nwait 3000\nDismiss\nwait 1000\nDismiss\nwait 1000\nNot now\nwait 2000\n";
 
         static string Run(string script)
         {
