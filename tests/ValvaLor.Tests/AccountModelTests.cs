@@ -9,6 +9,7 @@ using static ValvaLor.Tests.MoneyViewModelTests;
 
 namespace ValvaLor.Tests
 {
+    [Collection("IoC")]
     public class AccountModelTests
     {
         [Fact]

@@ -11,10 +11,7 @@ namespace ValvaLor.Tests
 
         static string Run(string script)
         {
-            Environment.SetEnvironmentVariable("VALVALOR_DATA_DIR", Path.Combine(Path.GetTempPath(), "valvalor-jobs2-" + Guid.NewGuid().ToString("N")));
-            var screen = new StringWriter();
-            AndroidHost.Program.Run(typeof(ValvaLor.Cobalt.Droid.MainActivity).Assembly, new StringReader(LogIn + script + "\nquit"), screen);
-            var text = screen.ToString();
+            var text = Phone.Run(LogIn + script);
             return text.Substring(text.LastIndexOf("> Not now", StringComparison.Ordinal));
         }
 

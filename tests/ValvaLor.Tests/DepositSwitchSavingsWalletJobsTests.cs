@@ -13,10 +13,7 @@ namespace ValvaLor.Tests
 
         static string Run(string script)
         {
-            Environment.SetEnvironmentVariable("VALVALOR_DATA_DIR", Path.Combine(Path.GetTempPath(), "valvalor-jobs3-" + Guid.NewGuid().ToString("N")));
-            var screen = new StringWriter();
-            Assert.Equal(0, AndroidHost.Program.Run(typeof(ValvaLor.Cobalt.Droid.MainActivity).Assembly, new StringReader(Login + script + "quit"), screen));
-            return screen.ToString();
+            return Phone.Run(Login + script);
         }
 
         static string After(string screen, string step) => screen.Substring(screen.LastIndexOf("> " + step, StringComparison.Ordinal));

@@ -5,6 +5,8 @@ using Xunit;
 
 namespace ValvaLor.Tests
 {
+    // The IoC container is one static dictionary: the tests that fill it run one at a time.
+    [Collection("IoC")]
     public class IoCProviderTests
     {
         interface IService { }

@@ -15,10 +15,7 @@ namespace ValvaLor.Tests
 
         static string Run(string script)
         {
-            Environment.SetEnvironmentVariable("VALVALOR_DATA_DIR", Path.Combine(Path.GetTempPath(), "valvalor-jobs6-" + Guid.NewGuid().ToString("N")));
-            var screen = new StringWriter();
-            Assert.Equal(0, AndroidHost.Program.Run(typeof(ValvaLor.Cobalt.Droid.MainActivity).Assembly, new StringReader(Login + script + "quit"), screen));
-            return screen.ToString();
+            return Phone.Run(Login + script);
         }
 
         // Job 11: between own accounts, the keypad's "2" makes $2.00, slide to confirm reaches the congratulations page.

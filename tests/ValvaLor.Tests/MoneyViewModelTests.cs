@@ -11,11 +11,9 @@ using ValvaLor.Shared.Contracts.Services;
 using ValvaLor.Shared.Contracts.Storage;
 using Xunit;
 
-// The IoC container is one static dictionary, so tests that fill it must not run side by side.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace ValvaLor.Tests
 {
+    [Collection("IoC")]
     public class MoneyViewModelTests
     {
         /// <summary>

@@ -12,10 +12,7 @@ namespace ValvaLor.Tests
 
         static string Run(string script)
         {
-            Environment.SetEnvironmentVariable("VALVALOR_DATA_DIR", Path.Combine(Path.GetTempPath(), "valvalor-jobs4-" + Guid.NewGuid().ToString("N")));
-            var screen = new StringWriter();
-            Assert.Equal(0, AndroidHost.Program.Run(typeof(ValvaLor.Cobalt.Droid.MainActivity).Assembly, new StringReader(LogIn + script + "\nquit"), screen));
-            return screen.ToString();
+            return Phone.Run(LogIn + script);
         }
 
         // Job 18: an invite received on the dashboard opens accept or decline; an eligible user (with a primary

@@ -14,19 +14,14 @@ namespace ValvaLor.Tests
 
         static string Run(string dataDir, string script)
         {
-            Environment.SetEnvironmentVariable("VALVALOR_DATA_DIR", dataDir);
-            var screen = new StringWriter();
-            Assert.Equal(0, AndroidHost.Program.Run(typeof(ValvaLor.Cobalt.Droid.MainActivity).Assembly, new StringReader(script + "quit"), screen));
-            return screen.ToString();
+            return Phone.Run(script, dataDir);
         }
-
-        static string NewDataDir() => Path.Combine(Path.GetTempPath(), "valvalor-jobs1-" + Guid.NewGuid().ToString("N"));
 
         // Job 1 ("Tabs:" is the dashboard's tabbed root): once a login has stored the device token, the next start opens on Welcome, not the Tour.
         [Fact]
         public void StartAfterLoginShowsWelcome()
         {
-            var dir = NewDataDir();
+            var dir = Phone.NewDataDir();
             Assert.Contains("Tabs:", Run(dir, FirstLogin));
 
             var next = Run(dir, "");
@@ -39,7 +34,7 @@ namespace ValvaLor.Tests
         [Fact]
         public void TourLeadsToLoginAndSignup()
         {
-            var screen = Run(NewDataDir(), string.Concat(System.Linq.Enumerable.Repeat("Next\n", 8)) + "Log in\nback\nSign up\n");
+            var screen = Run(Phone.NewDataDir(), string.Concat(System.Linq.Enumerable.Repeat("Next\n", 8)) + "Log in\nback\nSign up\n");
 
             Assert.Contains("Get paid up to two days early with direct deposit.", screen);
             var welcome = screen.Substring(screen.IndexOf("══ WelcomePage ══", StringComparison.Ordinal));
@@ -52,7 +47,7 @@ namespace ValvaLor.Tests
         [Fact]
         public void LoginLogoutAndForgetDevice()
         {
-            var screen = Run(NewDataDir(), "Skip\nLog in\ntype 1 joesmith1\ntype 2 wrong\ntap 4\nLogin\n"
+            var screen = Run(Phone.NewDataDir(), "Skip\nLog in\ntype 1 joesmith1\ntype 2 wrong\ntap 4\nLogin\n"
                 + FirstLogin.Replace("Skip\nLog in\ntype 1 joesmith1\n", "").Replace("tap 4\n", "") + "More\nSignout\nForget my device\n"
                 + "type 1 joesmith1\ntype 2 Password1\ntap 4\nLogin\n");
 
@@ -73,12 +68,12 @@ namespace ValvaLor.Tests
         [Fact]
         public void ForgotPasswordAndResetSecurityAnswers()
         {
-            var forgot = Run(NewDataDir(), "Skip\nLog in\nForgot password\ntype 2 joesmith1\ntype 3 12\nSubmit\ntype 3 1234\nSubmit\n");
+            var forgot = Run(Phone.NewDataDir(), "Skip\nLog in\nForgot password\ntype 2 joesmith1\ntype 3 12\nSubmit\ntype 3 1234\nSubmit\n");
             var refused = forgot.Substring(forgot.IndexOf("> Submit", StringComparison.Ordinal));
             Assert.StartsWith("> Submit\n\n══ ForgotPasswordPage ══", refused);
             Assert.Contains("══ Forgot password link ══", refused);
 
-            var reset = Run(NewDataDir(), "Skip\nLog in\ntype 1 joesmith1\ntype 2 Password1\ntap 4\nLogin\ntype 3 123456\nVerify\n"
+            var reset = Run(Phone.NewDataDir(), "Skip\nLog in\ntype 1 joesmith1\ntype 2 Password1\ntap 4\nLogin\ntype 3 123456\nVerify\n"
                 + "Forgot your security answers\ntype 3 12345\ntype 5 1234\ntype 2 Smith\ntype 4 01/15/1980\nSave\n");
             Assert.Contains("══ ResetSecurityNextStepsPage ══", reset);
         }

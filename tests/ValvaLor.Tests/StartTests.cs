@@ -11,13 +11,7 @@ namespace ValvaLor.Tests
         [Fact]
         public void FirstRunShowsTheTour()
         {
-            Environment.SetEnvironmentVariable("VALVALOR_DATA_DIR", Path.Combine(Path.GetTempPath(), "valvalor-start-" + Guid.NewGuid().ToString("N")));
-            var screen = new StringWriter();
-
-            var code = AndroidHost.Program.Run(typeof(ValvaLor.Cobalt.Droid.MainActivity).Assembly, new StringReader("quit"), screen);
-
-            Assert.Equal(0, code);
-            Assert.Contains("══ TourPage ══", screen.ToString());
+            Assert.Contains("══ TourPage ══", Phone.Run(""));
         }
     }
 }

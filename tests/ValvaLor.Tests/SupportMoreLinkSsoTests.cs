@@ -11,11 +11,8 @@ namespace ValvaLor.Tests
 
         static string Run(string script)
         {
-            Environment.SetEnvironmentVariable("VALVALOR_DATA_DIR", Path.Combine(Path.GetTempPath(), "valvalor-j5-" + Guid.NewGuid().ToString("N")));
-            var screen = new StringWriter();
-            Assert.Equal(0, AndroidHost.Program.Run(typeof(ValvaLor.Cobalt.Droid.MainActivity).Assembly, new StringReader(script + "quit"), screen));
             // The screen the last step left: what follows the last input line before quit.
-            var text = screen.ToString();
+            var text = Phone.Run(script);
             text = text.Substring(0, text.LastIndexOf("> quit", StringComparison.Ordinal));
             return text.Substring(text.LastIndexOf("\n> ", StringComparison.Ordinal)).Split('\n', 3)[2].TrimStart('\n');
         }

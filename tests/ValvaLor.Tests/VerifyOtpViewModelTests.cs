@@ -15,6 +15,7 @@ using Xunit;
 
 namespace ValvaLor.Tests
 {
+    [Collection("IoC")]
     public class VerifyOtpViewModelTests
     {
         [Fact]
