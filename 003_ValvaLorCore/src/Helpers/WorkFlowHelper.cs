@@ -302,6 +302,86 @@ namespace ValvaLor.Core.Helpers
             Payment
         }
 
+        public async Task<(Account, Account, AccountSelectionType)> SelectSourceMultiAccount(
+            IMvxNavigationService navigationService,
+            AccountType[] filterType,
+            bool verifiedOnly,
+            string titleKey,
+            string heroTextKey,
+            string heroHighlightKey,
+            string headingKey,
+            Func<string, string, string> getText)
+        {
+            var data = await navigationService
+                             .Navigate<AccountMultiSelectionViewModel, AccountSelectionModel, (Account, Account,
+                                 AccountSelectionType)>(
+                                 new AccountSelectionModel
+                                 {
+                                     Title = getText.Invoke(ResourceKey, titleKey),
+                                     HeroText = getText.Invoke(ResourceKey, heroTextKey),
+                                     HeroHighlight = getText.Invoke(
+                                         ResourceKey, heroHighlightKey),
+                                     Heading = getText.Invoke(ResourceKey, headingKey),
+                                     AccountTypeFilter = filterType,
+                                     VerifiedOnly = verifiedOnly
+                                 });
+            return data;
+        }
+
+        public async Task<(Account fromAccount, Account toAccount)> SelectSourceAccount(
+            IMvxNavigationService navigationService,
+            AccountType[] filterType,
+            bool verifiedOnly,
+            string titleKey,
+            string heroTextKey,
+            string heroHighlightKey,
+            string headingKey,
+            Func<string, string, string> getText)
+        {
+            var data = await navigationService
+                             .Navigate<AccountSelectionViewModel, AccountSelectionModel, (Account, Account)>(
+                                 new AccountSelectionModel
+                                 {
+                                     Title = getText.Invoke(ResourceKey, titleKey),
+                                     HeroText = getText.Invoke(ResourceKey, heroTextKey),
+                                     HeroHighlight = getText.Invoke(
+                                         ResourceKey, heroHighlightKey),
+                                     Heading = getText.Invoke(ResourceKey, headingKey),
+                                     AccountTypeFilter = filterType,
+                                     VerifiedOnly = verifiedOnly
+                                 });
+            return data;
+        }
+
+        public async Task<(Account, Account)> SelectDestAccount(
+            IMvxNavigationService navigationService,
+            AccountType[] filterType,
+            bool verifiedOnly,
+            long? previouslySelectedAccountId,
+            string titleKey,
+            string heroTextKey,
+            string heroHighlightKey,
+            string headingKey,
+            Func<string, string, string> getText)
+        {
+            var data = await navigationService
+                             .Navigate<AccountSelectionViewModel, AccountSelectionModel, (Account,
+                                 Account)>(
+                                 new AccountSelectionModel
+                                 {
+                                     Title = getText.Invoke(ResourceKey, titleKey),
+                                     HeroText = getText.Invoke(ResourceKey, heroTextKey),
+                                     HeroHighlight = getText.Invoke(ResourceKey, heroHighlightKey),
+                                     Heading = getText.Invoke(ResourceKey, headingKey),
+                                     AccountTypeFilter = filterType,
+                                     VerifiedOnly = verifiedOnly,
+                                     PreviouslySelectedAccountId =
+                                         previouslySelectedAccountId
+                                 });
+
+            return data;
+        }
+
         public string FrequencyDescription(
             DateTime dateSelected,
             Frequency frequencySelected,
@@ -728,6 +808,129 @@ namespace ValvaLor.Core.Helpers
                 retVal = string.Format(getText.Invoke(ResourceKey, "PaymentElectronicLabel"), deliveryDate.ToString("M/d"));
 
             return retVal;
+        }
+
+        /// <summary>
+        /// Routes a notification action to its screen. Unknown types do nothing, and Redirect opens
+        /// redirectUrl as given.
+        /// </summary>
+        public async Task CUINavigate(
+            NotificationOptionType typeId,
+            IAccountModel accountService,
+            IMvxNavigationService navigationService,
+            IPerksModel perksModel,
+            IDialogs userDialogs,
+            IUserModel userModel,
+            IMvxTextProvider textProvider,
+            ILocationExplanationViewModelService locationExplanationViewModelService,
+            DisplayAccount primaryDisplayAccount,
+            IPlatformService platformService,
+            string redirectUrl,
+            ILogService logService,
+            IClickSwitchModel clickSwitchModel,
+            string ddNavSource = "")
+        {
+            switch (typeId)
+            {
+                case NotificationOptionType.SeeCards:
+                    await navigationService.ChangePresentation(new MvxChangeRootTabHint(Pages.MyCard));
+                    break;
+                case NotificationOptionType.Redirect:
+                    platformService.OpenUri(redirectUrl);
+                    break;
+                case NotificationOptionType.AddMoney:
+                    await navigationService.ChangePresentation(new MvxChangeRootTabHint(Pages.Add));
+                    break;
+                case NotificationOptionType.DirectDeposit:
+                    // The source is spliced into a JSON string without escaping, so a quote in
+                    // ddNavSource produces invalid JSON.
+                    logService.LogCommand(this, "nav.directDeposit", $"{{\"source\": \"{ddNavSource}\"}}", FunctionalLoggingEventType.clicked);
+                    await ClickSwitchMixin.DirectDepositQuickNavigate(this, navigationService, userDialogs, clickSwitchModel, logService, string.Empty);
+                    break;
+                case NotificationOptionType.ManagePayments:
+                    await navigationService.Navigate<ManagePaymentsViewModel, ManagePaymentsTab>(ManagePaymentsTab.Payees);
+                    break;
+                case NotificationOptionType.Move:
+                    await navigationService.ChangePresentation(new MvxChangeRootTabHint(Pages.Move));
+                    break;
+                case NotificationOptionType.BillPay:
+                    PersonResponse person = await userModel.GetPerson();
+                    // Bill pay opens only for a trusted person who came back with OK. Untrusted
+                    // people are prompted to activate a debit card first, and a failed lookup
+                    // shows the generic error.
+                    if (person?.StatusCode == HttpStatusCode.OK)
+                    {
+                        if (person.IsTrusted)
+                        {
+                            await navigationService
+                                .Navigate<MoveMoneyBillPayWorkflowViewModel,
+                                    BillPayWorkflowModel>(new BillPayWorkflowModel());
+                        }
+                        else
+                        {
+                            await RDCHelper.ConfirmActivateDebitCard(navigationService);
+                        }
+                    }
+                    else
+                    {
+                        await logService.ShowError(this, string.Empty,
+                                person, ErrorType.CUINavigateBillPay_GetPersonFail, "Shared", "GenericAPIError");
+                    }
+                    break;
+                case NotificationOptionType.NavMyPayee:
+                    await navigationService.Navigate<ManagePaymentsViewModel, ManagePaymentsTab>(ManagePaymentsTab.Payees);
+                    // The payees tab is pushed first so that going back from the add-payee screen
+                    // lands on the payee list.
+                    await navigationService.Navigate<AddPayeeViewModel, AccountPayeeContainer>(new AccountPayeeContainer());
+                    break;
+                case NotificationOptionType.YourPerks:
+                    await navigationService
+                        .Navigate<PerksDashboardViewModel, PerkType>(PerkType.AutoPay);
+                    break;
+                case NotificationOptionType.HighYieldSavings:
+                    // Unregistered users are sent to the primary account details instead, and
+                    // nothing happens when no primary account is given.
+                    if (perksModel.IsRegistered)
+                    {
+                        await navigationService
+                            .Navigate<PerksDashboardViewModel, PerkType>(PerkType.APY);
+                    }
+                    else
+                    {
+                        if (primaryDisplayAccount != null)
+                        {
+                            await navigationService.Navigate<AccountDetailsViewModel, DisplayAccount>(
+                                primaryDisplayAccount);
+                        }
+                    }
+
+                    break;
+                case NotificationOptionType.NavAdditionalPerks:
+                    await navigationService.Navigate<PerksDashboardViewModel>();
+                    break;
+                case NotificationOptionType.NavAtmLocator:
+                    await locationExplanationViewModelService.NavigateToRepower(RepowerLocatorType.ATMLocator);
+                    break;
+                case NotificationOptionType.NavCashDepositLocator:
+                    await locationExplanationViewModelService.NavigateToRepower(RepowerLocatorType.CashDepositLocator);
+                    break;
+                case NotificationOptionType.NavAccountDetail:
+                    if (primaryDisplayAccount != null)
+                    {
+                        await navigationService.Navigate<AccountDetailsViewModel, DisplayAccount>(
+                            primaryDisplayAccount);
+                    }
+
+                    break;
+                case NotificationOptionType.NavSettings:
+                    await navigationService.Navigate<NotificationSettingsViewModel>();
+                    break;
+                case NotificationOptionType.NavGetMoreMoney:
+                    await navigationService.Navigate<GetMoreMoneyViewModel>();
+                    break;
+                default:
+                    break;
+            }
         }
 
         /// <summary>
