@@ -16,14 +16,8 @@ namespace Xamarin.CommunityToolkit.Helpers
 
 namespace Xamarin.CommunityToolkit.UI.Views.Options
 {
-    public class MessageOptions
-    {
-    }
 }
 
 namespace Xamarin.CommunityToolkit.UI.Views.Options.TextTransformations
 {
-    public static class CaseTransformation
-    {
-    }
 }

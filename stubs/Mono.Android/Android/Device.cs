@@ -13,7 +13,6 @@ namespace Android.Hardware
         Camera() { }
         public static Camera Open() => new Camera();
         public static Camera Open(int cameraId) => new Camera();
-        public static int NumberOfCameras => 1;
         public Parameters GetParameters() => parameters;
         public void SetParameters(Parameters @params) => parameters = @params;
         Parameters parameters = new Parameters();
@@ -47,8 +46,6 @@ namespace Android.Media
     public partial class ExifInterface : Java.Lang.Object
     {
         public ExifInterface(string filename) { }
-        public const string TagOrientation = "Orientation";
-        public int GetAttributeInt(string tag, int defaultValue) => defaultValue;
     }
 }
 
@@ -75,7 +72,6 @@ namespace Android.Net
         protected ConnectivityManager(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public virtual Network ActiveNetwork { get; } = new Network();
         public virtual void RegisterNetworkCallback(NetworkRequest request, NetworkCallback networkCallback) { callbacks.Add(networkCallback); networkCallback.OnAvailable(ActiveNetwork); }
-        public virtual void RegisterDefaultNetworkCallback(NetworkCallback networkCallback) => RegisterNetworkCallback(null, networkCallback);
         public virtual void UnregisterNetworkCallback(NetworkCallback networkCallback) => callbacks.Remove(networkCallback);
 
         public partial class NetworkCallback : Java.Lang.Object
@@ -83,8 +79,6 @@ namespace Android.Net
             public NetworkCallback() { }
             protected NetworkCallback(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
             public virtual void OnAvailable(Network network) { }
-            public virtual void OnLost(Network network) { }
-            public virtual void OnUnavailable() { }
         }
     }
 }
@@ -123,8 +117,6 @@ namespace Android.Webkit
 
     public partial class HttpAuthHandler : Java.Lang.Object
     {
-        public bool Proceeded { get; private set; }
-        public virtual void Proceed(string username, string password) => Proceeded = true;
         public virtual void Cancel() { }
     }
 
@@ -138,12 +130,7 @@ namespace Android.Webkit
         public virtual bool CanGoBack() => history.Count > 1;
         public virtual void GoBack() { if (CanGoBack()) { history.RemoveAt(history.Count - 1); Url = history[history.Count - 1]; } }
         public virtual void Reload() { }
-        public virtual void StopLoading() { }
-        public virtual void LoadData(string data, string mimeType, string encoding) { }
-        public virtual void LoadDataWithBaseURL(string baseUrl, string data, string mimeType, string encoding, string historyUrl) => Url = baseUrl;
         public virtual void EvaluateJavascript(string script, IValueCallback resultCallback) => resultCallback?.OnReceiveValue(null);
-        public virtual void SetWebChromeClient(WebChromeClient client) => WebChromeClient = client;
-        public WebChromeClient WebChromeClient { get; private set; }
         public static void SetDataDirectorySuffix(string suffix) => DataDirectorySuffix = suffix;
         public virtual string Url { get; private set; }
         // Loading a page: the client is asked first, as Android asks it, then the page starts and finishes.
@@ -164,7 +151,6 @@ namespace Android.Webkit
 namespace Android.Webkit
 {
     public interface IValueCallback : IJavaObject { void OnReceiveValue(Java.Lang.Object value); }
-    public partial class WebChromeClient : Java.Lang.Object { }
     public partial class WebResourceError : Java.Lang.Object { public virtual string Description { get; set; } }
 
     public partial class WebSettings : Java.Lang.Object
@@ -175,9 +161,7 @@ namespace Android.Webkit
         public virtual bool DisplayZoomControls { get; set; } = true;
         public virtual bool LoadWithOverviewMode { get; set; }
         public virtual bool UseWideViewPort { get; set; }
-        public virtual bool DomStorageEnabled { get; set; }
         public virtual int TextZoom { get; set; } = 100;
-        public virtual string UserAgentString { get; set; } = "Mozilla/5.0 (Linux; Android 10)";
         public bool SupportMultipleWindows { get; private set; }
         public virtual void SetSupportMultipleWindows(bool support) => SupportMultipleWindows = support;
     }
@@ -189,11 +173,8 @@ namespace Android.Webkit
         public static CookieManager Instance { get; } = new CookieManager();
         public bool AcceptCookie { get; private set; } = true;
         public virtual void SetAcceptCookie(bool accept) => AcceptCookie = accept;
-        public virtual void SetCookie(string url, string value) { if (AcceptCookie) lock (cookies) cookies[url] = value; }
-        public virtual string GetCookie(string url) { lock (cookies) return cookies.TryGetValue(url, out var c) ? c : null; }
         public virtual void RemoveAllCookie() { lock (cookies) cookies.Clear(); }
         public virtual void RemoveSessionCookie() => RemoveAllCookie();
-        public virtual void RemoveAllCookies(IValueCallback callback) { RemoveAllCookie(); callback?.OnReceiveValue(true); }
         public virtual void Flush() { }
     }
 
@@ -214,7 +195,6 @@ namespace Android.Webkit
             return dot < 0 ? "" : name.Substring(dot + 1);
         }
         public virtual string GetMimeTypeFromExtension(string extension) => extension != null && types.TryGetValue(extension.ToLowerInvariant(), out var t) ? t : null;
-        public virtual string GetExtensionFromMimeType(string mimeType) { foreach (var kv in types) if (kv.Value == mimeType) return kv.Key; return null; }
     }
 }
 
@@ -255,6 +235,5 @@ namespace Android.Content.PM
         public string PackageName { get; set; }
         public string VersionName { get; set; } = "1.0";
         public int VersionCode { get; set; } = 1;
-        public long LongVersionCode => VersionCode;
     }
 }

@@ -13,7 +13,6 @@ namespace Android.Provider
         public const string ActionLocationSourceSettings = "android.settings.LOCATION_SOURCE_SETTINGS";
         public const string ActionAppNotificationSettings = "android.settings.APP_NOTIFICATION_SETTINGS";
         public const string ActionApplicationDetailsSettings = "android.settings.APPLICATION_DETAILS_SETTINGS";
-        public const string ActionSettings = "android.settings.SETTINGS";
 
         public static partial class Secure
         {
@@ -56,17 +55,9 @@ namespace Android.Locations
     public partial class LocationManager : Java.Lang.Object
     {
         public const string GpsProvider = "gps";
-        public const string NetworkProvider = "network";
         public const string PassiveProvider = "passive";
         public virtual IList<string> GetProviders(bool enabledOnly) => new List<string> { GpsProvider, PassiveProvider };
         public virtual bool IsProviderEnabled(string provider) => provider == GpsProvider || provider == PassiveProvider;
-        public virtual Location GetLastKnownLocation(string provider)
-        {
-            var p = (Environment.GetEnvironmentVariable("VALVALOR_LOCATION") ?? "").Split(',');
-            if (p.Length != 2 || !double.TryParse(p[0], System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out var lat)
-                || !double.TryParse(p[1], System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out var lon)) return null;
-            return new Location(provider) { Latitude = lat, Longitude = lon, Time = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() };
-        }
     }
 }
 
@@ -74,8 +65,6 @@ namespace Android.Telephony
 {
     public partial class TelephonyManager : Java.Lang.Object
     {
-        public virtual string NetworkCountryIso => "us";
-        public virtual string SimCountryIso => "us";
     }
 }
 
@@ -98,14 +87,12 @@ namespace Android.InputMethodServices
 namespace Android.Views.InputMethods
 {
     public enum HideSoftInputFlags { None = 0, ImplicitOnly = 1, NotAlways = 2 }
-    public enum ShowFlags { Implicit = 1, Forced = 2 }
 
     public partial class InputMethodManager : Java.Lang.Object
     {
         public bool IsKeyboardShown { get; private set; }
         public virtual bool HideSoftInputFromWindow(Android.OS.IBinder windowToken, HideSoftInputFlags flags) { IsKeyboardShown = false; return true; }
         public virtual bool HideSoftInputFromWindow(Android.OS.IBinder windowToken, int flags) => HideSoftInputFromWindow(windowToken, (HideSoftInputFlags)flags);
-        public virtual bool ShowSoftInput(Android.Views.View view, ShowFlags flags) { IsKeyboardShown = true; return true; }
     }
 
     [Flags] public enum ImeFlags { None = 0, NoFullscreen = 33554432, NoExtractUi = 268435456, NoEnterAction = 1073741824 }
@@ -130,12 +117,6 @@ namespace Android.Util
     {
         public int ResourceId { get; set; }
         public int Data { get; set; }
-        public static float ApplyDimension(ComplexUnitType unit, float value, DisplayMetrics metrics) => unit switch
-        {
-            ComplexUnitType.Dip => value * metrics.Density,
-            ComplexUnitType.Sp => value * metrics.ScaledDensity,
-            _ => value,
-        };
     }
 }
 
@@ -151,7 +132,6 @@ namespace Android.Views
             outMetrics.Density = Metrics.Density; outMetrics.ScaledDensity = Metrics.ScaledDensity; outMetrics.DensityDpi = Metrics.DensityDpi;
             outMetrics.WidthPixels = Metrics.WidthPixels; outMetrics.HeightPixels = Metrics.HeightPixels; outMetrics.Xdpi = Metrics.Xdpi; outMetrics.Ydpi = Metrics.Ydpi;
         }
-        public virtual void GetRealMetrics(Android.Util.DisplayMetrics outMetrics) => GetMetrics(outMetrics);
         public virtual void GetSize(Android.Graphics.Point outSize) { outSize.X = Metrics.WidthPixels; outSize.Y = Metrics.HeightPixels; }
         public virtual SurfaceOrientation Rotation => SurfaceOrientation.Rotation0;
     }
@@ -179,14 +159,8 @@ namespace Android.Runtime
 
     public static partial class AndroidEnvironment
     {
-        // Raised for an exception that reaches the UI thread's loop; the host raises it.
+        // Raised for an exception that reaches the UI thread's loop; the head subscribes to it.
         public static event EventHandler<RaiseThrowableEventArgs> UnhandledExceptionRaiser;
-        public static bool RaiseUnhandled(Exception e)
-        {
-            var args = new RaiseThrowableEventArgs(e);
-            UnhandledExceptionRaiser?.Invoke(null, args);
-            return args.Handled;
-        }
     }
 }
 
@@ -207,7 +181,6 @@ namespace Java.Lang
         public static double Abs(double a) => System.Math.Abs(a);
         public static int Abs(int a) => System.Math.Abs(a);
         public static double Floor(double a) => System.Math.Floor(a);
-        public static double Ceil(double a) => System.Math.Ceiling(a);
         public static long Round(double a) => (long)System.Math.Floor(a + 0.5);
         public static int Max(int a, int b) => System.Math.Max(a, b);
         public static int Min(int a, int b) => System.Math.Min(a, b);
@@ -217,5 +190,4 @@ namespace Java.Lang
 namespace Javax.Security.Cert
 {
     public abstract partial class Certificate : Java.Lang.Object { }
-    public abstract partial class X509Certificate : Certificate { }
 }

@@ -107,33 +107,19 @@ namespace Java.Interop
         public void FinishCreateInstance(string constructorSignature, IJavaPeerable self, JniArgs parameters) { }
         public void InvokeVirtualVoidMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) { }
         public bool InvokeVirtualBooleanMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) => false;
-        public sbyte InvokeVirtualSByteMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) => 0;
-        public char InvokeVirtualCharMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) => '\0';
-        public short InvokeVirtualInt16Method(string encodedMember, IJavaPeerable self, JniArgs parameters) => 0;
         public int InvokeVirtualInt32Method(string encodedMember, IJavaPeerable self, JniArgs parameters) => 0;
         public long InvokeVirtualInt64Method(string encodedMember, IJavaPeerable self, JniArgs parameters) => 0;
         public float InvokeVirtualSingleMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) => 0;
-        public double InvokeVirtualDoubleMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) => 0;
         public JniObjectReference InvokeVirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) => default;
         public void InvokeNonvirtualVoidMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) { }
         public bool InvokeNonvirtualBooleanMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) => false;
-        public sbyte InvokeNonvirtualSByteMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) => 0;
-        public char InvokeNonvirtualCharMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) => '\0';
-        public short InvokeNonvirtualInt16Method(string encodedMember, IJavaPeerable self, JniArgs parameters) => 0;
         public int InvokeNonvirtualInt32Method(string encodedMember, IJavaPeerable self, JniArgs parameters) => 0;
         public long InvokeNonvirtualInt64Method(string encodedMember, IJavaPeerable self, JniArgs parameters) => 0;
-        public float InvokeNonvirtualSingleMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) => 0;
-        public double InvokeNonvirtualDoubleMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) => 0;
         public JniObjectReference InvokeNonvirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) => default;
         public void InvokeAbstractVoidMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) { }
         public bool InvokeAbstractBooleanMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) => false;
-        public sbyte InvokeAbstractSByteMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) => 0;
-        public char InvokeAbstractCharMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) => '\0';
-        public short InvokeAbstractInt16Method(string encodedMember, IJavaPeerable self, JniArgs parameters) => 0;
         public int InvokeAbstractInt32Method(string encodedMember, IJavaPeerable self, JniArgs parameters) => 0;
         public long InvokeAbstractInt64Method(string encodedMember, IJavaPeerable self, JniArgs parameters) => 0;
-        public float InvokeAbstractSingleMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) => 0;
-        public double InvokeAbstractDoubleMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) => 0;
         public JniObjectReference InvokeAbstractObjectMethod(string encodedMember, IJavaPeerable self, JniArgs parameters) => default;
     }
 
@@ -142,13 +128,7 @@ namespace Java.Interop
         internal JniStaticMethods(JniPeerMembers members) { }
         public void InvokeVoidMethod(string encodedMember, JniArgs parameters) { }
         public bool InvokeBooleanMethod(string encodedMember, JniArgs parameters) => false;
-        public sbyte InvokeSByteMethod(string encodedMember, JniArgs parameters) => 0;
-        public char InvokeCharMethod(string encodedMember, JniArgs parameters) => '\0';
-        public short InvokeInt16Method(string encodedMember, JniArgs parameters) => 0;
         public int InvokeInt32Method(string encodedMember, JniArgs parameters) => 0;
-        public long InvokeInt64Method(string encodedMember, JniArgs parameters) => 0;
-        public float InvokeSingleMethod(string encodedMember, JniArgs parameters) => 0;
-        public double InvokeDoubleMethod(string encodedMember, JniArgs parameters) => 0;
         public JniObjectReference InvokeObjectMethod(string encodedMember, JniArgs parameters) => default;
     }
 
@@ -169,12 +149,8 @@ namespace Java.Interop
         internal JniInstanceFields(JniPeerMembers members) { }
         static JniFieldStore Of(IJavaPeerable self) => stores.GetOrCreateValue(self);
         public bool GetBooleanValue(string encodedMember, IJavaPeerable self) => Of(self).Get<bool>(encodedMember);
-        public sbyte GetSByteValue(string encodedMember, IJavaPeerable self) => Of(self).Get<sbyte>(encodedMember);
-        public char GetCharValue(string encodedMember, IJavaPeerable self) => Of(self).Get<char>(encodedMember);
-        public short GetInt16Value(string encodedMember, IJavaPeerable self) => Of(self).Get<short>(encodedMember);
         public int GetInt32Value(string encodedMember, IJavaPeerable self) => Of(self).Get<int>(encodedMember);
         public long GetInt64Value(string encodedMember, IJavaPeerable self) => Of(self).Get<long>(encodedMember);
-        public float GetSingleValue(string encodedMember, IJavaPeerable self) => Of(self).Get<float>(encodedMember);
         public double GetDoubleValue(string encodedMember, IJavaPeerable self) => Of(self).Get<double>(encodedMember);
         public JniObjectReference GetObjectValue(string encodedMember, IJavaPeerable self) => Of(self).GetObject(encodedMember);
         public void SetValue(string encodedMember, IJavaPeerable self, bool value) => Of(self).Set(encodedMember, value);
@@ -193,12 +169,8 @@ namespace Java.Interop
         readonly JniFieldStore store = new JniFieldStore();
         internal JniStaticFields(JniPeerMembers members) { }
         public bool GetBooleanValue(string encodedMember) => store.Get<bool>(encodedMember);
-        public sbyte GetSByteValue(string encodedMember) => store.Get<sbyte>(encodedMember);
-        public char GetCharValue(string encodedMember) => store.Get<char>(encodedMember);
-        public short GetInt16Value(string encodedMember) => store.Get<short>(encodedMember);
         public int GetInt32Value(string encodedMember) => store.Get<int>(encodedMember);
         public long GetInt64Value(string encodedMember) => store.Get<long>(encodedMember);
-        public float GetSingleValue(string encodedMember) => store.Get<float>(encodedMember);
         public double GetDoubleValue(string encodedMember) => store.Get<double>(encodedMember);
         public JniObjectReference GetObjectValue(string encodedMember) => store.GetObject(encodedMember);
         public void SetValue(string encodedMember, bool value) => store.Set(encodedMember, value);

@@ -7,10 +7,6 @@ namespace Java.Lang
     public interface IRunnable : IJavaObject { void Run(); }
     public interface IComparable : IJavaObject { int CompareTo(Object o); }
     public interface ICharSequence : IJavaObject, System.Collections.Generic.IEnumerable<char> { char CharAt(int index); int Length(); ICharSequence SubSequence(int start, int end); string ToString(); }
-    public interface IIterable : IJavaObject { }
-    public interface IAutoCloseable : IJavaObject { void Close(); }
-    public interface ICloneable : IJavaObject { }
-    public interface IAppendable : IJavaObject { }
 
     public class Runnable : Object, IRunnable
     {
@@ -62,12 +58,10 @@ namespace Java.Lang
     public sealed class Double : Boxed<double> { public Double(double value) : base(value) { } public static explicit operator double(Double v) => v.Value; }
     public sealed class Float : Boxed<float> { public Float(float value) : base(value) { } public static explicit operator float(Float v) => v.Value; }
     public sealed class Short : Boxed<short> { public Short(short value) : base(value) { } }
-    public sealed class Byte : Boxed<sbyte> { public Byte(sbyte value) : base(value) { } }
     public sealed class Boolean : Object
     {
         public Boolean(bool value) { Value = value; }
         public bool Value { get; }
-        public bool BooleanValue() => Value;
         public static Boolean ValueOf(bool b) => new Boolean(b);
         public static Boolean True => new Boolean(true);
         public static Boolean False => new Boolean(false);
@@ -75,7 +69,6 @@ namespace Java.Lang
         public static explicit operator bool(Boolean v) => v.Value;
     }
     public sealed class Character : Object { public Character(char value) { Value = value; } public char Value { get; } public override string ToString() => Value.ToString(); }
-    public sealed class Void : Object { Void() { } }
 
     public sealed partial class Class : Object
     {
@@ -84,8 +77,6 @@ namespace Java.Lang
         public static Class FromType(Type type) => new Class(type);
         public string Name => Type.FullName;
         public string SimpleName => Type.Name;
-        public string CanonicalName => Type.FullName;
-        public static Class ForName(string className) => new Class(typeof(Object));
         public override string ToString() => "class " + Name;
     }
 
@@ -106,8 +97,6 @@ namespace Java.Lang
         public int JniIdentityHashCode => (int)Handle;
         public virtual string LocalizedMessage => Message;
         public virtual Throwable Cause => InnerException as Throwable;
-        public void PrintStackTrace() => Console.Error.WriteLine(this);
-        public static Throwable FromException(System.Exception e) => e as Throwable ?? new Throwable(e?.Message);
         // A Java object seen as the throwable it is in Java: the same handle.
         public static explicit operator Throwable(Object o) => o == null ? null : new Throwable(o.ToString()) { peer = o };
         protected void SetHandle(IntPtr value, JniHandleOwnership transfer) { }
@@ -143,11 +132,6 @@ namespace Java.Lang
     public partial class IllegalArgumentException : RuntimeException { public IllegalArgumentException() { } public IllegalArgumentException(string message) : base(message) { } }
     public partial class Error : Throwable { public Error() { } public Error(string message) : base(message) { } protected Error(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { } }
 
-    public static class JavaSystem
-    {
-        public static long CurrentTimeMillis() => DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
-        public static string GetProperty(string key) => Environment.GetEnvironmentVariable(key);
-    }
 
     public partial class Thread : Object, IRunnable
     {

@@ -54,7 +54,6 @@ namespace Java.Lang
         public virtual bool Equals(Object obj) => base.Equals(obj);
         public override string ToString() => GetType().FullName + "@" + handle.ToString("x");
         public void Notify() { }
-        public void NotifyAll() { }
         public void Wait() { }
         public void Wait(long millis) { }
 

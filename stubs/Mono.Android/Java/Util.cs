@@ -19,7 +19,6 @@ namespace Java.Util
         readonly Guid value;
         UUID(Guid value) { this.value = value; }
         public static UUID RandomUUID() => new UUID(Guid.NewGuid());
-        public static UUID FromString(string name) => new UUID(Guid.Parse(name));
         public override string ToString() => value.ToString();
     }
 
@@ -29,13 +28,9 @@ namespace Java.Util
         public string Language { get; }
         public string Country { get; }
         public static Locale Default => new Locale("en", "US");
-        public static Locale Us => new Locale("en", "US");
         public override string ToString() => Country == "" ? Language : Language + "_" + Country;
     }
 
-    public interface IComparator : IJavaObject { int Compare(Java.Lang.Object o1, Java.Lang.Object o2); }
-    public interface IIterator : IJavaObject { bool HasNext { get; } Java.Lang.Object Next(); void Remove(); }
-    public interface IEventListener : IJavaObject { }
 }
 
 namespace Java.Util.Concurrent
@@ -67,15 +62,6 @@ namespace Java.Util.Concurrent
         protected PriorityBlockingQueue(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
-    public sealed partial class TimeUnit : Java.Lang.Enum
-    {
-        TimeUnit(string name, int ordinal, long millis) : base(name, ordinal) { this.millis = millis; }
-        readonly long millis;
-        public static TimeUnit Milliseconds { get; } = new TimeUnit("MILLISECONDS", 2, 1);
-        public static TimeUnit Seconds { get; } = new TimeUnit("SECONDS", 3, 1000);
-        public static TimeUnit Minutes { get; } = new TimeUnit("MINUTES", 4, 60000);
-        public long ToMillis(long duration) => duration * millis;
-    }
 }
 
 namespace Java.Util.Concurrent.Atomic
@@ -88,24 +74,8 @@ namespace Java.Util.Concurrent.Atomic
         protected AtomicBoolean(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public bool Get() => System.Threading.Volatile.Read(ref value) == 1;
         public void Set(bool newValue) => System.Threading.Volatile.Write(ref value, newValue ? 1 : 0);
-        public bool CompareAndSet(bool expect, bool update) => System.Threading.Interlocked.CompareExchange(ref value, update ? 1 : 0, expect ? 1 : 0) == (expect ? 1 : 0);
-        public bool GetAndSet(bool newValue) => System.Threading.Interlocked.Exchange(ref value, newValue ? 1 : 0) == 1;
     }
 
-    public partial class AtomicInteger : Java.Lang.Number
-    {
-        int value;
-        public AtomicInteger() { }
-        public AtomicInteger(int initialValue) { value = initialValue; }
-        public int Get() => System.Threading.Volatile.Read(ref value);
-        public void Set(int newValue) => System.Threading.Volatile.Write(ref value, newValue);
-        public int IncrementAndGet() => System.Threading.Interlocked.Increment(ref value);
-        public int GetAndIncrement() => System.Threading.Interlocked.Increment(ref value) - 1;
-        public override int IntValue() => Get();
-        public override long LongValue() => Get();
-        public override float FloatValue() => Get();
-        public override double DoubleValue() => Get();
-    }
 }
 
 namespace Java.Lang
@@ -150,13 +120,6 @@ namespace Java.Lang.Annotation
         int GetHashCode();
         string ToString();
     }
-    public sealed partial class RetentionPolicy : Enum
-    {
-        RetentionPolicy(string name, int ordinal) : base(name, ordinal) { }
-        public static RetentionPolicy Source { get; } = new RetentionPolicy("SOURCE", 0);
-        public static RetentionPolicy Class { get; } = new RetentionPolicy("CLASS", 1);
-        public static RetentionPolicy Runtime { get; } = new RetentionPolicy("RUNTIME", 2);
-    }
 }
 
 namespace Java.Net
@@ -176,15 +139,12 @@ namespace Java.Net
         protected URLConnection(URL url) { URL = url; }
         protected URLConnection(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public URL URL { get; }
-        public virtual void SetRequestProperty(string key, string value) { }
-        public virtual string GetRequestProperty(string key) => null;
     }
 
     public abstract partial class HttpURLConnection : URLConnection
     {
         protected HttpURLConnection(URL u) : base(u) { }
         protected HttpURLConnection(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-        public virtual string RequestMethod { get; set; } = "GET";
     }
 
     public partial class InetAddress : Java.Lang.Object, Java.IO.ISerializable
@@ -192,7 +152,6 @@ namespace Java.Net
         protected InetAddress(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         InetAddress(string host) { HostName = host; }
         public string HostName { get; }
-        public static InetAddress GetByName(string host) => new InetAddress(host);
     }
 }
 
@@ -209,11 +168,6 @@ namespace Java.Security
         public IPrivateKey Private { get; }
     }
 
-    public partial class GeneralSecurityException : Java.Lang.Exception
-    {
-        public GeneralSecurityException() { }
-        public GeneralSecurityException(string message) : base(message) { }
-    }
 }
 
 namespace Javax.Crypto.Interfaces

@@ -11,12 +11,6 @@ namespace AndroidX.Annotations
 {
     [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.ReturnValue | AttributeTargets.Method)]
     public sealed class IdResAttribute : Attribute { }
-    [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.ReturnValue | AttributeTargets.Method)]
-    public sealed class StringResAttribute : Attribute { }
-    [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.ReturnValue | AttributeTargets.Method)]
-    public sealed class LayoutResAttribute : Attribute { }
-    [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.ReturnValue | AttributeTargets.Method)]
-    public sealed class DrawableResAttribute : Attribute { }
 }
 
 namespace AndroidX.Core.App
@@ -25,7 +19,6 @@ namespace AndroidX.Core.App
     {
         protected ActivityOptionsCompat() { }
         protected ActivityOptionsCompat(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-        public virtual Bundle ToBundle() => new Bundle();
     }
 }
 
@@ -48,15 +41,11 @@ namespace AndroidX.Fragment.App
         public virtual Context Context => Activity;
         public virtual Bundle Arguments { get; set; }
         public virtual FragmentManager FragmentManager => Activity?.SupportFragmentManager;
-        public virtual FragmentManager ParentFragmentManager => FragmentManager;
-        public virtual FragmentManager ChildFragmentManager { get; } = new FragmentManager(null);
         public virtual View View { get; internal set; }
         public virtual string Tag { get; internal set; }
         public virtual bool IsAdded => Activity != null;
         public virtual bool IsVisible => IsAdded;
         public virtual Android.Content.Res.Resources Resources => Android.Content.Res.Resources.System;
-        public FragmentActivity RequireActivity() => Activity ?? throw new Java.Lang.IllegalStateException("Fragment not attached to an activity.");
-        public Context RequireContext() => RequireActivity();
         public virtual void OnAttach(Context context) { }
         public virtual void OnCreate(Bundle savedInstanceState) { }
         public virtual View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState) => null;
@@ -80,14 +69,7 @@ namespace AndroidX.Fragment.App
         internal readonly List<Fragment> fragments = new List<Fragment>();
         readonly FragmentActivity activity;
         public FragmentManager(FragmentActivity activity) { this.activity = activity; }
-        public virtual IList<Fragment> Fragments => fragments.AsReadOnly();
         public virtual Fragment FindFragmentByTag(string tag) => fragments.Find(f => f.Tag == tag);
-        public virtual Fragment FindFragmentById(int id) => null;
-        public virtual FragmentTransaction BeginTransaction() => new FragmentTransaction(this, activity);
-        public virtual bool ExecutePendingTransactions() => true;
-        public virtual void PopBackStack() { if (fragments.Count > 0) Remove(fragments[fragments.Count - 1]); }
-        public virtual bool PopBackStackImmediate() { PopBackStack(); return true; }
-        public virtual int BackStackEntryCount => fragments.Count;
 
         internal void Add(Fragment f, string tag)
         {
@@ -125,12 +107,9 @@ namespace AndroidX.Fragment.App
             return this;
         }
         public virtual FragmentTransaction Remove(Fragment fragment) { ops.Add(() => manager.Remove(fragment)); return this; }
-        public virtual FragmentTransaction AddToBackStack(string name) => this;
         public virtual FragmentTransaction SetCustomAnimations(int enter, int exit) => this;
         public virtual FragmentTransaction SetCustomAnimations(int enter, int exit, int popEnter, int popExit) => this;
         public virtual int Commit() { foreach (var op in ops) op(); ops.Clear(); return 0; }
-        public virtual int CommitAllowingStateLoss() => Commit();
-        public virtual void CommitNow() => Commit();
     }
 
     public partial class FragmentActivity : AndroidX.Activity.ComponentActivity
@@ -148,17 +127,8 @@ namespace AndroidX.AppCompat.App
     {
         public AppCompatActivity() { }
         protected AppCompatActivity(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-        public virtual ActionBar SupportActionBar { get; } = new ActionBar();
-        public virtual void SetSupportActionBar(AndroidX.AppCompat.Widget.Toolbar toolbar) { }
     }
 
-    public partial class ActionBar : Java.Lang.Object
-    {
-        public virtual string Title { get; set; }
-        public virtual void SetDisplayHomeAsUpEnabled(bool showHomeAsUp) { }
-        public virtual void Hide() { }
-        public virtual void Show() { }
-    }
 }
 
 namespace AndroidX.AppCompat.Widget
@@ -203,7 +173,6 @@ namespace AndroidX.Navigation
     {
         public NavGraph() { }
         protected NavGraph(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-        public virtual int StartDestination { get; set; }
     }
 
     public partial class NavController : Java.Lang.Object
@@ -211,10 +180,7 @@ namespace AndroidX.Navigation
         public NavController(Context context) { Context = context; }
         protected NavController(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public Context Context { get; }
-        public virtual NavGraph Graph { get; set; }
         public virtual void Navigate(int resId) { }
-        public virtual bool NavigateUp() => false;
-        public virtual bool PopBackStack() => false;
     }
 
     public partial class NavDestinationBuilder : Java.Lang.Object
@@ -254,7 +220,6 @@ namespace AndroidX.Navigation
 
 namespace AndroidX.Work
 {
-    public interface IListenableWorkerResult : IJavaObject { }
 
     public partial class WorkerParameters : Java.Lang.Object
     {
@@ -270,7 +235,6 @@ namespace AndroidX.Work
         public Context ApplicationContext { get; }
         public WorkerParameters Parameters { get; }
         public abstract Google.Common.Util.Concurrent.IListenableFuture StartWork();
-        public virtual void OnStopped() { }
     }
 
     public sealed partial class Configuration : Java.Lang.Object

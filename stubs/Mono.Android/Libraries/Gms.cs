@@ -20,7 +20,6 @@ namespace Android.Gms.Common
     {
         public static GoogleApiAvailability Instance { get; } = new GoogleApiAvailability();
         public virtual int IsGooglePlayServicesAvailable(Android.Content.Context context) => ConnectionResult.Success;
-        public virtual bool IsUserResolvableError(int errorCode) => false;
     }
 }
 
@@ -55,14 +54,11 @@ namespace Android.Gms.Common.Apis
         public int StatusCode => Status?.StatusCode ?? 0;
     }
 
-    public interface IResultCallback : IJavaObject { void OnResult(Java.Lang.Object result); }
 
     public abstract partial class PendingResult : Java.Lang.Object
     {
         protected PendingResult() { }
         protected PendingResult(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-        public abstract void SetResultCallback(IResultCallback callback);
-        public abstract Java.Lang.Object Await();
         public abstract void Cancel();
         public abstract bool IsCanceled { get; }
     }
@@ -90,8 +86,6 @@ namespace Android.Gms.Common.Apis
         {
             readonly List<IConnectionCallbacks> connected = new List<IConnectionCallbacks>();
             public Builder(Android.Content.Context context) { }
-            public Builder AddConnectionCallbacks(IConnectionCallbacks listener) { connected.Add(listener); return this; }
-            public Builder AddOnConnectionFailedListener(IOnConnectionFailedListener listener) => this;
             public GoogleApiClient Build() => new Client(connected);
         }
 

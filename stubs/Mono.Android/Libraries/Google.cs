@@ -31,14 +31,10 @@ namespace Google.Android.Material.Tabs
             public void Select() => parent?.SelectTab(this);
         }
 
-        public int TabCount => tabs.Count;
         public int SelectedTabPosition { get; private set; } = -1;
         public int SelectedTabIndicatorHeight { get; private set; }
-        public Tab NewTab() => new Tab();
         public void AddTab(Tab tab) { tab.parent = this; tabs.Add(tab); if (SelectedTabPosition < 0) SelectedTabPosition = 0; }
         public Tab GetTabAt(int index) => index >= 0 && index < tabs.Count ? tabs[index] : null;
-        public void AddOnTabSelectedListener(IOnTabSelectedListener listener) => listeners.Add(listener);
-        public void RemoveOnTabSelectedListener(IOnTabSelectedListener listener) => listeners.Remove(listener);
         public void SetSelectedTabIndicatorHeight(int height) => SelectedTabIndicatorHeight = height;
         // Selecting a tab tells the listeners, as a tap on it would.
         public void SelectTab(Tab tab)
@@ -65,12 +61,6 @@ namespace AndroidX.ViewPager.Widget
 
 namespace AndroidX.Core.Content
 {
-    public static partial class ContextCompat
-    {
-        public static global::Android.Graphics.Color GetColor(Context context, int id) => global::Android.Graphics.Color.Black;
-        public static global::Android.Graphics.Drawables.Drawable GetDrawable(Context context, int id) => new global::Android.Graphics.Drawables.ColorDrawable();
-        public static global::Android.Content.PM.Permission CheckSelfPermission(Context context, string permission) => context.CheckSelfPermission(permission);
-    }
 
     public partial class FileProvider : Java.Lang.Object
     {
@@ -90,11 +80,6 @@ namespace AndroidX.Core.App
         public bool AreNotificationsEnabled() => (context.GetSystemService(Context.NotificationService) as global::Android.App.NotificationManager)?.AreNotificationsEnabled() ?? false;
     }
 
-    public static partial class ActivityCompat
-    {
-        public static void RequestPermissions(global::Android.App.Activity activity, string[] permissions, int requestCode) => activity.RequestPermissions(permissions, requestCode);
-        public static bool ShouldShowRequestPermissionRationale(global::Android.App.Activity activity, string permission) => activity.ShouldShowRequestPermissionRationale(permission);
-    }
 }
 
 namespace AndroidX.Core.Widget

@@ -14,9 +14,7 @@ namespace Kotlin
 
 namespace Kotlin.Jvm.Functions
 {
-    public interface IFunction0 : IJavaObject { Java.Lang.Object Invoke(); }
     public interface IFunction1 : IJavaObject { Java.Lang.Object Invoke(Java.Lang.Object p0); }
-    public interface IFunction2 : IJavaObject { Java.Lang.Object Invoke(Java.Lang.Object p0, Java.Lang.Object p1); }
 }
 
 namespace Kotlin.Jvm.Internal

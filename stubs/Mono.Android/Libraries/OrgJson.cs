@@ -57,12 +57,6 @@ namespace Org.Json
         public virtual bool GetBoolean(string name) => bool.Parse(Need(name).ToString());
         public virtual JSONObject GetJSONObject(string name) => Need(name) is JsonObject o ? new JSONObject(o) : throw new JSONException(name + " is not a JSONObject");
         public virtual JSONArray GetJSONArray(string name) => Need(name) is JsonArray a ? new JSONArray(a) : throw new JSONException(name + " is not a JSONArray");
-        public virtual string OptString(string name) => OptString(name, "");
-        public virtual string OptString(string name, string fallback) => node.TryGetPropertyValue(name, out var v) && v != null ? (v is JsonValue ? v.ToString() : v.ToJsonString()) : fallback;
-        public virtual int OptInt(string name, int fallback = 0) => Has(name) && !IsNull(name) && double.TryParse(node[name].ToString(), out var d) ? (int)d : fallback;
-        public virtual bool OptBoolean(string name, bool fallback = false) => Has(name) && !IsNull(name) && bool.TryParse(node[name].ToString(), out var b) ? b : fallback;
-        public virtual JSONObject OptJSONObject(string name) => node.TryGetPropertyValue(name, out var v) && v is JsonObject o ? new JSONObject(o) : null;
-        public virtual JSONArray OptJSONArray(string name) => node.TryGetPropertyValue(name, out var v) && v is JsonArray a ? new JSONArray(a) : null;
         public override string ToString() => node.ToJsonString();
     }
 
@@ -85,7 +79,6 @@ namespace Org.Json
         public virtual string GetString(int index) => node[index]?.ToString();
         public virtual int GetInt(int index) => (int)Convert.ToDouble(node[index]?.ToString());
         public virtual JSONObject GetJSONObject(int index) => node[index] is JsonObject o ? new JSONObject(o) : throw new JSONException("Not a JSONObject at " + index);
-        public virtual JSONObject OptJSONObject(int index) => index < node.Count && node[index] is JsonObject o ? new JSONObject(o) : null;
         public override string ToString() => node.ToJsonString();
     }
 }

@@ -6,7 +6,6 @@ using Android.Runtime;
 namespace ReactiveX.Functions
 {
     public interface IConsumer : IJavaObject { void Accept(Java.Lang.Object p0); }
-    public interface IAction : IJavaObject { void Run(); }
 }
 
 namespace ReactiveX.Disposables
@@ -31,13 +30,10 @@ namespace ReactiveX
         // Hands the observer its value(s), or its error.
         protected abstract void Run(Action<Java.Lang.Object> onNext, Action<Java.Lang.Object> onError);
 
-        public static Observable Just(Java.Lang.Object item) => new Source((next, error) => next(item));
         public static Observable Error(Java.Lang.Object error) => new Source((next, fail) => fail(error));
 
         public Observable ObserveOn(Scheduler scheduler) => new Source((next, error) => Run(v => scheduler.Schedule(() => next(v)), e => scheduler.Schedule(() => error(e))));
-        public Observable SubscribeOn(Scheduler scheduler) => new Source((next, error) => scheduler.Schedule(() => Run(next, error)));
         public Observable DoOnError(Functions.IConsumer onError) => new Source((next, error) => Run(next, e => { onError.Accept(e); error(e); }));
-        public Observable DoOnNext(Functions.IConsumer onNext) => new Source((next, error) => Run(v => { onNext.Accept(v); next(v); }, error));
 
         public Disposables.IDisposable Subscribe(Functions.IConsumer onNext) => Subscribe(onNext, null);
         public Disposables.IDisposable Subscribe(Functions.IConsumer onNext, Functions.IConsumer onError)

@@ -63,8 +63,6 @@ namespace Android.App
         protected virtual void OnActivityResult(int requestCode, Result resultCode, Intent data) { }
         public virtual void OnBackPressed() => Finish();
         public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, [GeneratedEnum] Android.Content.PM.Permission[] grantResults) { }
-        public virtual void OnConfigurationChanged(Android.Content.Res.Configuration newConfig) { }
-        public virtual void OnWindowFocusChanged(bool hasFocus) { }
 
         public override void StartActivity(Intent intent) => Post(new ActivityRequest(ActivityRequestKind.Start, this, intent, -1));
         public virtual void StartActivityForResult(Intent intent, int requestCode) => Post(new ActivityRequest(ActivityRequestKind.StartForResult, this, intent, requestCode));
@@ -83,13 +81,10 @@ namespace Android.App
             return true;
         }
 
-        public void RunOnUiThread(Action action) => new Handler(Looper.MainLooper).Post(action);
-        public void RunOnUiThread(Java.Lang.IRunnable action) => RunOnUiThread(action.Run);
         public virtual bool ShouldShowRequestPermissionRationale(string permission) => false;
         public void RequestPermissions(string[] permissions, int requestCode) { }
         public virtual void SetContentView(int layoutResID) { }
         public virtual void SetContentView(Android.Views.View view) { }
-        public virtual void OverridePendingTransition(int enterAnim, int exitAnim) { }
         public virtual T FindViewById<T>(int id) where T : Android.Views.View => null;
     }
 }

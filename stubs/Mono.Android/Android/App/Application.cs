@@ -15,9 +15,6 @@ namespace Android.App
 
         public override Context ApplicationContext => this;
         public virtual void OnCreate() { }
-        public virtual void OnTerminate() { }
-        public virtual void OnLowMemory() { }
-        public virtual void OnTrimMemory(TrimMemory level) { }
 
         public interface IActivityLifecycleCallbacks : IJavaObject
         {
@@ -35,6 +32,5 @@ namespace Android.App
         public void UnregisterActivityLifecycleCallbacks(IActivityLifecycleCallbacks callback) { lock (Callbacks) Callbacks.Remove(callback); }
     }
 
-    public enum TrimMemory { Complete = 80, Moderate = 60, Background = 40, UiHidden = 20, RunningCritical = 15, RunningLow = 10, RunningModerate = 5 }
     public enum Result { Canceled = 0, Ok = -1, FirstUser = 1 }
 }

@@ -10,21 +10,15 @@ namespace Android.App
         public string Name { get; set; }
         public string Label { get; set; }
         public string Icon { get; set; }
-        public string RoundIcon { get; set; }
         public string Theme { get; set; }
         public bool MainLauncher { get; set; }
-        public bool Exported { get; set; }
         public bool NoHistory { get; set; }
         public bool HardwareAccelerated { get; set; }
-        public bool AlwaysRetainTaskState { get; set; }
-        public bool ClearTaskOnLaunch { get; set; }
         public bool ExcludeFromRecents { get; set; }
         public string TaskAffinity { get; set; }
-        public string ParentActivity { get; set; }
         public LaunchMode LaunchMode { get; set; }
         public ConfigChanges ConfigurationChanges { get; set; }
         public ScreenOrientation ScreenOrientation { get; set; }
-        public Android.Views.SoftInput WindowSoftInputMode { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Assembly, AllowMultiple = false, Inherited = false)]
@@ -34,19 +28,14 @@ namespace Android.App
         public string Label { get; set; }
         public string Icon { get; set; }
         public string Theme { get; set; }
-        public bool AllowBackup { get; set; }
-        public bool Debuggable { get; set; }
         public bool LargeHeap { get; set; }
         public bool HardwareAccelerated { get; set; }
-        public bool UsesCleartextTraffic { get; set; }
-        public string NetworkSecurityConfig { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
     public sealed partial class ServiceAttribute : Attribute
     {
         public string Name { get; set; }
-        public bool Exported { get; set; }
         public bool Enabled { get; set; }
         public string Permission { get; set; }
     }
@@ -60,13 +49,6 @@ namespace Android.App
         public string Resource { get; set; }
     }
 
-    [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
-    public sealed partial class UsesPermissionAttribute : Attribute
-    {
-        public UsesPermissionAttribute() { }
-        public UsesPermissionAttribute(string name) { Name = name; }
-        public string Name { get; set; }
-    }
 }
 
 namespace Android.Content
@@ -78,13 +60,8 @@ namespace Android.Content
         public string[] Actions { get; }
         public string[] Categories { get; set; }
         public string DataScheme { get; set; }
-        public string[] DataSchemes { get; set; }
         public string DataHost { get; set; }
-        public string[] DataHosts { get; set; }
-        public string DataPath { get; set; }
         public string DataPathPrefix { get; set; }
-        public string DataPathPattern { get; set; }
-        public string DataMimeType { get; set; }
         public string Label { get; set; }
         public string Icon { get; set; }
         public int Priority { get; set; }
@@ -96,19 +73,9 @@ namespace Android.Content
     {
         public string Name { get; set; }
         public bool Enabled { get; set; }
-        public bool Exported { get; set; }
         public string Permission { get; set; }
     }
 
-    [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
-    public sealed partial class ContentProviderAttribute : Attribute
-    {
-        public ContentProviderAttribute(string[] authorities) { Authorities = authorities; }
-        public string[] Authorities { get; }
-        public string Name { get; set; }
-        public bool Exported { get; set; }
-        public bool GrantUriPermissions { get; set; }
-    }
 }
 
 namespace Android.Content.PM

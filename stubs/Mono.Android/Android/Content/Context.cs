@@ -12,11 +12,6 @@ namespace Android.Content
         public const string InputMethodService = "input_method";
         public const string ConnectivityService = "connectivity";
         public const string TelephonyService = "phone";
-        public const string AccessibilityService = "accessibility";
-        public const string ClipboardService = "clipboard";
-        public const string VibratorService = "vibrator";
-        public const string KeyguardService = "keyguard";
-        public const string FingerprintService = "fingerprint";
 
         protected Context() { }
         protected Context(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
@@ -32,7 +27,6 @@ namespace Android.Content
         public virtual Android.Content.PM.ApplicationInfo ApplicationInfo => PackageManager.GetApplicationInfo(PackageName, 0);
         public virtual Java.IO.File CacheDir => Dir("cache");
         public virtual Java.IO.File FilesDir => Dir("files");
-        public virtual Java.IO.File GetExternalFilesDir(string type) => Dir("external/" + (type ?? ""));
         // The app's data folder on this machine: VALVALOR_DATA_DIR, else a folder in the user's local data.
         static Java.IO.File Dir(string name)
         {
@@ -73,7 +67,6 @@ namespace Android.Content
         // Start an activity: the request goes on Activity's queue for the host.
         public virtual void StartActivity(Intent intent) => Android.App.Activity.Post(new Android.App.ActivityRequest(Android.App.ActivityRequestKind.Start, this as Android.App.Activity, intent, -1));
         public virtual void StartActivity(Intent intent, Android.OS.Bundle options) => StartActivity(intent);
-        public virtual void SendBroadcast(Intent intent) => Android.App.Activity.Post(new Android.App.ActivityRequest(Android.App.ActivityRequestKind.Broadcast, this as Android.App.Activity, intent, -1));
     }
 
     public partial class ContextWrapper : Context
@@ -81,8 +74,6 @@ namespace Android.Content
         Context baseContext;
         public ContextWrapper(Context @base) { baseContext = @base; }
         protected ContextWrapper(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-        public virtual Context BaseContext => baseContext;
-        protected virtual void AttachBaseContext(Context @base) { baseContext = @base; }
         public override Context ApplicationContext => Android.App.Application.Context ?? baseContext?.ApplicationContext ?? this;
     }
 

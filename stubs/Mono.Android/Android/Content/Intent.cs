@@ -35,10 +35,8 @@ namespace Android.Content
         public const string ExtraText = "android.intent.extra.TEXT";
         public const string ExtraSubject = "android.intent.extra.SUBJECT";
         public const string ExtraStream = "android.intent.extra.STREAM";
-        public const string ExtraEmail = "android.intent.extra.EMAIL";
         public const string ExtraTitle = "android.intent.extra.TITLE";
         public const string ExtraIntent = "android.intent.extra.INTENT";
-        public const string ExtraAllowMultiple = "android.intent.extra.ALLOW_MULTIPLE";
 
         readonly List<string> categories = new List<string>();
         Bundle extras;
@@ -69,14 +67,12 @@ namespace Android.Content
         public virtual Intent SetAction(string action) { Action = action; return this; }
         public virtual Intent SetData(Android.Net.Uri data) { Data = data; return this; }
         public virtual Intent SetType(string type) { Type = type; return this; }
-        public virtual Intent SetDataAndType(Android.Net.Uri data, string type) { Data = data; Type = type; return this; }
         public virtual Intent SetPackage(string packageName) { Package = packageName; return this; }
         public virtual Intent SetComponent(ComponentName component) { Component = component; return this; }
         public virtual Intent SetClass(Context packageContext, Type type) { Component = new ComponentName(packageContext, type); return this; }
         public virtual Intent SetFlags(ActivityFlags flags) { Flags = flags; return this; }
         public virtual Intent AddFlags(ActivityFlags flags) { Flags |= flags; return this; }
         public virtual Intent AddCategory(string category) { categories.Add(category); return this; }
-        public virtual bool HasCategory(string category) => categories.Contains(category);
 
         public static Intent CreateChooser(Intent target, string title)
         {
@@ -103,21 +99,9 @@ namespace Android.Content
         public virtual Intent PutExtra(string name, Java.Lang.ICharSequence value) => Put(name, value?.ToString());
         public virtual Intent PutExtras(Bundle extras) { (this.extras ??= new Bundle()).PutAll(extras); return this; }
         public virtual Intent PutExtras(Intent src) => src.extras == null ? this : PutExtras(src.extras);
-        public virtual Intent PutStringArrayListExtra(string name, IList<string> value) => Put(name, value);
-        public virtual void RemoveExtra(string name) => extras?.Remove(name);
-        public virtual bool HasExtra(string name) => extras != null && extras.ContainsKey(name);
 
         public virtual string GetStringExtra(string name) => extras?.GetString(name);
-        public virtual bool GetBooleanExtra(string name, bool defaultValue) => extras != null ? extras.GetBoolean(name, defaultValue) : defaultValue;
-        public virtual int GetIntExtra(string name, int defaultValue) => extras != null ? extras.GetInt(name, defaultValue) : defaultValue;
-        public virtual long GetLongExtra(string name, long defaultValue) => extras != null ? extras.GetLong(name, defaultValue) : defaultValue;
-        public virtual double GetDoubleExtra(string name, double defaultValue) => extras != null ? extras.GetDouble(name, defaultValue) : defaultValue;
         public virtual byte[] GetByteArrayExtra(string name) => extras?.GetByteArray(name);
-        public virtual string[] GetStringArrayExtra(string name) => extras?.GetStringArray(name);
-        public virtual IList<string> GetStringArrayListExtra(string name) => extras?.GetStringArrayList(name);
-        public virtual Bundle GetBundleExtra(string name) => extras?.GetBundle(name);
-        public virtual Java.Lang.Object GetParcelableExtra(string name) => extras?.GetParcelable(name);
-        public virtual Java.IO.ISerializable GetSerializableExtra(string name) => extras?.GetSerializable(name);
 
         public override string ToString() => $"Intent {{ act={Action} dat={Data} cmp={Component?.ClassName} }}";
     }

@@ -13,7 +13,6 @@ namespace Android.Content.PM
     {
         public string PackageName { get; set; }
         public int Uid { get; set; } = 10000;
-        public string DataDir { get; set; }
     }
 
     public partial class PackageInfo
@@ -60,7 +59,6 @@ namespace Android.Content.PM
         public virtual ApplicationInfo GetApplicationInfo(string packageName, PackageInfoFlags flags) => new ApplicationInfo { PackageName = packageName };
         public virtual Intent GetLaunchIntentForPackage(string packageName) => null;
         public virtual Permission CheckPermission(string permName, string pkgName) => Permissions.Contains(permName) ? Permission.Granted : Permission.Denied;
-        public virtual bool HasSystemFeature(string name) => Manifest.Elements("uses-feature").Any(e => (string)e.Attribute(A + "name") == name);
 
         public partial class NameNotFoundException : Android.Util.AndroidException
         {
@@ -90,7 +88,6 @@ namespace Android.App
         public virtual void Notify(string tag, int id, Java.Lang.Object notification) { lock (shown) shown[(tag, id)] = notification; }
         public virtual void Cancel(int id) => Cancel(null, id);
         public virtual void Cancel(string tag, int id) { lock (shown) shown.Remove((tag, id)); }
-        public virtual void CancelAll() { lock (shown) shown.Clear(); }
         public virtual bool AreNotificationsEnabled() => true;
     }
 }
@@ -106,13 +103,9 @@ namespace Android
             public const string AccessFineLocation = "android.permission.ACCESS_FINE_LOCATION";
             public const string ReadExternalStorage = "android.permission.READ_EXTERNAL_STORAGE";
             public const string WriteExternalStorage = "android.permission.WRITE_EXTERNAL_STORAGE";
-            public const string ReadContacts = "android.permission.READ_CONTACTS";
             public const string UseBiometric = "android.permission.USE_BIOMETRIC";
             public const string UseFingerprint = "android.permission.USE_FINGERPRINT";
             public const string Internet = "android.permission.INTERNET";
-            public const string PostNotifications = "android.permission.POST_NOTIFICATIONS";
-            public const string Vibrate = "android.permission.VIBRATE";
-            public const string CallPhone = "android.permission.CALL_PHONE";
         }
     }
 }

@@ -10,10 +10,8 @@ namespace Android.Graphics
         public static explicit operator int(Color c) => c.ToArgb();
         public static Color Transparent => new Color(0);
         public static Color Argb(int alpha, int red, int green, int blue) => new Color((byte)red, (byte)green, (byte)blue, (byte)alpha);
-        public static Color Rgb(int red, int green, int blue) => new Color((byte)red, (byte)green, (byte)blue);
         public static Color White => new Color(255, 255, 255);
         public static Color Black => new Color(0, 0, 0);
-        public static Color ParseColor(string colorString) => new Color(System.Convert.ToInt32(colorString.TrimStart('#').PadLeft(8, 'F').Substring(0, 8), 16) | (colorString.Length <= 7 ? unchecked((int)0xFF000000) : 0));
     }
 }
 

@@ -17,17 +17,6 @@ namespace Android.Graphics
         public override string ToString() => $"Point({X}, {Y})";
     }
 
-    public partial class Rect : Java.Lang.Object
-    {
-        public Rect() { }
-        public Rect(int left, int top, int right, int bottom) { Left = left; Top = top; Right = right; Bottom = bottom; }
-        public int Left { get; set; }
-        public int Top { get; set; }
-        public int Right { get; set; }
-        public int Bottom { get; set; }
-        public int Width() => Right - Left;
-        public int Height() => Bottom - Top;
-    }
 
     public sealed partial class Bitmap : Java.Lang.Object
     {
@@ -38,7 +27,6 @@ namespace Android.Graphics
         public bool IsRecycled { get; private set; }
         public void Recycle() => IsRecycled = true;
         public static Bitmap CreateBitmap(int width, int height, Config config) => new Bitmap(width, height, config);
-        public static Bitmap CreateScaledBitmap(Bitmap src, int dstWidth, int dstHeight, bool filter) => new Bitmap(dstWidth, dstHeight, src.GetConfig);
         public sealed partial class Config : Java.Lang.Object
         {
             Config(string name) { Name = name; }
@@ -57,7 +45,6 @@ namespace Android.Graphics
         public virtual float StrokeWidth { get; set; }
         public virtual float TextSize { get; set; }
         public virtual bool AntiAlias { get; set; }
-        public virtual Style StrokeStyle { get; set; }
         public enum Style { Fill = 0, Stroke = 1, FillAndStroke = 2 }
     }
 
@@ -78,7 +65,6 @@ namespace Android.Graphics
     {
         // The head ships no art here: a resource decodes to a blank bitmap.
         public static Bitmap DecodeResource(Android.Content.Res.Resources res, int id) => Bitmap.CreateBitmap(1, 1, Bitmap.Config.Argb8888);
-        public static Bitmap DecodeByteArray(byte[] data, int offset, int length) => Bitmap.CreateBitmap(1, 1, Bitmap.Config.Argb8888);
     }
 
     public partial class Canvas : Java.Lang.Object
@@ -89,7 +75,6 @@ namespace Android.Graphics
         public virtual void DrawBitmap(Bitmap bitmap, Matrix matrix, Paint paint) { }
         public virtual void DrawBitmap(Bitmap bitmap, float left, float top, Paint paint) { }
         public virtual void DrawPath(Path path, Paint paint) { }
-        public virtual void DrawColor(Color color) { }
     }
 }
 

@@ -18,21 +18,9 @@ namespace Android.Net
         public abstract string Fragment { get; }
         public abstract IList<string> PathSegments { get; }
         public virtual string LastPathSegment => PathSegments.LastOrDefault();
-        public virtual string EncodedPath => Path;
         public virtual string EncodedQuery => null;
         public virtual int Port => -1;
-        public virtual string Authority => Host;
 
-        public virtual string GetQueryParameter(string key)
-        {
-            foreach (var pair in (EncodedQuery ?? "").Split('&'))
-            {
-                var i = pair.IndexOf('=');
-                var name = System.Uri.UnescapeDataString(i < 0 ? pair : pair.Substring(0, i));
-                if (name == key) return i < 0 ? "" : System.Uri.UnescapeDataString(pair.Substring(i + 1).Replace('+', ' '));
-            }
-            return null;
-        }
 
         sealed class StringUri : Uri
         {

@@ -38,15 +38,6 @@ namespace Android.OS
         public virtual void PutInt(string key, int value) => Put(key, value);
         public virtual void PutLong(string key, long value) => Put(key, value);
         public virtual void PutFloat(string key, float value) => Put(key, value);
-        public virtual void PutDouble(string key, double value) => Put(key, value);
-        public virtual void PutByteArray(string key, byte[] value) => Put(key, value);
-        public virtual void PutStringArray(string key, string[] value) => Put(key, value);
-        public virtual void PutIntArray(string key, int[] value) => Put(key, value);
-        public virtual void PutStringArrayList(string key, IList<string> value) => Put(key, value);
-        public virtual void PutBundle(string key, Bundle value) => Put(key, value);
-        public virtual void PutParcelable(string key, IParcelable value) => Put(key, value);
-        public virtual void PutSerializable(string key, Java.IO.ISerializable value) => Put(key, value);
-        public virtual void PutCharSequence(string key, Java.Lang.ICharSequence value) => Put(key, value?.ToString());
 
         public virtual string GetString(string key) => Get<string>(key, null);
         public virtual string GetString(string key, string defaultValue) => Get(key, defaultValue);
@@ -61,7 +52,6 @@ namespace Android.OS
         public virtual double GetDouble(string key, double defaultValue) => Get(key, defaultValue);
         public virtual byte[] GetByteArray(string key) => Get<byte[]>(key, null);
         public virtual string[] GetStringArray(string key) => Get<string[]>(key, null);
-        public virtual int[] GetIntArray(string key) => Get<int[]>(key, null);
         public virtual IList<string> GetStringArrayList(string key) => Get<IList<string>>(key, null);
         public virtual Bundle GetBundle(string key) => Get<Bundle>(key, null);
         public virtual Java.Lang.Object GetParcelable(string key) => Get<Java.Lang.Object>(key, null);

@@ -17,51 +17,21 @@ namespace Android.OS
 
     public interface IInterface : IJavaObject { IBinder AsBinder(); }
     public interface IBinder : IJavaObject { }
-    public partial class Binder : Java.Lang.Object, IBinder { }
 
     public sealed partial class Parcel : Java.Lang.Object
     {
         readonly List<object> values = new List<object>();
         int position;
-        public static Parcel Obtain() => new Parcel();
         public void Recycle() { }
-        public int DataPosition() => position;
-        public void SetDataPosition(int pos) => position = pos;
         void W(object v) => values.Add(v);
         T R<T>() => position < values.Count && values[position++] is T t ? t : default;
-        public void WriteString(string val) => W(val);
-        public void WriteInt(int val) => W(val);
-        public void WriteLong(long val) => W(val);
-        public void WriteByte(sbyte val) => W(val);
-        public void WriteDouble(double val) => W(val);
-        public void WriteFloat(float val) => W(val);
-        public void WriteByteArray(byte[] b) => W(b);
-        public void WriteStringArray(string[] val) => W(val);
-        public void WriteBundle(Bundle val) => W(val);
-        public void WriteParcelable(IParcelable p, ParcelableWriteFlags flags) => W(p);
-        public void WriteValue(Java.Lang.Object v) => W(v);
-        public string ReadString() => R<string>();
-        public int ReadInt() => R<int>();
-        public long ReadLong() => R<long>();
-        public sbyte ReadByte() => R<sbyte>();
-        public double ReadDouble() => R<double>();
-        public float ReadFloat() => R<float>();
-        public byte[] CreateByteArray() => R<byte[]>();
-        public string[] CreateStringArray() => R<string[]>();
-        public Bundle ReadBundle() => R<Bundle>();
-        public Java.Lang.Object ReadParcelable(Java.Lang.ClassLoader loader) => R<Java.Lang.Object>();
-        public Java.Lang.Object ReadValue(Java.Lang.ClassLoader loader) => R<Java.Lang.Object>();
     }
 
     public static partial class Build
     {
-        public static string Manufacturer => "unknown";
         public static string Model => "stand-in";
-        public static string Brand => "generic";
         public static string Device => "generic";
-        public static string Product => "generic";
         public static string Hardware => "generic";
-        public static string Serial => "unknown";
         public static string Fingerprint => "generic";
         public static partial class VERSION_CODES
         {
@@ -72,7 +42,6 @@ namespace Android.OS
         {
             public static BuildVersionCodes SdkInt => BuildVersionCodes.Q;
             public static string Release => "10";
-            public static int PreviewSdkInt => 0;
         }
     }
 
@@ -94,7 +63,6 @@ namespace Android.OS
 
 namespace Java.Lang
 {
-    public partial class ClassLoader : Object { }
 }
 
 namespace Android.OS

@@ -50,9 +50,7 @@ namespace Android.Runtime
         static readonly Dictionary<string, IntPtr> ids = new Dictionary<string, IntPtr>();
         static IntPtr Id(string key) { lock (ids) { if (!ids.TryGetValue(key, out var id)) ids[key] = id = HandleTable.Add(key); return id; } }
         public static IntPtr GetMethodID(IntPtr kls, string name, string signature) => Id(kls + "." + name + signature);
-        public static IntPtr GetStaticMethodID(IntPtr kls, string name, string signature) => Id(kls + "." + name + signature);
         public static IntPtr GetFieldID(IntPtr kls, string name, string signature) => Id(kls + "." + name + signature);
-        public static IntPtr GetStaticFieldID(IntPtr kls, string name, string signature) => Id(kls + "." + name + signature);
         public static IntPtr FindClass(string classname) => Id("class " + classname);
         public static IntPtr FindClass(Type type) => FindClass(GetJniName(type));
         public static IntPtr GetObjectClass(IntPtr jobject) { var o = HandleTable.Get(jobject); return o == null ? IntPtr.Zero : FindClass(GetJniName(o.GetType())); }
@@ -64,15 +62,12 @@ namespace Android.Runtime
             return type.FullName.Replace('.', '/');
         }
         public static bool IsInstanceOf(IntPtr obj, IntPtr clazz) => true;
-        public static bool IsSameObject(IntPtr ref1, IntPtr ref2) => HandleTable.Get(ref1) == HandleTable.Get(ref2);
 
         public static IntPtr NewGlobalRef(IntPtr jobject) => jobject;
         public static IntPtr NewLocalRef(IntPtr jobject) => jobject;
         public static void DeleteLocalRef(IntPtr jobject) { }
         public static void DeleteGlobalRef(IntPtr jobject) { }
-        public static void DeleteWeakGlobalRef(IntPtr jobject) { }
         public static IntPtr ToLocalJniHandle(IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
-        public static IntPtr ToJniHandle(IJavaObject value) => ToLocalJniHandle(value);
         // For peers typed by an interface that names IJavaPeerable only.
         public static IntPtr ToLocalJniHandle<T>(T value) where T : IJavaPeerable => value == null ? IntPtr.Zero : value.PeerReference.Handle;
 
@@ -97,7 +92,6 @@ namespace Android.Runtime
         // Arrays: the managed array is kept behind the handle.
         public static IntPtr NewArray<T>(T[] array) => HandleTable.Add(array);
         public static IntPtr NewArray(Array array, Type elementType) => HandleTable.Add(array);
-        public static IntPtr NewObjectArray<T>(params T[] values) => HandleTable.Add(values);
         public static T[] GetArray<T>(IntPtr array_ptr) => (T[])GetArray(array_ptr, JniHandleOwnership.DoNotTransfer, typeof(T));
         public static Array GetArray(IntPtr array_ptr, JniHandleOwnership transfer, Type element_type = null)
         {
@@ -124,136 +118,38 @@ namespace Android.Runtime
         {
             if (HandleTable.Get(dest) is Array a && src != null) Array.Copy(src, a, Math.Min(a.Length, src.Length));
         }
-        public static int GetArrayLength(IntPtr array_ptr) => HandleTable.Get(array_ptr) is Array a ? a.Length : 0;
 
         public static void Throw(IntPtr obj) { }
-        public static void ExceptionClear() { }
 
         public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod) { }
         public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) { }
         public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) { }
-        public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) { }
-        public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { }
-        public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { }
-        public static void CallStaticVoidMethod(IntPtr jclass, IntPtr jmethod) { }
-        public static void CallStaticVoidMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) { }
-        public static void CallStaticVoidMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) { }
         public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod) => IntPtr.Zero;
         public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => IntPtr.Zero;
         public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => IntPtr.Zero;
-        public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => IntPtr.Zero;
-        public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => IntPtr.Zero;
-        public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => IntPtr.Zero;
-        public static IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod) => IntPtr.Zero;
-        public static IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => IntPtr.Zero;
-        public static IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) => IntPtr.Zero;
         public static IntPtr GetObjectField(IntPtr jobject, IntPtr jfieldID) => Field<IntPtr>(jobject, jfieldID);
         public static void SetField(IntPtr jobject, IntPtr jfieldID, IntPtr val) => SetFieldValue(jobject, jfieldID, HandleTable.Get(val));
-        public static IntPtr GetStaticObjectField(IntPtr jclass, IntPtr jfieldID) => Field<IntPtr>(jclass, jfieldID);
-        public static void SetStaticField(IntPtr jclass, IntPtr jfieldID, IntPtr val) => SetFieldValue(jclass, jfieldID, HandleTable.Get(val));
         public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod) => false;
         public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => false;
         public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => false;
-        public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => false;
-        public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => false;
-        public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => false;
-        public static bool CallStaticBooleanMethod(IntPtr jclass, IntPtr jmethod) => false;
-        public static bool CallStaticBooleanMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => false;
-        public static bool CallStaticBooleanMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) => false;
         public static bool GetBooleanField(IntPtr jobject, IntPtr jfieldID) => Field<bool>(jobject, jfieldID);
         public static void SetField(IntPtr jobject, IntPtr jfieldID, bool val) => SetFieldValue(jobject, jfieldID, val);
-        public static bool GetStaticBooleanField(IntPtr jclass, IntPtr jfieldID) => Field<bool>(jclass, jfieldID);
-        public static void SetStaticField(IntPtr jclass, IntPtr jfieldID, bool val) => SetFieldValue(jclass, jfieldID, val);
-        public static sbyte CallByteMethod(IntPtr jobject, IntPtr jmethod) => 0;
-        public static sbyte CallByteMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
-        public static sbyte CallByteMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => 0;
-        public static sbyte CallNonvirtualByteMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => 0;
-        public static sbyte CallNonvirtualByteMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
-        public static sbyte CallNonvirtualByteMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => 0;
-        public static sbyte CallStaticByteMethod(IntPtr jclass, IntPtr jmethod) => 0;
-        public static sbyte CallStaticByteMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
-        public static sbyte CallStaticByteMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) => 0;
-        public static sbyte GetByteField(IntPtr jobject, IntPtr jfieldID) => Field<sbyte>(jobject, jfieldID);
         public static void SetField(IntPtr jobject, IntPtr jfieldID, sbyte val) => SetFieldValue(jobject, jfieldID, val);
-        public static sbyte GetStaticByteField(IntPtr jclass, IntPtr jfieldID) => Field<sbyte>(jclass, jfieldID);
-        public static void SetStaticField(IntPtr jclass, IntPtr jfieldID, sbyte val) => SetFieldValue(jclass, jfieldID, val);
-        public static char CallCharMethod(IntPtr jobject, IntPtr jmethod) => '\0';
-        public static char CallCharMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => '\0';
-        public static char CallCharMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => '\0';
-        public static char CallNonvirtualCharMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => '\0';
-        public static char CallNonvirtualCharMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => '\0';
-        public static char CallNonvirtualCharMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => '\0';
-        public static char CallStaticCharMethod(IntPtr jclass, IntPtr jmethod) => '\0';
-        public static char CallStaticCharMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => '\0';
-        public static char CallStaticCharMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) => '\0';
-        public static char GetCharField(IntPtr jobject, IntPtr jfieldID) => Field<char>(jobject, jfieldID);
         public static void SetField(IntPtr jobject, IntPtr jfieldID, char val) => SetFieldValue(jobject, jfieldID, val);
-        public static char GetStaticCharField(IntPtr jclass, IntPtr jfieldID) => Field<char>(jclass, jfieldID);
-        public static void SetStaticField(IntPtr jclass, IntPtr jfieldID, char val) => SetFieldValue(jclass, jfieldID, val);
-        public static short CallShortMethod(IntPtr jobject, IntPtr jmethod) => 0;
-        public static short CallShortMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
-        public static short CallShortMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => 0;
-        public static short CallNonvirtualShortMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => 0;
-        public static short CallNonvirtualShortMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
-        public static short CallNonvirtualShortMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => 0;
-        public static short CallStaticShortMethod(IntPtr jclass, IntPtr jmethod) => 0;
-        public static short CallStaticShortMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
-        public static short CallStaticShortMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) => 0;
-        public static short GetShortField(IntPtr jobject, IntPtr jfieldID) => Field<short>(jobject, jfieldID);
         public static void SetField(IntPtr jobject, IntPtr jfieldID, short val) => SetFieldValue(jobject, jfieldID, val);
-        public static short GetStaticShortField(IntPtr jclass, IntPtr jfieldID) => Field<short>(jclass, jfieldID);
-        public static void SetStaticField(IntPtr jclass, IntPtr jfieldID, short val) => SetFieldValue(jclass, jfieldID, val);
         public static int CallIntMethod(IntPtr jobject, IntPtr jmethod) => 0;
         public static int CallIntMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
         public static int CallIntMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => 0;
         public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => 0;
         public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
         public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => 0;
-        public static int CallStaticIntMethod(IntPtr jclass, IntPtr jmethod) => 0;
-        public static int CallStaticIntMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
-        public static int CallStaticIntMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) => 0;
-        public static int GetIntField(IntPtr jobject, IntPtr jfieldID) => Field<int>(jobject, jfieldID);
         public static void SetField(IntPtr jobject, IntPtr jfieldID, int val) => SetFieldValue(jobject, jfieldID, val);
-        public static int GetStaticIntField(IntPtr jclass, IntPtr jfieldID) => Field<int>(jclass, jfieldID);
-        public static void SetStaticField(IntPtr jclass, IntPtr jfieldID, int val) => SetFieldValue(jclass, jfieldID, val);
-        public static long CallLongMethod(IntPtr jobject, IntPtr jmethod) => 0;
-        public static long CallLongMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
-        public static long CallLongMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => 0;
-        public static long CallNonvirtualLongMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => 0;
-        public static long CallNonvirtualLongMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
-        public static long CallNonvirtualLongMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => 0;
-        public static long CallStaticLongMethod(IntPtr jclass, IntPtr jmethod) => 0;
-        public static long CallStaticLongMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
-        public static long CallStaticLongMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) => 0;
         public static long GetLongField(IntPtr jobject, IntPtr jfieldID) => Field<long>(jobject, jfieldID);
         public static void SetField(IntPtr jobject, IntPtr jfieldID, long val) => SetFieldValue(jobject, jfieldID, val);
-        public static long GetStaticLongField(IntPtr jclass, IntPtr jfieldID) => Field<long>(jclass, jfieldID);
-        public static void SetStaticField(IntPtr jclass, IntPtr jfieldID, long val) => SetFieldValue(jclass, jfieldID, val);
         public static float CallFloatMethod(IntPtr jobject, IntPtr jmethod) => 0;
         public static float CallFloatMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
         public static float CallFloatMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => 0;
-        public static float CallNonvirtualFloatMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => 0;
-        public static float CallNonvirtualFloatMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
-        public static float CallNonvirtualFloatMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => 0;
-        public static float CallStaticFloatMethod(IntPtr jclass, IntPtr jmethod) => 0;
-        public static float CallStaticFloatMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
-        public static float CallStaticFloatMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) => 0;
-        public static float GetFloatField(IntPtr jobject, IntPtr jfieldID) => Field<float>(jobject, jfieldID);
         public static void SetField(IntPtr jobject, IntPtr jfieldID, float val) => SetFieldValue(jobject, jfieldID, val);
-        public static float GetStaticFloatField(IntPtr jclass, IntPtr jfieldID) => Field<float>(jclass, jfieldID);
-        public static void SetStaticField(IntPtr jclass, IntPtr jfieldID, float val) => SetFieldValue(jclass, jfieldID, val);
-        public static double CallDoubleMethod(IntPtr jobject, IntPtr jmethod) => 0;
-        public static double CallDoubleMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
-        public static double CallDoubleMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => 0;
-        public static double CallNonvirtualDoubleMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => 0;
-        public static double CallNonvirtualDoubleMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
-        public static double CallNonvirtualDoubleMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => 0;
-        public static double CallStaticDoubleMethod(IntPtr jclass, IntPtr jmethod) => 0;
-        public static double CallStaticDoubleMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
-        public static double CallStaticDoubleMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) => 0;
-        public static double GetDoubleField(IntPtr jobject, IntPtr jfieldID) => Field<double>(jobject, jfieldID);
         public static void SetField(IntPtr jobject, IntPtr jfieldID, double val) => SetFieldValue(jobject, jfieldID, val);
-        public static double GetStaticDoubleField(IntPtr jclass, IntPtr jfieldID) => Field<double>(jclass, jfieldID);
-        public static void SetStaticField(IntPtr jclass, IntPtr jfieldID, double val) => SetFieldValue(jclass, jfieldID, val);
     }
 }

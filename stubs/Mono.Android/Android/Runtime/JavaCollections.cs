@@ -54,40 +54,8 @@ namespace Android.Runtime
         public static IntPtr ToLocalJniHandle(IList<T> items) => HandleTable.Add(items);
     }
 
-    public partial class JavaCollection : Java.Lang.Object, ICollection
-    {
-        protected readonly List<object> items = new List<object>();
-        public JavaCollection() { }
-        public JavaCollection(IEnumerable items) { foreach (var i in items) this.items.Add(i); }
-        public int Count => items.Count;
-        public bool IsSynchronized => false;
-        public object SyncRoot => items;
-        public void CopyTo(Array array, int index) => ((ICollection)items).CopyTo(array, index);
-        public IEnumerator GetEnumerator() => items.GetEnumerator();
-        public static ICollection FromJniHandle(IntPtr handle, JniHandleOwnership transfer) => HandleTable.Get(handle) as ICollection;
-        public static IntPtr ToLocalJniHandle(ICollection items) => HandleTable.Add(items);
-    }
 
-    public partial class JavaCollection<T> : JavaCollection, ICollection<T>
-    {
-        public JavaCollection() { }
-        public JavaCollection(IEnumerable<T> items) : base(items) { }
-        public bool IsReadOnly => false;
-        public void Add(T item) => items.Add(item);
-        public void Clear() => items.Clear();
-        public bool Contains(T item) => items.Contains(item);
-        public void CopyTo(T[] array, int arrayIndex) { foreach (var i in this) array[arrayIndex++] = i; }
-        public bool Remove(T item) => items.Remove(item);
-        public new IEnumerator<T> GetEnumerator() => items.Select(HandleTable.Convert<T>).GetEnumerator();
-        public static new ICollection<T> FromJniHandle(IntPtr handle, JniHandleOwnership transfer) => HandleTable.Get(handle) as ICollection<T>;
-        public static IntPtr ToLocalJniHandle(ICollection<T> items) => HandleTable.Add(items);
-    }
 
-    public partial class JavaSet<T> : JavaCollection<T>
-    {
-        public static new ICollection<T> FromJniHandle(IntPtr handle, JniHandleOwnership transfer) => HandleTable.Get(handle) as ICollection<T>;
-        public static new IntPtr ToLocalJniHandle(ICollection<T> items) => HandleTable.Add(items);
-    }
 
     public partial class JavaDictionary : Java.Lang.Object, IDictionary
     {

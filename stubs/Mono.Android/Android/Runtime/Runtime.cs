@@ -14,7 +14,6 @@ namespace Android.Runtime
         public string Signature { get; set; }
         public string Connector { get; set; }
         public bool DoNotGenerateAcw { get; set; }
-        public int ApiSince { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.ReturnValue | AttributeTargets.Parameter)]
@@ -27,31 +26,9 @@ namespace Android.Runtime
         public bool Conditional;
     }
 
-    [AttributeUsage(AttributeTargets.Field)]
-    public sealed class IntDefinitionAttribute : Attribute
-    {
-        public IntDefinitionAttribute(string constantMember) { ConstantMember = constantMember; }
-        public string ConstantMember { get; }
-        public string JniField { get; set; }
-    }
 
-    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Constructor, AllowMultiple = true)]
-    public sealed class RequiresPermissionAttribute : Attribute
-    {
-        public RequiresPermissionAttribute(string permission) { Permission = permission; }
-        public string Permission { get; }
-    }
 }
 
 namespace Java.Interop
 {
-    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface, AllowMultiple = false)]
-    public sealed class JniTypeSignatureAttribute : Attribute
-    {
-        public JniTypeSignatureAttribute(string simpleReference) { SimpleReference = simpleReference; }
-        public string SimpleReference { get; }
-        public bool GenerateJavaPeer { get; set; }
-        public int ArrayRank { get; set; }
-        public bool IsKeyword { get; set; }
-    }
 }

@@ -19,15 +19,12 @@ namespace Android.Views
     public partial class View
     {
         public interface IOnClickListener : IJavaObject { void OnClick(View v); }
-        public interface IOnLongClickListener : IJavaObject { bool OnLongClick(View v); }
         public interface IOnTouchListener : IJavaObject { bool OnTouch(View v, MotionEvent e); }
         public View(Context context, Android.Util.IAttributeSet attrs) : this(context) { }
         public View(Context context, Android.Util.IAttributeSet attrs, int defStyleAttr) : this(context) { }
         IOnClickListener clickListener;
         public event EventHandler Click;
         public virtual void SetOnClickListener(IOnClickListener l) => clickListener = l;
-        // A tap: the listener set and the Click handlers run, as Android's performClick does.
-        public virtual bool PerformClick() { clickListener?.OnClick(this); Click?.Invoke(this, EventArgs.Empty); return clickListener != null || Click != null; }
         public virtual ViewGroup Parent { get; internal set; }
         public virtual string ContentDescription { get; set; }
         public virtual bool Focusable { get; set; }
@@ -44,7 +41,6 @@ namespace Android.Views
         protected virtual void OnDraw(Android.Graphics.Canvas canvas) { }
         protected virtual void OnLayout(bool changed, int left, int top, int right, int bottom) { }
         protected virtual void OnMeasure(int widthMeasureSpec, int heightMeasureSpec) { }
-        protected virtual void OnSizeChanged(int w, int h, int oldw, int oldh) { }
         public virtual int Width => 0;
         public virtual int Height => 0;
     }
@@ -65,7 +61,6 @@ namespace Android.Views
         public virtual void AddView(View child, LayoutParams @params) { child.LayoutParameters = @params; AddView(child); }
         public virtual void AddView(View child, int index) { children.Insert(index < 0 ? children.Count : index, child); child.Parent = this; }
         public virtual void RemoveView(View view) { children.Remove(view); }
-        public virtual void RemoveAllViews() => children.Clear();
         public override T FindViewById<T>(int id)
         {
             if (Id == id) return this as T;

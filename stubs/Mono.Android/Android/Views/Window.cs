@@ -24,13 +24,11 @@ namespace Android.Views
     public partial class Window : Java.Lang.Object
     {
         public WindowManagerFlags Flags { get; private set; }
-        public SoftInput SoftInputMode { get; private set; }
         public virtual View DecorView { get; } = new Android.Widget.FrameLayout(null);
         public virtual IWindowManager WindowManager => WindowManagerImpl.Instance;
         public virtual void AddFlags(WindowManagerFlags flags) => Flags |= flags;
         public virtual void ClearFlags(WindowManagerFlags flags) => Flags &= ~flags;
         public virtual void SetFlags(WindowManagerFlags flags, WindowManagerFlags mask) => Flags = (Flags & ~mask) | (flags & mask);
-        public virtual void SetSoftInputMode(SoftInput mode) => SoftInputMode = mode;
         public virtual void SetStatusBarColor(Android.Graphics.Color color) => StatusBarColor = color;
         public Android.Graphics.Color StatusBarColor { get; set; }
     }

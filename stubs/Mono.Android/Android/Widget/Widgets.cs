@@ -72,17 +72,14 @@ namespace Android.Widget
         public virtual void SetTypeface(Android.Graphics.Typeface tf) => Typeface = tf;
         public virtual void SetMaxLines(int maxLines) => MaxLines = maxLines;
         public virtual void SetLines(int lines) => MaxLines = lines;
-        public virtual void SetSingleLine(bool singleLine) => MaxLines = singleLine ? 1 : 0;
         public float LineSpacingExtra { get; private set; }
         public float LineSpacingMultiplier { get; private set; } = 1f;
         public virtual void SetLineSpacing(float add, float mult) { LineSpacingExtra = add; LineSpacingMultiplier = mult; }
         public virtual Android.Text.BreakStrategy BreakStrategy { get; set; }
         public virtual Android.Views.InputMethods.ImeAction ImeOptions { get; set; }
         public virtual Android.Text.InputTypes InputType { get; set; }
-        public virtual void SetHintTextColor(Android.Graphics.Color color) { }
         public virtual void SetAutoSizeTextTypeWithDefaults(AutoSizeTextType autoSizeTextType) => AutoSizeTextType = autoSizeTextType;
         public AutoSizeTextType AutoSizeTextType { get; private set; }
-        public virtual void SetAllCaps(bool allCaps) { }
         // Lines the text takes at the measured width, about half the text size a character.
         public virtual int LineCount { get; private set; }
         protected override void OnMeasure(int widthMeasureSpec, int heightMeasureSpec)
@@ -132,7 +129,6 @@ namespace Android.Widget
         protected CompoundButton(Context context, IAttributeSet attrs) : base(context) { }
         protected CompoundButton(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public virtual bool Checked { get => isChecked; set { if (isChecked == value) return; isChecked = value; listener?.OnCheckedChanged(this, value); } }
-        public virtual void SetOnCheckedChangeListener(IOnCheckedChangeListener l) => listener = l;
         public virtual void Toggle() => Checked = !Checked;
     }
 
@@ -156,10 +152,6 @@ namespace Android.Widget
         public ImageView(Context context, IAttributeSet attrs) : base(context) { }
         protected ImageView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public virtual Android.Graphics.Drawables.Drawable Drawable { get; set; }
-        public virtual void SetImageResource(int resId) => ImageResource = resId;
-        public int ImageResource { get; private set; }
-        public virtual void SetImageBitmap(Android.Graphics.Bitmap bm) => Drawable = new Android.Graphics.Drawables.BitmapDrawable(null, bm);
-        public virtual void SetImageDrawable(Android.Graphics.Drawables.Drawable drawable) => Drawable = drawable;
     }
 
     public partial class ImageButton : ImageView
@@ -175,7 +167,6 @@ namespace Android.Widget
         public virtual int Progress { get; set; }
         public virtual int Max { get; set; } = 100;
         public virtual Android.Graphics.Drawables.Drawable ProgressDrawable { get; set; }
-        public virtual Android.Content.Res.ColorStateList ProgressTintList { get; set; }
         public virtual Android.Content.Res.ColorStateList ProgressBackgroundTintList { get; set; }
         public virtual Android.Content.Res.ColorStateList SecondaryProgressTintList { get; set; }
         public virtual Android.Graphics.PorterDuff.Mode ProgressBackgroundTintMode { get; set; }
@@ -228,7 +219,6 @@ namespace Android.Util
         public static int Info(string tag, string msg) => Write("I", tag, msg);
         public static int Warn(string tag, string msg) => Write("W", tag, msg);
         public static int Error(string tag, string msg) => Write("E", tag, msg);
-        public static int Verbose(string tag, string msg) => Write("V", tag, msg);
         public static int Debug(string tag, string format, params object[] args) => Write("D", tag, string.Format(format, args));
         public static int Info(string tag, string format, params object[] args) => Write("I", tag, string.Format(format, args));
         public static int Warn(string tag, string format, params object[] args) => Write("W", tag, string.Format(format, args));
@@ -241,7 +231,6 @@ namespace Android.Graphics
     public partial class Typeface : Java.Lang.Object
     {
         public static Typeface Default { get; } = new Typeface();
-        public static Typeface DefaultBold { get; } = new Typeface();
         public static Typeface Create(Typeface family, TypefaceStyle style) => family ?? Default;
         public static Typeface Create(string familyName, TypefaceStyle style) => new Typeface { FamilyName = familyName, Style = style };
         public string FamilyName { get; private set; }
