@@ -13,11 +13,3 @@ namespace Xamarin.CommunityToolkit.Helpers
     {
     }
 }
-
-namespace Xamarin.CommunityToolkit.UI.Views.Options
-{
-}
-
-namespace Xamarin.CommunityToolkit.UI.Views.Options.TextTransformations
-{
-}

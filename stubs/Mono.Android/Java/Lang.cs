@@ -128,10 +128,8 @@ namespace Java.Lang
         protected RuntimeException(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
     }
     public partial class NullPointerException : RuntimeException { public NullPointerException() { } public NullPointerException(string message) : base(message) { } }
-    public partial class IllegalStateException : RuntimeException { public IllegalStateException() { } public IllegalStateException(string message) : base(message) { } }
     public partial class IllegalArgumentException : RuntimeException { public IllegalArgumentException() { } public IllegalArgumentException(string message) : base(message) { } }
     public partial class Error : Throwable { public Error() { } public Error(string message) : base(message) { } protected Error(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { } }
-
 
     public partial class Thread : Object, IRunnable
     {

@@ -54,7 +54,6 @@ namespace Android.Gms.Common.Apis
         public int StatusCode => Status?.StatusCode ?? 0;
     }
 
-
     public abstract partial class PendingResult : Java.Lang.Object
     {
         protected PendingResult() { }

@@ -82,7 +82,6 @@ namespace Android.App
         }
 
         public virtual bool ShouldShowRequestPermissionRationale(string permission) => false;
-        public void RequestPermissions(string[] permissions, int requestCode) { }
         public virtual void SetContentView(int layoutResID) { }
         public virtual void SetContentView(Android.Views.View view) { }
         public virtual T FindViewById<T>(int id) where T : Android.Views.View => null;

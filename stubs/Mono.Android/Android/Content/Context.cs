@@ -61,7 +61,6 @@ namespace Android.Content
             }
         }
         public virtual Android.Content.PM.Permission CheckCallingOrSelfPermission(string permission) => Android.Content.PM.PackageManager.Instance.CheckPermission(permission, PackageName);
-        public virtual Android.Content.PM.Permission CheckSelfPermission(string permission) => CheckCallingOrSelfPermission(permission);
         public virtual Android.Content.Res.Resources.Theme Theme => Android.Content.Res.Resources.Theme.Default;
 
         // Start an activity: the request goes on Activity's queue for the host.

@@ -17,7 +17,6 @@ namespace Android.Graphics
         public override string ToString() => $"Point({X}, {Y})";
     }
 
-
     public sealed partial class Bitmap : Java.Lang.Object
     {
         Bitmap(int width, int height, Config config) { Width = width; Height = height; GetConfig = config; }

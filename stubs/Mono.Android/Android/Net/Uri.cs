@@ -21,7 +21,6 @@ namespace Android.Net
         public virtual string EncodedQuery => null;
         public virtual int Port => -1;
 
-
         sealed class StringUri : Uri
         {
             readonly string text;

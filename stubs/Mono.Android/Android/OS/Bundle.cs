@@ -52,10 +52,8 @@ namespace Android.OS
         public virtual double GetDouble(string key, double defaultValue) => Get(key, defaultValue);
         public virtual byte[] GetByteArray(string key) => Get<byte[]>(key, null);
         public virtual string[] GetStringArray(string key) => Get<string[]>(key, null);
-        public virtual IList<string> GetStringArrayList(string key) => Get<IList<string>>(key, null);
         public virtual Bundle GetBundle(string key) => Get<Bundle>(key, null);
         public virtual Java.Lang.Object GetParcelable(string key) => Get<Java.Lang.Object>(key, null);
-        public virtual Java.IO.ISerializable GetSerializable(string key) => Get<Java.IO.ISerializable>(key, null);
         public virtual string GetCharSequence(string key) => Get<string>(key, null);
     }
 }

@@ -61,10 +61,6 @@ namespace Android.OS
     }
 }
 
-namespace Java.Lang
-{
-}
-
 namespace Android.OS
 {
     public static partial class Process

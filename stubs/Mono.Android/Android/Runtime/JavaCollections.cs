@@ -54,9 +54,6 @@ namespace Android.Runtime
         public static IntPtr ToLocalJniHandle(IList<T> items) => HandleTable.Add(items);
     }
 
-
-
-
     public partial class JavaDictionary : Java.Lang.Object, IDictionary
     {
         protected readonly Hashtable items = new Hashtable();

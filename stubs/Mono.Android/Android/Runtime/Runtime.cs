@@ -25,10 +25,4 @@ namespace Android.Runtime
         public bool AllMembers;
         public bool Conditional;
     }
-
-
-}
-
-namespace Java.Interop
-{
 }

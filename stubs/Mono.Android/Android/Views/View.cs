@@ -19,7 +19,6 @@ namespace Android.Views
     public partial class View
     {
         public interface IOnClickListener : IJavaObject { void OnClick(View v); }
-        public interface IOnTouchListener : IJavaObject { bool OnTouch(View v, MotionEvent e); }
         public View(Context context, Android.Util.IAttributeSet attrs) : this(context) { }
         public View(Context context, Android.Util.IAttributeSet attrs, int defStyleAttr) : this(context) { }
         IOnClickListener clickListener;
@@ -27,7 +26,6 @@ namespace Android.Views
         public virtual void SetOnClickListener(IOnClickListener l) => clickListener = l;
         public virtual ViewGroup Parent { get; internal set; }
         public virtual string ContentDescription { get; set; }
-        public virtual bool Focusable { get; set; }
         public virtual Java.Lang.Object Tag { get; set; }
         public virtual Android.Graphics.Drawables.Drawable Background { get; set; }
         public virtual void SetBackgroundColor(Android.Graphics.Color color) => Background = new Android.Graphics.Drawables.ColorDrawable(color);

@@ -56,7 +56,6 @@ namespace Android.Views
     public partial class ViewTreeObserver : Java.Lang.Object
     {
         public interface IOnPreDrawListener : IJavaObject { bool OnPreDraw(); }
-        public interface IOnGlobalLayoutListener : IJavaObject { void OnGlobalLayout(); }
         readonly List<IOnPreDrawListener> preDraw = new List<IOnPreDrawListener>();
         public virtual void AddOnPreDrawListener(IOnPreDrawListener listener) => preDraw.Add(listener);
         public virtual void RemoveOnPreDrawListener(IOnPreDrawListener victim) => preDraw.Remove(victim);
