@@ -4,6 +4,7 @@
 //   type <n|text> = <text>  type into an entry (or choose a picker option, set a date); type <text>: the first entry
 //   back                    the back key;  open <url>  a link for the app;  home / resume
 //   notify k=v k2=v2        the user taps a notification carrying that data
+//   web <url>               a link (or script) in the web page on the screen leads to <url>: the app is asked first
 //   wait [ms]               let the app work;  show  show the screen again;  quit
 using System;
 using System.Collections.Generic;
@@ -213,6 +214,13 @@ namespace AndroidHost
                 case "home": launcher.Top?.MoveTaskToBack(true); return null;
                 case "resume": launcher.Reopen(); return null;
                 case "open": launcher.OpenLink(rest); return null;
+                case "web":
+                    // As the platform's web view does: the page is asked (Navigating), then, unless it cancels, loads it.
+                    if (screen?.Web is not { } web) return "(no web page on the screen)";
+                    var going = new Xamarin.Forms.WebNavigatingEventArgs(Xamarin.Forms.WebNavigationEvent.NewPage, web.Source, rest);
+                    ((Xamarin.Forms.IWebViewController)web).SendNavigating(going);
+                    if (!going.Cancel) { web.Source = rest; ((Xamarin.Forms.IWebViewController)web).SendNavigated(new Xamarin.Forms.WebNavigatedEventArgs(Xamarin.Forms.WebNavigationEvent.NewPage, web.Source, rest, Xamarin.Forms.WebNavigationResult.Success)); }
+                    return null;
                 case "notify":
                     launcher.TapNotification(rest.Split(' ', StringSplitOptions.RemoveEmptyEntries).Select(p => p.Split('=', 2)).ToDictionary(p => p[0], p => p.Length > 1 ? p[1] : ""));
                     return null;

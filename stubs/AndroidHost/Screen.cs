@@ -34,6 +34,9 @@ namespace AndroidHost
         // Set while a dialog is over the page: the page shows, but only the dialog takes input.
         public bool Covered;
 
+        // The web page on the screen, if any (the 'web <url>' input follows a link in it).
+        public WebView Web;
+
         int Add(int depth, string label, Action tap, Action<string> type = null)
         {
             if (Covered) { Line(depth, "· " + label); return 0; }
@@ -166,6 +169,7 @@ namespace AndroidHost
                     if (ai.IsRunning) Line(depth, "(loading…)");
                     return;
                 case WebView wv:
+                    Web = wv;
                     Line(depth, $"[web page: {(wv.Source as UrlWebViewSource)?.Url ?? Cut((wv.Source as HtmlWebViewSource)?.Html)}]");
                     return;
                 case ListView lv:

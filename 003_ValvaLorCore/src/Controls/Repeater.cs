@@ -77,6 +77,8 @@ namespace ValvaLor.Core.Controls
                 template = selector.SelectTemplate(item, this);
 
             var content = template.CreateContent();
+            // A cell's own bindings (set in the template on the cell) read the item too.
+            ((BindableObject)content).BindingContext = item;
             var view = content is ViewCell cell ? cell.View : (View)content;
             view.BindingContext = item;
             return view;

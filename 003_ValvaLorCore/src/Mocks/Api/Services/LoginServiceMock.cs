@@ -6,8 +6,10 @@ using System.Threading;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using ValvaLor.Api.Interfaces.Services;
+using ValvaLor.Api.Models;
 using ValvaLor.Api.Requests;
 using ValvaLor.Api.Responses;
+using ValvaLor.Shared.Contracts.Storage;
 
 namespace ValvaLor.Core.Mocks.Api.Services
 {
@@ -17,7 +19,8 @@ namespace ValvaLor.Core.Mocks.Api.Services
     /// is asked for the one-time code MockOtp, then the security question (answer MockAnswer), whose
     /// right answer asks the app to offer trusting the device (code 26001);
     /// a device trusted at the end of that gets tokens straight away next time. A wrong password
-    /// counts down the tries the error names. Tokens are unsigned JWTs that expire after an hour.
+    /// counts down the tries the error names; an unknown login ID leads to ID recovery. Tokens are
+    /// unsigned JWTs that expire after an hour.
     /// </summary>
     public class LoginServiceMock : BaseModelMock, ILoginService
     {
@@ -32,13 +35,23 @@ namespace ValvaLor.Core.Mocks.Api.Services
         private string _pendingDevice;
         private string _refreshToken;
         private int _triesRemaining = MaxTries;
+        private readonly IDeviceStore _deviceStore;
+
+        /// <summary>
+        /// The server outlives the app's process: while this process has given out no refresh token (or
+        /// revoked it), the one it gave out before is the one the device kept.
+        /// </summary>
+        public LoginServiceMock(IDeviceStore deviceStore = null) => _deviceStore = deviceStore;
 
         public Task<AuthenticateResponse> Authenticate(AuthenticateRequest request, CancellationToken cancellationToken = default)
         {
             if (request.GrantType == "refresh_token")
+            {
+                _refreshToken ??= _deviceStore?.RefreshToken;
                 return Task.FromResult(request.RefreshToken != null && request.RefreshToken == _refreshToken
                     ? Tokens()
                     : new AuthenticateResponse { StatusCode = HttpStatusCode.Unauthorized, Message = "The session has ended." });
+            }
 
             // The re-authentication after the security answer carries only the device token.
             if (request.Username == null && request.DeviceToken != null && request.DeviceToken == _pendingDevice)
@@ -47,7 +60,11 @@ namespace ValvaLor.Core.Mocks.Api.Services
             if (_triesRemaining == 0)
                 return Task.FromResult(Error(20002, "Your account is locked. Call {{CUSTOMER_SERVICE_PHONE}}."));
 
-            if (!string.Equals(request.Username, MockUsername, StringComparison.OrdinalIgnoreCase) || request.Password != MockPassword)
+            // A login ID the bank does not know is sent to ID recovery (code 21000).
+            if (!string.Equals(request.Username, MockUsername, StringComparison.OrdinalIgnoreCase))
+                return Task.FromResult(Error(21000, "The login ID is not known."));
+
+            if (request.Password != MockPassword)
             {
                 _triesRemaining--;
                 return Task.FromResult(Error(23000, "Invalid credentials.", new { TriesRemaining = _triesRemaining }));
@@ -105,8 +122,17 @@ namespace ValvaLor.Core.Mocks.Api.Services
         public Task<ResponseBase> ValidateTrustedDevice(RegisterDeviceRequest request, bool bioAttempt = false, CancellationToken cancellationToken = default)
             => Task.FromResult(Ok());
 
+        /// <summary>
+        /// A new account's first login (with the prospect token its sign-up gave) goes on to the
+        /// first-time steps, starting with its security questions.
+        /// </summary>
         public Task<AuthenticateResponse> PartnerLogin(PartnerLoginRequest request, CancellationToken cancellationToken = default)
-            => Task.FromResult(Tokens());
+        {
+            if (request?.GrantType != "prospect")
+                return Task.FromResult(Tokens());
+            _pendingDevice = request.DeviceToken;
+            return Task.FromResult(Error((int)Helpers.ApiMessageCodes.AuthorizationMessageCode.FtSecurityQuestions, "Set up your security questions."));
+        }
 
         public Task<PartnerTokenResponse> PartnerOauth(string code, CancellationToken cancellationToken = default)
             => Task.FromResult(new PartnerTokenResponse { StatusCode = HttpStatusCode.OK, Token = code });
@@ -126,10 +152,30 @@ namespace ValvaLor.Core.Mocks.Api.Services
 
         public Task<ResponseBase> UpdateFirstTimeUIStart(FirstTimeUIRequest request, CancellationToken cancellationToken = default) => Task.FromResult(Ok());
 
-        public Task<ResponseBase> UpdateFirstTimeUIEnd(FirstTimeUIRequest request, CancellationToken cancellationToken = default) => Task.FromResult(Ok());
+        /// <summary>
+        /// The first-time steps in order: security questions (step 1), bank secrecy questions (2), then
+        /// biometrics or device trust (3), which trusts the device when asked.
+        /// </summary>
+        public Task<ResponseBase> UpdateFirstTimeUIEnd(FirstTimeUIRequest request, CancellationToken cancellationToken = default)
+        {
+            if (request?.FirstTimeUIStepId == 3 && request.trustDevice && _pendingDevice != null)
+                _trustedDevices.Add(_pendingDevice);
+            return Task.FromResult(request?.FirstTimeUIStepId switch
+            {
+                1 => Ok((int)Helpers.ApiMessageCodes.AuthorizationMessageCode.FtBSAQuestions),
+                2 => Ok((int)Helpers.ApiMessageCodes.AuthorizationMessageCode.FtTrustDevice),
+                _ => Ok()
+            });
+        }
 
         public Task<SecurityQuestionsResponse> GetSecurityQuestionsAll(CancellationToken cancellationToken = default)
-            => Task.FromResult(new SecurityQuestionsResponse { StatusCode = HttpStatusCode.OK });
+            => Task.FromResult(new SecurityQuestionsResponse
+            {
+                new SecurityQuestion { securityQuestionId = 1, interpolationText = "What is your favorite color?" },
+                new SecurityQuestion { securityQuestionId = 2, interpolationText = "What was the name of your first pet?" },
+                new SecurityQuestion { securityQuestionId = 3, interpolationText = "In what city were you born?" },
+                new SecurityQuestion { securityQuestionId = 4, interpolationText = "What was your first car?" }
+            });
 
         public Task<ResponseBase> ResetSecurityQuestions(ResetSecurityQuestionsRequest[] request, CancellationToken cancellationToken = default) => Task.FromResult(Ok());
 
