@@ -27,7 +27,7 @@ namespace ValvaLor.Core.Views.ManagePaymentStatus
             var titleLabel = new Label();
             titleLabel.SetBinding(Label.TextProperty, nameof(ScheduledPaymentDetailsViewModel.TransactionTitle));
 
-            var headerBackButton = new Button();
+            var headerBackButton = new Button { Text = Lang("BackButton") };
             headerBackButton.SetBinding(Button.CommandProperty, nameof(ScheduledPaymentDetailsViewModel.BackCommand));
 
             var transactionHeaderLabel = new Label();
@@ -51,19 +51,19 @@ namespace ValvaLor.Core.Views.ManagePaymentStatus
             var toAccountLabel = new Label();
             toAccountLabel.SetBinding(Label.TextProperty, "PaymentDetail.ToAccountName");
 
-            var cancelPaymentButton = new Button();
+            var cancelPaymentButton = new Button { Text = Lang("CancelPaymentButton") };
             cancelPaymentButton.SetBinding(Button.CommandProperty, nameof(ScheduledPaymentDetailsViewModel.CancelPaymentCommand));
 
-            var cancelAllFuturePaymentsButton = new Button();
+            var cancelAllFuturePaymentsButton = new Button { Text = Lang("CancelAllFuturePaymentsButton") };
             cancelAllFuturePaymentsButton.SetBinding(Button.CommandProperty, nameof(ScheduledPaymentDetailsViewModel.CancelAllFuturePaymentsCommand));
 
-            var cancelAllFuturePaymentsSecondaryButton = new Button();
+            var cancelAllFuturePaymentsSecondaryButton = new Button { Text = Lang("CancelAllFuturePaymentsButton") };
             cancelAllFuturePaymentsSecondaryButton.SetBinding(Button.CommandProperty, nameof(ScheduledPaymentDetailsViewModel.CancelAllFuturePaymentsCommand));
 
-            var cancelTransferButton = new Button();
+            var cancelTransferButton = new Button { Text = Lang("CancelTransferButton") };
             cancelTransferButton.SetBinding(Button.CommandProperty, nameof(ScheduledPaymentDetailsViewModel.CancelTransferCommand));
 
-            var backButton = new Button();
+            var backButton = new Button { Text = Lang("ReturnButton") };
             backButton.SetBinding(Button.CommandProperty, nameof(ScheduledPaymentDetailsViewModel.BackCommand));
 
             Content = new ScrollView
@@ -90,5 +90,10 @@ namespace ValvaLor.Core.Views.ManagePaymentStatus
                 }
             };
         }
+
+        /// <summary>
+        /// A text of the view model's table, as its XAML's MvxLang gave the buttons theirs.
+        /// </summary>
+        private static string Lang(string key) => Mvx.IoCProvider.Resolve<MvvmCross.Localization.IMvxTextProvider>().GetText(nameof(ScheduledPaymentDetailsViewModel), key);
     }
 }

@@ -35,7 +35,8 @@ namespace ValvaLor.Core.Views.Modals
         /// <summary>
         /// Builds the whole screen in code. Bindings resolve against the page's binding context,
         /// which MvvmCross sets to the view model. Keys fill a three-column grid by index (column i
-        /// % 3, row i / 3), so "," lands at column 0 and "0" at column 1 of the fourth row.
+        /// % 3, row i / 3), so "." lands at column 0, "0" at column 1 and the backspace ("\\b", the key AmountView
+        /// reads as backspace) at column 2 of the fourth row.
         /// </summary>
         private void InitializeComponent()
         {
@@ -91,10 +92,10 @@ namespace ValvaLor.Core.Views.Modals
             depositLimitErrorLayout.Children.Add(exceededLoanAmountLabel);
 
             var keypad = new Grid();
-            var keys = new[] { "1", "2", "3", "4", "5", "6", "7", "8", "9", ",", "0" };
+            var keys = new[] { "1", "2", "3", "4", "5", "6", "7", "8", "9", ".", "0", "\\b" };
             for (int i = 0; i < keys.Length; i++)
             {
-                var keyButton = new Button { Text = keys[i], CommandParameter = keys[i] };
+                var keyButton = new Button { Text = keys[i] == "\\b" ? "⌫" : keys[i], CommandParameter = keys[i] };
                 keyButton.SetBinding(Button.CommandProperty, nameof(AmountSelectionViewModel.SelectNumberCommand));
                 keypad.Children.Add(keyButton, i % 3, i / 3);
             }

@@ -15,15 +15,14 @@ namespace ValvaLor.Core.Views.Money.ManagePaymentStatus
     public partial class ScheduledTab : TabbedContentView<ScheduledTabViewModel>
     {
         /// <summary>
-        /// Page whose list shows scheduled payments in groups, each under a one-line heading built
-        /// by ItemTemplate.
+        /// The heading of a group of scheduled payments, one line, as ScheduledTab.cs's list loads it.
         /// </summary>
-        public ScheduledTab()
+        private object LoadGroupHeaderTemplate()
         {
 
             // The factory runs once for each cell the list builds, so every heading gets its own
             // label, triggers and bindings.
-            ItemTemplate = new DataTemplate(() =>
+            return new DataTemplate(() =>
             {
                 var titleLabel = new Label
                 {
@@ -101,7 +100,7 @@ namespace ValvaLor.Core.Views.Money.ManagePaymentStatus
                         Content = titleLabel,
                     }
                 };
-            });
+            }).CreateContent();
         }
     }
 }

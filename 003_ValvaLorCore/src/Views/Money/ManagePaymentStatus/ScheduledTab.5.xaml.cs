@@ -10,10 +10,7 @@ namespace ValvaLor.Core.Views.Money.ManagePaymentStatus
 {
     public partial class ScheduledTab : TabbedContentView<ScheduledTabViewModel>
     {
-        public ScheduledTab()
-        {
-            InitializeComponent();
-        }
+        private ScheduledTab @this;
 
         /// <summary>
         /// Builds one list row: the payee account and transaction type are stacked on the left,

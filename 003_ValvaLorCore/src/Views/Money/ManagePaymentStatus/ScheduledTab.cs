@@ -40,7 +40,7 @@ namespace ValvaLor.Core.Views.Money.ManagePaymentStatus
 			var resources = new ResourceDictionary();
 			resources.SetAndLoadSource(
 				new Uri("ManagePaymentStatusStyles.xaml;assembly=ValvaLor.Core", UriKind.RelativeOrAbsolute),
-				"Views/Money/ManagePaymentStatus/ManagePaymentStatusStyles.xaml",
+				"src/Views/Money/ManagePaymentStatus/ManagePaymentStatusStyles.xaml",
 				typeof(ScheduledTab).GetTypeInfo().Assembly,
 				new XmlLineInfo());
 			Resources = resources;
@@ -85,7 +85,7 @@ namespace ValvaLor.Core.Views.Money.ManagePaymentStatus
 			skeleton.SetValue(SkeletonLoadListViewBlock.SecondLineWidthPercentProperty, 0.4f);
 			skeleton.SetValue(SkeletonLoadListViewBlock.IncludeRightSideBlockProperty, true);
 			skeleton.SetValue(SkeletonLoadListViewBlock.RightSideWidthPercentProperty, 0.2f);
-			skeleton.SetValue(Layout.IsClippedToBoundsProperty, true);
+			skeleton.SetValue(Xamarin.Forms.Layout.IsClippedToBoundsProperty, true);
 			skeleton.SetBinding(VisualElement.IsVisibleProperty, "IsBusy");
 			layout.Children.Add(skeleton);
 
@@ -112,7 +112,7 @@ namespace ValvaLor.Core.Views.Money.ManagePaymentStatus
 			transactionsList.Behaviors.Add(itemTappedBehavior);
 
 			transactionsList.GroupHeaderTemplate = new DataTemplate(LoadGroupHeaderTemplate);
-			transactionsList.ItemTemplate = new DataTemplate(LoadTransactionTemplate);
+			transactionsList.ItemTemplate = new DataTemplate(LoadDataTemplate);
 
 			var footer = new BoxView { HeightRequest = 30 };
 			AutomationProperties.SetIsInAccessibleTree(footer, false);
