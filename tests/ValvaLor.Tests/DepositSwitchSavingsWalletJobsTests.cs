@@ -54,18 +54,32 @@ namespace ValvaLor.Tests
             Assert.Contains("══ SavingsCongratulationsPage ══", screen);
         }
 
-        // Job 15 (as far as it runs): the camera permission, front and back captured through the capture activity
-        // (a blank picture returned), the endorsement reminder, then the amount, which opens only once both sides are in.
+        // The camera permission, then front and back captured through the capture activity (a blank picture
+        // returned) with the endorsement reminder between, then the amount, which opens once both sides are in.
+        const string Capture = "tap Add money\ntap Mobile check\ntap Allow camera access\ntap Allow\ntap 2\n"
+            + "type 1 com.brivomex.misnap.PICTURE=image:blank\nDone\ntap 3\nGot it\ntype 1 com.brivomex.misnap.PICTURE=image:blank\nDone\ntap 4\n";
+
+        // Job 15: a check captured, endorsed, $5 entered (within the $10 left of the daily limit), confirmed.
         [Fact]
-        public void DepositCheckCapturesFrontAndBack()
+        public void DepositCheck()
         {
-            const string capture = "type 1 com.brivomex.misnap.PICTURE=image:blank\nDone\n";
-            var screen = Run("tap Add money\ntap Mobile check\ntap Allow camera access\ntap Allow\ntap 2\n" + capture + "tap 3\nGot it\n" + capture + "tap 4\n");
+            var screen = Run(Capture + "tap 6\ntap 13\ntap Slide to confirm\n");
 
             Assert.Contains("══ CameraPermissionPage ══", screen);
             Assert.Contains("activity LormenixCaptureActivity", screen);
             Assert.Contains("══ EndorseBackOfCheckPage ══", screen);
-            Assert.Contains("══ AmountSelectionPage ══", After(screen, "tap 4"));
+            Assert.Contains("══ MoneyCongratulationsPage ══", After(screen, "tap Slide to confirm"));
+            Assert.Contains("$5.00", After(screen, "tap Slide to confirm"));
+        }
+
+        // Job 15: an amount over what is left of the deposit limit is not taken; the keypad offers the deposit slip.
+        [Fact]
+        public void DepositCheckOverTheLimitIsRefused()
+        {
+            var screen = After(Run(Capture + "tap 6\ntap 12\n"), "tap 12");
+
+            Assert.Contains("══ AmountSelectionPage ══", screen);
+            Assert.Contains("(Download deposit slip)", screen);
         }
     }
 }

@@ -49,7 +49,7 @@ namespace ValvaLor.Core.ModelLayer
         /// The misspelt name matches the IRdcService member it forwards to, so renaming one means
         /// renaming both.
         /// </summary>
-        public Task<RdcResponseBase> IsUserAuthroized()
+        public Task<SingleSignOnResponse> IsUserAuthroized()
         {
             return ValvaLorAPIService(() => _rdcService.IsUserAuthroized());
         }

@@ -16,7 +16,7 @@ namespace ValvaLor.Api.Endpoints
         Task<PerformCheckDepositResponse> DoRdcDepositCapture([Body] DepositCaptureRequest request, CancellationToken cancellationToken);
 
         [Get("/mbl/person/mobilecheck/authorized")]
-        Task<RdcResponseBase> IsUserAuthorized(CancellationToken cancellationToken);
+        Task<SingleSignOnResponse> IsUserAuthorized(CancellationToken cancellationToken);
 
         [Get("/mbl/person/mobilecheck/terms")]
         Task<GetTermsResponse> GetTerms(CancellationToken cancellationToken);

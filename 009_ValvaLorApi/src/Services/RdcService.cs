@@ -54,7 +54,7 @@ namespace ValvaLor.Api.Services
         /// The public name is spelled IsUserAuthroized while the endpoint method is
         /// IsUserAuthorized; renaming the public one changes the interface contract.
         /// </summary>
-        public async Task<RdcResponseBase> IsUserAuthroized(CancellationToken cancellationToken = default)
+        public async Task<SingleSignOnResponse> IsUserAuthroized(CancellationToken cancellationToken = default)
         {
             var endpoint = _client.GetEndpoint();
             return await _client.ResilientExecute(ct => endpoint.IsUserAuthorized(ct), cancellationToken).ConfigureAwait(false);

@@ -10,7 +10,7 @@ namespace ValvaLor.Core.Interfaces.ModelLayer
     /// </summary>
     public interface IRdcModel : IBaseModel
     {
-        Task<RdcResponseBase> IsUserAuthroized();
+        Task<SingleSignOnResponse> IsUserAuthroized();
         Task<PerformCheckDepositResponse> DepositCapture(DepositCaptureRequest request);
         Task<GetTermsResponse> GetTerms();
         Task<RdcResponseBase> AcceptTerms();

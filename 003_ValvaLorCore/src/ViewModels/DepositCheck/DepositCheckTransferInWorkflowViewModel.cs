@@ -226,8 +226,19 @@ namespace ValvaLor.Core.ViewModels.DepositCheck
         {
             await base.Initialize();
 
-            // Transaction limits must be filled through ProcessLimitMessages before Initialize
-            // runs, otherwise the list is empty and this check does nothing.
+            // The session with the deposit hub brings the account keys and the limit messages.
+            var session = await this._rdcService.IsUserAuthroized();
+            if (session?.StatusCode != System.Net.HttpStatusCode.OK)
+            {
+                _failure = RDCFailure.GenericFailure;
+                return;
+            }
+
+            _accountKeys = session.AccountKeys;
+            this.ProcessLimitMessages(session.LimitMessages ?? Enumerable.Empty<CustomizableMessage>());
+
+            // Transaction limits come from the session's limit messages above; with none, the list
+            // is empty and this check does nothing.
             if (this.TransactionLimits.Any())
             {
                 foreach (var limit in this.TransactionLimits)
@@ -462,6 +473,7 @@ namespace ValvaLor.Core.ViewModels.DepositCheck
                     {
                         Title = GetText("AmountModalRDCCheckDepositTitle"),
                         PreviouslySelectedAmount = _depositCheckSettings.Amount,
+                        DepositLimit = AmountLimits.Select(l => l.AmountRemaining).DefaultIfEmpty().Min(),
                         CallingViewModel = typeof(DepositCheckTransferInWorkflowViewModel)
                     }
                 );

@@ -15,7 +15,7 @@ namespace ValvaLor.Api.Interfaces.Services
         /// Capture returns its own response type.
         /// </summary>
         Task<PerformCheckDepositResponse> DepositCapture(DepositCaptureRequest request, CancellationToken cancellationToken = default);        
-        Task<RdcResponseBase> IsUserAuthroized(CancellationToken cancellationToken = default);
+        Task<SingleSignOnResponse> IsUserAuthroized(CancellationToken cancellationToken = default);
         Task<GetTermsResponse> GetTerms(CancellationToken cancellationToken = default);        
         Task<RdcResponseBase> AcceptTerms(CancellationToken cancellationToken = default);        
         /// <summary>

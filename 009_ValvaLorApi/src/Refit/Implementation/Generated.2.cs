@@ -290,15 +290,15 @@ namespace Refit.Implementation {
 
             
             /// <summary>
-            /// The response type here is RdcResponseBase rather than the ResponseBase used by the
-            /// perk endpoint. The cast must follow the interface, and the two types are not
+            /// The response type here is SingleSignOnResponse (an RdcResponseBase) rather than the
+            /// ResponseBase used by the perk endpoint. The cast must follow the interface, and the two types are not
             /// interchangeable.
             /// </summary>
-            public Task<RdcResponseBase> IsUserAuthorized(CancellationToken cancellationToken)
+            public Task<SingleSignOnResponse> IsUserAuthorized(CancellationToken cancellationToken)
             {
                 var arguments = new object[] { cancellationToken };
                 var func = requestBuilder.BuildRestResultFuncForMethod("IsUserAuthorized", new[] { typeof(CancellationToken) });
-                return (Task<RdcResponseBase>)func(Client, arguments);
+                return (Task<SingleSignOnResponse>)func(Client, arguments);
             }
 
 
@@ -357,11 +357,11 @@ namespace Refit.Implementation {
 
 
             
-            Task<RdcResponseBase> global::ValvaLor.Api.Endpoints.IRdcEndpoint.IsUserAuthorized(CancellationToken cancellationToken)
+            Task<SingleSignOnResponse> global::ValvaLor.Api.Endpoints.IRdcEndpoint.IsUserAuthorized(CancellationToken cancellationToken)
             {
                 var arguments = new object[] { cancellationToken };
                 var func = requestBuilder.BuildRestResultFuncForMethod("IsUserAuthorized", new[] { typeof(CancellationToken) });
-                return (Task<RdcResponseBase>)func(Client, arguments);
+                return (Task<SingleSignOnResponse>)func(Client, arguments);
             }
 
 

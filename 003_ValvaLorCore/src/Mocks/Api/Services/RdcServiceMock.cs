@@ -176,9 +176,9 @@ namespace ValvaLor.Core.Mocks.Api.Services
         /// </summary>
         /// <param name="cancellationToken">Cancellation token.</param>
         /// <returns>RDC Response.</returns>
-        public Task<RdcResponseBase> IsUserAuthroized(CancellationToken cancellationToken = default(CancellationToken))
+        public Task<SingleSignOnResponse> IsUserAuthroized(CancellationToken cancellationToken = default(CancellationToken))
         {
-            return Task.FromResult(_successResponse);
+            return Task.FromResult(_ssoResponse);
         }
 
         /// <summary>
