@@ -51,6 +51,10 @@ namespace AndroidHost
             if (mainType == null) return $"{appAssembly.GetName().Name} has no activity marked MainLauncher: nothing to start.";
             Application = appType != null ? (Application)Activator.CreateInstance(appType, IntPtr.Zero, JniHandleOwnership.DoNotTransfer) : new Application();
             Application.OnCreate();
+            // VALVALOR_CONFIG: settings laid over the Config.json the Application loaded, as a build shipping them in
+            // its Config.json would carry them, e.g. {"ValvaLor":{"Api":{"EnableSso":true}}} (read from here on only).
+            if (Environment.GetEnvironmentVariable("VALVALOR_CONFIG") is { Length: > 0 } json && Mvx.IoCProvider.TryResolve(out ValvaLor.Config config))
+                Newtonsoft.Json.JsonConvert.PopulateObject(json, config);
             var intent = new Intent(Intent.ActionMain);
             intent.AddCategory(Intent.CategoryLauncher);
             intent.SetClass(Application, mainType);

@@ -9,10 +9,10 @@ namespace ValvaLor.Tests
     {
         const string Login = "Skip\nLog in\ntype 1 = joesmith1\ntype 2 = Password1\ntap 4\ntap 7\nwait 2000\ntype 3 = 123456\nVerify\nwait 2000\ntype 2 = blue\nContinue\nwait 3000\nDismiss\nDismiss\nwait 1500\n";
 
-        static string Run(string script)
+        static string Run(string script, params (string, string)[] settings)
         {
             // The screen the last step left: what follows the last input line before quit.
-            var text = Phone.Run(script);
+            var text = Phone.Run(script, null, settings);
             text = text.Substring(0, text.LastIndexOf("> quit", StringComparison.Ordinal));
             return text.Substring(text.LastIndexOf("\n> ", StringComparison.Ordinal)).Split('\n', 3)[2].TrimStart('\n');
         }
@@ -50,5 +50,10 @@ namespace ValvaLor.Tests
             var shown = Run(Login + "Not now\nMore\nSupport\nNew message\ntap 2\ntap 7\ntap 3\ntap 1\ntype 4 = Statements\ntype 5 = Where are my statements?\nAttach\nAllow\ntype " + new Uri(file) + "\nDone\nSubmit\n");
             Assert.Contains("══ ComposeMessageSuccessPage ══", shown);
         }
+
+        // Job 26: with EnableSso set on the app's Config, Log in signs in through the sign-in service and reaches the dashboard.
+        [Fact]
+        public void SsoSignInReachesTheDashboard() =>
+            Assert.Contains("══ PushNotificationPromptPage ══", Run("Skip\nLog in\nwait 1500\n", ("VALVALOR_CONFIG", "{\"ValvaLor\":{\"Api\":{\"EnableSso\":true}}}")));
     }
 }
