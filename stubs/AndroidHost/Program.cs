@@ -144,6 +144,7 @@ namespace AndroidHost
             var intent = request.Intent;
             var (what, hint) = intent?.Component?.ClassName is { } cls ? (cls, null) : intent?.Action switch
             {
+                Intent.ActionView when intent.Data?.Scheme == "tel" => ("Phone", null),
                 Intent.ActionView => ("Browser", null),
                 Intent.ActionDial or Intent.ActionCall => ("Phone", null),
                 Intent.ActionPick => ("Contacts", "type display_name=<name> and number=<phone>, then Done"),

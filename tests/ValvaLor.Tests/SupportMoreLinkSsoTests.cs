@@ -55,5 +55,35 @@ namespace ValvaLor.Tests
         [Fact]
         public void SsoSignInReachesTheDashboard() =>
             Assert.Contains("══ PushNotificationPromptPage ══", Run("Skip\nLog in\nwait 1500\n", ("VALVALOR_CONFIG", "{\"ValvaLor\":{\"Api\":{\"EnableSso\":true}}}")));
+
+        // Job 22: the support tab shows each message's incident status; Call dials support through the phone app.
+        [Fact]
+        public void SupportShowsIncidentStatusAndCallsThroughThePhone()
+        {
+            var shown = Phone.Run(Login + "Not now\nMore\nSupport\nCall\ntap 5\n");
+            Assert.Contains("New reply", shown);
+            Assert.Contains("— Closed", shown);
+            Assert.Contains("Phone (outside the app)\n  tel:1-800-555-0100", shown);
+        }
+
+        // Job 22: a case's attachment opens in the PDF viewer.
+        [Fact]
+        public void MessageAttachmentOpens() =>
+            Assert.Contains("══ PDFPage ══", Run(Login + "Not now\nMore\nSupport\ntap 6\nAttachments\ntap 2\n"));
+
+        // Job 22: a message with no text is refused: Submit stays off.
+        [Fact]
+        public void EmptyMessageIsRefused()
+        {
+            var shown = Run(Login + "Not now\nMore\nSupport\nNew message\ntap 2\ntap 7\ntap 3\ntap 1\ntype 4 = Statements\nSubmit\n");
+            Assert.Contains("══ ComposeMessagePage ══", shown);
+            Assert.Contains("(Submit, disabled)", shown);
+        }
+
+        // Job 22: while the service reports maintenance (the Config's OngoingMaintenance), a call shows the maintenance alert.
+        [Fact]
+        public void MaintenanceAlertShows() =>
+            Assert.Contains("══ MaintenanceAlertPage ══", Run("Skip\nLog in\ntype 1 = joesmith1\ntype 2 = Password1\ntap 4\ntap 7\n",
+                ("VALVALOR_CONFIG", "{\"ValvaLor\":{\"Development\":{\"OngoingMaintenance\":true}}}")));
     }
 }

@@ -41,7 +41,11 @@ namespace ValvaLor.Core.Views.Support
             var close = new Button { Text = Text("CancelButton") };
             close.SetBinding(Button.CommandProperty, "CloseMessageReplyCommand");
             close.SetBinding(IsVisibleProperty, "IsMessaging");
-            Content = new StackLayout { Children = { Bound("Heading"), Bound("Status"), Bound("CaseNumber"), comments, banner, message, remaining, attach, reply, close } };
+            // The case's files (while replying, the new ones): AttachmentCommand opens them in the attachment modal.
+            var files = new Button();
+            files.SetBinding(Button.TextProperty, new Binding("AttachmentCount", stringFormat: Text("AttachmentsLabel")));
+            files.SetBinding(Button.CommandProperty, "AttachmentCommand");
+            Content = new StackLayout { Children = { Bound("Heading"), Bound("Status"), Bound("CaseNumber"), comments, banner, message, remaining, attach, reply, close, files } };
         }
 
         void ExpandCollapseBtn_Clicked(System.Object sender, System.EventArgs e)
