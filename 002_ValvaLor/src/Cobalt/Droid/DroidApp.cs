@@ -104,6 +104,7 @@ namespace ValvaLor.Cobalt.Droid
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IPermissionCheckerService, PermissionCheckerService>();
             Mvx.IoCProvider.RegisterSingleton<IApptentiveService>(() => new ApptentiveService());
             Mvx.IoCProvider.RegisterSingleton<IBiometricService>(() => new BiometricService());
+            Mvx.IoCProvider.RegisterSingleton<IScreenshotService>(() => new ScreenshotService());
             Mvx.IoCProvider.RegisterSingleton<IPushNotificationManager>(() => CrossPushNotification.Current);
             // The mock flag picks a single SSO and wallet implementation for the whole process.
             // MainActivity resolves ISsoLoginService and IWalletService without caring which one

@@ -49,6 +49,47 @@ namespace Android.Graphics
         }
     }
 
+    // Nothing is rasterised here: Compress writes the bitmap's size in blank pixels, as a PNG (the one format encoded).
+    public sealed partial class Bitmap
+    {
+        public sealed partial class CompressFormat : Java.Lang.Object
+        {
+            CompressFormat(string name) { Name = name; }
+            public string Name { get; }
+            public static CompressFormat Png { get; } = new CompressFormat("PNG");
+            public static CompressFormat Jpeg { get; } = new CompressFormat("JPEG");
+            public static CompressFormat Webp { get; } = new CompressFormat("WEBP");
+        }
+        public bool Compress(CompressFormat format, int quality, System.IO.Stream stream)
+        {
+            if (format != CompressFormat.Png || Width <= 0 || Height <= 0) return false;
+            void Chunk(string type, byte[] data)
+            {
+                var body = new byte[4 + data.Length];
+                System.Text.Encoding.ASCII.GetBytes(type, 0, 4, body, 0);
+                data.CopyTo(body, 4);
+                uint crc = 0xFFFFFFFF;
+                foreach (var b in body) { crc ^= b; for (var k = 0; k < 8; k++) crc = (crc >> 1) ^ (0xEDB88320 & (uint)-(int)(crc & 1)); }
+                stream.Write(BigEndian((uint)data.Length)); stream.Write(body); stream.Write(BigEndian(~crc));
+            }
+            static byte[] BigEndian(uint v) => new[] { (byte)(v >> 24), (byte)(v >> 16), (byte)(v >> 8), (byte)v };
+            stream.Write(new byte[] { 137, 80, 78, 71, 13, 10, 26, 10 });
+            var header = new byte[13];
+            BigEndian((uint)Width).CopyTo(header, 0); BigEndian((uint)Height).CopyTo(header, 4);
+            header[8] = 8; header[9] = 6; // 8 bits a channel, RGBA
+            Chunk("IHDR", header);
+            var pixels = new System.IO.MemoryStream();
+            using (var z = new System.IO.Compression.ZLibStream(pixels, System.IO.Compression.CompressionLevel.Fastest, true))
+            {
+                var row = new byte[1 + Width * 4];
+                for (var y = 0; y < Height; y++) z.Write(row);
+            }
+            Chunk("IDAT", pixels.ToArray());
+            Chunk("IEND", new byte[0]);
+            return true;
+        }
+    }
+
     public partial class Paint : Java.Lang.Object
     {
         public Paint() { }

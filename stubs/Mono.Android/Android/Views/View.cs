@@ -47,6 +47,8 @@ namespace Android.Views
         protected virtual void OnSizeChanged(int w, int h, int oldw, int oldh) { }
         public virtual int Width => 0;
         public virtual int Height => 0;
+        public virtual View RootView => Parent?.RootView ?? this;
+        public virtual void Draw(Android.Graphics.Canvas canvas) => OnDraw(canvas);
     }
 
     public partial class MotionEvent : Java.Lang.Object { public MotionEventActions Action { get; set; } public float GetX() => 0; public float GetY() => 0; }

@@ -25,7 +25,7 @@ namespace Android.Views
     {
         public WindowManagerFlags Flags { get; private set; }
         public SoftInput SoftInputMode { get; private set; }
-        public virtual View DecorView { get; } = new Android.Widget.FrameLayout(null);
+        public virtual View DecorView { get; } = new DecorFrame();
         public virtual IWindowManager WindowManager => WindowManagerImpl.Instance;
         public virtual void AddFlags(WindowManagerFlags flags) => Flags |= flags;
         public virtual void ClearFlags(WindowManagerFlags flags) => Flags &= ~flags;
@@ -51,4 +51,12 @@ namespace Android.Views
 
     [Flags]
     public enum StatusBarVisibility { Visible = 0, Hidden = 1 }
+
+    // The window's top view, as big as the display.
+    sealed class DecorFrame : Android.Widget.FrameLayout
+    {
+        public DecorFrame() : base(null) { }
+        public override int Width => Display.Default.Metrics.WidthPixels;
+        public override int Height => Display.Default.Metrics.HeightPixels;
+    }
 }
