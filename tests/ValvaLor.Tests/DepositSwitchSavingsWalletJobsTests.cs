@@ -63,7 +63,7 @@ namespace ValvaLor.Tests
         [Fact]
         public void DepositCheck()
         {
-            var screen = Run(Capture + "tap 6\ntap 13\ntap Slide to confirm\n");
+            var screen = Run(Capture + "tap 6\ntap Continue\ntap Slide to confirm\n");
 
             Assert.Contains("══ CameraPermissionPage ══", screen);
             Assert.Contains("activity LormenixCaptureActivity", screen);
