@@ -85,5 +85,10 @@ namespace ValvaLor.Tests
         public void MaintenanceAlertShows() =>
             Assert.Contains("══ MaintenanceAlertPage ══", Run("Skip\nLog in\ntype 1 = joesmith1\ntype 2 = Password1\ntap 4\ntap 7\n",
                 ("VALVALOR_CONFIG", "{\"ValvaLor\":{\"Development\":{\"OngoingMaintenance\":true}}}")));
+
+        // Job 23: More, About us.
+        [Fact]
+        public void AboutUsOpensFromMore() =>
+            Assert.Contains("══ AboutUsPage ══", Run(Login + "Not now\nMore\nAbout us\n"));
     }
 }
