@@ -42,25 +42,41 @@ namespace ValvaLor.Tests
             Assert.Contains("══ SignupPage ══", welcome);
         }
 
-        // Job 3: a wrong password names the tries left; after log in, sign out leaves for the login page and
-        // forgetting the device makes the next login ask for the one-time code again.
+        // Job 3: an empty password is refused, a wrong one names the tries left; after log in, sign out leaves
+        // for the login page and forgetting the device makes the next login ask for the one-time code again.
         [Fact]
         public void LoginLogoutAndForgetDevice()
         {
-            var screen = Run(Phone.NewDataDir(), "Skip\nLog in\ntype 1 joesmith1\ntype 2 wrong\ntap 4\nLogin\n"
+            var screen = Run(Phone.NewDataDir(), "Skip\nLog in\ntype 1 joesmith1\ntap 4\nLogin\ntype 2 wrong\nLogin\n"
                 + FirstLogin.Replace("Skip\nLog in\ntype 1 joesmith1\n", "").Replace("tap 4\n", "") + "More\nSignout\nForget my device\n"
                 + "type 1 joesmith1\ntype 2 Password1\ntap 4\nLogin\n");
 
-            // The wrong password is refused: the login page stays, with the password cleared (its error text
-            // shows on a first launcher run in a process; later runs in the same process lose it).
-            var refused = screen.Substring(screen.IndexOf("> Login", StringComparison.Ordinal), screen.IndexOf("> type 2 Password1", StringComparison.Ordinal) - screen.IndexOf("> Login", StringComparison.Ordinal));
-            Assert.Contains("══ LoginPage ══", refused);
-            Assert.Contains("[2] entry \"\":\n", refused);
+            // Both are refused on the login page, the wrong password cleared.
+            var logins = screen.Split("\n> Login\n");
+            Assert.Contains("Empty fields error", logins[1]);
+            Assert.Contains("[2] entry \"\":\nThe credentials entered were invalid. 2 tries remaining", logins[2]);
             Assert.Contains("══ TrustDevicePage ══", screen);
             Assert.Contains("Tabs:", screen);
             var afterForget = screen.Substring(screen.LastIndexOf("> Forget my device", StringComparison.Ordinal));
             Assert.Contains("══ LoginPage ══", afterForget);
             Assert.Contains("══ VerifyOtpPage ══", afterForget);
+        }
+
+        // Job 4: fingerprint sign-in switched on in app access security; the next start asks for the finger
+        // (the fingerprint stand-in): an unknown one is asked again, cancel leaves Welcome with its fingerprint
+        // button, and a known one signs in to the dashboard.
+        [Fact]
+        public void BiometricSignInOnNextStart()
+        {
+            var dir = Phone.NewDataDir();
+            Assert.Contains("switch [on]", Run(dir, FirstLogin + "More\nMy settings\nApp access and security\ntap 2\nback\nback\nSignout\nLogout\n"));
+
+            var next = Run(dir, "type 1 result=failed\nDone\nCancel\nLog in fingerprint\nDone\n");
+            Assert.StartsWith("\n┌─ Fingerprint (outside the app)", next);
+            var failed = next.Substring(next.IndexOf("> Done", StringComparison.Ordinal));
+            Assert.StartsWith("> Done\n\n┌─ Fingerprint (outside the app)", failed);
+            Assert.Contains("══ WelcomePage ══", failed.Substring(failed.IndexOf("> Cancel", StringComparison.Ordinal)));
+            Assert.Contains("Tabs:", next.Substring(next.LastIndexOf("> Done", StringComparison.Ordinal)));
         }
 
         // Job 5: forgot password refuses fewer than four SSN digits and then confirms the reset link; the
@@ -76,6 +92,35 @@ namespace ValvaLor.Tests
             var reset = Run(Phone.NewDataDir(), "Skip\nLog in\ntype 1 joesmith1\ntype 2 Password1\ntap 4\nLogin\ntype 3 123456\nVerify\n"
                 + "Forgot your security answers\ntype 3 12345\ntype 5 1234\ntype 2 Smith\ntype 4 01/15/1980\nSave\n");
             Assert.Contains("══ ResetSecurityNextStepsPage ══", reset);
+        }
+
+        // Job 5: a login ID the bank does not know opens ID recovery (a web page); its page sending the user
+        // back to log in leaves for the login page, where the right ID goes on to the one-time code.
+        [Fact]
+        public void UnknownLoginIdGoesThroughIdRecovery()
+        {
+            var screen = Run(Phone.NewDataDir(), "Skip\nLog in\ntype 1 joe\ntype 2 Password1\ntap 4\nLogin\n"
+                + "web http://127.0.0.1:5080/content/id-recovery/done?destination=login\ntype 1 joesmith1\ntype 2 Password1\nLogin\n");
+
+            Assert.Contains("══ IdRecoveryPage ══", screen);
+            Assert.Contains("══ LoginPage ══", screen.Substring(screen.IndexOf("> web", StringComparison.Ordinal)));
+            Assert.Contains("══ VerifyOtpPage ══", screen.Substring(screen.LastIndexOf("> Login", StringComparison.Ordinal)));
+        }
+
+        // Job 6: the sign-up web page (personal details) ends on an address with the new account's token, whose
+        // login walks the first-time steps: security questions (two answers are refused, three taken), the bank
+        // secrecy questions with the income source, biometrics turned down and the device trusted, to the dashboard.
+        [Fact]
+        public void SignupWalksFirstTimeSteps()
+        {
+            var screen = Run(Phone.NewDataDir(), "Skip\nSign up\nweb http://127.0.0.1:5080/join/done?token=prospect-1&deviceToken=device-1\n"
+                + "tap 2\ntap 5\ntype 3 blue\ntype 6 Rex\nContinue\nOK\ntap 8\ntype 9 Austin\nContinue\n"
+                + "type 1 Not Employed\ntype 2 Pension\ntap 3\nContinue\nDismiss\nContinue\n");
+
+            Assert.Contains("Minimum validation message", screen);
+            Assert.Contains("══ BankSecrecyActPage ══", screen);
+            Assert.Contains("══ TrustDevicePage ══", screen);
+            Assert.Contains("Tabs:", screen.Substring(screen.LastIndexOf("> Continue", StringComparison.Ordinal)));
         }
     }
 }

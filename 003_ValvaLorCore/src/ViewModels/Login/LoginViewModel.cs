@@ -120,6 +120,10 @@ namespace ValvaLor.Core.ViewModels.Login
             }
 
             ErrorMessage = string.Empty;
+            // Back from ID recovery, which cancels the login, the machine is at Welcome again: it
+            // logs in anew from here.
+            if (_loginState.Current == LoginState.Welcome)
+                await _loginState.TriggerAsync(LoginTrigger.StartLogin);
             _userDialogs.ShowLoading();
 
             var username = Username.Trim();
