@@ -24,13 +24,11 @@ namespace Android.Views
     public partial class Window : Java.Lang.Object
     {
         public WindowManagerFlags Flags { get; private set; }
-        public SoftInput SoftInputMode { get; private set; }
-        public virtual View DecorView { get; } = new Android.Widget.FrameLayout(null);
+        public virtual View DecorView { get; } = new DecorFrame();
         public virtual IWindowManager WindowManager => WindowManagerImpl.Instance;
         public virtual void AddFlags(WindowManagerFlags flags) => Flags |= flags;
         public virtual void ClearFlags(WindowManagerFlags flags) => Flags &= ~flags;
         public virtual void SetFlags(WindowManagerFlags flags, WindowManagerFlags mask) => Flags = (Flags & ~mask) | (flags & mask);
-        public virtual void SetSoftInputMode(SoftInput mode) => SoftInputMode = mode;
         public virtual void SetStatusBarColor(Android.Graphics.Color color) => StatusBarColor = color;
         public Android.Graphics.Color StatusBarColor { get; set; }
     }
@@ -44,11 +42,16 @@ namespace Android.Views
     }
 
     [Flags]
-    public enum SoftInput { StateUnspecified = 0, StateUnchanged = 1, StateHidden = 2, StateAlwaysHidden = 3, StateVisible = 4, StateAlwaysVisible = 5, AdjustUnspecified = 0, AdjustResize = 16, AdjustPan = 32, AdjustNothing = 48 }
-
-    [Flags]
     public enum SystemUiFlags { Visible = 0, LowProfile = 1, HideNavigation = 2, Fullscreen = 4, LayoutStable = 256, LayoutHideNavigation = 512, LayoutFullscreen = 1024, Immersive = 2048, ImmersiveSticky = 4096, LightStatusBar = 8192 }
 
     [Flags]
     public enum StatusBarVisibility { Visible = 0, Hidden = 1 }
+
+    // The window's top view, as big as the display.
+    sealed class DecorFrame : Android.Widget.FrameLayout
+    {
+        public DecorFrame() : base(null) { }
+        public override int Width => Display.Default.Metrics.WidthPixels;
+        public override int Height => Display.Default.Metrics.HeightPixels;
+    }
 }
