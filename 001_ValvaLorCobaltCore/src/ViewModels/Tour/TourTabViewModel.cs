@@ -25,7 +25,7 @@ namespace ValvaLor.Cobalt.Core.ViewModels.Tour
             set
             {
                 _downloadError = value;
-                OnPropertyChanged(nameof(DownloadError));
+                RaisePropertyChanged(nameof(DownloadError));
             }
         }
 
