@@ -9,8 +9,5 @@ namespace FFImageLoading.Forms
         public static readonly BindableProperty TintProperty =
             BindableProperty.CreateAttached("Tint", typeof(Color), typeof(Transformations), Color.Default);
 
-        public static Color GetTint(BindableObject view) => (Color)view.GetValue(TintProperty);
-
-        public static void SetTint(BindableObject view, Color value) => view.SetValue(TintProperty, value);
     }
 }

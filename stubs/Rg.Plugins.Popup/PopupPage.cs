@@ -19,12 +19,5 @@ namespace Rg.Plugins.Popup.Services
     {
         static INavigation Navigation => Application.Current.MainPage.Navigation;
 
-        public static Task PushAsync(PopupPage page, bool animate = true) => Navigation.PushModalAsync(page, animate);
-
-        public static async Task PopAsync(bool animate = true)
-        {
-            if (Navigation.ModalStack.LastOrDefault() is PopupPage)
-                await Navigation.PopModalAsync(animate);
-        }
     }
 }

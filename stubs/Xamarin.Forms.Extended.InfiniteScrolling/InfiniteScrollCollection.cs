@@ -39,10 +39,6 @@ namespace Xamarin.Forms.Extended
         {
         }
 
-        public InfiniteScrollCollection(IEnumerable<T> collection) : base(collection)
-        {
-        }
-
         public Func<bool> OnCanLoadMore { get; set; }
         public Action OnBeforeLoadMore { get; set; }
         public Func<Task<IEnumerable<T>>> OnLoadMore { get; set; }

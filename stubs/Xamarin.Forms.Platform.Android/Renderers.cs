@@ -166,7 +166,6 @@ namespace Xamarin.Forms.Platform.Android.AppCompat
     {
         public NavigationPageRenderer(Context context) : base(context) { }
 
-        protected virtual void SetupPageTransition(global::AndroidX.Fragment.App.FragmentTransaction transaction, bool isPush) { }
     }
 
     public class TabbedPageRenderer : VisualElementRenderer<TabbedPage>

@@ -27,7 +27,6 @@ namespace Android.Gms.Maps
 
     public sealed class UiSettings : Java.Lang.Object
     {
-        public bool ZoomControlsEnabled { get; set; } = true;
     }
 
     public sealed class CameraUpdate : Java.Lang.Object
@@ -74,13 +73,7 @@ namespace Android.Gms.Maps
             public Marker Marker { get; }
         }
 
-        public event EventHandler<InfoWindowClickEventArgs> InfoWindowClick;
-
-        public UiSettings UiSettings { get; } = new UiSettings();
-
         public CameraPosition CameraPosition { get; private set; } = new CameraPosition(new LatLng(0, 0), 2, 0, 0);
-
-        public void SetInfoWindowAdapter(IInfoWindowAdapter adapter) => _infoWindowAdapter = adapter;
 
         public Marker AddMarker(MarkerOptions options)
         {
@@ -97,10 +90,5 @@ namespace Android.Gms.Maps
         public void MoveCamera(CameraUpdate update) =>
             CameraPosition = new CameraPosition(update.Target, update.Zoom ?? CameraPosition.Zoom, CameraPosition.Tilt, CameraPosition.Bearing);
 
-        public void AnimateCamera(CameraUpdate update, int durationMs, ICancelableCallback callback)
-        {
-            MoveCamera(update);
-            callback?.OnFinish();
-        }
     }
 }

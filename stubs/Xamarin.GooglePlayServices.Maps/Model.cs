@@ -45,7 +45,6 @@ namespace Android.Gms.Maps.Model
 
     public static class BitmapDescriptorFactory
     {
-        public static BitmapDescriptor FromBitmap(Bitmap image) => new BitmapDescriptor(image);
     }
 
     public sealed class MarkerOptions : Java.Lang.Object
@@ -74,17 +73,6 @@ namespace Android.Gms.Maps.Model
             return this;
         }
 
-        public MarkerOptions InvokeZIndex(float zIndex)
-        {
-            ZIndex = zIndex;
-            return this;
-        }
-
-        public MarkerOptions SetIcon(BitmapDescriptor icon)
-        {
-            Icon = icon;
-            return this;
-        }
     }
 
     public sealed class Marker : Java.Lang.Object
@@ -105,18 +93,6 @@ namespace Android.Gms.Maps.Model
         public bool IsInfoWindowShown { get; private set; }
         public float InfoWindowAnchorU { get; private set; }
         public float InfoWindowAnchorV { get; private set; }
-
-        public void SetInfoWindowAnchor(float anchorU, float anchorV)
-        {
-            InfoWindowAnchorU = anchorU;
-            InfoWindowAnchorV = anchorV;
-        }
-
-        public void ShowInfoWindow()
-        {
-            IsInfoWindowShown = true;
-            _map.InfoWindow(this);
-        }
 
         public void Remove() => _map.Remove(this);
     }

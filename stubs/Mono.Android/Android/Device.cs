@@ -13,17 +13,7 @@ namespace Android.Hardware
         Camera() { }
         public static Camera Open() => new Camera();
         public static Camera Open(int cameraId) => new Camera();
-        public Parameters GetParameters() => parameters;
-        public void SetParameters(Parameters @params) => parameters = @params;
         Parameters parameters = new Parameters();
-        public void Release() { }
-        public void StartPreview() { }
-        public void StopPreview() { }
-        public void SetPreviewDisplay(Android.Views.ISurfaceHolder holder) { }
-        public void SetPreviewCallback(IPreviewCallback cb) { }
-        public void AutoFocus(IAutoFocusCallback cb) => cb?.OnAutoFocus(true, this);
-        public void CancelAutoFocus() { }
-        public void TakePicture(IShutterCallback shutter, IPictureCallback raw, IPictureCallback jpeg) => jpeg?.OnPictureTaken(new byte[0], this);
 
         public interface IAutoFocusCallback : IJavaObject { void OnAutoFocus(bool success, Camera camera); }
         public interface IPictureCallback : IJavaObject { void OnPictureTaken(byte[] data, Camera camera); }
@@ -33,10 +23,6 @@ namespace Android.Hardware
         public partial class Parameters : Java.Lang.Object
         {
             readonly Dictionary<string, string> values = new Dictionary<string, string>();
-            public string Get(string key) => values.TryGetValue(key, out var v) ? v : null;
-            public void Set(string key, string value) => values[key] = value;
-            public void Set(string key, int value) => values[key] = value.ToString();
-            public string Flatten() => string.Join(";", values);
         }
     }
 }
@@ -61,7 +47,6 @@ namespace Android.Net
     {
         public partial class Builder : Java.Lang.Object
         {
-            public NetworkRequest Build() => new NetworkRequest();
         }
     }
 
@@ -71,8 +56,6 @@ namespace Android.Net
         public ConnectivityManager() { }
         protected ConnectivityManager(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public virtual Network ActiveNetwork { get; } = new Network();
-        public virtual void RegisterNetworkCallback(NetworkRequest request, NetworkCallback networkCallback) { callbacks.Add(networkCallback); networkCallback.OnAvailable(ActiveNetwork); }
-        public virtual void UnregisterNetworkCallback(NetworkCallback networkCallback) => callbacks.Remove(networkCallback);
 
         public partial class NetworkCallback : Java.Lang.Object
         {
@@ -95,7 +78,6 @@ namespace Android.Webkit
         public virtual void OnPageFinished(WebView view, string url) { }
         public virtual WebResourceResponse ShouldInterceptRequest(WebView view, IWebResourceRequest request) => ShouldInterceptRequest(view, request?.Url?.ToString());
         public virtual WebResourceResponse ShouldInterceptRequest(WebView view, string url) => null;
-        public virtual void OnReceivedError(WebView view, IWebResourceRequest request, WebResourceError error) { }
         public virtual void OnReceivedHttpAuthRequest(WebView view, HttpAuthHandler handler, string host, string realm) => handler?.Cancel();
     }
 
@@ -128,8 +110,6 @@ namespace Android.Webkit
         readonly System.Collections.Generic.List<string> history = new System.Collections.Generic.List<string>();
         public virtual WebSettings Settings { get; } = new WebSettings();
         public virtual bool CanGoBack() => history.Count > 1;
-        public virtual void GoBack() { if (CanGoBack()) { history.RemoveAt(history.Count - 1); Url = history[history.Count - 1]; } }
-        public virtual void Reload() { }
         public virtual void EvaluateJavascript(string script, IValueCallback resultCallback) => resultCallback?.OnReceiveValue(null);
         public static void SetDataDirectorySuffix(string suffix) => DataDirectorySuffix = suffix;
         public virtual string Url { get; private set; }
@@ -175,7 +155,6 @@ namespace Android.Webkit
         public virtual void SetAcceptCookie(bool accept) => AcceptCookie = accept;
         public virtual void RemoveAllCookie() { lock (cookies) cookies.Clear(); }
         public virtual void RemoveSessionCookie() => RemoveAllCookie();
-        public virtual void Flush() { }
     }
 
     public partial class MimeTypeMap : Java.Lang.Object

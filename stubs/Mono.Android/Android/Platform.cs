@@ -44,11 +44,6 @@ namespace Android.Locations
     {
         public Location(string provider) { Provider = provider; }
         public string Provider { get; }
-        public double Latitude { get; set; }
-        public double Longitude { get; set; }
-        public double Altitude { get; set; }
-        public float Accuracy { get; set; }
-        public long Time { get; set; }
     }
 
     // One provider, "gps", enabled; its fixed point is the setting VALVALOR_LOCATION="lat,lon".
@@ -132,7 +127,6 @@ namespace Android.Views
             outMetrics.Density = Metrics.Density; outMetrics.ScaledDensity = Metrics.ScaledDensity; outMetrics.DensityDpi = Metrics.DensityDpi;
             outMetrics.WidthPixels = Metrics.WidthPixels; outMetrics.HeightPixels = Metrics.HeightPixels; outMetrics.Xdpi = Metrics.Xdpi; outMetrics.Ydpi = Metrics.Ydpi;
         }
-        public virtual void GetSize(Android.Graphics.Point outSize) { outSize.X = Metrics.WidthPixels; outSize.Y = Metrics.HeightPixels; }
         public virtual SurfaceOrientation Rotation => SurfaceOrientation.Rotation0;
     }
     public enum SurfaceOrientation { Rotation0 = 0, Rotation90 = 1, Rotation180 = 2, Rotation270 = 3 }
@@ -154,7 +148,6 @@ namespace Android.Runtime
     {
         public RaiseThrowableEventArgs(Exception ex) { Exception = ex; }
         public Exception Exception { get; }
-        public bool Handled { get; set; }
     }
 
     public static partial class AndroidEnvironment
@@ -176,14 +169,6 @@ namespace Java.Lang
 {
     public static partial class Math
     {
-        public static double Log(double a) => System.Math.Log(a);
-        public static double Pow(double a, double b) => System.Math.Pow(a, b);
-        public static double Abs(double a) => System.Math.Abs(a);
-        public static int Abs(int a) => System.Math.Abs(a);
-        public static double Floor(double a) => System.Math.Floor(a);
-        public static long Round(double a) => (long)System.Math.Floor(a + 0.5);
-        public static int Max(int a, int b) => System.Math.Max(a, b);
-        public static int Min(int a, int b) => System.Math.Min(a, b);
     }
 }
 

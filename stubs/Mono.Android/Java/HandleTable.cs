@@ -51,9 +51,5 @@ namespace Java.Interop
             return default;
         }
 
-        public static void Remove(IntPtr handle)
-        {
-            lock (values) values.Remove(handle);
-        }
     }
 }

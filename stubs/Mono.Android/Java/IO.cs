@@ -12,11 +12,8 @@ namespace Java.IO
         public string Path { get; }
         public string AbsolutePath => System.IO.Path.GetFullPath(Path);
         public string Name => System.IO.Path.GetFileName(Path);
-        public string Parent => System.IO.Path.GetDirectoryName(AbsolutePath);
-        public bool Exists() => System.IO.File.Exists(Path) || System.IO.Directory.Exists(Path);
         public long Length() => System.IO.File.Exists(Path) ? new System.IO.FileInfo(Path).Length : 0;
         public bool Mkdirs() { System.IO.Directory.CreateDirectory(Path); return true; }
-        public bool Delete() { if (System.IO.File.Exists(Path)) { System.IO.File.Delete(Path); return true; } return false; }
         public override string ToString() => Path;
     }
 

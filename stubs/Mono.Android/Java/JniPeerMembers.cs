@@ -18,10 +18,6 @@ namespace Java.Interop
         public IntPtr Handle { get; }
         public JniObjectReferenceType Type { get; }
         public bool IsValid => Handle != IntPtr.Zero;
-        public JniObjectReference NewGlobalRef() => this;
-        public JniObjectReference NewLocalRef() => this;
-        public static void Dispose(ref JniObjectReference reference) { }
-        public static void Dispose(ref JniObjectReference reference, JniObjectReferenceOptions options) { }
     }
 
     // Holds one argument; nothing reads it, since no Java method runs.
@@ -31,7 +27,6 @@ namespace Java.Interop
         [FieldOffset(0)] long j;
         [FieldOffset(0)] double d;
         [FieldOffset(0)] IntPtr l;
-        public IntPtr L => l;
         public JniArgumentValue(bool value) : this() { j = value ? 1 : 0; }
         public JniArgumentValue(sbyte value) : this() { j = value; }
         public JniArgumentValue(char value) : this() { j = value; }
@@ -154,12 +149,8 @@ namespace Java.Interop
         public double GetDoubleValue(string encodedMember, IJavaPeerable self) => Of(self).Get<double>(encodedMember);
         public JniObjectReference GetObjectValue(string encodedMember, IJavaPeerable self) => Of(self).GetObject(encodedMember);
         public void SetValue(string encodedMember, IJavaPeerable self, bool value) => Of(self).Set(encodedMember, value);
-        public void SetValue(string encodedMember, IJavaPeerable self, sbyte value) => Of(self).Set(encodedMember, value);
-        public void SetValue(string encodedMember, IJavaPeerable self, char value) => Of(self).Set(encodedMember, value);
-        public void SetValue(string encodedMember, IJavaPeerable self, short value) => Of(self).Set(encodedMember, value);
         public void SetValue(string encodedMember, IJavaPeerable self, int value) => Of(self).Set(encodedMember, value);
         public void SetValue(string encodedMember, IJavaPeerable self, long value) => Of(self).Set(encodedMember, value);
-        public void SetValue(string encodedMember, IJavaPeerable self, float value) => Of(self).Set(encodedMember, value);
         public void SetValue(string encodedMember, IJavaPeerable self, double value) => Of(self).Set(encodedMember, value);
         public void SetValue(string encodedMember, IJavaPeerable self, JniObjectReference value) => Of(self).SetObject(encodedMember, value);
     }
@@ -170,17 +161,9 @@ namespace Java.Interop
         internal JniStaticFields(JniPeerMembers members) { }
         public bool GetBooleanValue(string encodedMember) => store.Get<bool>(encodedMember);
         public int GetInt32Value(string encodedMember) => store.Get<int>(encodedMember);
-        public long GetInt64Value(string encodedMember) => store.Get<long>(encodedMember);
-        public double GetDoubleValue(string encodedMember) => store.Get<double>(encodedMember);
         public JniObjectReference GetObjectValue(string encodedMember) => store.GetObject(encodedMember);
         public void SetValue(string encodedMember, bool value) => store.Set(encodedMember, value);
-        public void SetValue(string encodedMember, sbyte value) => store.Set(encodedMember, value);
-        public void SetValue(string encodedMember, char value) => store.Set(encodedMember, value);
-        public void SetValue(string encodedMember, short value) => store.Set(encodedMember, value);
         public void SetValue(string encodedMember, int value) => store.Set(encodedMember, value);
-        public void SetValue(string encodedMember, long value) => store.Set(encodedMember, value);
-        public void SetValue(string encodedMember, float value) => store.Set(encodedMember, value);
-        public void SetValue(string encodedMember, double value) => store.Set(encodedMember, value);
         public void SetValue(string encodedMember, JniObjectReference value) => store.SetObject(encodedMember, value);
     }
 }

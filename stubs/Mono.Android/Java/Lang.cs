@@ -76,7 +76,6 @@ namespace Java.Lang
         public Type Type { get; }
         public static Class FromType(Type type) => new Class(type);
         public string Name => Type.FullName;
-        public string SimpleName => Type.Name;
         public override string ToString() => "class " + Name;
     }
 
@@ -95,11 +94,8 @@ namespace Java.Lang
         public Java.Interop.JniObjectReference PeerReference => peer.PeerReference;
         public Java.Interop.JniManagedPeerStates JniManagedPeerState => default;
         public int JniIdentityHashCode => (int)Handle;
-        public virtual string LocalizedMessage => Message;
-        public virtual Throwable Cause => InnerException as Throwable;
         // A Java object seen as the throwable it is in Java: the same handle.
         public static explicit operator Throwable(Object o) => o == null ? null : new Throwable(o.ToString()) { peer = o };
-        protected void SetHandle(IntPtr value, JniHandleOwnership transfer) { }
         public void Dispose() { Dispose(true); }
         protected virtual void Dispose(bool disposing) { }
         void Java.Interop.IJavaPeerable.Disposed() { }
@@ -139,6 +135,5 @@ namespace Java.Lang
         public Thread(IRunnable runnable) { action = runnable.Run; }
         public virtual void Run() => action?.Invoke();
         public void Start() => new System.Threading.Thread(Run) { IsBackground = true }.Start();
-        public static void Sleep(long millis) => System.Threading.Thread.Sleep((int)millis);
     }
 }

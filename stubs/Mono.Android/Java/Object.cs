@@ -46,16 +46,11 @@ namespace Java.Lang
 
         public static T GetObject<T>(IntPtr handle, JniHandleOwnership transfer) => HandleTable.Get<T>(handle);
         public static T GetObject<T>(IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) => HandleTable.Get<T>(handle);
-        public static Object GetObject(IntPtr handle, JniHandleOwnership transfer, Type type = null) => HandleTable.Get<Object>(handle);
 
         public T JavaCast<T>() where T : class => this as T;
 
-        public virtual Object Clone() => (Object)MemberwiseClone();
         public virtual bool Equals(Object obj) => base.Equals(obj);
         public override string ToString() => GetType().FullName + "@" + handle.ToString("x");
-        public void Notify() { }
-        public void Wait() { }
-        public void Wait(long millis) { }
 
         public void Dispose()
         {

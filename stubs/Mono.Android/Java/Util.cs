@@ -72,8 +72,6 @@ namespace Java.Util.Concurrent.Atomic
         public AtomicBoolean() { }
         public AtomicBoolean(bool initialValue) { value = initialValue ? 1 : 0; }
         protected AtomicBoolean(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-        public bool Get() => System.Threading.Volatile.Read(ref value) == 1;
-        public void Set(bool newValue) => System.Threading.Volatile.Write(ref value, newValue ? 1 : 0);
     }
 
 }
@@ -87,7 +85,6 @@ namespace Java.Lang
         protected Enum(string name, int ordinal) { this.name = name; this.ordinal = ordinal; }
         protected Enum(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public string Name() => name;
-        public int Ordinal() => ordinal;
         public int CompareTo(Object o) => ordinal - ((o as Enum)?.ordinal ?? 0);
         public override string ToString() => name ?? base.ToString();
     }
@@ -101,8 +98,6 @@ namespace Java.Lang.Ref
         protected Reference() { }
         protected Reference(Java.Lang.Object referent) { target = new WeakReference<Java.Lang.Object>(referent); }
         protected Reference(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-        public virtual Java.Lang.Object Get() => target != null && target.TryGetTarget(out var t) ? t : null;
-        public virtual void Clear() => target = null;
     }
     public partial class WeakReference : Reference
     {
@@ -129,7 +124,6 @@ namespace Java.Net
         public URL(string spec) { Spec = spec; }
         protected URL(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public string Spec { get; }
-        public string Host => Uri.TryCreate(Spec, UriKind.Absolute, out var u) ? u.Host : null;
         public string Path => Uri.TryCreate(Spec, UriKind.Absolute, out var u) ? u.AbsolutePath : null;
         public override string ToString() => Spec;
     }

@@ -38,9 +38,7 @@ namespace AndroidX.Fragment.App
         public Fragment() { }
         protected Fragment(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public virtual FragmentActivity Activity { get; internal set; }
-        public virtual Context Context => Activity;
         public virtual Bundle Arguments { get; set; }
-        public virtual FragmentManager FragmentManager => Activity?.SupportFragmentManager;
         public virtual View View { get; internal set; }
         public virtual string Tag { get; internal set; }
         public virtual bool IsAdded => Activity != null;
@@ -50,7 +48,6 @@ namespace AndroidX.Fragment.App
         public virtual void OnCreate(Bundle savedInstanceState) { }
         public virtual View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState) => null;
         public virtual void OnViewCreated(View view, Bundle savedInstanceState) { }
-        public virtual void OnActivityCreated(Bundle savedInstanceState) { }
         public virtual void OnStart() { }
         public virtual void OnResume() { }
         public virtual void OnPause() { }
@@ -58,10 +55,6 @@ namespace AndroidX.Fragment.App
         public virtual void OnDestroyView() { }
         public virtual void OnDestroy() { }
         public virtual void OnDetach() { }
-        public virtual void OnActivityResult(int requestCode, int resultCode, Intent data) { }
-        public virtual void StartActivity(Intent intent) => Activity?.StartActivity(intent);
-        public virtual void StartActivityForResult(Intent intent, int requestCode) => Activity?.StartActivityForResult(intent, requestCode);
-        public string GetString(int resId) => Resources.GetString(resId);
     }
 
     public partial class FragmentManager : Java.Lang.Object
@@ -69,7 +62,6 @@ namespace AndroidX.Fragment.App
         internal readonly List<Fragment> fragments = new List<Fragment>();
         readonly FragmentActivity activity;
         public FragmentManager(FragmentActivity activity) { this.activity = activity; }
-        public virtual Fragment FindFragmentByTag(string tag) => fragments.Find(f => f.Tag == tag);
 
         internal void Add(Fragment f, string tag)
         {
@@ -97,19 +89,12 @@ namespace AndroidX.Fragment.App
         readonly FragmentManager manager;
         readonly List<Action> ops = new List<Action>();
         internal FragmentTransaction(FragmentManager manager, FragmentActivity activity) { this.manager = manager; }
-        public virtual FragmentTransaction Add(int containerViewId, Fragment fragment) => Add(containerViewId, fragment, null);
         public virtual FragmentTransaction Add(int containerViewId, Fragment fragment, string tag) { ops.Add(() => manager.Add(fragment, tag)); return this; }
-        public virtual FragmentTransaction Add(Fragment fragment, string tag) => Add(0, fragment, tag);
-        public virtual FragmentTransaction Replace(int containerViewId, Fragment fragment) => Replace(containerViewId, fragment, null);
         public virtual FragmentTransaction Replace(int containerViewId, Fragment fragment, string tag)
         {
             ops.Add(() => { foreach (var f in new List<Fragment>(manager.fragments)) manager.Remove(f); manager.Add(fragment, tag); });
             return this;
         }
-        public virtual FragmentTransaction Remove(Fragment fragment) { ops.Add(() => manager.Remove(fragment)); return this; }
-        public virtual FragmentTransaction SetCustomAnimations(int enter, int exit) => this;
-        public virtual FragmentTransaction SetCustomAnimations(int enter, int exit, int popEnter, int popExit) => this;
-        public virtual int Commit() { foreach (var op in ops) op(); ops.Clear(); return 0; }
     }
 
     public partial class FragmentActivity : AndroidX.Activity.ComponentActivity
@@ -180,7 +165,6 @@ namespace AndroidX.Navigation
         public NavController(Context context) { Context = context; }
         protected NavController(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public Context Context { get; }
-        public virtual void Navigate(int resId) { }
     }
 
     public partial class NavDestinationBuilder : Java.Lang.Object
@@ -189,7 +173,6 @@ namespace AndroidX.Navigation
         protected NavDestinationBuilder(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public virtual int Id { get; set; }
         public virtual string Label { get; set; }
-        public virtual NavDestination Build() => new NavDestination { Id = Id, Label = Label };
     }
 
     public partial class NavGraphBuilder : NavDestinationBuilder
@@ -213,7 +196,6 @@ namespace AndroidX.Navigation
         {
             public Extras() { }
             Extras(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-            public ActivityFlags Flags { get; set; }
         }
     }
 }

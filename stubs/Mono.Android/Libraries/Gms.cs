@@ -42,8 +42,6 @@ namespace Android.Gms.Common.Apis
         public Statuses(int statusCode, string statusMessage = null) { StatusCode = statusCode; StatusMessage = statusMessage; }
         public int StatusCode { get; }
         public string StatusMessage { get; }
-        public bool IsSuccess => StatusCode <= 0;
-        public bool IsCanceled => StatusCode == 16;
         Statuses IResult.Status => this;
     }
 
@@ -59,7 +57,6 @@ namespace Android.Gms.Common.Apis
         protected PendingResult() { }
         protected PendingResult(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public abstract void Cancel();
-        public abstract bool IsCanceled { get; }
     }
 
     public abstract partial class GoogleApiClient : Java.Lang.Object
@@ -85,7 +82,6 @@ namespace Android.Gms.Common.Apis
         {
             readonly List<IConnectionCallbacks> connected = new List<IConnectionCallbacks>();
             public Builder(Android.Content.Context context) { }
-            public GoogleApiClient Build() => new Client(connected);
         }
 
         sealed class Client : GoogleApiClient
@@ -111,7 +107,6 @@ namespace Android.Gms.Common.Internal.SafeParcel
     {
         protected AbstractSafeParcelable() { }
         protected AbstractSafeParcelable(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-        public virtual int DescribeContents() => 0;
         public abstract void WriteToParcel(Android.OS.Parcel dest, [GeneratedEnum] Android.OS.ParcelableWriteFlags flags);
     }
 }
@@ -140,9 +135,6 @@ namespace Android.Gms.Tasks
     public partial class TaskCompletionSource : Java.Lang.Object
     {
         readonly SourceTask task = new SourceTask();
-        public Task Task => task;
-        public void SetResult(Java.Lang.Object result) => task.Complete(result, null);
-        public void SetException(Java.Lang.Exception e) => task.Complete(null, e);
 
         sealed class SourceTask : Task
         {
@@ -185,8 +177,6 @@ namespace Android.Gms.Extensions
             }));
             return tcs.Task;
         }
-
-        public static System.Threading.Tasks.Task AsAsync(this Android.Gms.Tasks.Task task) => task.AsAsync<Java.Lang.Object>();
 
         sealed class Listener : Java.Lang.Object, Android.Gms.Tasks.IOnCompleteListener
         {

@@ -28,12 +28,10 @@ namespace Google.Android.Material.Tabs
             public int Position => parent?.tabs.IndexOf(this) ?? -1;
             public string Text { get; set; }
             public bool IsSelected => parent?.SelectedTabPosition == Position;
-            public void Select() => parent?.SelectTab(this);
         }
 
         public int SelectedTabPosition { get; private set; } = -1;
         public int SelectedTabIndicatorHeight { get; private set; }
-        public void AddTab(Tab tab) { tab.parent = this; tabs.Add(tab); if (SelectedTabPosition < 0) SelectedTabPosition = 0; }
         public Tab GetTabAt(int index) => index >= 0 && index < tabs.Count ? tabs[index] : null;
         public void SetSelectedTabIndicatorHeight(int height) => SelectedTabIndicatorHeight = height;
         // Selecting a tab tells the listeners, as a tap on it would.
@@ -55,7 +53,6 @@ namespace AndroidX.ViewPager.Widget
         public ViewPager(Context context) : base(context) { }
         protected ViewPager(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public virtual int CurrentItem { get; set; }
-        public virtual void SetCurrentItem(int item, bool smoothScroll) => CurrentItem = item;
     }
 }
 
@@ -126,8 +123,6 @@ namespace TimberLog
     {
         static readonly List<Tree> forest = new List<Tree>();
         public static void Plant(Tree tree) { lock (forest) forest.Add(tree); }
-        public static void D(string message, params Java.Lang.Object[] args) { Tree[] t; lock (forest) t = forest.ToArray(); foreach (var tree in t) tree.Log(3, message); }
-        public static void E(string message, params Java.Lang.Object[] args) { Tree[] t; lock (forest) t = forest.ToArray(); foreach (var tree in t) tree.Log(6, message); }
 
         public abstract partial class Tree : Java.Lang.Object
         {
@@ -161,7 +156,6 @@ namespace Square.OkHttp3
             if (headers != null) foreach (var kv in headers) this.headers[kv.Key] = kv.Value;
         }
         public int Code { get; }
-        public bool IsSuccessful => Code >= 200 && Code < 300;
         public string Header(string name) => Header(name, null);
         public string Header(string name, string defaultValue) => headers.TryGetValue(name, out var v) ? v : defaultValue;
         public ResponseBody Body() => body;

@@ -41,22 +41,9 @@ namespace Org.Json
 
         public virtual JSONObject Put(string name, string value) { node[name] = value; return this; }
         public virtual JSONObject Put(string name, int value) { node[name] = value; return this; }
-        public virtual JSONObject Put(string name, long value) { node[name] = value; return this; }
-        public virtual JSONObject Put(string name, double value) { node[name] = value; return this; }
-        public virtual JSONObject Put(string name, bool value) { node[name] = value; return this; }
-        public virtual JSONObject Put(string name, Java.Lang.Object value) { node[name] = ToNode(value); return this; }
-        public virtual bool Has(string name) => node.ContainsKey(name);
         public virtual bool IsNull(string name) => !node.TryGetPropertyValue(name, out var v) || v == null;
-        public virtual Java.Lang.Object Remove(string name) { node.Remove(name); return null; }
         public virtual int Length() => node.Count;
         JsonNode Need(string name) => node.TryGetPropertyValue(name, out var v) && v != null ? v : throw new JSONException("No value for " + name);
-        public virtual string GetString(string name) => Need(name) is JsonValue v ? v.ToString() : Need(name).ToJsonString();
-        public virtual int GetInt(string name) => (int)Convert.ToDouble(Need(name).ToString());
-        public virtual long GetLong(string name) => (long)Convert.ToDouble(Need(name).ToString());
-        public virtual double GetDouble(string name) => Convert.ToDouble(Need(name).ToString());
-        public virtual bool GetBoolean(string name) => bool.Parse(Need(name).ToString());
-        public virtual JSONObject GetJSONObject(string name) => Need(name) is JsonObject o ? new JSONObject(o) : throw new JSONException(name + " is not a JSONObject");
-        public virtual JSONArray GetJSONArray(string name) => Need(name) is JsonArray a ? new JSONArray(a) : throw new JSONException(name + " is not a JSONArray");
         public override string ToString() => node.ToJsonString();
     }
 
@@ -72,13 +59,6 @@ namespace Org.Json
         internal JSONArray(JsonArray node) { this.node = node; }
         protected JSONArray(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { node = new JsonArray(); }
         public virtual int Length() => node.Count;
-        public virtual JSONArray Put(string value) { node.Add(value); return this; }
-        public virtual JSONArray Put(int value) { node.Add(value); return this; }
-        public virtual JSONArray Put(bool value) { node.Add(value); return this; }
-        public virtual JSONArray Put(Java.Lang.Object value) { node.Add(JSONObject.ToNode(value)); return this; }
-        public virtual string GetString(int index) => node[index]?.ToString();
-        public virtual int GetInt(int index) => (int)Convert.ToDouble(node[index]?.ToString());
-        public virtual JSONObject GetJSONObject(int index) => node[index] is JsonObject o ? new JSONObject(o) : throw new JSONException("Not a JSONObject at " + index);
         public override string ToString() => node.ToJsonString();
     }
 }

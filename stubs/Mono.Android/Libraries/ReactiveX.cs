@@ -30,12 +30,9 @@ namespace ReactiveX
         // Hands the observer its value(s), or its error.
         protected abstract void Run(Action<Java.Lang.Object> onNext, Action<Java.Lang.Object> onError);
 
-        public static Observable Error(Java.Lang.Object error) => new Source((next, fail) => fail(error));
-
         public Observable ObserveOn(Scheduler scheduler) => new Source((next, error) => Run(v => scheduler.Schedule(() => next(v)), e => scheduler.Schedule(() => error(e))));
         public Observable DoOnError(Functions.IConsumer onError) => new Source((next, error) => Run(next, e => { onError.Accept(e); error(e); }));
 
-        public Disposables.IDisposable Subscribe(Functions.IConsumer onNext) => Subscribe(onNext, null);
         public Disposables.IDisposable Subscribe(Functions.IConsumer onNext, Functions.IConsumer onError)
         {
             var d = new Subscription();

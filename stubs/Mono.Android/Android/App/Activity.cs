@@ -46,7 +46,6 @@ namespace Android.App
         public Result ResultCode { get; private set; } = Result.Canceled;
         public Intent ResultData { get; private set; }
         public virtual Android.Views.Window Window { get; } = new Android.Views.Window();
-        public virtual Android.Views.IWindowManager WindowManager => Window.WindowManager;
         public virtual Android.Views.View CurrentFocus => null;
         public virtual string Title { get; set; }
 
@@ -66,9 +65,6 @@ namespace Android.App
 
         public override void StartActivity(Intent intent) => Post(new ActivityRequest(ActivityRequestKind.Start, this, intent, -1));
         public virtual void StartActivityForResult(Intent intent, int requestCode) => Post(new ActivityRequest(ActivityRequestKind.StartForResult, this, intent, requestCode));
-        public virtual void StartActivityForResult(Intent intent, int requestCode, Bundle options) => StartActivityForResult(intent, requestCode);
-        public virtual void StartActivityForResult(Type activityType, int requestCode) => StartActivityForResult(new Intent(this, activityType), requestCode);
-        public void SetResult(Result resultCode) { ResultCode = resultCode; ResultData = null; }
         public void SetResult(Result resultCode, Intent data) { ResultCode = resultCode; ResultData = data; }
         public virtual void Finish()
         {
@@ -82,8 +78,5 @@ namespace Android.App
         }
 
         public virtual bool ShouldShowRequestPermissionRationale(string permission) => false;
-        public virtual void SetContentView(int layoutResID) { }
-        public virtual void SetContentView(Android.Views.View view) { }
-        public virtual T FindViewById<T>(int id) where T : Android.Views.View => null;
     }
 }

@@ -12,9 +12,7 @@ namespace Android.App
         public string Icon { get; set; }
         public string Theme { get; set; }
         public bool MainLauncher { get; set; }
-        public bool NoHistory { get; set; }
         public bool HardwareAccelerated { get; set; }
-        public bool ExcludeFromRecents { get; set; }
         public string TaskAffinity { get; set; }
         public LaunchMode LaunchMode { get; set; }
         public ConfigChanges ConfigurationChanges { get; set; }
@@ -27,17 +25,13 @@ namespace Android.App
         public string Name { get; set; }
         public string Label { get; set; }
         public string Icon { get; set; }
-        public string Theme { get; set; }
         public bool LargeHeap { get; set; }
-        public bool HardwareAccelerated { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
     public sealed partial class ServiceAttribute : Attribute
     {
         public string Name { get; set; }
-        public bool Enabled { get; set; }
-        public string Permission { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Assembly, AllowMultiple = true, Inherited = false)]
@@ -46,7 +40,6 @@ namespace Android.App
         public MetaDataAttribute(string name) { Name = name; }
         public string Name { get; }
         public string Value { get; set; }
-        public string Resource { get; set; }
     }
 
 }
@@ -64,7 +57,6 @@ namespace Android.Content
         public string DataPathPrefix { get; set; }
         public string Label { get; set; }
         public string Icon { get; set; }
-        public int Priority { get; set; }
         public bool AutoVerify { get; set; }
     }
 
@@ -72,8 +64,6 @@ namespace Android.Content
     public sealed partial class BroadcastReceiverAttribute : Attribute
     {
         public string Name { get; set; }
-        public bool Enabled { get; set; }
-        public string Permission { get; set; }
     }
 
 }

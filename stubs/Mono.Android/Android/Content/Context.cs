@@ -26,7 +26,6 @@ namespace Android.Content
         public virtual Android.Content.PM.PackageManager PackageManager => Android.Content.PM.PackageManager.Instance;
         public virtual Android.Content.PM.ApplicationInfo ApplicationInfo => PackageManager.GetApplicationInfo(PackageName, 0);
         public virtual Java.IO.File CacheDir => Dir("cache");
-        public virtual Java.IO.File FilesDir => Dir("files");
         // The app's data folder on this machine: VALVALOR_DATA_DIR, else a folder in the user's local data.
         static Java.IO.File Dir(string name)
         {
@@ -65,7 +64,6 @@ namespace Android.Content
 
         // Start an activity: the request goes on Activity's queue for the host.
         public virtual void StartActivity(Intent intent) => Android.App.Activity.Post(new Android.App.ActivityRequest(Android.App.ActivityRequestKind.Start, this as Android.App.Activity, intent, -1));
-        public virtual void StartActivity(Intent intent, Android.OS.Bundle options) => StartActivity(intent);
     }
 
     public partial class ContextWrapper : Context

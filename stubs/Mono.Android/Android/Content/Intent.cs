@@ -60,15 +60,12 @@ namespace Android.Content
         public virtual ActivityFlags Flags { get; set; }
         public virtual ComponentName Component { get; set; }
         public virtual string Package { get; set; }
-        public virtual ICollection<string> Categories => categories;
         public virtual Bundle Extras => extras;
         public virtual string DataString => Data?.ToString();
 
         public virtual Intent SetAction(string action) { Action = action; return this; }
         public virtual Intent SetData(Android.Net.Uri data) { Data = data; return this; }
         public virtual Intent SetType(string type) { Type = type; return this; }
-        public virtual Intent SetPackage(string packageName) { Package = packageName; return this; }
-        public virtual Intent SetComponent(ComponentName component) { Component = component; return this; }
         public virtual Intent SetClass(Context packageContext, Type type) { Component = new ComponentName(packageContext, type); return this; }
         public virtual Intent SetFlags(ActivityFlags flags) { Flags = flags; return this; }
         public virtual Intent AddFlags(ActivityFlags flags) { Flags |= flags; return this; }
@@ -81,24 +78,13 @@ namespace Android.Content
             chooser.PutExtra(ExtraTitle, title);
             return chooser;
         }
-        public static Intent CreateChooser(Intent target, Java.Lang.ICharSequence title) => CreateChooser(target, title?.ToString());
 
         Intent Put(string name, object value) { (extras ??= new Bundle()).Put(name, value); return this; }
         public virtual Intent PutExtra(string name, string value) => Put(name, value);
-        public virtual Intent PutExtra(string name, bool value) => Put(name, value);
         public virtual Intent PutExtra(string name, int value) => Put(name, value);
-        public virtual Intent PutExtra(string name, long value) => Put(name, value);
-        public virtual Intent PutExtra(string name, float value) => Put(name, value);
-        public virtual Intent PutExtra(string name, double value) => Put(name, value);
         public virtual Intent PutExtra(string name, byte[] value) => Put(name, value);
-        public virtual Intent PutExtra(string name, string[] value) => Put(name, value);
-        public virtual Intent PutExtra(string name, int[] value) => Put(name, value);
-        public virtual Intent PutExtra(string name, Bundle value) => Put(name, value);
         public virtual Intent PutExtra(string name, IParcelable value) => Put(name, value);
-        public virtual Intent PutExtra(string name, Java.IO.ISerializable value) => Put(name, value);
-        public virtual Intent PutExtra(string name, Java.Lang.ICharSequence value) => Put(name, value?.ToString());
         public virtual Intent PutExtras(Bundle extras) { (this.extras ??= new Bundle()).PutAll(extras); return this; }
-        public virtual Intent PutExtras(Intent src) => src.extras == null ? this : PutExtras(src.extras);
 
         public virtual string GetStringExtra(string name) => extras?.GetString(name);
         public virtual byte[] GetByteArrayExtra(string name) => extras?.GetByteArray(name);

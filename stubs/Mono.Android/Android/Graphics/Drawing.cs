@@ -13,7 +13,6 @@ namespace Android.Graphics
         protected Point(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public int X { get; set; }
         public int Y { get; set; }
-        public void Set(int x, int y) { X = x; Y = y; }
         public override string ToString() => $"Point({X}, {Y})";
     }
 
@@ -31,7 +30,6 @@ namespace Android.Graphics
             Config(string name) { Name = name; }
             public string Name { get; }
             public static Config Argb8888 { get; } = new Config("ARGB_8888");
-            public static Config Rgb565 { get; } = new Config("RGB_565");
             public override string ToString() => Name;
         }
     }
@@ -44,8 +42,6 @@ namespace Android.Graphics
             CompressFormat(string name) { Name = name; }
             public string Name { get; }
             public static CompressFormat Png { get; } = new CompressFormat("PNG");
-            public static CompressFormat Jpeg { get; } = new CompressFormat("JPEG");
-            public static CompressFormat Webp { get; } = new CompressFormat("WEBP");
         }
         public bool Compress(CompressFormat format, int quality, System.IO.Stream stream)
         {
@@ -82,9 +78,6 @@ namespace Android.Graphics
         public Paint() { }
         protected Paint(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public virtual Color Color { get; set; }
-        public virtual float StrokeWidth { get; set; }
-        public virtual float TextSize { get; set; }
-        public virtual bool AntiAlias { get; set; }
         public enum Style { Fill = 0, Stroke = 1, FillAndStroke = 2 }
     }
 
@@ -93,10 +86,7 @@ namespace Android.Graphics
     {
         public System.Collections.Generic.List<(float X, float Y)> Points { get; } = new System.Collections.Generic.List<(float, float)>();
         public bool Closed { get; private set; }
-        public virtual void MoveTo(float x, float y) => Points.Add((x, y));
-        public virtual void LineTo(float x, float y) => Points.Add((x, y));
         public virtual void Close() => Closed = true;
-        public virtual void Reset() { Points.Clear(); Closed = false; }
     }
 
     public partial class Matrix : Java.Lang.Object { }
@@ -112,9 +102,6 @@ namespace Android.Graphics
         public Canvas() { }
         public Canvas(Bitmap bitmap) { Bitmap = bitmap; }
         public Bitmap Bitmap { get; }
-        public virtual void DrawBitmap(Bitmap bitmap, Matrix matrix, Paint paint) { }
-        public virtual void DrawBitmap(Bitmap bitmap, float left, float top, Paint paint) { }
-        public virtual void DrawPath(Path path, Paint paint) { }
     }
 }
 
@@ -131,7 +118,6 @@ namespace Android.Graphics.Drawables
         public virtual void SetColorFilter(ColorFilter colorFilter) => ColorFilter = colorFilter;
         public virtual bool IsVisible { get; private set; } = true;
         public virtual bool SetVisible(bool visible, bool restart) { var changed = IsVisible != visible; IsVisible = visible; return changed; }
-        public virtual void SetTint(int tintColor) { }
     }
     public partial class ColorDrawable : Drawable { public ColorDrawable() { } public ColorDrawable(Color color) { Color = color; } public Color Color { get; set; } }
     public partial class BitmapDrawable : Drawable { public BitmapDrawable(Android.Content.Res.Resources res, Bitmap bitmap) { Bitmap = bitmap; } public Bitmap Bitmap { get; } public override int IntrinsicWidth => Bitmap?.Width ?? -1; public override int IntrinsicHeight => Bitmap?.Height ?? -1; }
@@ -172,7 +158,6 @@ namespace Android.Text
         readonly string text;
         public SpannableString(string source) { text = source ?? ""; }
         public System.Collections.Generic.List<(Java.Lang.Object Span, int Start, int End)> Spans { get; } = new System.Collections.Generic.List<(Java.Lang.Object, int, int)>();
-        public void SetSpan(Java.Lang.Object what, int start, int end, SpanTypes flags) => Spans.Add((what, start, end));
         public char CharAt(int index) => text[index];
         public int Length() => text.Length;
         public Java.Lang.ICharSequence SubSequence(int start, int end) => new SpannableString(text.Substring(start, end - start));
@@ -201,7 +186,6 @@ namespace Android.Text
         readonly System.Text.StringBuilder text = new System.Text.StringBuilder();
         public SpannableStringBuilder() { }
         public SpannableStringBuilder(string text) { this.text.Append(text); }
-        public SpannableStringBuilder Append(string value) { text.Append(value); return this; }
         public char CharAt(int index) => text[index];
         public int Length() => text.Length;
         public Java.Lang.ICharSequence SubSequence(int start, int end) => new SpannableStringBuilder(text.ToString(start, end - start));

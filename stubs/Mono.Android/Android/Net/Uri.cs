@@ -8,8 +8,6 @@ namespace Android.Net
     public abstract partial class Uri : Java.Lang.Object, Android.OS.IParcelable
     {
         public static Uri Parse(string uriString) => new StringUri(uriString);
-        public static Uri FromFile(Java.IO.File file) => new StringUri("file://" + file.AbsolutePath);
-        public static readonly Uri Empty = new StringUri("");
 
         public abstract string Scheme { get; }
         public abstract string Host { get; }

@@ -19,12 +19,8 @@ namespace Android.OS
         internal void Put(string key, object value) => values[key] = value;
         T Get<T>(string key, T defaultValue) => values.TryGetValue(key, out var v) && v is T t ? t : defaultValue;
 
-        public virtual int Size() => values.Count;
         public virtual bool IsEmpty => values.Count == 0;
         public virtual ICollection<string> KeySet() => values.Keys.ToList();
-        public virtual bool ContainsKey(string key) => values.ContainsKey(key);
-        public virtual void Remove(string key) => values.Remove(key);
-        public virtual void Clear() => values.Clear();
         public virtual void PutAll(Bundle bundle) { foreach (var kv in bundle.values) values[kv.Key] = kv.Value; }
         // A value read without its type comes back as a Java object (boxed as Java would).
         public virtual Java.Lang.Object Get(string key) => values.TryGetValue(key, out var v) ? v as Java.Lang.Object ?? ToJava(v) : null;
@@ -33,28 +29,11 @@ namespace Android.OS
             string s => new Java.Lang.String(s), int i => i, long l => l, bool b => b, double d => d, float f => f, _ => new Java.Lang.Object()
         };
 
-        public virtual void PutString(string key, string value) => Put(key, value);
-        public virtual void PutBoolean(string key, bool value) => Put(key, value);
-        public virtual void PutInt(string key, int value) => Put(key, value);
-        public virtual void PutLong(string key, long value) => Put(key, value);
-        public virtual void PutFloat(string key, float value) => Put(key, value);
-
         public virtual string GetString(string key) => Get<string>(key, null);
         public virtual string GetString(string key, string defaultValue) => Get(key, defaultValue);
-        public virtual bool GetBoolean(string key) => Get(key, false);
-        public virtual bool GetBoolean(string key, bool defaultValue) => Get(key, defaultValue);
-        public virtual int GetInt(string key) => Get(key, 0);
         public virtual int GetInt(string key, int defaultValue) => Get(key, defaultValue);
-        public virtual long GetLong(string key) => Get(key, 0L);
-        public virtual long GetLong(string key, long defaultValue) => Get(key, defaultValue);
-        public virtual float GetFloat(string key) => Get(key, 0f);
-        public virtual double GetDouble(string key) => Get(key, 0d);
-        public virtual double GetDouble(string key, double defaultValue) => Get(key, defaultValue);
         public virtual byte[] GetByteArray(string key) => Get<byte[]>(key, null);
         public virtual string[] GetStringArray(string key) => Get<string[]>(key, null);
-        public virtual Bundle GetBundle(string key) => Get<Bundle>(key, null);
-        public virtual Java.Lang.Object GetParcelable(string key) => Get<Java.Lang.Object>(key, null);
-        public virtual string GetCharSequence(string key) => Get<string>(key, null);
     }
 }
 

@@ -22,7 +22,6 @@ namespace Android.OS
         public static Looper MainLooper => main;
         public static Looper MyLooper() => current ?? (main != null && main.IsCurrentThread ? main : null);
 
-        public static void Prepare() => current ??= new Looper(SynchronizationContext.Current);
         // Called on the UI thread once its SynchronizationContext is set.
         public static void PrepareMainLooper() => main = current = new Looper(SynchronizationContext.Current);
 
@@ -40,8 +39,6 @@ namespace Android.OS
         public Handler(Looper looper) { this.looper = looper; }
         protected Handler(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
-        public Looper Looper => looper;
-
         void Run(Action action)
         {
             if (looper != null) looper.Post(action);
@@ -49,8 +46,6 @@ namespace Android.OS
         }
 
         public bool Post(Action action) { Run(action); return true; }
-        public bool Post(Java.Lang.IRunnable r) { Run(r.Run); return true; }
         public bool PostDelayed(Action action, long delayMillis) { Task.Delay((int)delayMillis).ContinueWith(_ => Run(action)); return true; }
-        public bool PostDelayed(Java.Lang.IRunnable r, long delayMillis) => PostDelayed(r.Run, delayMillis);
     }
 }

@@ -22,7 +22,6 @@ namespace Android.OS
     {
         readonly List<object> values = new List<object>();
         int position;
-        public void Recycle() { }
         void W(object v) => values.Add(v);
         T R<T>() => position < values.Count && values[position++] is T t ? t : default;
     }
@@ -30,8 +29,6 @@ namespace Android.OS
     public static partial class Build
     {
         public static string Model => "stand-in";
-        public static string Device => "generic";
-        public static string Hardware => "generic";
         public static string Fingerprint => "generic";
         public static partial class VERSION_CODES
         {

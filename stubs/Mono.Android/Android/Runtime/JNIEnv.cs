@@ -26,7 +26,6 @@ namespace Android.Runtime
         public JValue(IntPtr value) : this() { l = value; }
         public JValue(IJavaObject value) : this() { l = value == null ? IntPtr.Zero : value.Handle; }
         public IntPtr L => l;
-        public static readonly JValue Zero = new JValue(0L);
     }
 
     public static class JNINativeWrapper
@@ -52,7 +51,6 @@ namespace Android.Runtime
         public static IntPtr GetMethodID(IntPtr kls, string name, string signature) => Id(kls + "." + name + signature);
         public static IntPtr GetFieldID(IntPtr kls, string name, string signature) => Id(kls + "." + name + signature);
         public static IntPtr FindClass(string classname) => Id("class " + classname);
-        public static IntPtr FindClass(Type type) => FindClass(GetJniName(type));
         public static IntPtr GetObjectClass(IntPtr jobject) { var o = HandleTable.Get(jobject); return o == null ? IntPtr.Zero : FindClass(GetJniName(o.GetType())); }
         public static string GetClassNameFromInstance(IntPtr jobject) { var o = HandleTable.Get(jobject); return o == null ? null : GetJniName(o.GetType()); }
         public static string GetJniName(Type type)
@@ -64,7 +62,6 @@ namespace Android.Runtime
         public static bool IsInstanceOf(IntPtr obj, IntPtr clazz) => true;
 
         public static IntPtr NewGlobalRef(IntPtr jobject) => jobject;
-        public static IntPtr NewLocalRef(IntPtr jobject) => jobject;
         public static void DeleteLocalRef(IntPtr jobject) { }
         public static void DeleteGlobalRef(IntPtr jobject) { }
         public static IntPtr ToLocalJniHandle(IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
@@ -72,27 +69,15 @@ namespace Android.Runtime
         public static IntPtr ToLocalJniHandle<T>(T value) where T : IJavaPeerable => value == null ? IntPtr.Zero : value.PeerReference.Handle;
 
         public static IntPtr NewString(string text) => HandleTable.Add(text);
-        public static IntPtr NewString(Java.Lang.ICharSequence text) => HandleTable.Add(text?.ToString());
         public static string GetString(IntPtr value, JniHandleOwnership transfer) => HandleTable.Get<string>(value);
-        public static string GetCharSequence(IntPtr value, JniHandleOwnership transfer) => HandleTable.Get<string>(value);
 
-        public static IntPtr StartCreateInstance(IntPtr jclass, string constructorSignature, params JValue[] constructorParameters) => IntPtr.Zero;
-        public static IntPtr StartCreateInstance(IntPtr jclass, string constructorSignature, JValue* constructorParameters) => IntPtr.Zero;
         public static IntPtr StartCreateInstance(Type type, string jniCtorSignature, params JValue[] constructorParameters) => IntPtr.Zero;
         public static IntPtr StartCreateInstance(string jniClassName, string jniCtorSignature, params JValue[] constructorParameters) => IntPtr.Zero;
-        public static IntPtr StartCreateInstance(Type type, string jniCtorSignature, JValue* constructorParameters) => IntPtr.Zero;
         public static void FinishCreateInstance(IntPtr instance, string jniCtorSignature, params JValue[] constructorParameters) { }
-        public static void FinishCreateInstance(IntPtr instance, string jniCtorSignature, JValue* constructorParameters) { }
-        public static void FinishCreateInstance(IntPtr instance, IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters) { }
-        public static void FinishCreateInstance(IntPtr instance, IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) { }
         public static IntPtr NewObject(IntPtr jclass, IntPtr jmethod) => HandleTable.Add(new Java.Lang.Object());
-        public static IntPtr NewObject(IntPtr jclass, IntPtr jmethod, JValue* parms) => NewObject(jclass, jmethod);
-        public static IntPtr NewObject(IntPtr jclass, IntPtr jmethod, params JValue[] parms) => NewObject(jclass, jmethod);
 
         // Arrays: the managed array is kept behind the handle.
         public static IntPtr NewArray<T>(T[] array) => HandleTable.Add(array);
-        public static IntPtr NewArray(Array array, Type elementType) => HandleTable.Add(array);
-        public static T[] GetArray<T>(IntPtr array_ptr) => (T[])GetArray(array_ptr, JniHandleOwnership.DoNotTransfer, typeof(T));
         public static Array GetArray(IntPtr array_ptr, JniHandleOwnership transfer, Type element_type = null)
         {
             if (!(HandleTable.Get(array_ptr) is Array a)) return null;
@@ -110,45 +95,25 @@ namespace Android.Runtime
         {
             if (HandleTable.Get(dest) is Array a && src != null) for (int i = 0; i < Math.Min(a.Length, src.Length); i++) a.SetValue(src[i], i);
         }
-        public static void CopyArray(IntPtr src, Array dest, Type elementType = null)
-        {
-            if (HandleTable.Get(src) is Array a && dest != null) Array.Copy(a, dest, Math.Min(a.Length, dest.Length));
-        }
-        public static void CopyArray(Array src, Type elementType, IntPtr dest)
-        {
-            if (HandleTable.Get(dest) is Array a && src != null) Array.Copy(src, a, Math.Min(a.Length, src.Length));
-        }
-
-        public static void Throw(IntPtr obj) { }
 
         public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod) { }
         public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) { }
-        public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) { }
         public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod) => IntPtr.Zero;
         public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => IntPtr.Zero;
-        public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => IntPtr.Zero;
         public static IntPtr GetObjectField(IntPtr jobject, IntPtr jfieldID) => Field<IntPtr>(jobject, jfieldID);
         public static void SetField(IntPtr jobject, IntPtr jfieldID, IntPtr val) => SetFieldValue(jobject, jfieldID, HandleTable.Get(val));
         public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod) => false;
         public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => false;
-        public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => false;
         public static bool GetBooleanField(IntPtr jobject, IntPtr jfieldID) => Field<bool>(jobject, jfieldID);
         public static void SetField(IntPtr jobject, IntPtr jfieldID, bool val) => SetFieldValue(jobject, jfieldID, val);
         public static void SetField(IntPtr jobject, IntPtr jfieldID, sbyte val) => SetFieldValue(jobject, jfieldID, val);
         public static void SetField(IntPtr jobject, IntPtr jfieldID, char val) => SetFieldValue(jobject, jfieldID, val);
         public static void SetField(IntPtr jobject, IntPtr jfieldID, short val) => SetFieldValue(jobject, jfieldID, val);
         public static int CallIntMethod(IntPtr jobject, IntPtr jmethod) => 0;
-        public static int CallIntMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
-        public static int CallIntMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => 0;
         public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => 0;
-        public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
-        public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => 0;
         public static void SetField(IntPtr jobject, IntPtr jfieldID, int val) => SetFieldValue(jobject, jfieldID, val);
-        public static long GetLongField(IntPtr jobject, IntPtr jfieldID) => Field<long>(jobject, jfieldID);
         public static void SetField(IntPtr jobject, IntPtr jfieldID, long val) => SetFieldValue(jobject, jfieldID, val);
         public static float CallFloatMethod(IntPtr jobject, IntPtr jmethod) => 0;
-        public static float CallFloatMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
-        public static float CallFloatMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => 0;
         public static void SetField(IntPtr jobject, IntPtr jfieldID, float val) => SetFieldValue(jobject, jfieldID, val);
         public static void SetField(IntPtr jobject, IntPtr jfieldID, double val) => SetFieldValue(jobject, jfieldID, val);
     }

@@ -82,7 +82,6 @@ namespace Android.Runtime
     {
         readonly Dictionary<K, V> items = new Dictionary<K, V>();
         public JavaDictionary() { }
-        public JavaDictionary(IDictionary<K, V> items) { foreach (var kv in items) this.items[kv.Key] = kv.Value; }
         public V this[K key] { get => items.TryGetValue(key, out var v) ? v : default; set => items[key] = value; }
         public ICollection<K> Keys => items.Keys;
         public ICollection<V> Values => items.Values;
@@ -106,7 +105,6 @@ namespace Android.Runtime
     public partial class JavaArray<T> : Java.Lang.Object, IList<T>
     {
         readonly T[] items;
-        public JavaArray(T[] items) { this.items = items; }
         public T this[int index] { get => items[index]; set => items[index] = value; }
         public int Count => items.Length;
         public bool IsReadOnly => false;
@@ -152,6 +150,5 @@ namespace Java.Interop
 
     public static class JavaObjectExtensions
     {
-        public static T JavaCast<T>(this Android.Runtime.IJavaObject instance) where T : class => instance as T;
     }
 }

@@ -22,7 +22,5 @@ namespace Android.Runtime
     [AttributeUsage(AttributeTargets.All)]
     public sealed class PreserveAttribute : Attribute
     {
-        public bool AllMembers;
-        public bool Conditional;
     }
 }

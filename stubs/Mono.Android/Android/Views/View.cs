@@ -23,17 +23,11 @@ namespace Android.Views
         public View(Context context, Android.Util.IAttributeSet attrs, int defStyleAttr) : this(context) { }
         IOnClickListener clickListener;
         public event EventHandler Click;
-        public virtual void SetOnClickListener(IOnClickListener l) => clickListener = l;
         public virtual ViewGroup Parent { get; internal set; }
-        public virtual string ContentDescription { get; set; }
-        public virtual Java.Lang.Object Tag { get; set; }
         public virtual Android.Graphics.Drawables.Drawable Background { get; set; }
-        public virtual void SetBackgroundColor(Android.Graphics.Color color) => Background = new Android.Graphics.Drawables.ColorDrawable(color);
         public virtual void SetPadding(int left, int top, int right, int bottom) { }
-        public virtual void Invalidate() { }
         public virtual void RequestLayout() { }
         public virtual bool Post(Action action) => new Android.OS.Handler(Android.OS.Looper.MainLooper).Post(action);
-        public virtual bool PostDelayed(Action action, long delayMillis) => new Android.OS.Handler(Android.OS.Looper.MainLooper).PostDelayed(action, delayMillis);
         public virtual T FindViewById<T>(int id) where T : View => Id == id ? this as T : null;
         public virtual ViewGroup.LayoutParams LayoutParameters { get; set; }
         protected virtual void OnDraw(Android.Graphics.Canvas canvas) { }
@@ -58,8 +52,6 @@ namespace Android.Views
         public virtual int ChildCount => children.Count;
         public virtual View GetChildAt(int index) => index >= 0 && index < children.Count ? children[index] : null;
         public virtual void AddView(View child) { children.Add(child); child.Parent = this; }
-        public virtual void AddView(View child, LayoutParams @params) { child.LayoutParameters = @params; AddView(child); }
-        public virtual void AddView(View child, int index) { children.Insert(index < 0 ? children.Count : index, child); child.Parent = this; }
         public virtual void RemoveView(View view) { children.Remove(view); }
         public override T FindViewById<T>(int id)
         {
@@ -90,7 +82,6 @@ namespace Android.Views
         public Context Context { get; }
         public static LayoutInflater From(Context context) => new LayoutInflater(context);
         // No layout is inflated here: a plain container of the asked-for id stands for it.
-        public virtual View Inflate(int resource, ViewGroup root) => Inflate(resource, root, root != null);
         public virtual View Inflate(int resource, ViewGroup root, bool attachToRoot) { var v = new Android.Widget.FrameLayout(Context) { Id = resource }; if (attachToRoot) root?.AddView(v); return v; }
     }
 
@@ -110,7 +101,6 @@ namespace Android.Views
         public SurfaceView(Context context) : base(context) { }
         public SurfaceView(Context context, Android.Util.IAttributeSet attrs) : base(context) { }
         protected SurfaceView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-        public virtual ISurfaceHolder Holder => null;
     }
 
     public enum ViewStates { Visible = 0, Invisible = 4, Gone = 8 }

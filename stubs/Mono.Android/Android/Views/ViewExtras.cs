@@ -26,7 +26,6 @@ namespace Android.Views
             public virtual void OnInitializeAccessibilityNodeInfo(View host, AccessibilityNodeInfo info) { }
         }
 
-        public virtual AccessibilityDelegate GetAccessibilityDelegate() => accessibilityDelegate;
         AccessibilityDelegate accessibilityDelegate;
         public virtual void SetAccessibilityDelegate(AccessibilityDelegate @delegate) => accessibilityDelegate = @delegate;
 
@@ -38,9 +37,6 @@ namespace Android.Views
         public virtual bool HapticFeedbackEnabled { get; set; } = true;
         public virtual float ScaleY { get; set; } = 1f;
         public virtual float RotationX { get; set; }
-        public virtual float Alpha { get; set; } = 1f;
-        public virtual float TranslationX { get; set; }
-        public virtual float TranslationY { get; set; }
         public virtual int MeasuredWidth { get; protected set; }
         public virtual int MeasuredHeight { get; protected set; }
         public virtual void Measure(int widthMeasureSpec, int heightMeasureSpec) => OnMeasure(widthMeasureSpec, heightMeasureSpec);
@@ -73,12 +69,8 @@ namespace Android.Views.Accessibility
         public virtual string HintText { get; set; }
         public virtual string ClassName { get; set; }
         public virtual bool Clickable { get; set; }
-        public virtual bool LongClickable { get; set; }
-        public virtual bool Enabled { get; set; } = true;
-        public virtual bool Checked { get; set; }
         public virtual bool Heading { get; set; }
         public virtual bool RemoveAction(AccessibilityAction action) => actions.Remove(action);
-        public virtual void SetClassName(string className) => ClassName = className;
 
         public sealed partial class AccessibilityAction : Java.Lang.Object
         {

@@ -28,8 +28,6 @@ namespace Android.Views
         public virtual IWindowManager WindowManager => WindowManagerImpl.Instance;
         public virtual void AddFlags(WindowManagerFlags flags) => Flags |= flags;
         public virtual void ClearFlags(WindowManagerFlags flags) => Flags &= ~flags;
-        public virtual void SetFlags(WindowManagerFlags flags, WindowManagerFlags mask) => Flags = (Flags & ~mask) | (flags & mask);
-        public virtual void SetStatusBarColor(Android.Graphics.Color color) => StatusBarColor = color;
         public Android.Graphics.Color StatusBarColor { get; set; }
     }
 

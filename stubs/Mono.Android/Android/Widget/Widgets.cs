@@ -23,7 +23,6 @@ namespace Android.Widget
         public LinearLayout(Context context, IAttributeSet attrs) : base(context) { }
         protected LinearLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public virtual Orientation Orientation { get; set; }
-        public virtual float WeightSum { get; set; } = -1f;
         public new partial class LayoutParams : ViewGroup.MarginLayoutParams
         {
             public LayoutParams(int width, int height) : base(width, height) { }
@@ -51,7 +50,6 @@ namespace Android.Widget
         public virtual Java.Lang.ICharSequence TextFormatted { get => Text == null ? null : new Java.Lang.String(Text); set => Text = value?.ToString(); }
         public virtual float TextSize { get; set; }
         public virtual Android.Graphics.Typeface Typeface { get; set; }
-        public virtual void SetText(string text) => Text = text;
         public virtual void SetTextColor(Android.Graphics.Color color) => TextColor = color;
         public Android.Graphics.Color TextColor { get; private set; }
         public virtual void SetTextSize(ComplexUnitType unit, float size) => TextSize = size;
@@ -69,15 +67,12 @@ namespace Android.Widget
         public virtual Android.Content.Res.ColorStateList TextColors { get; private set; } = Android.Content.Res.ColorStateList.ValueOf(Android.Graphics.Color.Black);
         public virtual void SetTextColor(Android.Content.Res.ColorStateList colors) { TextColors = colors; TextColor = new Android.Graphics.Color(colors?.DefaultColor ?? 0); }
         public virtual void SetTypeface(Android.Graphics.Typeface tf, Android.Graphics.TypefaceStyle style) => Typeface = tf;
-        public virtual void SetTypeface(Android.Graphics.Typeface tf) => Typeface = tf;
         public virtual void SetMaxLines(int maxLines) => MaxLines = maxLines;
-        public virtual void SetLines(int lines) => MaxLines = lines;
         public float LineSpacingExtra { get; private set; }
         public float LineSpacingMultiplier { get; private set; } = 1f;
         public virtual void SetLineSpacing(float add, float mult) { LineSpacingExtra = add; LineSpacingMultiplier = mult; }
         public virtual Android.Text.BreakStrategy BreakStrategy { get; set; }
         public virtual Android.Views.InputMethods.ImeAction ImeOptions { get; set; }
-        public virtual Android.Text.InputTypes InputType { get; set; }
         public virtual void SetAutoSizeTextTypeWithDefaults(AutoSizeTextType autoSizeTextType) => AutoSizeTextType = autoSizeTextType;
         public AutoSizeTextType AutoSizeTextType { get; private set; }
         // Lines the text takes at the measured width, about half the text size a character.
@@ -129,7 +124,6 @@ namespace Android.Widget
         protected CompoundButton(Context context, IAttributeSet attrs) : base(context) { }
         protected CompoundButton(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public virtual bool Checked { get => isChecked; set { if (isChecked == value) return; isChecked = value; listener?.OnCheckedChanged(this, value); } }
-        public virtual void Toggle() => Checked = !Checked;
     }
 
     public partial class CheckBox : CompoundButton
@@ -164,8 +158,6 @@ namespace Android.Widget
     {
         protected ProgressBar(Context context) : base(context) { }
         protected ProgressBar(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-        public virtual int Progress { get; set; }
-        public virtual int Max { get; set; } = 100;
         public virtual Android.Graphics.Drawables.Drawable ProgressDrawable { get; set; }
         public virtual Android.Content.Res.ColorStateList ProgressBackgroundTintList { get; set; }
         public virtual Android.Content.Res.ColorStateList SecondaryProgressTintList { get; set; }
@@ -195,9 +187,6 @@ namespace Android.Widget
         public virtual string Text { get; set; }
         public virtual ToastLength Duration { get; set; }
         public static Toast MakeText(Context context, string text, ToastLength duration) => new Toast(context) { Text = text, Duration = duration };
-        public static Toast MakeText(Context context, Java.Lang.ICharSequence text, ToastLength duration) => MakeText(context, text?.ToString(), duration);
-        public static Toast MakeText(Context context, int resId, ToastLength duration) => MakeText(context, context?.GetString(resId), duration);
-        public virtual void SetText(string s) => Text = s;
         public virtual void Show()
         {
             Shown.Enqueue(Text);
@@ -215,14 +204,6 @@ namespace Android.Util
     public static partial class Log
     {
         static int Write(string level, string tag, string msg) { System.Diagnostics.Debug.WriteLine($"{level}/{tag}: {msg}"); return 0; }
-        public static int Debug(string tag, string msg) => Write("D", tag, msg);
-        public static int Info(string tag, string msg) => Write("I", tag, msg);
-        public static int Warn(string tag, string msg) => Write("W", tag, msg);
-        public static int Error(string tag, string msg) => Write("E", tag, msg);
-        public static int Debug(string tag, string format, params object[] args) => Write("D", tag, string.Format(format, args));
-        public static int Info(string tag, string format, params object[] args) => Write("I", tag, string.Format(format, args));
-        public static int Warn(string tag, string format, params object[] args) => Write("W", tag, string.Format(format, args));
-        public static int Error(string tag, string format, params object[] args) => Write("E", tag, string.Format(format, args));
     }
 }
 
@@ -231,7 +212,6 @@ namespace Android.Graphics
     public partial class Typeface : Java.Lang.Object
     {
         public static Typeface Default { get; } = new Typeface();
-        public static Typeface Create(Typeface family, TypefaceStyle style) => family ?? Default;
         public static Typeface Create(string familyName, TypefaceStyle style) => new Typeface { FamilyName = familyName, Style = style };
         public string FamilyName { get; private set; }
         public TypefaceStyle Style { get; private set; }

@@ -8,7 +8,6 @@ namespace Android.Content.Res
     public partial class Configuration : Java.Lang.Object
     {
         public float FontScale { get; set; } = 1f;
-        public UiMode UiMode { get; set; } = UiMode.NightNo | UiMode.TypeNormal;
         public Orientation Orientation { get; set; } = Orientation.Portrait;
         public int DensityDpi { get; set; } = 160;
     }
@@ -20,7 +19,6 @@ namespace Android.Content.Res
     {
         public static Resources System { get; } = new Resources();
         public virtual Configuration Configuration { get; } = new Configuration();
-        public virtual Android.Util.DisplayMetrics DisplayMetrics => Android.Views.Display.Default.Metrics;
         public sealed partial class Theme : Java.Lang.Object
         {
             internal static Theme Default { get; } = new Theme();
@@ -35,23 +33,6 @@ namespace Android.Content.Res
         // The text of a string resource, from the values the host loads by id; null when none is loaded.
         public static readonly System.Collections.Generic.Dictionary<int, string> Strings = new System.Collections.Generic.Dictionary<int, string>();
         public virtual string GetString(int id) => Strings.TryGetValue(id, out var s) ? s : platformStrings.TryGetValue(id, out s) ? s : null;
-
-        // A raw resource: the file the head ships for it, found by the id's name in its Resource.Raw class, as an
-        // embedded resource named "<name>.<ext>" or a file under "Resources/raw".
-        public virtual global::System.IO.Stream OpenRawResource(int id)
-        {
-            var name = GetResourceEntryName(id, "raw") ?? throw new NotFoundException("Resource ID #0x" + id.ToString("x"));
-            foreach (var asm in AppDomain.CurrentDomain.GetAssemblies())
-            {
-                if (asm.IsDynamic) continue;
-                foreach (var r in asm.GetManifestResourceNames())
-                    if (global::System.IO.Path.GetFileNameWithoutExtension(r).Split('.')[^1] == name) return asm.GetManifestResourceStream(r);
-            }
-            var dir = global::System.IO.Path.Combine(AppContext.BaseDirectory, "Resources", "raw");
-            if (global::System.IO.Directory.Exists(dir))
-                foreach (var f in global::System.IO.Directory.GetFiles(dir, name + ".*")) return global::System.IO.File.OpenRead(f);
-            throw new NotFoundException("Resource ID #0x" + id.ToString("x"));
-        }
 
         // The name of an id in the Resource class's nested class of that kind (raw, drawable, ...).
         string GetResourceEntryName(int id, string defType)
@@ -100,6 +81,5 @@ namespace Android.Content.Res
         public static AssetManager Instance { get; } = new AssetManager();
         public static string Root { get; set; } = global::System.IO.Path.Combine(AppContext.BaseDirectory, "Assets");
         public global::System.IO.Stream Open(string fileName) => global::System.IO.File.OpenRead(global::System.IO.Path.Combine(Root, fileName));
-        public string[] List(string path) => global::System.IO.Directory.Exists(global::System.IO.Path.Combine(Root, path)) ? global::System.Array.ConvertAll(global::System.IO.Directory.GetFileSystemEntries(global::System.IO.Path.Combine(Root, path)), global::System.IO.Path.GetFileName) : new string[0];
     }
 }
