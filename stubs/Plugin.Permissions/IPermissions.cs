@@ -16,8 +16,4 @@ namespace Plugin.Permissions.Abstractions
         Unknown
     }
 
-    public interface IPermissions
-    {
-        Task<PermissionStatus> CheckPermissionStatusAsync(Permission permission);
-    }
 }

@@ -162,11 +162,6 @@ namespace Xamarin.Forms.Platform.Android
 
 namespace Xamarin.Forms.Platform.Android.AppCompat
 {
-    public class NavigationPageRenderer : VisualElementRenderer<NavigationPage>
-    {
-        public NavigationPageRenderer(Context context) : base(context) { }
-
-    }
 
     public class TabbedPageRenderer : VisualElementRenderer<TabbedPage>
     {

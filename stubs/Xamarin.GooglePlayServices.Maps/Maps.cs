@@ -25,10 +25,6 @@ namespace Android.Gms.Maps
         public void GetMapAsync(IOnMapReadyCallback callback) => callback.OnMapReady(_map);
     }
 
-    public sealed class UiSettings : Java.Lang.Object
-    {
-    }
-
     public sealed class CameraUpdate : Java.Lang.Object
     {
         internal CameraUpdate(LatLng target, float? zoom)
@@ -57,20 +53,6 @@ namespace Android.Gms.Maps
             Android.Views.View GetInfoContents(Marker marker);
 
             Android.Views.View GetInfoWindow(Marker marker);
-        }
-
-        public interface ICancelableCallback : IJavaObject
-        {
-            void OnCancel();
-
-            void OnFinish();
-        }
-
-        public class InfoWindowClickEventArgs : EventArgs
-        {
-            public InfoWindowClickEventArgs(Marker marker) => Marker = marker;
-
-            public Marker Marker { get; }
         }
 
         public CameraPosition CameraPosition { get; private set; } = new CameraPosition(new LatLng(0, 0), 2, 0, 0);

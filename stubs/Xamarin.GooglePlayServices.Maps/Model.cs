@@ -43,16 +43,11 @@ namespace Android.Gms.Maps.Model
         internal Bitmap Bitmap { get; }
     }
 
-    public static class BitmapDescriptorFactory
-    {
-    }
-
     public sealed class MarkerOptions : Java.Lang.Object
     {
         public LatLng Position { get; private set; }
         public string Title { get; private set; }
         public string Snippet { get; private set; }
-        public float ZIndex { get; private set; }
         public BitmapDescriptor Icon { get; private set; }
 
         public MarkerOptions SetPosition(LatLng position)
@@ -90,9 +85,6 @@ namespace Android.Gms.Maps.Model
         public LatLng Position { get; set; }
         public string Title { get; set; }
         public string Snippet { get; set; }
-        public bool IsInfoWindowShown { get; private set; }
-        public float InfoWindowAnchorU { get; private set; }
-        public float InfoWindowAnchorV { get; private set; }
 
         public void Remove() => _map.Remove(this);
     }

@@ -13,16 +13,13 @@ namespace Android.Hardware
         Camera() { }
         public static Camera Open() => new Camera();
         public static Camera Open(int cameraId) => new Camera();
-        Parameters parameters = new Parameters();
 
         public interface IAutoFocusCallback : IJavaObject { void OnAutoFocus(bool success, Camera camera); }
         public interface IPictureCallback : IJavaObject { void OnPictureTaken(byte[] data, Camera camera); }
         public interface IPreviewCallback : IJavaObject { void OnPreviewFrame(byte[] data, Camera camera); }
-        public interface IShutterCallback : IJavaObject { void OnShutter(); }
 
         public partial class Parameters : Java.Lang.Object
         {
-            readonly Dictionary<string, string> values = new Dictionary<string, string>();
         }
     }
 }
@@ -45,23 +42,17 @@ namespace Android.Net
 
     public partial class NetworkRequest : Java.Lang.Object
     {
-        public partial class Builder : Java.Lang.Object
-        {
-        }
     }
 
     public partial class ConnectivityManager : Java.Lang.Object
     {
-        readonly List<NetworkCallback> callbacks = new List<NetworkCallback>();
         public ConnectivityManager() { }
         protected ConnectivityManager(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-        public virtual Network ActiveNetwork { get; } = new Network();
 
         public partial class NetworkCallback : Java.Lang.Object
         {
             public NetworkCallback() { }
             protected NetworkCallback(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-            public virtual void OnAvailable(Network network) { }
         }
     }
 }
@@ -131,7 +122,6 @@ namespace Android.Webkit
 namespace Android.Webkit
 {
     public interface IValueCallback : IJavaObject { void OnReceiveValue(Java.Lang.Object value); }
-    public partial class WebResourceError : Java.Lang.Object { public virtual string Description { get; set; } }
 
     public partial class WebSettings : Java.Lang.Object
     {

@@ -40,11 +40,6 @@ namespace Android.Content
 
 namespace Android.Locations
 {
-    public partial class Location : Java.Lang.Object
-    {
-        public Location(string provider) { Provider = provider; }
-        public string Provider { get; }
-    }
 
     // One provider, "gps", enabled; its fixed point is the setting VALVALOR_LOCATION="lat,lon".
     public partial class LocationManager : Java.Lang.Object
@@ -73,10 +68,6 @@ namespace Android.Service.Autofill
 
 namespace Android.InputMethodServices
 {
-    public partial class KeyboardView : Android.Views.View
-    {
-        public KeyboardView(Context context) : base(context) { }
-    }
 }
 
 namespace Android.Views.InputMethods

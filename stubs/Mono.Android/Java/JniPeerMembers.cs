@@ -9,7 +9,6 @@ using System.Runtime.InteropServices;
 namespace Java.Interop
 {
     public enum JniObjectReferenceType { Invalid, Local, Global, WeakGlobal }
-    public enum JniObjectReferenceOptions { None = 0, Copy = 1, DisposeSourceReference = 2, CopyAndDispose = 3, CopyAndDoNotRegister = 5 }
     [Flags] public enum JniManagedPeerStates { None = 0, Activatable = 1, Replaceable = 2 }
 
     public struct JniObjectReference

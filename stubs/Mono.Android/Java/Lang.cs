@@ -57,7 +57,6 @@ namespace Java.Lang
     public sealed class Long : Boxed<long> { public Long(long value) : base(value) { } public static Long ValueOf(long l) => new Long(l); public static explicit operator long(Long v) => v.Value; }
     public sealed class Double : Boxed<double> { public Double(double value) : base(value) { } public static explicit operator double(Double v) => v.Value; }
     public sealed class Float : Boxed<float> { public Float(float value) : base(value) { } public static explicit operator float(Float v) => v.Value; }
-    public sealed class Short : Boxed<short> { public Short(short value) : base(value) { } }
     public sealed class Boolean : Object
     {
         public Boolean(bool value) { Value = value; }
@@ -68,7 +67,6 @@ namespace Java.Lang
         public override string ToString() => Value ? "true" : "false";
         public static explicit operator bool(Boolean v) => v.Value;
     }
-    public sealed class Character : Object { public Character(char value) { Value = value; } public char Value { get; } public override string ToString() => Value.ToString(); }
 
     public sealed partial class Class : Object
     {
@@ -124,16 +122,5 @@ namespace Java.Lang
         protected RuntimeException(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
     }
     public partial class NullPointerException : RuntimeException { public NullPointerException() { } public NullPointerException(string message) : base(message) { } }
-    public partial class IllegalArgumentException : RuntimeException { public IllegalArgumentException() { } public IllegalArgumentException(string message) : base(message) { } }
-    public partial class Error : Throwable { public Error() { } public Error(string message) : base(message) { } protected Error(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { } }
 
-    public partial class Thread : Object, IRunnable
-    {
-        readonly Action action;
-        public Thread() { }
-        public Thread(Action action) { this.action = action; }
-        public Thread(IRunnable runnable) { action = runnable.Run; }
-        public virtual void Run() => action?.Invoke();
-        public void Start() => new System.Threading.Thread(Run) { IsBackground = true }.Start();
-    }
 }

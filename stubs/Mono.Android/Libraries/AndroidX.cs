@@ -83,26 +83,11 @@ namespace AndroidX.Fragment.App
         }
     }
 
-    // Operations run on Commit, in the order they were added.
-    public partial class FragmentTransaction : Java.Lang.Object
-    {
-        readonly FragmentManager manager;
-        readonly List<Action> ops = new List<Action>();
-        internal FragmentTransaction(FragmentManager manager, FragmentActivity activity) { this.manager = manager; }
-        public virtual FragmentTransaction Add(int containerViewId, Fragment fragment, string tag) { ops.Add(() => manager.Add(fragment, tag)); return this; }
-        public virtual FragmentTransaction Replace(int containerViewId, Fragment fragment, string tag)
-        {
-            ops.Add(() => { foreach (var f in new List<Fragment>(manager.fragments)) manager.Remove(f); manager.Add(fragment, tag); });
-            return this;
-        }
-    }
-
     public partial class FragmentActivity : AndroidX.Activity.ComponentActivity
     {
         FragmentManager manager;
         public FragmentActivity() { }
         protected FragmentActivity(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-        public virtual FragmentManager SupportFragmentManager => manager ??= new FragmentManager(this);
     }
 }
 

@@ -77,13 +77,6 @@ namespace Android.Gms.Common.Apis
             void OnConnectionFailed(ConnectionResult result);
         }
 
-        // A client with no service behind it: connecting succeeds at once.
-        public sealed partial class Builder : Java.Lang.Object
-        {
-            readonly List<IConnectionCallbacks> connected = new List<IConnectionCallbacks>();
-            public Builder(Android.Content.Context context) { }
-        }
-
         sealed class Client : GoogleApiClient
         {
             readonly List<IConnectionCallbacks> callbacks;
@@ -132,33 +125,6 @@ namespace Android.Gms.Tasks
         public abstract Task AddOnCompleteListener(IOnCompleteListener listener);
     }
 
-    public partial class TaskCompletionSource : Java.Lang.Object
-    {
-        readonly SourceTask task = new SourceTask();
-
-        sealed class SourceTask : Task
-        {
-            readonly List<Action> pending = new List<Action>();
-            bool complete;
-            Java.Lang.Object result;
-            Java.Lang.Exception exception;
-            public void Complete(Java.Lang.Object r, Java.Lang.Exception e)
-            {
-                Action[] run;
-                lock (pending) { if (complete) return; complete = true; result = r; exception = e; run = pending.ToArray(); pending.Clear(); }
-                foreach (var a in run) a();
-            }
-            Task When(Action a) { lock (pending) { if (!complete) { pending.Add(a); return this; } } a(); return this; }
-            public override bool IsComplete => complete;
-            public override bool IsSuccessful => complete && exception == null;
-            public override bool IsCanceled => false;
-            public override Java.Lang.Object Result => result;
-            public override Java.Lang.Exception Exception => exception;
-            public override Task AddOnSuccessListener(IOnSuccessListener l) => When(() => { if (exception == null) l.OnSuccess(result); });
-            public override Task AddOnFailureListener(IOnFailureListener l) => When(() => { if (exception != null) l.OnFailure(exception); });
-            public override Task AddOnCompleteListener(IOnCompleteListener l) => When(() => l.OnComplete(this));
-        }
-    }
 }
 
 namespace Android.Gms.Extensions

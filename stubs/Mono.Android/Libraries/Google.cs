@@ -11,7 +11,6 @@ namespace Google.Android.Material.Tabs
     public partial class TabLayout : global::Android.Widget.FrameLayout
     {
         readonly List<Tab> tabs = new List<Tab>();
-        readonly List<IOnTabSelectedListener> listeners = new List<IOnTabSelectedListener>();
         public TabLayout(Context context) : base(context) { }
         protected TabLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
@@ -34,15 +33,6 @@ namespace Google.Android.Material.Tabs
         public int SelectedTabIndicatorHeight { get; private set; }
         public Tab GetTabAt(int index) => index >= 0 && index < tabs.Count ? tabs[index] : null;
         public void SetSelectedTabIndicatorHeight(int height) => SelectedTabIndicatorHeight = height;
-        // Selecting a tab tells the listeners, as a tap on it would.
-        public void SelectTab(Tab tab)
-        {
-            var old = GetTabAt(SelectedTabPosition);
-            if (old == tab) { foreach (var l in listeners.ToArray()) l.OnTabReselected(tab); return; }
-            SelectedTabPosition = tab.Position;
-            if (old != null) foreach (var l in listeners.ToArray()) l.OnTabUnselected(old);
-            foreach (var l in listeners.ToArray()) l.OnTabSelected(tab);
-        }
     }
 }
 
@@ -52,7 +42,6 @@ namespace AndroidX.ViewPager.Widget
     {
         public ViewPager(Context context) : base(context) { }
         protected ViewPager(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-        public virtual int CurrentItem { get; set; }
     }
 }
 

@@ -84,7 +84,6 @@ namespace Android.App
     public partial class NotificationManager : Java.Lang.Object
     {
         readonly Dictionary<(string, int), Java.Lang.Object> shown = new Dictionary<(string, int), Java.Lang.Object>();
-        public virtual void Notify(string tag, int id, Java.Lang.Object notification) { lock (shown) shown[(tag, id)] = notification; }
         public virtual void Cancel(int id) => Cancel(null, id);
         public virtual void Cancel(string tag, int id) { lock (shown) shown.Remove((tag, id)); }
         public virtual bool AreNotificationsEnabled() => true;

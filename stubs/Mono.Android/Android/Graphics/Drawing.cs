@@ -89,8 +89,6 @@ namespace Android.Graphics
         public virtual void Close() => Closed = true;
     }
 
-    public partial class Matrix : Java.Lang.Object { }
-
     public static partial class BitmapFactory
     {
         // The head ships no art here: a resource decodes to a blank bitmap.
@@ -145,19 +143,16 @@ namespace Android.Graphics
 namespace Android.Text
 {
     public enum BreakStrategy { Simple = 0, HighQuality = 1, Balanced = 2 }
-    [System.Flags] public enum InputTypes { Null = 0, ClassText = 1, ClassNumber = 2, ClassPhone = 3, TextVariationPassword = 128, NumberFlagDecimal = 8192, TextFlagNoSuggestions = 524288 }
 }
 
 namespace Android.Text
 {
-    public enum SpanTypes { ExclusiveExclusive = 33, ExclusiveInclusive = 34, InclusiveExclusive = 17, InclusiveInclusive = 18 }
 
     // Stand-in for SpannableString: the text, and the spans set on it.
     public partial class SpannableString : Java.Lang.Object, Java.Lang.ICharSequence
     {
         readonly string text;
         public SpannableString(string source) { text = source ?? ""; }
-        public System.Collections.Generic.List<(Java.Lang.Object Span, int Start, int End)> Spans { get; } = new System.Collections.Generic.List<(Java.Lang.Object, int, int)>();
         public char CharAt(int index) => text[index];
         public int Length() => text.Length;
         public Java.Lang.ICharSequence SubSequence(int start, int end) => new SpannableString(text.Substring(start, end - start));
@@ -170,12 +165,6 @@ namespace Android.Text
 namespace Android.Text.Style
 {
     public enum SpanAlign { Bottom = 0, Baseline = 1, Center = 2 }
-    public partial class ImageSpan : Java.Lang.Object
-    {
-        public ImageSpan(Android.Content.Context context, int resourceId, SpanAlign verticalAlignment) { ResourceId = resourceId; VerticalAlignment = verticalAlignment; }
-        public int ResourceId { get; }
-        public SpanAlign VerticalAlignment { get; }
-    }
 }
 
 namespace Android.Text

@@ -46,6 +46,5 @@ namespace Android.OS
         }
 
         public bool Post(Action action) { Run(action); return true; }
-        public bool PostDelayed(Action action, long delayMillis) { Task.Delay((int)delayMillis).ContinueWith(_ => Run(action)); return true; }
     }
 }

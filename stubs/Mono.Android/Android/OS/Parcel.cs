@@ -7,7 +7,6 @@ using Android.Runtime;
 namespace Android.OS
 {
     [Flags] public enum ParcelableWriteFlags { None = 0, ReturnValue = 1 }
-    [Flags] public enum ParcelableContentsFlags { None = 0, FileDescriptor = 1 }
 
     public interface IParcelableCreator : IJavaObject
     {

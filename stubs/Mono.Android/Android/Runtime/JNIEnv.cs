@@ -74,7 +74,6 @@ namespace Android.Runtime
         public static IntPtr StartCreateInstance(Type type, string jniCtorSignature, params JValue[] constructorParameters) => IntPtr.Zero;
         public static IntPtr StartCreateInstance(string jniClassName, string jniCtorSignature, params JValue[] constructorParameters) => IntPtr.Zero;
         public static void FinishCreateInstance(IntPtr instance, string jniCtorSignature, params JValue[] constructorParameters) { }
-        public static IntPtr NewObject(IntPtr jclass, IntPtr jmethod) => HandleTable.Add(new Java.Lang.Object());
 
         // Arrays: the managed array is kept behind the handle.
         public static IntPtr NewArray<T>(T[] array) => HandleTable.Add(array);

@@ -148,7 +148,4 @@ namespace Java.Interop
         public string[] TypeParameters { get; }
     }
 
-    public static class JavaObjectExtensions
-    {
-    }
 }

@@ -21,7 +21,6 @@ namespace Android.Views
         public interface IOnClickListener : IJavaObject { void OnClick(View v); }
         public View(Context context, Android.Util.IAttributeSet attrs) : this(context) { }
         public View(Context context, Android.Util.IAttributeSet attrs, int defStyleAttr) : this(context) { }
-        IOnClickListener clickListener;
         public event EventHandler Click;
         public virtual ViewGroup Parent { get; internal set; }
         public virtual Android.Graphics.Drawables.Drawable Background { get; set; }
@@ -39,7 +38,6 @@ namespace Android.Views
         public virtual void Draw(Android.Graphics.Canvas canvas) => OnDraw(canvas);
     }
 
-    public partial class MotionEvent : Java.Lang.Object { public MotionEventActions Action { get; set; } public float GetX() => 0; public float GetY() => 0; }
     public enum MotionEventActions { Down = 0, Up = 1, Move = 2, Cancel = 3 }
 
     public abstract partial class ViewGroup : View

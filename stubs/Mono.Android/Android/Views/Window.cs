@@ -25,7 +25,6 @@ namespace Android.Views
     {
         public WindowManagerFlags Flags { get; private set; }
         public virtual View DecorView { get; } = new DecorFrame();
-        public virtual IWindowManager WindowManager => WindowManagerImpl.Instance;
         public virtual void AddFlags(WindowManagerFlags flags) => Flags |= flags;
         public virtual void ClearFlags(WindowManagerFlags flags) => Flags &= ~flags;
         public Android.Graphics.Color StatusBarColor { get; set; }

@@ -23,12 +23,6 @@ namespace Android.Widget
         public LinearLayout(Context context, IAttributeSet attrs) : base(context) { }
         protected LinearLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public virtual Orientation Orientation { get; set; }
-        public new partial class LayoutParams : ViewGroup.MarginLayoutParams
-        {
-            public LayoutParams(int width, int height) : base(width, height) { }
-            public LayoutParams(int width, int height, float weight) : base(width, height) { Weight = weight; }
-            public float Weight { get; set; }
-        }
     }
     public enum Orientation { Horizontal = 0, Vertical = 1 }
 
@@ -126,13 +120,6 @@ namespace Android.Widget
         public virtual bool Checked { get => isChecked; set { if (isChecked == value) return; isChecked = value; listener?.OnCheckedChanged(this, value); } }
     }
 
-    public partial class CheckBox : CompoundButton
-    {
-        public CheckBox(Context context) : base(context) { }
-        public CheckBox(Context context, IAttributeSet attrs) : base(context) { }
-        protected CheckBox(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-    }
-
     public partial class Switch : CompoundButton
     {
         public Switch(Context context) : base(context) { }
@@ -201,10 +188,6 @@ namespace Android.Util
     public interface IAttributeSet : IJavaObject { int AttributeCount { get; } }
     public enum ComplexUnitType { Px = 0, Dip = 1, Sp = 2, Pt = 3, In = 4, Mm = 5 }
 
-    public static partial class Log
-    {
-        static int Write(string level, string tag, string msg) { System.Diagnostics.Debug.WriteLine($"{level}/{tag}: {msg}"); return 0; }
-    }
 }
 
 namespace Android.Graphics

@@ -12,7 +12,6 @@ namespace Android.Content.Res
         public int DensityDpi { get; set; } = 160;
     }
 
-    [Flags] public enum UiMode { TypeNormal = 1, NightNo = 16, NightYes = 32, NightMask = 48 }
     public enum Orientation { Undefined = 0, Portrait = 1, Landscape = 2 }
 
     public partial class Resources : Java.Lang.Object
@@ -48,11 +47,6 @@ namespace Android.Content.Res
                             if (f.IsStatic && f.FieldType == typeof(int) && (int)f.GetValue(null) == id) return f.Name;
             }
             return null;
-        }
-
-        public partial class NotFoundException : Java.Lang.RuntimeException
-        {
-            public NotFoundException(string name) : base(name) { }
         }
 
         // Finds "name" of kind "defType" (a nested class of a Resource class, e.g. drawable) in the
