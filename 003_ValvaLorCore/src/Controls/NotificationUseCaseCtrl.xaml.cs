@@ -27,7 +27,7 @@ namespace ValvaLor.Core.Controls
             InitializeComponent();
             // Resolve throws when no IMvxTextProvider is registered, so this control can only be
             // created after MvvmCross setup has run.
-            _textProvider = MvvmCross.Mvx.IoCProvider.Resolve<IMvxTextProvider>();
+            _textProvider = Mvx.IoCProvider.Resolve<IMvxTextProvider>();
         }
     }
 }
