@@ -57,7 +57,7 @@ namespace ValvaLor.Core.Views.Settings
             header.AutomationId = "CommPrefByAccountTitle";
 
             var accountSkeleton = new SkeletonLoadUseCaseBlock();
-            accountSkeleton.SetBinding(SkeletonLoad.IsBusyProperty, new Binding("IsBusy"));
+            accountSkeleton.SetBinding(Controls.Deprecated.SkeletonLoad.IsBusyProperty, new Binding("IsBusy"));
             accountSkeleton.SetValue(SkeletonLoadUseCaseBlock.TopLineWidthPercentProperty, 0.6f);
             accountSkeleton.SetValue(View.MarginProperty, new Thickness(15, 0, 30, 0));
             accountSkeleton.SetValue(SkeletonLoadUseCaseBlock.BlockCountProperty, 1);
@@ -125,9 +125,9 @@ namespace ValvaLor.Core.Views.Settings
             listSkeleton.SetValue(SkeletonLoadListViewBlock.RepeatCountProperty, 3);
             listSkeleton.SetValue(SkeletonLoadListViewBlock.TopLineWidthPercentProperty, 0.7f);
             listSkeleton.SetValue(SkeletonLoadListViewBlock.SecondLineWidthPercentProperty, 0.4f);
-            listSkeleton.SetValue(Layout.IsClippedToBoundsProperty, true);
+            listSkeleton.SetValue(Xamarin.Forms.Layout.IsClippedToBoundsProperty, true);
             listSkeleton.SetValue(View.MarginProperty, new Thickness(0, 24, 6, 0));
-            listSkeleton.SetBinding(SkeletonLoad.IsBusyProperty, new Binding("IsBusy"));
+            listSkeleton.SetBinding(Controls.Deprecated.SkeletonLoad.IsBusyProperty, new Binding("IsBusy"));
 
             var listBusyFrame = new ShadowFrame
             {

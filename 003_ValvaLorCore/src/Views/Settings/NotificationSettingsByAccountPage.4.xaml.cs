@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml;
 
 namespace ValvaLor.Core.Views.Settings
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class NotificationSettingsByAccountPage : MvxContentPage<NotificationSettingsByAccountViewModel>
     {
         private DataTemplate CreateGroupHeaderTemplate()
@@ -27,22 +26,6 @@ namespace ValvaLor.Core.Views.Settings
 
                 return new ViewCell { View = headerLabel };
             });
-        }
-
-        /// <summary>
-        /// Looks up the key on the page's own resources first, then the application's, so a
-        /// page-level entry overrides an app-wide one. A missing key throws rather than returning
-        /// null, so the casts in the header template never see null.
-        /// </summary>
-        private object FindResource(string key)
-        {
-            if (Resources != null && Resources.TryGetValue(key, out var pageValue))
-                return pageValue;
-
-            if (Application.Current?.Resources != null && Application.Current.Resources.TryGetValue(key, out var appValue))
-                return appValue;
-
-            throw new XamlParseException($"StaticResource not found for key {key}");
         }
     }
 }
