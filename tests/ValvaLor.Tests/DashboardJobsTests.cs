@@ -9,9 +9,9 @@ namespace ValvaLor.Tests
     {
         const string LogIn = "Skip\nLog in\ntype 1 = joesmith1\ntype 2 = Password1\ntap 4\ntap 7\nwait 1500\ntype 3 = 123456\nVerify\nwait 1500\ntype 2 = blue\nContinue\nwait 3000\nDismiss\nwait 1500\nDismiss\nwait 1500\nNot now\nwait 1500\n";
 
-        static string Run(string script)
+        static string Run(string script, string logIn = LogIn)
         {
-            var text = Phone.Run(LogIn + script);
+            var text = Phone.Run(logIn + script);
             return text.Substring(text.LastIndexOf("> Not now", StringComparison.Ordinal));
         }
 
@@ -64,6 +64,45 @@ namespace ValvaLor.Tests
 
             Assert.Contains("══ PDFPage ══", text);
             Assert.Contains(".pdf]", text);
+        }
+
+        // Job 21: a PIN update from an account's settings (the card reissued, the device trusted at log in) asks the
+        // security answer, then the new PIN twice on the number entry, and confirms; a second entry that differs is refused.
+        [Fact]
+        public void PinUpdateAsksAnswerAndPinTwiceAndRefusesAMismatch()
+        {
+            var pin = "tap 4\nwait 1000\ntap Request a replacement\nwait 800\ntap Replace\nwait 1000\ntap 5\nwait 800\nMy settings\nwait 1000\ntap 4\nwait 1000\ntap 7\nwait 1000\nChange debit PIN\nwait 1500\ntype 2 = blue\ntap 4\nwait 1500\ntype 2 = 1234\ntap 14\n";
+            var trusted = LogIn.Substring(0, LogIn.LastIndexOf("Dismiss", StringComparison.Ordinal)) + "Continue\nwait 1500\nNot now\nwait 1500\n";
+
+            var refused = Run(pin + "type 2 = 4321\ntap 14\nwait 800", trusted);
+            var updated = Run(pin + "type 2 = 1234\ntap 14\nwait 1000", trusted);
+
+            Assert.Contains("Confirm PIN heading", refused);
+            Assert.Contains("PIN doesnt match error", refused);
+            Assert.Contains("══ CancelPaymentSuccessPage ══\n[1] (image button NavigationButton)\nUpdate PIN title\nUpdate PIN success header", updated);
+        }
+
+        // Job 21: the notification settings list the accounts; an account lists its use cases by group, and a use case
+        // opens with its master, push and email switches (email switched on here).
+        [Fact]
+        public void NotificationSettingsByAccountAndByUseCase()
+        {
+            var text = Run("tap 5\nwait 800\nMy settings\nwait 1000\ntap 5\nwait 2000\ntap 2\nwait 2000\ntap 3\nwait 1500\ntap 5\nwait 1000");
+
+            Assert.Contains("══ NotificationSettingsByAccountPage ══", text);
+            Assert.Contains("BALANCE & CARD\n[3] Low balance", text);
+            Assert.Contains("══ NotificationSettingsByUseCase ══", text);
+            Assert.Contains("Email checkbox\n[5] switch [on]", text);
+        }
+
+        // Job 10: Manage card, report stolen, confirm: the report reaches its congratulations.
+        [Fact]
+        public void CardReportedStolenReachesCongratulations()
+        {
+            var text = Run("tap 4\nwait 1000\ntap Manage card\nwait 1000\ntap Report stolen\nConfirm\nwait 1500\ntap 2\nwait 1500");
+
+            Assert.Contains("Stolen confirm body", text);
+            Assert.Contains("══ ReportStolenDamagedCongratsPage ══", text);
         }
     }
 }
