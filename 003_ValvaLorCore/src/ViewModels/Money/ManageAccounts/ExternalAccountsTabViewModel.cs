@@ -96,7 +96,8 @@ namespace ValvaLor.Core.ViewModels.Money.ManageAccounts
                     return;
 
                 IsBusy = true;
-                var acctTypes = new AccountType[] { AccountType.Checking, AccountType.CorporateCard };
+                // The linked accounts: external checking (the type the add money code lists them by) and corporate cards.
+                var acctTypes = new AccountType[] { AccountType.External, AccountType.CorporateCard };
                 var accountResponse = await _accountService.GetAccounts(acctTypes, false, true);
 
                 // A null response or list keeps the previous accounts instead of clearing them.
