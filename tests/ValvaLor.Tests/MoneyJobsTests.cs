@@ -29,15 +29,57 @@ namespace ValvaLor.Tests
             Assert.Contains("$2.00", end);
         }
 
-        // Job 11's rule: to an external account an amount over the daily limit is refused and the keypad stays.
+        // Job 11's rules in the amount modal: an empty amount can't be continued, and to an external account an
+        // amount over the daily limit is refused and the keypad stays.
         [Fact]
-        public void AmountOverTheDailyLimitIsRefused()
+        public void EmptyAmountAndAmountOverTheDailyLimitAreRefused()
         {
             var screen = Run(string.Format(Transfer, 6) + "tap 10\nwait 500\ntap 10\nwait 500\ntap 10\nwait 500\ntap 10\nwait 800\nContinue\nwait 800\n");
 
+            var empty = screen.Substring(screen.IndexOf("══ AmountSelectionPage ══", StringComparison.Ordinal));
+            Assert.Contains("(Continue, disabled)", empty.Substring(0, empty.IndexOf("════", StringComparison.Ordinal)));
             var end = screen.Substring(screen.LastIndexOf("> Continue", StringComparison.Ordinal));
             Assert.Contains("══ AmountSelectionPage ══", end);
             Assert.Contains("┌─ Dialog", end);
+        }
+
+        // Bill pay from checking ($3,200) to the first payee, the amount typed 2 . 5 6 ⌫ (the keypad's point and
+        // backspace), then {0}.
+        const string BillPay = "tap 3\nwait 1000\ntap 8\nwait 1500\ntap 3\nwait 800\ntap 2\nwait 800\ntap 4\nwait 1000\ntap 3\nwait 800\ntap 5\nwait 800\n";
+
+        // Job 11: bill pay to a payee, slide to confirm reaches its congratulations page with the amount.
+        [Fact]
+        public void PayABill()
+        {
+            var screen = Run(BillPay + "tap 3\ntap 11\ntap 6\ntap 7\ntap 13\nwait 500\nContinue\nwait 800\nSlide to confirm\nwait 1500\n");
+
+            var end = screen.Substring(screen.LastIndexOf("> Slide to confirm", StringComparison.Ordinal));
+            Assert.Contains("══ MoveMoneyBillPayCongratulationsPage ══", end);
+            Assert.Contains("$2.50 Test Payee 0", end);
+        }
+
+        // Job 11's rule: a payment today over the source's balance ($5,000 from $3,200) is refused on confirming.
+        [Fact]
+        public void AmountOverTheBalanceIsRefused()
+        {
+            var screen = Run(BillPay + "tap 6\ntap 12\ntap 12\ntap 12\nwait 500\nContinue\nwait 800\nSlide to confirm\nwait 1500\n");
+
+            var end = screen.Substring(screen.LastIndexOf("> Slide to confirm", StringComparison.Ordinal));
+            Assert.Contains("══ MoveMoneyBillPayWorkflowPage ══", end);
+            Assert.Contains("┌─ Dialog", end);
+            Assert.DoesNotContain("Congratulations", end);
+        }
+
+        // Job 11: person to person, the send money dashboard's other services: the account's numbers, then an
+        // app (Venmo) opened outside.
+        [Fact]
+        public void PayAPersonThroughAnotherApp()
+        {
+            var screen = Run("tap 3\nwait 1000\ntap 7\nwait 1500\ntap 7\nwait 1500\nVenmo\nwait 1000\nContinue\nwait 1000\n");
+
+            Assert.Contains("══ MoveMoneyP2PTransferPage ══", screen);
+            var end = screen.Substring(screen.LastIndexOf("> Continue", StringComparison.Ordinal));
+            Assert.Contains("/apps/venmo", end);
         }
             // Job 13: add a payee from the payee search (a verified merchant, account ID and ZIP) to its congratulations page.
         [Fact]
@@ -79,6 +121,18 @@ namespace ValvaLor.Tests
             var end = screen.Substring(screen.LastIndexOf("> Slide to confirm", StringComparison.Ordinal));
             Assert.Contains("══ ExternalTransferCongratulationsPage ══", end);
             Assert.Contains("$2.00", end);
+        }
+
+        // Job 14: link an external account: certify, the bank's hosted link page (outside), whose return to the
+        // app's link verifies the account to its congratulations page.
+        [Fact]
+        public void LinkAnExternalAccount()
+        {
+            var screen = Run("tap 3\nwait 1000\ntap 10\nwait 1500\nExternal accounts tab\nwait 1500\ntap 4\nwait 1500\n"
+                + "Certify and link external account\nwait 1500\nBack to the app\nopen https://secure.walletbank.example/addexternal/processing?id=req42\nwait 2000\n");
+
+            Assert.Contains("Verify Me Extern - #7777", screen);
+            Assert.Contains("══ AccountVerifiedCongratulationsPage ══", screen.Substring(screen.LastIndexOf("> open", StringComparison.Ordinal)));
         }
     }
 }
