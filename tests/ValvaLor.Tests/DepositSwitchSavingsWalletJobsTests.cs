@@ -54,6 +54,17 @@ namespace ValvaLor.Tests
             Assert.Contains("══ SavingsCongratulationsPage ══", screen);
         }
 
+        // Job 17: the savings account (listed on the dashboard beside the checking ones) closed from its quick
+        // actions, to the closed account's details (its balance to be sent and the date it goes).
+        [Fact]
+        public void CloseSavings()
+        {
+            var screen = After(Run("tap 17\nClose account\ntap Transfer funds close account\n"), "tap Transfer funds close account");
+
+            Assert.Contains("══ SavingsAccountClosedPage ══", screen);
+            Assert.Contains("$3,500.00", screen);
+        }
+
         // The camera permission, then front and back captured through the capture activity (a blank picture
         // returned) with the endorsement reminder between, then the amount, which opens once both sides are in.
         const string Capture = "tap Add money\ntap Mobile check\ntap Allow camera access\ntap Allow\ntap 2\n"

@@ -445,7 +445,8 @@ namespace ValvaLor.Core.ViewModels.Dashboard
         
         private ValvaLor.Api.Enums.AccountType[] _filter = new[]
         {
-            AccountType.Check
+            AccountType.Check,
+            AccountType.Spend
         };
 
         public ITransactionHistoryPresentationModel TransactionHistoryPresentation { get; private set; }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using ValvaLor.Core.ViewModels.Dashboard;
@@ -203,7 +204,12 @@ namespace ValvaLor.Core.Views.Dashboard
             moreTap.SetBinding(TapGestureRecognizer.CommandParameterProperty, nameof(DisplayAccount.Id));
             more.GestureRecognizers.Add(moreTap);
 
-            return new Frame { Content = new StackLayout { Children = { row, more } } };
+            // An invite to share this account shows on its row (the invites list holds the others).
+            var invite = new Controls.SharedAccountInviteControl();
+            invite.SetBinding(IsVisibleProperty, nameof(DisplayAccount.HasSharedInvite));
+            invite.BindingContextChanged += (s, e) => invite.SharedAccountInvites = (invite.BindingContext as DisplayAccount)?.AccountInvite is { } i ? new List<ValvaLor.Core.Models.AccountInvite> { i } : null;
+
+            return new Frame { Content = new StackLayout { Children = { row, more, invite } } };
         }
 
         /// <summary>
