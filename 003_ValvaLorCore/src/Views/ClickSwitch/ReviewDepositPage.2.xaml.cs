@@ -1,3 +1,4 @@
+using ValvaLor.Api.Models.ClickSwitch;
 using ValvaLor.Core.ViewModels.ClickSwitch;
 using MvvmCross.Forms.Views;
 using Xamarin.Forms;
@@ -41,7 +42,7 @@ namespace ValvaLor.Core.Views.ClickSwitch
             var callLayout = new StackLayout();
             callLayout.GestureRecognizers.Add(callTap);
 
-            var formFieldSummaryList = new StackLayout();
+            var formFieldSummaryList = new ListView { ItemTemplate = CreateFormFieldTemplate() };
 
             var splitAccountsList = new StackLayout();
             var splittingLayout = new StackLayout { Children = { splitAccountsList } };
@@ -87,8 +88,9 @@ namespace ValvaLor.Core.Views.ClickSwitch
             paneDetailsLayout.Children.Add(callLayout);
 
             callTap.SetBinding(TapGestureRecognizer.CommandProperty, nameof(ReviewDepositViewModel.CallCommand));
-            formFieldSummaryList.SetBinding(BindableLayout.ItemsSourceProperty, nameof(ReviewDepositViewModel.FormFieldsList));
+            formFieldSummaryList.SetBinding(ListView.ItemsSourceProperty, nameof(ReviewDepositViewModel.FormFieldsList));
             splitAccountsList.SetBinding(BindableLayout.ItemsSourceProperty, nameof(ReviewDepositViewModel.SplitDepositAccounts));
+            BindableLayout.SetItemTemplate(splitAccountsList, new DataTemplate(CreateSplitAccountRow));
             splittingLayout.SetBinding(VisualElement.IsVisibleProperty, nameof(ReviewDepositViewModel.IsSplittingEnabled));
 
             termsStackLayout.Triggers.Add(CreateHideWhenPrintOnlyTrigger(typeof(StackLayout)));
@@ -122,6 +124,29 @@ namespace ValvaLor.Core.Views.ClickSwitch
                     }
                 }
             };
+        }
+
+        /// <summary>
+        /// One split account: its share as its split type shows it (a percent, an amount, or the remainder) and the account.
+        /// </summary>
+        static View CreateSplitAccountRow()
+        {
+            var share = new Label();
+            foreach (var (type, binding) in new (string, BindingBase)[]
+            {
+                ("percentage", new Binding(nameof(DepositAccount.SplitAmount), stringFormat: "{0:N0}%")),
+                ("currency", new Binding(nameof(DepositAccount.SplitAmount), converter: new Converters.ToMoneyValueConverter())),
+                ("remainder", new Binding(".", converter: new Converters.RemainderTextConverter())),
+            })
+            {
+                var trigger = new DataTrigger(typeof(Label)) { Binding = new Binding(nameof(DepositAccount.SplitType), converter: new Converters.StringFormatConverter(), converterParameter: "ToLower"), Value = type };
+                trigger.Setters.Add(new Setter { Property = Label.TextProperty, Value = binding });
+                share.Triggers.Add(trigger);
+            }
+
+            var account = new Label();
+            account.SetBinding(Label.TextProperty, nameof(DepositAccount.DisplayAccount));
+            return new StackLayout { Orientation = StackOrientation.Horizontal, Children = { share, account } };
         }
 
         static Label CreateDetailLabel(string path)
