@@ -17,18 +17,6 @@ namespace Android.Graphics
         public override string ToString() => $"Point({X}, {Y})";
     }
 
-    public partial class Rect : Java.Lang.Object
-    {
-        public Rect() { }
-        public Rect(int left, int top, int right, int bottom) { Left = left; Top = top; Right = right; Bottom = bottom; }
-        public int Left { get; set; }
-        public int Top { get; set; }
-        public int Right { get; set; }
-        public int Bottom { get; set; }
-        public int Width() => Right - Left;
-        public int Height() => Bottom - Top;
-    }
-
     public sealed partial class Bitmap : Java.Lang.Object
     {
         Bitmap(int width, int height, Config config) { Width = width; Height = height; GetConfig = config; }
@@ -38,7 +26,6 @@ namespace Android.Graphics
         public bool IsRecycled { get; private set; }
         public void Recycle() => IsRecycled = true;
         public static Bitmap CreateBitmap(int width, int height, Config config) => new Bitmap(width, height, config);
-        public static Bitmap CreateScaledBitmap(Bitmap src, int dstWidth, int dstHeight, bool filter) => new Bitmap(dstWidth, dstHeight, src.GetConfig);
         public sealed partial class Config : Java.Lang.Object
         {
             Config(string name) { Name = name; }
@@ -46,6 +33,47 @@ namespace Android.Graphics
             public static Config Argb8888 { get; } = new Config("ARGB_8888");
             public static Config Rgb565 { get; } = new Config("RGB_565");
             public override string ToString() => Name;
+        }
+    }
+
+    // Nothing is rasterised here: Compress writes the bitmap's size in blank pixels, as a PNG (the one format encoded).
+    public sealed partial class Bitmap
+    {
+        public sealed partial class CompressFormat : Java.Lang.Object
+        {
+            CompressFormat(string name) { Name = name; }
+            public string Name { get; }
+            public static CompressFormat Png { get; } = new CompressFormat("PNG");
+            public static CompressFormat Jpeg { get; } = new CompressFormat("JPEG");
+            public static CompressFormat Webp { get; } = new CompressFormat("WEBP");
+        }
+        public bool Compress(CompressFormat format, int quality, System.IO.Stream stream)
+        {
+            if (format != CompressFormat.Png || Width <= 0 || Height <= 0) return false;
+            void Chunk(string type, byte[] data)
+            {
+                var body = new byte[4 + data.Length];
+                System.Text.Encoding.ASCII.GetBytes(type, 0, 4, body, 0);
+                data.CopyTo(body, 4);
+                uint crc = 0xFFFFFFFF;
+                foreach (var b in body) { crc ^= b; for (var k = 0; k < 8; k++) crc = (crc >> 1) ^ (0xEDB88320 & (uint)-(int)(crc & 1)); }
+                stream.Write(BigEndian((uint)data.Length)); stream.Write(body); stream.Write(BigEndian(~crc));
+            }
+            static byte[] BigEndian(uint v) => new[] { (byte)(v >> 24), (byte)(v >> 16), (byte)(v >> 8), (byte)v };
+            stream.Write(new byte[] { 137, 80, 78, 71, 13, 10, 26, 10 });
+            var header = new byte[13];
+            BigEndian((uint)Width).CopyTo(header, 0); BigEndian((uint)Height).CopyTo(header, 4);
+            header[8] = 8; header[9] = 6; // 8 bits a channel, RGBA
+            Chunk("IHDR", header);
+            var pixels = new System.IO.MemoryStream();
+            using (var z = new System.IO.Compression.ZLibStream(pixels, System.IO.Compression.CompressionLevel.Fastest, true))
+            {
+                var row = new byte[1 + Width * 4];
+                for (var y = 0; y < Height; y++) z.Write(row);
+            }
+            Chunk("IDAT", pixels.ToArray());
+            Chunk("IEND", new byte[0]);
+            return true;
         }
     }
 
@@ -57,7 +85,6 @@ namespace Android.Graphics
         public virtual float StrokeWidth { get; set; }
         public virtual float TextSize { get; set; }
         public virtual bool AntiAlias { get; set; }
-        public virtual Style StrokeStyle { get; set; }
         public enum Style { Fill = 0, Stroke = 1, FillAndStroke = 2 }
     }
 
@@ -78,7 +105,6 @@ namespace Android.Graphics
     {
         // The head ships no art here: a resource decodes to a blank bitmap.
         public static Bitmap DecodeResource(Android.Content.Res.Resources res, int id) => Bitmap.CreateBitmap(1, 1, Bitmap.Config.Argb8888);
-        public static Bitmap DecodeByteArray(byte[] data, int offset, int length) => Bitmap.CreateBitmap(1, 1, Bitmap.Config.Argb8888);
     }
 
     public partial class Canvas : Java.Lang.Object
@@ -89,7 +115,6 @@ namespace Android.Graphics
         public virtual void DrawBitmap(Bitmap bitmap, Matrix matrix, Paint paint) { }
         public virtual void DrawBitmap(Bitmap bitmap, float left, float top, Paint paint) { }
         public virtual void DrawPath(Path path, Paint paint) { }
-        public virtual void DrawColor(Color color) { }
     }
 }
 
