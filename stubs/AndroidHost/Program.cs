@@ -1,7 +1,7 @@
 // The launcher of the app on this machine: Android's part (Launcher), the screen as text (Screen) and the
 // user's input, one line at a time from stdin, so a file piped in runs a job.
 //   tap <n|text>            tap an element (a bare number or text does the same)
-//   type <n|text> = <text>  type into an entry (or choose a picker option, set a date); type <text>: the first entry
+//   type <n|text> = <text>  type into an entry (or choose a picker option, set a date, a slider); type <text>: the first entry
 //   back                    the back key;  open <url>  a link for the app;  home / resume
 //   notify k=v k2=v2        the user taps a notification carrying that data
 //   web <url>               a link (or script) in the web page on the screen leads to <url>: the app is asked first

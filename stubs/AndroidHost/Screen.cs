@@ -165,6 +165,9 @@ namespace AndroidHost
                 case TimePicker tp:
                     Add(depth, $"time: {tp.Time}", null, t => { if (TimeSpan.TryParse(t, out var d)) tp.Time = d; });
                     return;
+                case Slider sl:
+                    Add(depth, $"slider {sl.Value:0.##} ({sl.Minimum:0.##} to {sl.Maximum:0.##}){(sl.IsEnabled ? "" : " (disabled)")}", null, t => { if (sl.IsEnabled && double.TryParse(t, out var v)) sl.Value = v; });
+                    return;
                 case ActivityIndicator ai:
                     if (ai.IsRunning) Line(depth, "(loading…)");
                     return;

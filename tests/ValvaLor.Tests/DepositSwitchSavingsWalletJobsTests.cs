@@ -30,16 +30,18 @@ namespace ValvaLor.Tests
             Assert.Contains("══ SubmittedDepositPage ══", After(screen, "Submit"));
         }
 
-        // Job 16: an employer added by hand is refused while a required field is empty; split by percent.
+        // Job 16: an employer added by hand is refused while a required field is empty; split by percent, where
+        // one account's slider moved to 60% leaves the other two unlocked accounts 20% each.
         [Fact]
         public void SwitchDirectDepositNewEmployerSplitByPercent()
         {
             var screen = Run("Direct deposit\nStart new\ntype 2 zzz\ntap add new depositor\ntype 3 5555550101\ntype 5 1 Main St\n"
-                + "type 7 Richmond\ntype 8 Indiana\ntype 9 47374\nContinue\ntap TalvoZo MONEY\ntap Savings - #0007\ntap 8\ntap 2\ntap 6\ntap checkbox\nSubmit\n");
+                + "type 7 Richmond\ntype 8 Indiana\ntype 9 47374\nContinue\ntap TalvoZo MONEY\ntap Savings - #0007\ntap 8\ntap 2\ntype 4 60\ntap 9\ntap checkbox\nSubmit\n");
 
             Assert.Contains("(Continue, disabled)", After(screen, "type 8 Indiana"));
             Assert.Contains("══ SelectAccountsPage ══", After(screen, "type 9 47374"));
             Assert.Contains("══ SplitByPercentagePage ══", screen);
+            Assert.Contains("slider 20", After(screen, "type 4 60"));
             Assert.Contains("══ SubmittedDepositPage ══", After(screen, "Submit"));
         }
 
@@ -74,7 +76,7 @@ namespace ValvaLor.Tests
         [Fact]
         public void DepositCheck()
         {
-            var screen = Run(Capture + "tap 6\ntap 13\ntap Slide to confirm\n");
+            var screen = Run(Capture + "tap 6\ntap Continue\ntap Slide to confirm\n");
 
             Assert.Contains("══ CameraPermissionPage ══", screen);
             Assert.Contains("activity LormenixCaptureActivity", screen);

@@ -6,9 +6,9 @@ using Xamarin.Forms;
 namespace ValvaLor.Core.Behaviors
 {
     /// <summary>
-    /// Runs Command when the named event of the element fires. The parameter is CommandParameter
-    /// when set, else the event args passed through EventArgsConverter when one is given, else the
-    /// event args themselves.
+    /// Runs Command when the named event of the element fires. The parameter is the event's args
+    /// (through EventArgsConverter when one is given) when the event carries any, else
+    /// CommandParameter (the split slider binds its row there while its command reads the args).
     /// </summary>
     public class EventToCommandBehavior : BindableBehavior<View>
     {
@@ -41,7 +41,9 @@ namespace ValvaLor.Core.Behaviors
 
         private void OnEvent(object sender, object eventArgs)
         {
-            var parameter = CommandParameter ?? (EventArgsConverter != null ? EventArgsConverter.Convert(eventArgs, typeof(object), null, null) : eventArgs);
+            var parameter = eventArgs != null && eventArgs != EventArgs.Empty
+                ? (EventArgsConverter != null ? EventArgsConverter.Convert(eventArgs, typeof(object), null, null) : eventArgs)
+                : CommandParameter;
             if (Command?.CanExecute(parameter) == true)
                 Command.Execute(parameter);
         }
