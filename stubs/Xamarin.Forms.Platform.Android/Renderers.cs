@@ -162,12 +162,6 @@ namespace Xamarin.Forms.Platform.Android
 
 namespace Xamarin.Forms.Platform.Android.AppCompat
 {
-    public class NavigationPageRenderer : VisualElementRenderer<NavigationPage>
-    {
-        public NavigationPageRenderer(Context context) : base(context) { }
-
-        protected virtual void SetupPageTransition(global::AndroidX.Fragment.App.FragmentTransaction transaction, bool isPush) { }
-    }
 
     public class TabbedPageRenderer : VisualElementRenderer<TabbedPage>
     {

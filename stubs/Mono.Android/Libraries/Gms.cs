@@ -42,8 +42,6 @@ namespace Android.Gms.Common.Apis
         public Statuses(int statusCode, string statusMessage = null) { StatusCode = statusCode; StatusMessage = statusMessage; }
         public int StatusCode { get; }
         public string StatusMessage { get; }
-        public bool IsSuccess => StatusCode <= 0;
-        public bool IsCanceled => StatusCode == 16;
         Statuses IResult.Status => this;
     }
 
@@ -59,7 +57,6 @@ namespace Android.Gms.Common.Apis
         protected PendingResult() { }
         protected PendingResult(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public abstract void Cancel();
-        public abstract bool IsCanceled { get; }
     }
 
     public abstract partial class GoogleApiClient : Java.Lang.Object
@@ -78,14 +75,6 @@ namespace Android.Gms.Common.Apis
         public interface IOnConnectionFailedListener : IJavaObject
         {
             void OnConnectionFailed(ConnectionResult result);
-        }
-
-        // A client with no service behind it: connecting succeeds at once.
-        public sealed partial class Builder : Java.Lang.Object
-        {
-            readonly List<IConnectionCallbacks> connected = new List<IConnectionCallbacks>();
-            public Builder(Android.Content.Context context) { }
-            public GoogleApiClient Build() => new Client(connected);
         }
 
         sealed class Client : GoogleApiClient
@@ -111,7 +100,6 @@ namespace Android.Gms.Common.Internal.SafeParcel
     {
         protected AbstractSafeParcelable() { }
         protected AbstractSafeParcelable(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-        public virtual int DescribeContents() => 0;
         public abstract void WriteToParcel(Android.OS.Parcel dest, [GeneratedEnum] Android.OS.ParcelableWriteFlags flags);
     }
 }
@@ -137,36 +125,6 @@ namespace Android.Gms.Tasks
         public abstract Task AddOnCompleteListener(IOnCompleteListener listener);
     }
 
-    public partial class TaskCompletionSource : Java.Lang.Object
-    {
-        readonly SourceTask task = new SourceTask();
-        public Task Task => task;
-        public void SetResult(Java.Lang.Object result) => task.Complete(result, null);
-        public void SetException(Java.Lang.Exception e) => task.Complete(null, e);
-
-        sealed class SourceTask : Task
-        {
-            readonly List<Action> pending = new List<Action>();
-            bool complete;
-            Java.Lang.Object result;
-            Java.Lang.Exception exception;
-            public void Complete(Java.Lang.Object r, Java.Lang.Exception e)
-            {
-                Action[] run;
-                lock (pending) { if (complete) return; complete = true; result = r; exception = e; run = pending.ToArray(); pending.Clear(); }
-                foreach (var a in run) a();
-            }
-            Task When(Action a) { lock (pending) { if (!complete) { pending.Add(a); return this; } } a(); return this; }
-            public override bool IsComplete => complete;
-            public override bool IsSuccessful => complete && exception == null;
-            public override bool IsCanceled => false;
-            public override Java.Lang.Object Result => result;
-            public override Java.Lang.Exception Exception => exception;
-            public override Task AddOnSuccessListener(IOnSuccessListener l) => When(() => { if (exception == null) l.OnSuccess(result); });
-            public override Task AddOnFailureListener(IOnFailureListener l) => When(() => { if (exception != null) l.OnFailure(exception); });
-            public override Task AddOnCompleteListener(IOnCompleteListener l) => When(() => l.OnComplete(this));
-        }
-    }
 }
 
 namespace Android.Gms.Extensions
@@ -185,8 +143,6 @@ namespace Android.Gms.Extensions
             }));
             return tcs.Task;
         }
-
-        public static System.Threading.Tasks.Task AsAsync(this Android.Gms.Tasks.Task task) => task.AsAsync<Java.Lang.Object>();
 
         sealed class Listener : Java.Lang.Object, Android.Gms.Tasks.IOnCompleteListener
         {
