@@ -87,8 +87,28 @@ namespace ValvaLor.Core.Controls
                 _shown.ViewModel.Prepare(Parameter);
                 _ = _shown.ViewModel.Initialize();
             }
-            _shown.ViewAppearing();
-            _shown.ViewAppeared();
+            if (HostPage() == null || _pageShown)
+            {
+                _shown.ViewAppearing();
+                _shown.ViewAppeared();
+            }
+        }
+
+        private Page _page;
+        private bool _pageShown;
+
+        // The tab shown appears and disappears with the page that holds this control, as the tabs of a
+        // tabbed page do: first when the page is shown, and again each time the user comes back to it.
+        private Page HostPage()
+        {
+            for (var e = Parent; _page == null && e != null; e = e.Parent)
+                if (e is Page page)
+                {
+                    _page = page;
+                    page.Appearing += (s, a) => { _pageShown = true; _shown?.ViewAppearing(); _shown?.ViewAppeared(); };
+                    page.Disappearing += (s, a) => { _pageShown = false; _shown?.ViewDisappeared(); };
+                }
+            return _page;
         }
 
         protected override void OnBindingContextChanged()
