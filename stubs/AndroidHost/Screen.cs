@@ -168,6 +168,9 @@ namespace AndroidHost
                 case WebView wv:
                     Line(depth, $"[web page: {(wv.Source as UrlWebViewSource)?.Url ?? Cut((wv.Source as HtmlWebViewSource)?.Html)}]");
                     return;
+                case Xamarin.Forms.GoogleMaps.Map map:
+                    Line(depth, $"[map, {map.Pins.Count} pins: {string.Join(" · ", map.Pins.Select(p => p.Label).Where(t => !string.IsNullOrEmpty(t)))}]");
+                    return;
                 case ListView lv:
                     List(lv, depth);
                     return;
