@@ -25,15 +25,61 @@ namespace ValvaLor.Tests
             Assert.Contains("══ SharedAccountsNextStepsPendingFinalApprovalPage ══", screen);
         }
 
-        // Job 20: Find an ATM explains the location permission; once allowed, the search page lists the ATMs found
-        // for the address searched.
+        // Job 20: Find an ATM explains the location permission; once allowed and the no-fee disclosure seen, the
+        // search lists the ATMs near the device's point with their pins on the map, and the cash deposit tab
+        // (after its tour) the reload locations near it.
         [Fact]
-        public void AtmSearchListsLocationsForAnAddress()
+        public void LocationsAreFoundNearTheDevicesPoint()
         {
-            var screen = Run("Find an ATM\nEnable location services\nAllow\nwait 2000\ntype 4 = Philadelphia\ntap 4\nwait 2000");
+            var screen = Phone.Run(LogIn + "Find an ATM\nEnable location services\nAllow\nGot it\nwait 1000\ntap Cash deposit search tab\ntap 2\nwait 1000",
+                null, ("VALVALOR_LOCATION", "40.0379,-76.3055"));
             Assert.Contains("══ LocationExplanationPage ══", screen);
-            Assert.Contains("══ RepowerSearchPage ══", screen);
-            Assert.Contains("House of Pizza", screen);
+            Assert.Contains("══ AllPointATMPage ══", screen);
+            Assert.Contains("[map, 6 pins: House of Pizza · Test", screen);
+            Assert.Contains("House of Pizza 0.0 mi 23 W Chestnut St Lancaster, PA 17603", screen);
+            Assert.Contains("══ RepowerTourPage ══", screen);
+            Assert.Contains("Test A Much Longer Title Name So It Goes On Two Lines 0 0.1 mi", screen);
+        }
+
+        // Job 18: the owner of an account invites a co-owner: the heads-up, the e-sign consent and the account
+        // disclosure (Confirm waits for both), their own personal info from the next steps, then the invite.
+        [Fact]
+        public void CoOwnerIsInvitedAfterTheDisclosures()
+        {
+            var screen = Run("Add an account\ntap 3\ntap 2\nAccept\ntap 2\ntap 3\nConfirm\ntap 2\nwait 1000\nback\nAdd manually\ntype 2 = Jane Roe\ntype 3 = 2155550123\nSend invitation\nwait 1000");
+            Assert.Contains("══ SharedAccountsAgreementAndDisclosurePage ══", screen);
+            Assert.Contains("══ SharedAccountsPersonalInfoPage ══", screen);
+            Assert.Contains("Joe David Smith", screen);
+            Assert.Contains("══ SharedAccountsInviteSuccessPage ══", screen);
+        }
+
+        // Job 18's rule: a co-owner's name holds letters, digits, spaces and hyphens only, so an apostrophe keeps
+        // the invitation from being sent.
+        [Fact]
+        public void InviteWaitsForAPlainName()
+        {
+            var screen = Run("Add an account\ntap 3\ntap 2\nAccept\ntap 2\ntap 3\nConfirm\nAdd manually\ntype 3 = 2155550123\ntype 2 = Jane O'Roe");
+            Assert.Contains("[2] entry \"\": Jane O'Roe\nMobile number\nPhone number description: Enter\n[3] entry \"\": (215) 555-0123\n[4] (Send invitation, disabled)", screen);
+        }
+
+        // Job 19: the perks dashboard shows the mock's qualification (unregistered, a line to link); linking a
+        // mobile number opens the partner's line link page for it.
+        [Fact]
+        public void PerksDashboardLinksAMobileLine()
+        {
+            var screen = Run("Perks\nLink mobile number\ntype 2 = 5551234567\nLink number\nwait 1000");
+            Assert.Contains("══ Perks dashboard ══", screen);
+            Assert.Contains("Perks APY: 4.00", screen);
+            Assert.Contains("══ PerksLineLinkPromptPage ══", screen);
+            Assert.Contains("══ PerksLineLinkPage ══\n[web page: https://account.example/profile?section=linkphone", screen);
+        }
+
+        // Job 19's rule: the line to link is a ten-digit number; with nine the link stays off.
+        [Fact]
+        public void LineLinkWaitsForTenDigits()
+        {
+            var screen = Run("Perks\nLink mobile number\ntype 2 = 555123456");
+            Assert.Contains("[2] entry \"\": 555123456\n[3] (Link number, disabled)", screen);
         }
 
         // Job 27: the dashboard shows the CUI notification's card and its promotion tiles; the card's action opens
