@@ -74,6 +74,17 @@ namespace ValvaLor.Tests
             Assert.Contains("══ PerksLineLinkPage ══\n[web page: https://account.example/profile?section=linkphone", screen);
         }
 
+        // Job 19: signed in again, the eligible user is asked to register for perks with one of the mock's
+        // qualifying lines; registering a chosen line ends on the congratulations.
+        [Fact]
+        public void PerksRegistrationWithAChosenLine()
+        {
+            var screen = Run("More\nSignout\nLogout\ntype 1 = joesmith1\ntype 2 = Password1\ntap 4\nLogin\ntype 3 = 123456\nVerify\ntype 2 = blue\nContinue\nDismiss\nDismiss\nwait 1000\ntype 7 = 123-456-7890\nPerks qualifying state accept\nwait 1000");
+            Assert.Contains("══ PerkQualificationPage ══", screen);
+            Assert.Contains("[7] picker \"\": 123-456-7890", screen);
+            Assert.Contains("══ PerksCongratulationsPage ══", screen);
+        }
+
         // Job 19's rule: the line to link is a ten-digit number; with nine the link stays off.
         [Fact]
         public void LineLinkWaitsForTenDigits()
