@@ -33,8 +33,10 @@ namespace AndroidHost
         public static int Run(Assembly app, System.IO.TextReader input, System.IO.TextWriter output)
         {
             // The device's language and region, as Android sets them for every app.
-            System.Globalization.CultureInfo.DefaultThreadCurrentCulture = System.Globalization.CultureInfo.DefaultThreadCurrentUICulture =
-                new System.Globalization.CultureInfo(Environment.GetEnvironmentVariable("VALVALOR_LOCALE") ?? "en-US");
+            var culture = new System.Globalization.CultureInfo(Environment.GetEnvironmentVariable("VALVALOR_LOCALE") ?? "en-US");
+            // Numbers take the currency's decimals, as Android's formats do (this machine's ICU gives en-US three).
+            culture.NumberFormat.NumberDecimalDigits = culture.NumberFormat.CurrencyDecimalDigits;
+            System.Globalization.CultureInfo.DefaultThreadCurrentCulture = System.Globalization.CultureInfo.DefaultThreadCurrentUICulture = culture;
             ui = new UiLoop { Crashed = e => output.WriteLine($"!! {e.GetType().Name}: {e.Message}\n{e.StackTrace}{(Cause(e) is { } b && b != e ? $"\n!! caused by {b.GetType().Name}: {b.Message}\n{b.StackTrace}" : "")}") };
             launcher = new Launcher(app);
             Activity.RequestPosted += _ => ui.Post(__ => launcher.ProcessRequests(), null);
