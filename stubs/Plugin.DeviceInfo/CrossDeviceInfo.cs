@@ -1,8 +1,5 @@
-// Stand-in for Plugin.DeviceInfo: CobaltApp names the namespace and calls nothing in it; the
-// device's values come from Xamarin.Essentials.DeviceInfo.
+// Stand-in for Plugin.DeviceInfo: only the kept-out older CobaltApp names it; nothing built calls it (the
+// device's values come from Xamarin.Essentials.DeviceInfo).
 namespace Plugin.DeviceInfo
 {
-    public static class CrossDeviceInfo
-    {
-    }
 }

@@ -1,19 +1,4 @@
-// Stand-in for Plugin.Permissions.Abstractions: the permission check the locator view model calls.
-using System.Threading.Tasks;
-
+// Stand-in for Plugin.Permissions.Abstractions: only the kept-out AtmFinderViewModel names it; nothing built calls it.
 namespace Plugin.Permissions.Abstractions
 {
-    public enum Permission
-    {
-        Unknown,
-        LocationWhenInUse
-    }
-
-    public enum PermissionStatus
-    {
-        Denied,
-        Granted,
-        Unknown
-    }
-
 }

@@ -30,7 +30,6 @@ namespace Xamarin.Forms.Platform.Android
         AView View { get; }
         event EventHandler<VisualElementChangedEventArgs> ElementChanged;
         void SetElement(VisualElement element);
-        void UpdateLayout();
     }
 
     public abstract class FormsViewGroup : AViewGroup

@@ -75,9 +75,6 @@ namespace Android.Webkit
     public interface IWebResourceRequest : IJavaObject
     {
         Android.Net.Uri Url { get; }
-        string Method { get; }
-        IDictionary<string, string> RequestHeaders { get; }
-        bool IsForMainFrame { get; }
     }
 
     public partial class WebResourceResponse : Java.Lang.Object
@@ -172,28 +169,11 @@ namespace Android.Content
     public interface ISharedPreferences : IJavaObject
     {
         IDictionary<string, object> All { get; }
-        bool Contains(string key);
         ISharedPreferencesEditor Edit();
-        bool GetBoolean(string key, bool defValue);
-        float GetFloat(string key, float defValue);
-        int GetInt(string key, int defValue);
-        long GetLong(string key, long defValue);
-        string GetString(string key, string defValue);
-        ICollection<string> GetStringSet(string key, ICollection<string> defValues);
     }
 
     public interface ISharedPreferencesEditor : IJavaObject
     {
-        void Apply();
-        ISharedPreferencesEditor Clear();
-        bool Commit();
-        ISharedPreferencesEditor PutBoolean(string key, bool value);
-        ISharedPreferencesEditor PutFloat(string key, float value);
-        ISharedPreferencesEditor PutInt(string key, int value);
-        ISharedPreferencesEditor PutLong(string key, long value);
-        ISharedPreferencesEditor PutString(string key, string value);
-        ISharedPreferencesEditor PutStringSet(string key, ICollection<string> values);
-        ISharedPreferencesEditor Remove(string key);
     }
 }
 

@@ -52,8 +52,6 @@ namespace Java.Interop
     {
         JniObjectReference PeerReference { get; }
         JniPeerMembers JniPeerMembers { get; }
-        JniManagedPeerStates JniManagedPeerState { get; }
-        int JniIdentityHashCode { get; }
         void Disposed();
         void DisposeUnlessReferenced();
         void Finalized();

@@ -219,6 +219,5 @@ namespace Google.Common.Util.Concurrent
 {
     public interface IListenableFuture : Java.Util.Concurrent.IFuture
     {
-        void AddListener(Java.Lang.IRunnable listener, Java.Util.Concurrent.IExecutor executor);
     }
 }

@@ -115,13 +115,9 @@ namespace Android.Gms.Tasks
     {
         protected Task() { }
         protected Task(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-        public abstract bool IsComplete { get; }
         public abstract bool IsSuccessful { get; }
-        public abstract bool IsCanceled { get; }
         public abstract Java.Lang.Object Result { get; }
         public abstract Java.Lang.Exception Exception { get; }
-        public abstract Task AddOnSuccessListener(IOnSuccessListener listener);
-        public abstract Task AddOnFailureListener(IOnFailureListener listener);
         public abstract Task AddOnCompleteListener(IOnCompleteListener listener);
     }
 

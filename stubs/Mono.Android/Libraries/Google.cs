@@ -31,7 +31,6 @@ namespace Google.Android.Material.Tabs
 
         public int SelectedTabPosition { get; private set; } = -1;
         public int SelectedTabIndicatorHeight { get; private set; }
-        public Tab GetTabAt(int index) => index >= 0 && index < tabs.Count ? tabs[index] : null;
         public void SetSelectedTabIndicatorHeight(int height) => SelectedTabIndicatorHeight = height;
     }
 }

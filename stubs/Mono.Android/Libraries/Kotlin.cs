@@ -35,7 +35,5 @@ namespace Kotlin.Coroutines
     public interface ICoroutineContext : IJavaObject { }
     public interface IContinuation : IJavaObject
     {
-        ICoroutineContext Context { get; }
-        void ResumeWith(Java.Lang.Object result);
     }
 }

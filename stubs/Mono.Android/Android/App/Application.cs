@@ -22,7 +22,6 @@ namespace Android.App
             void OnActivityDestroyed(Activity activity);
             void OnActivityPaused(Activity activity);
             void OnActivityResumed(Activity activity);
-            void OnActivitySaveInstanceState(Activity activity, Android.OS.Bundle outState);
             void OnActivityStarted(Activity activity);
             void OnActivityStopped(Activity activity);
         }

@@ -164,7 +164,6 @@ namespace Android.Text
 
 namespace Android.Text.Style
 {
-    public enum SpanAlign { Bottom = 0, Baseline = 1, Center = 2 }
 }
 
 namespace Android.Text

@@ -10,8 +10,6 @@ namespace Android.OS
 
     public interface IParcelableCreator : IJavaObject
     {
-        Java.Lang.Object CreateFromParcel(Parcel source);
-        Java.Lang.Object[] NewArray(int size);
     }
 
     public interface IInterface : IJavaObject { IBinder AsBinder(); }

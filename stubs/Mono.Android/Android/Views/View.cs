@@ -38,8 +38,6 @@ namespace Android.Views
         public virtual void Draw(Android.Graphics.Canvas canvas) => OnDraw(canvas);
     }
 
-    public enum MotionEventActions { Down = 0, Up = 1, Move = 2, Cancel = 3 }
-
     public abstract partial class ViewGroup : View
     {
         readonly System.Collections.Generic.List<View> children = new System.Collections.Generic.List<View>();
@@ -85,14 +83,9 @@ namespace Android.Views
 
     public interface ISurfaceHolder : IJavaObject
     {
-        void AddCallback(ISurfaceHolderCallback callback);
-        void RemoveCallback(ISurfaceHolderCallback callback);
     }
     public interface ISurfaceHolderCallback : IJavaObject
     {
-        void SurfaceChanged(ISurfaceHolder holder, Android.Graphics.Format format, int width, int height);
-        void SurfaceCreated(ISurfaceHolder holder);
-        void SurfaceDestroyed(ISurfaceHolder holder);
     }
     public partial class SurfaceView : View
     {
