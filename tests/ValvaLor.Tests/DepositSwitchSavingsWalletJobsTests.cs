@@ -18,15 +18,17 @@ namespace ValvaLor.Tests
 
         static string After(string screen, string step) => screen.Substring(screen.LastIndexOf("> " + step, StringComparison.Ordinal));
 
-        // Job 16: a found employer, its required field, two accounts split by amount, review and submit.
+        // Job 16: the last switch's details, then a found employer, its required field, two accounts split by
+        // amount, review and submit.
         [Fact]
         public void SwitchDirectDepositSplitByAmount()
         {
-            var screen = Run("Direct deposit\nStart new\ntype 2 ugs\ntap Ubiquity\ntype 2 12345\nContinue\n"
+            var screen = Run("Direct deposit\nDetails\nback\nStart new\ntype 2 ugs\ntap Ubiquity\ntype 2 12345\nContinue\n"
                 + "tap TalvoZo MONEY\ntap Savings - #0007\ntap 8\ntap 3\ntype 5 100\ntype 9 50\ntap 14\ntap checkbox\nSubmit\n");
 
-            Assert.Contains("══ KickoffDepositPage ══", screen);
+            Assert.Contains("══ ViewDetailsSummaryPage ══", After(screen, "Details"));
             Assert.Contains("$150.00", After(screen, "type 9 50"));
+            Assert.DoesNotContain("ValvaLor.Api.Models", After(screen, "tap 14"));
             Assert.Contains("══ SubmittedDepositPage ══", After(screen, "Submit"));
         }
 
