@@ -62,6 +62,7 @@ namespace ValvaLor.Tests
 
             var text = Run("tap 5\nwait 1000\ntap Statement\nwait 1500\ntap Tax forms\nwait 1500\ntap 6\nwait 2500");
 
+            Assert.Contains("— 2019 Statement list heading\n  [6] › February Statement", text);
             Assert.Contains("══ PDFPage ══", text);
             Assert.Contains(".pdf]", text);
         }
@@ -103,6 +104,26 @@ namespace ValvaLor.Tests
 
             Assert.Contains("Stolen confirm body", text);
             Assert.Contains("══ ReportStolenDamagedCongratsPage ══", text);
+        }
+
+        // Job 10: the card is resent to the mailing address on file, to its confirmation.
+        [Fact]
+        public void CardResentToConfirmation()
+        {
+            var text = Run("tap 4\nwait 1000\ntap Resend card\nwait 1500\ntap 2\nwait 1500");
+
+            Assert.Contains("Joe David Smith 100 main street Lancaster, PA 17601", text);
+            Assert.Contains("══ ResendCardConfirmationPage ══", text);
+        }
+
+        // Job 10: use for payments, auto pay with the debit card, agree and confirm: the payment method is set.
+        [Fact]
+        public void DebitCardChosenAsPaymentMethod()
+        {
+            var text = Run("tap 4\nwait 1000\ntap Use for payments\nwait 1500\ntap 2\nwait 1500\ntap 3\ntap Continue\nwait 1500\ntap 2\ntap 4\nwait 1500");
+
+            Assert.Contains("══ ConfirmYourPaymentMethodSuccessPage ══", text);
+            Assert.Contains("Debit card auto pay one time payment description: 1234", text);
         }
     }
 }
