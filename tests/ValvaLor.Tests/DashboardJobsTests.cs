@@ -125,5 +125,33 @@ namespace ValvaLor.Tests
             Assert.Contains("══ ConfirmYourPaymentMethodSuccessPage ══", text);
             Assert.Contains("Debit card auto pay one time payment description: 1234", text);
         }
+
+        // Job 7: the dashboard's Add an account, a savings account, its agreements agreed: the account opens to its congratulations.
+        [Fact]
+        public void AccountAddedFromDashboardToCongratulations()
+        {
+            var text = Run("tap Add an account\nwait 1500\ntap 2\nwait 1500\ntap Open account\nwait 1500\ntap 2\ntap 3\ntap 4\nwait 2000");
+
+            Assert.Contains("══ GetMoreMoneyPage ══", text);
+            Assert.Contains("══ SavingsCongratulationsPage ══", text);
+        }
+
+        // Job 7: an account's quick actions lead to their screens (statements), and closing the primary account
+        // warns first, then calls the bank.
+        [Fact]
+        public void QuickActionsOpenStatementsAndCloseAccountWarns()
+        {
+            var text = Run("tap 9\nwait 1500\ntap Statements and documents\nwait 1500\nback\nwait 800\ntap 9\nwait 1500\ntap Close account\nwait 1500\ntap Confirm\nwait 1000");
+
+            Assert.Contains("══ QuickActionsPage ══", text);
+            Assert.Contains("══ StatementDocumentPage ══", text);
+            Assert.Contains("══ ClosePrimaryAccountWarningPage ══", text);
+            Assert.Contains("Phone (outside the app)\n  tel:", text);
+        }
+
+        // Job 7: a low balance notification tapped opens the low balance message once the user has logged in.
+        [Fact]
+        public void LowBalanceNotificationShowsItsMessage() =>
+            Assert.Contains("══ LowBalanceNotificationPage ══", Phone.Run("notify usecase=lowbalance\n" + LogIn));
     }
 }
