@@ -1,7 +1,7 @@
 // The launcher of the app on this machine: Android's part (Launcher), the screen as text (Screen) and the
 // user's input, one line at a time from stdin, so a file piped in runs a job.
 //   tap <n|text>            tap an element (a bare number or text does the same)
-//   type <n|text> = <text>  type into an entry (or choose a picker option, set a date); type <text>: the first entry
+//   type <n|text> = <text>  type into an entry (or choose a picker option, set a date, a slider); type <text>: the first entry
 //   back                    the back key;  open <url>  a link for the app;  home / resume
 //   notify k=v k2=v2        the user taps a notification carrying that data
 //   web <url>               a link (or script) in the web page on the screen leads to <url>: the app is asked first
@@ -33,8 +33,10 @@ namespace AndroidHost
         public static int Run(Assembly app, System.IO.TextReader input, System.IO.TextWriter output)
         {
             // The device's language and region, as Android sets them for every app.
-            System.Globalization.CultureInfo.DefaultThreadCurrentCulture = System.Globalization.CultureInfo.DefaultThreadCurrentUICulture =
-                new System.Globalization.CultureInfo(Environment.GetEnvironmentVariable("VALVALOR_LOCALE") ?? "en-US");
+            var culture = new System.Globalization.CultureInfo(Environment.GetEnvironmentVariable("VALVALOR_LOCALE") ?? "en-US");
+            // Numbers take the currency's decimals, as Android's formats do (this machine's ICU gives en-US three).
+            culture.NumberFormat.NumberDecimalDigits = culture.NumberFormat.CurrencyDecimalDigits;
+            System.Globalization.CultureInfo.DefaultThreadCurrentCulture = System.Globalization.CultureInfo.DefaultThreadCurrentUICulture = culture;
             ui = new UiLoop { Crashed = e => output.WriteLine($"!! {e.GetType().Name}: {e.Message}\n{e.StackTrace}{(Cause(e) is { } b && b != e ? $"\n!! caused by {b.GetType().Name}: {b.Message}\n{b.StackTrace}" : "")}") };
             launcher = new Launcher(app);
             Activity.RequestPosted += _ => ui.Post(__ => launcher.ProcessRequests(), null);
