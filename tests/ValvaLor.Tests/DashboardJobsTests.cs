@@ -153,5 +153,15 @@ namespace ValvaLor.Tests
         [Fact]
         public void LowBalanceNotificationShowsItsMessage() =>
             Assert.Contains("══ LowBalanceNotificationPage ══", Phone.Run("notify usecase=lowbalance\n" + LogIn));
+
+        // Job 21: the true name is edited, confirmed and updated.
+        [Fact]
+        public void TrueNameEditedAndUpdated()
+        {
+            var text = Run("tap 5\nwait 800\nMy settings\nwait 1000\ntap 7\nwait 1500\ntap 2\nwait 1500\ntype 3 = Samuel\ntap 5\nwait 1500\ntap Update\nwait 2000");
+
+            Assert.Contains("Samuel Smith", text);
+            Assert.Contains("══ TrueNameUpdateSuccessPage ══", text);
+        }
     }
 }
