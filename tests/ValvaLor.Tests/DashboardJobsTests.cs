@@ -62,6 +62,7 @@ namespace ValvaLor.Tests
 
             var text = Run("tap 5\nwait 1000\ntap Statement\nwait 1500\ntap Tax forms\nwait 1500\ntap 6\nwait 2500");
 
+            Assert.Contains("— 2019 Statement list heading\n  [6] › February Statement", text);
             Assert.Contains("══ PDFPage ══", text);
             Assert.Contains(".pdf]", text);
         }
@@ -103,6 +104,64 @@ namespace ValvaLor.Tests
 
             Assert.Contains("Stolen confirm body", text);
             Assert.Contains("══ ReportStolenDamagedCongratsPage ══", text);
+        }
+
+        // Job 10: the card is resent to the mailing address on file, to its confirmation.
+        [Fact]
+        public void CardResentToConfirmation()
+        {
+            var text = Run("tap 4\nwait 1000\ntap Resend card\nwait 1500\ntap 2\nwait 1500");
+
+            Assert.Contains("Joe David Smith 100 main street Lancaster, PA 17601", text);
+            Assert.Contains("══ ResendCardConfirmationPage ══", text);
+        }
+
+        // Job 10: use for payments, auto pay with the debit card, agree and confirm: the payment method is set.
+        [Fact]
+        public void DebitCardChosenAsPaymentMethod()
+        {
+            var text = Run("tap 4\nwait 1000\ntap Use for payments\nwait 1500\ntap 2\nwait 1500\ntap 3\ntap Continue\nwait 1500\ntap 2\ntap 4\nwait 1500");
+
+            Assert.Contains("══ ConfirmYourPaymentMethodSuccessPage ══", text);
+            Assert.Contains("Debit card auto pay one time payment description: 1234", text);
+        }
+
+        // Job 7: the dashboard's Add an account, a savings account, its agreements agreed: the account opens to its congratulations.
+        [Fact]
+        public void AccountAddedFromDashboardToCongratulations()
+        {
+            var text = Run("tap Add an account\nwait 1500\ntap 2\nwait 1500\ntap Open account\nwait 1500\ntap 2\ntap 3\ntap 4\nwait 2000");
+
+            Assert.Contains("══ GetMoreMoneyPage ══", text);
+            Assert.Contains("══ SavingsCongratulationsPage ══", text);
+        }
+
+        // Job 7: an account's quick actions lead to their screens (statements), and closing the primary account
+        // warns first, then calls the bank.
+        [Fact]
+        public void QuickActionsOpenStatementsAndCloseAccountWarns()
+        {
+            var text = Run("tap 9\nwait 1500\ntap Statements and documents\nwait 1500\nback\nwait 800\ntap 9\nwait 1500\ntap Close account\nwait 1500\ntap Confirm\nwait 1000");
+
+            Assert.Contains("══ QuickActionsPage ══", text);
+            Assert.Contains("══ StatementDocumentPage ══", text);
+            Assert.Contains("══ ClosePrimaryAccountWarningPage ══", text);
+            Assert.Contains("Phone (outside the app)\n  tel:", text);
+        }
+
+        // Job 7: a low balance notification tapped opens the low balance message once the user has logged in.
+        [Fact]
+        public void LowBalanceNotificationShowsItsMessage() =>
+            Assert.Contains("══ LowBalanceNotificationPage ══", Phone.Run("notify usecase=lowbalance\n" + LogIn));
+
+        // Job 21: the true name is edited, confirmed and updated.
+        [Fact]
+        public void TrueNameEditedAndUpdated()
+        {
+            var text = Run("tap 5\nwait 800\nMy settings\nwait 1000\ntap 7\nwait 1500\ntap 2\nwait 1500\ntype 3 = Samuel\ntap 5\nwait 1500\ntap Update\nwait 2000");
+
+            Assert.Contains("Samuel Smith", text);
+            Assert.Contains("══ TrueNameUpdateSuccessPage ══", text);
         }
     }
 }
