@@ -50,8 +50,14 @@ namespace ValvaLor.Core.ViewModels.Money.Money2Money
             set
             {
                 this.SetProperty(ref _requests, value);
+                RaisePropertyChanged(nameof(HaveFriendInvitation));
+                RaisePropertyChanged(nameof(NoFriendInvitation));
             }
         }
+
+        public bool HaveFriendInvitation => Requests?.Count > 0;
+
+        public bool NoFriendInvitation => !HaveFriendInvitation;
 
         public IMvxAsyncCommand<FriendRequest> ConfirmFriendRequestCommand
         {
