@@ -112,6 +112,19 @@ namespace ValvaLor.Tests
             Assert.Contains("══ PaymentSuccessPage ══", end);
             Assert.Contains("Alex Kim", end);
         }
+        // Job 12: the send money dashboard's Manage friends, its friends tab, then the pending invitations tab grouped.
+        [Fact]
+        public void ManageFriendsShowsPendingInvitations()
+        {
+            var screen = Run("tap 3\nwait 1000\ntap 7\nwait 1500\ntap 5\nwait 1500\ntap 3\nwait 1500\n");
+
+            Assert.Contains("Jordan Lee", screen);
+            var end = screen.Substring(screen.LastIndexOf("> tap 3", StringComparison.Ordinal));
+            Assert.Contains("══ ManageFriendsPage ══", end);
+            Assert.Contains("— Received", end);
+            Assert.Contains("Maria Lopez", end);
+            Assert.DoesNotContain("No pending invitations", end);
+        }
             // Job 14: add money, transfer in from the verified external account to checking, $2, slide to the congratulations page.
         [Fact]
         public void TransferInFromAnotherBank()
