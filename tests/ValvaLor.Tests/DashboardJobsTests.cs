@@ -54,10 +54,14 @@ namespace ValvaLor.Tests
         [Fact]
         public void TaxFormOpensAsPdf()
         {
+            var free = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            free.Start();
+            var port = ((System.Net.IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
             using var server = new System.Net.HttpListener();
-            server.Prefixes.Add("http://localhost:18733/");
+            server.Prefixes.Add($"http://localhost:{port}/");
             server.Start();
-            Environment.SetEnvironmentVariable("VALVALOR_DOCUMENT_URL", "http://localhost:18733/form.pdf");
+            Environment.SetEnvironmentVariable("VALVALOR_DOCUMENT_URL", $"http://localhost:{port}/form.pdf");
             System.Threading.Tasks.Task.Run(() => { while (server.IsListening) try { var c = server.GetContext(); c.Response.OutputStream.Write(System.Text.Encoding.ASCII.GetBytes("%PDF-1.1\n%%EOF\n")); c.Response.Close(); } catch { } });
 
             var text = Run("tap 5\nwait 1000\ntap Statement\nwait 1500\ntap Tax forms\nwait 1500\ntap 6\nwait 2500");
