@@ -7,7 +7,7 @@ namespace ValvaLor.Tests
     // Jobs 7 to 10 and 21, each walked from the start in the launcher, logged in with the mock.
     public class DashboardJobsTests
     {
-        const string LogIn = "Skip\nLog in\ntype 1 = joesmith1\ntype 2 = Password1\ntap 4\ntap 7\nwait 1500\ntype 3 = 123456\nVerify\nwait 1500\ntype 2 = blue\nContinue\nwait 3000\nDismiss\nwait 1500\nDismiss\nwait 1500\nNot now\nwait 1500\n";
+        const string LogIn = "Skip\nLog in\ntype 1 = joesmith1\ntype 2 = Password1\ntap 4\ntap 7\ntype 3 = 123456\nVerify\ntype 2 = blue\nContinue\nDismiss\nDismiss\nNot now\n";
 
         static string Run(string script, string logIn = LogIn)
         {

@@ -8,7 +8,7 @@ namespace ValvaLor.Tests
     public class SharedPerksLocationsOffersJobTests
     {
         // Password, one-time code, security answer; biometrics and trust device dismissed, notifications not now.
-        const string LogIn = "Skip\nLog in\ntype 1 = joesmith1\ntype 2 = Password1\ntap 4\ntap 7\nwait 2000\ntype 3 = 123456\nVerify\nwait 2000\ntype 2 = blue\nContinue\nwait 3000\nDismiss\nwait 1000\nDismiss\nwait 1000\nNot now\nwait 2000\n";
+        const string LogIn = "Skip\nLog in\ntype 1 = joesmith1\ntype 2 = Password1\ntap 4\ntap 7\ntype 3 = 123456\nVerify\ntype 2 = blue\nContinue\nDismiss\nDismiss\nNot now\n";
 
         static string Run(string script)
         {

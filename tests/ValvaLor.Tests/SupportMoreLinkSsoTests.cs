@@ -7,7 +7,7 @@ namespace ValvaLor.Tests
     // Jobs 22 to 24 and 26, each driven from the start through the launcher as StartTests does.
     public class SupportMoreLinkSsoTests
     {
-        const string Login = "Skip\nLog in\ntype 1 = joesmith1\ntype 2 = Password1\ntap 4\ntap 7\nwait 2000\ntype 3 = 123456\nVerify\nwait 2000\ntype 2 = blue\nContinue\nwait 3000\nDismiss\nDismiss\nwait 1500\n";
+        const string Login = "Skip\nLog in\ntype 1 = joesmith1\ntype 2 = Password1\ntap 4\ntap 7\ntype 3 = 123456\nVerify\ntype 2 = blue\nContinue\nDismiss\nDismiss\n";
 
         static string Run(string script, params (string, string)[] settings)
         {
