@@ -51,10 +51,21 @@ namespace ValvaLor.Tests
             Assert.Contains("══ ComposeMessageSuccessPage ══", shown);
         }
 
-        // Job 26: with EnableSso set on the app's Config, Log in signs in through the sign-in service and reaches the dashboard.
+        const string Sso = "{\"ValvaLor\":{\"Api\":{\"EnableSso\":true}}}";
+
+        // Job 26: with EnableSso set on the app's Config, Log in opens the sign-in SDK's screen; its token signs in to the dashboard.
         [Fact]
         public void SsoSignInReachesTheDashboard() =>
-            Assert.Contains("══ PushNotificationPromptPage ══", Run("Skip\nLog in\nwait 1500\n", ("VALVALOR_CONFIG", "{\"ValvaLor\":{\"Api\":{\"EnableSso\":true}}}")));
+            Assert.Contains("══ PushNotificationPromptPage ══", Run("Skip\nLog in\ntype user_id=jsmith\ntype password=Secret1\nDone\n", ("VALVALOR_CONFIG", Sso)));
+
+        // Job 26: Cancel on the sign-in screen returns to Welcome; an empty user ID shows the SDK's failed sign-in.
+        [Fact]
+        public void SsoSignInCancelAndEmptyUserId()
+        {
+            var screens = Phone.Run("Skip\nLog in\nCancel\nLog in\nDone\n", null, ("VALVALOR_CONFIG", Sso)).Split("\n> ");
+            Assert.StartsWith("Cancel\n\n══ WelcomePage ══", screens[^4]);
+            Assert.Contains("Enter your user ID to sign in.", screens[^2]);
+        }
 
         // Job 22: the support tab shows each message's incident status; Call dials support through the phone app.
         [Fact]

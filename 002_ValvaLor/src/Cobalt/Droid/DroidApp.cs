@@ -106,12 +106,13 @@ namespace ValvaLor.Cobalt.Droid
             Mvx.IoCProvider.RegisterSingleton<IBiometricService>(() => new BiometricService());
             Mvx.IoCProvider.RegisterSingleton<IScreenshotService>(() => new ScreenshotService());
             Mvx.IoCProvider.RegisterSingleton<IPushNotificationManager>(() => CrossPushNotification.Current);
-            // The mock flag picks a single SSO and wallet implementation for the whole process.
+            // The mock flag picks the wallet implementation for the whole process; the SSO service is the
+            // head's either way (the sign-in SDK is the device's, not the bank's server).
             // MainActivity resolves ISsoLoginService and IWalletService without caring which one
             // it gets.
             if (config.ValvaLor.Development.EnableMockApiClients)
             {
-                Mvx.IoCProvider.LazyConstructAndRegisterSingleton<ISsoLoginService, SsoSdkLoginServiceMock>();
+                Mvx.IoCProvider.LazyConstructAndRegisterSingleton<ISsoLoginService, CobaltSsoSdkLoginService>();
                 Mvx.IoCProvider.RegisterSingleton<IWalletService>(() => new WalletServiceMock());
             }
             else

@@ -124,12 +124,14 @@ namespace ValvaLor.Core.Mocks.Api.Services
 
         /// <summary>
         /// A new account's first login (with the prospect token its sign-up gave) goes on to the
-        /// first-time steps, starting with its security questions.
+        /// first-time steps, starting with its security questions. A partner's sign-in gets tokens
+        /// when its access token is an unexpired JWT naming the partner user it carries.
         /// </summary>
         public Task<AuthenticateResponse> PartnerLogin(PartnerLoginRequest request, CancellationToken cancellationToken = default)
         {
             if (request?.GrantType != "prospect")
-                return Task.FromResult(Tokens());
+                return Task.FromResult(IsPartnerSignIn(request?.PartnerToken) ? Tokens()
+                    : new AuthenticateResponse { StatusCode = HttpStatusCode.Unauthorized, Message = "The partner sign-in is not valid." });
             _pendingDevice = request.DeviceToken;
             return Task.FromResult(Error((int)Helpers.ApiMessageCodes.AuthorizationMessageCode.FtSecurityQuestions, "Set up your security questions."));
         }
@@ -196,6 +198,25 @@ namespace ValvaLor.Core.Mocks.Api.Services
             _pendingDevice = null;
             _refreshToken = null;
             _triesRemaining = MaxTries;
+        }
+
+        private static bool IsPartnerSignIn(string partnerToken)
+        {
+            try
+            {
+                var token = Newtonsoft.Json.Linq.JObject.Parse(partnerToken ?? "{}");
+                var parts = ((string)token["access_token"])?.Split('.');
+                if (parts == null || parts.Length < 2)
+                    return false;
+                var payload = parts[1].Replace('-', '+').Replace('_', '/');
+                var claims = Newtonsoft.Json.Linq.JObject.Parse(Encoding.UTF8.GetString(Convert.FromBase64String(payload.PadRight(payload.Length + (4 - payload.Length % 4) % 4, '='))));
+                return !string.IsNullOrEmpty((string)claims["sub"]) && (string)claims["sub"] == (string)token["user_id"]
+                    && (long?)claims["exp"] > DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+            }
+            catch (Exception e) when (e is JsonException || e is FormatException || e is ArgumentException)
+            {
+                return false;
+            }
         }
 
         private static bool IsRightAnswer(ValidateLoginAnswerRequest request)
