@@ -43,13 +43,14 @@ namespace ValvaLor.Tests
         }
 
         // Job 3: an empty password is refused, a wrong one names the tries left; after log in, sign out leaves
-        // for the login page and forgetting the device makes the next login ask for the one-time code again.
+        // for the login page and forgetting the device makes the next login ask for the one-time code again,
+        // which goes to a different number once chosen.
         [Fact]
         public void LoginLogoutAndForgetDevice()
         {
             var screen = Run(Phone.NewDataDir(), "Skip\nLog in\ntype 1 joesmith1\ntap 4\nLogin\ntype 2 wrong\nLogin\n"
                 + FirstLogin.Replace("Skip\nLog in\ntype 1 joesmith1\n", "").Replace("tap 4\n", "") + "More\nSignout\nForget my device\n"
-                + "type 1 joesmith1\ntype 2 Password1\ntap 4\nLogin\n");
+                + "type 1 joesmith1\ntype 2 Password1\ntap 4\nLogin\nUse a different number\ntap 4\nConfirm\nSend code\n");
 
             // Both are refused on the login page, the wrong password cleared.
             var logins = screen.Split("\n> Login\n");
@@ -60,6 +61,7 @@ namespace ValvaLor.Tests
             var afterForget = screen.Substring(screen.LastIndexOf("> Forget my device", StringComparison.Ordinal));
             Assert.Contains("══ LoginPage ══", afterForget);
             Assert.Contains("══ VerifyOtpPage ══", afterForget);
+            Assert.Contains("══ VerifyOtpPage ══\n[1] (Back)\nDescription: (555) 555-0102", afterForget.Substring(afterForget.IndexOf("> Send code", StringComparison.Ordinal)));
         }
 
         // Job 4: fingerprint sign-in switched on in app access security; the next start asks for the finger
@@ -90,7 +92,7 @@ namespace ValvaLor.Tests
             Assert.Contains("══ Forgot password link ══", refused);
 
             var reset = Run(Phone.NewDataDir(), "Skip\nLog in\ntype 1 joesmith1\ntype 2 Password1\ntap 4\nLogin\ntype 3 123456\nVerify\n"
-                + "Forgot your security answers\ntype 3 12345\ntype 5 1234\ntype 2 Smith\ntype 4 01/15/1980\nSave\n");
+                + "Forgot your security answers\ntype 2 Smith\ntype 3 12345\ntype 4 01/15/1980\ntype 5 1234\nSave\n");
             Assert.Contains("══ ResetSecurityNextStepsPage ══", reset);
         }
 
@@ -109,13 +111,14 @@ namespace ValvaLor.Tests
 
         // Job 6: the sign-up web page (personal details) ends on an address with the new account's token, whose
         // login walks the first-time steps: security questions (two answers are refused, three taken), the bank
-        // secrecy questions with the income source, biometrics turned down and the device trusted, to the dashboard.
+        // secrecy questions with the income source and a non-citizen's country and passport, biometrics turned down and
+        // the device trusted, to the dashboard.
         [Fact]
         public void SignupWalksFirstTimeSteps()
         {
             var screen = Run(Phone.NewDataDir(), "Skip\nSign up\nweb http://127.0.0.1:5080/join/done?token=prospect-1&deviceToken=device-1\n"
                 + "tap 2\ntap 5\ntype 3 blue\ntype 6 Rex\nContinue\nOK\ntap 8\ntype 9 Austin\nContinue\n"
-                + "type 1 Not Employed\ntype 2 Pension\ntap 3\nContinue\nDismiss\nContinue\n");
+                + "type 1 Not Employed\ntype 2 Pension\ntap 4\ntype 5 Canada\ntype 6 AB123456\nContinue\nDismiss\nContinue\n");
 
             Assert.Contains("Minimum validation message", screen);
             Assert.Contains("══ BankSecrecyActPage ══", screen);

@@ -32,6 +32,9 @@ namespace ValvaLor.Core.Views.ResetSecurityAnswers
 
 			var zipEntry = new Entry { Placeholder = "ZIP code" };
 			zipEntry.SetBinding(Entry.TextProperty, "Zip.Value", BindingMode.TwoWay);
+			var zipValidation = new EventToCommandBehavior { EventName = nameof(Entry.TextChanged) };
+			zipValidation.SetBinding(EventToCommandBehavior.CommandProperty, nameof(PersonalInformationFormViewModel.ValidatePersonalInfoCommand));
+			zipEntry.Behaviors.Add(zipValidation);
 
 			var dateOfBirthPicker = new DatePicker();
 			dateOfBirthPicker.SetBinding(DatePicker.DateProperty, nameof(PersonalInformationFormViewModel.DateOfBirth), BindingMode.TwoWay);
@@ -54,6 +57,9 @@ namespace ValvaLor.Core.Views.ResetSecurityAnswers
 			var lastFourSsnEntry = new Entry { Placeholder = "Last 4 digits of SSN", HorizontalOptions = LayoutOptions.FillAndExpand };
 			lastFourSsnEntry.SetBinding(Entry.TextProperty, nameof(PersonalInformationFormViewModel.LastFourSSN), BindingMode.TwoWay);
 			lastFourSsnEntry.SetBinding(Entry.IsPasswordProperty, nameof(PersonalInformationFormViewModel.ShowHidePassWord));
+			var lastFourSsnValidation = new EventToCommandBehavior { EventName = nameof(Entry.TextChanged) };
+			lastFourSsnValidation.SetBinding(EventToCommandBehavior.CommandProperty, nameof(PersonalInformationFormViewModel.ValidatePersonalInfoCommand));
+			lastFourSsnEntry.Behaviors.Add(lastFourSsnValidation);
 
 			var ssnRow = new StackLayout
 			{

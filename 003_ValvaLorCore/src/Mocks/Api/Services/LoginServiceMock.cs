@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using ValvaLor.Api.Interfaces.Services;
 using ValvaLor.Api.Models;
 using ValvaLor.Api.Requests;
@@ -30,6 +32,7 @@ namespace ValvaLor.Core.Mocks.Api.Services
         public const string MockAnswer = "blue";
         private const int MockQuestionId = 1;
         private const int MaxTries = 3;
+        private static readonly Dictionary<string, string> PhoneOptions = new Dictionary<string, string> { { "1", "(555) 555-0101" }, { "2", "(555) 555-0102" } };
 
         private readonly HashSet<string> _trustedDevices = new HashSet<string>();
         private string _pendingDevice;
@@ -78,8 +81,8 @@ namespace ValvaLor.Core.Mocks.Api.Services
             return Task.FromResult(Error(22001, "A one-time code is needed.", new
             {
                 DeviceToken = request.DeviceToken,
-                PrimaryPhone = "(555) 555-0101",
-                PhoneOptions = new Dictionary<string, string> { { "1", "(555) 555-0101" }, { "2", "(555) 555-0102" } }
+                PrimaryPhone = PhoneOptions["1"],
+                PhoneOptions
             }));
         }
 
@@ -88,7 +91,19 @@ namespace ValvaLor.Core.Mocks.Api.Services
 
         public Task<ResponseBase> ResendOtp(CancellationToken cancellationToken = default) => Task.FromResult(Ok((int)ViewModels.Login.LoginResponseDestination.OTPRESEND));
 
-        public Task<ResponseBase> ResendSecondaryOtp(int phoneKey, bool updatePrimary, CancellationToken cancellationToken = default) => Task.FromResult(Ok());
+        /// <summary>
+        /// The code goes to the option at phoneKey (its index among the options Authenticate gave);
+        /// the answer (code 22002) names the primary number, the chosen one when asked to update it.
+        /// </summary>
+        public Task<ResponseBase> ResendSecondaryOtp(int phoneKey, bool updatePrimary, CancellationToken cancellationToken = default)
+        {
+            var phone = PhoneOptions.Values.ElementAtOrDefault(phoneKey);
+            if (phone == null)
+                return Task.FromResult(Fail("The number is not one of the options."));
+            var response = Ok((int)Helpers.ApiMessageCodes.AuthorizationMessageCode.OtpLicense);
+            response.Params = new Dictionary<string, object> { ["primaryPhone"] = updatePrimary ? phone : PhoneOptions["1"], ["phoneOptions"] = JObject.FromObject(PhoneOptions) };
+            return Task.FromResult(response);
+        }
 
         public Task<LoginQuestionResponse> GetLoginQuestion(CancellationToken cancellationToken = default) => Task.FromResult(Question());
 
@@ -188,7 +203,13 @@ namespace ValvaLor.Core.Mocks.Api.Services
         public Task<PersonSecurityQuestionResetResponse> ConfirmResetSecurityQuestionsAndAnswers(PersonSecurityQuestionResetRequest request, CancellationToken cancellationToken = default) => Task.FromResult(ResetResponse());
 
         public Task<CountryCodesResponse> GetISOCountryCodes(CancellationToken cancellationToken = default)
-            => Task.FromResult(new CountryCodesResponse { StatusCode = HttpStatusCode.OK });
+            => Task.FromResult(new CountryCodesResponse
+            {
+                new CountryCode { CountryName = "Canada", Alpha3Code = "CAN" },
+                new CountryCode { CountryName = "Germany", Alpha3Code = "DEU" },
+                new CountryCode { CountryName = "Mexico", Alpha3Code = "MEX" },
+                new CountryCode { CountryName = "United Kingdom", Alpha3Code = "GBR" }
+            });
 
         public override void Reset()
         {
