@@ -50,7 +50,7 @@ namespace ValvaLor.Tests
             Assert.EndsWith("Card status active", text.Substring(0, text.LastIndexOf("\n1234", StringComparison.Ordinal)));
         }
 
-        // Job 9: a tax form opens as a PDF, downloaded from the address the mock's documents name (served on this machine).
+        // Job 9: a statement and a tax form open as PDFs, downloaded from the address the mock's documents name (served on this machine).
         [Fact]
         public void TaxFormOpensAsPdf()
         {
@@ -64,9 +64,10 @@ namespace ValvaLor.Tests
             Environment.SetEnvironmentVariable("VALVALOR_DOCUMENT_URL", $"http://localhost:{port}/form.pdf");
             System.Threading.Tasks.Task.Run(() => { while (server.IsListening) try { var c = server.GetContext(); c.Response.OutputStream.Write(System.Text.Encoding.ASCII.GetBytes("%PDF-1.1\n%%EOF\n")); c.Response.Close(); } catch { } });
 
-            var text = Run("tap 5\nwait 1000\ntap Statement\nwait 1500\ntap Tax forms\nwait 1500\ntap 6\nwait 2500");
+            var text = Run("tap 5\nwait 1000\ntap Statement\nwait 1500\ntap 6\nwait 2500\nback\nwait 1000\ntap Tax forms\nwait 1500\ntap 6\nwait 2500");
 
             Assert.Contains("— 2019 Statement list heading\n  [6] › February Statement", text);
+            Assert.Contains("/AccountStatement", text);
             Assert.Contains("══ PDFPage ══", text);
             Assert.Contains(".pdf]", text);
         }

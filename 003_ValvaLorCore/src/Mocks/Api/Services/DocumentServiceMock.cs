@@ -59,43 +59,43 @@ namespace ValvaLor.Core.Mocks.Api.Services
                             // see it here.
                             AccountNumber = 123457890L,
                             Date = new DateTime(2019, 02,04),
-                            DocumentLink = "https://statements.example"
+                            DocumentLink = DummyPdfLink
                         },
                         new Statement
                         {
                             AccountNumber = 123457890L,
                             Date = new DateTime(2019, 01,04),
-                            DocumentLink = "https://statements.example"
+                            DocumentLink = DummyPdfLink
                         },
                         new Statement
                         {
                             AccountNumber = 123457890L,
                             Date = new DateTime(2018, 12,04),
-                            DocumentLink = "https://statements.example"
+                            DocumentLink = DummyPdfLink
                         },
                         new Statement
                         {
                             AccountNumber = 123457890L,
                             Date = new DateTime(2018, 11,04),
-                            DocumentLink = "https://statements.example"
+                            DocumentLink = DummyPdfLink
                         },
                         new Statement
                         {
                             AccountNumber = 123457890L,
                             Date = new DateTime(2018, 10,04),
-                            DocumentLink = "https://statements.example"
+                            DocumentLink = DummyPdfLink
                         },
                         new Statement
                         {
                             AccountNumber = 123457890L,
                             Date = new DateTime(2018, 09,04),
-                            DocumentLink = "https://statements.example"
+                            DocumentLink = DummyPdfLink
                         },
                         new Statement
                         {
                             AccountNumber = 123457890L,
                             Date = new DateTime(2018,08,04),
-                            DocumentLink = "https://statements.example"
+                            DocumentLink = DummyPdfLink
                         },
                         
                     },
@@ -158,43 +158,43 @@ namespace ValvaLor.Core.Mocks.Api.Services
                         // Same seven monthly statements, newest first, as the account 5 branch.
                         AccountNumber = 123457890L,
                         Date = new DateTime(2019, 02,04),
-                        DocumentLink = "https://statements.example"
+                        DocumentLink = DummyPdfLink
                     },
                     new Statement
                     {
                         AccountNumber = 123457890L,
                         Date = new DateTime(2019, 01,04),
-                        DocumentLink = "https://statements.example"
+                        DocumentLink = DummyPdfLink
                     },
                     new Statement
                     {
                         AccountNumber = 123457890L,
                         Date = new DateTime(2018, 12,04),
-                        DocumentLink = "https://statements.example"
+                        DocumentLink = DummyPdfLink
                     },
                     new Statement
                     {
                         AccountNumber = 123457890L,
                         Date = new DateTime(2018, 11,04),
-                        DocumentLink = "https://statements.example"
+                        DocumentLink = DummyPdfLink
                     },
                     new Statement
                     {
                         AccountNumber = 123457890L,
                         Date = new DateTime(2018, 10,04),
-                        DocumentLink = "https://statements.example"
+                        DocumentLink = DummyPdfLink
                     },
                     new Statement
                     {
                         AccountNumber = 123457890L,
                         Date = new DateTime(2018, 09,04),
-                        DocumentLink = "https://statements.example"
+                        DocumentLink = DummyPdfLink
                     },
                     new Statement
                     {
                         AccountNumber = 123457890L,
                         Date = new DateTime(2018,08,04),
-                        DocumentLink = "https://statements.example"
+                        DocumentLink = DummyPdfLink
                     },
 
                 },
