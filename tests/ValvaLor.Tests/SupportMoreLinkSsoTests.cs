@@ -17,10 +17,15 @@ namespace ValvaLor.Tests
             return text.Substring(text.LastIndexOf("\n> ", StringComparison.Ordinal)).Split('\n', 3)[2].TrimStart('\n');
         }
 
-        // Job 24: a deep link opened before login is followed once the user has signed in.
+        // Job 24: a deep link opened before login is followed once the user has signed in, and only once: the next
+        // login goes on to the dashboard's prompts.
         [Fact]
-        public void DeepLinkBeforeLoginOpensItsScreenAfterLogin() =>
-            Assert.Contains("══ Move money kickoff ══", Run("open https://secure.walletbank.example/move-money\n" + Login));
+        public void DeepLinkBeforeLoginOpensItsScreenAfterLogin()
+        {
+            var text = Phone.Run("open https://secure.walletbank.example/move-money\n" + Login + "More\nSignout\nLogout\n" + Login.Substring(Login.IndexOf("type 1", StringComparison.Ordinal)));
+            Assert.Contains("══ Move money kickoff ══", text.Substring(0, text.IndexOf("> More", StringComparison.Ordinal)));
+            Assert.Contains("══ PushNotificationPromptPage ══", text.Substring(text.LastIndexOf("> Dismiss", StringComparison.Ordinal)));
+        }
 
         // Job 24: a tapped notification's use case opens its screen after login.
         [Fact]

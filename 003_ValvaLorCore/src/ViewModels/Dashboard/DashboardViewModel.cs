@@ -532,6 +532,8 @@ namespace ValvaLor.Core.ViewModels.Dashboard
                 if (_loginState?.PostLoginNavigation?.NavigationIsStillValid() == true)
                 {
                     var handledNavigation = await _deepLinkNavService.PerformDeepLinkNavigation(_loginState.PostLoginNavigation);
+                    // Followed once: the next login must not open it again.
+                    _loginState.ClearPostLoginNavigation();
                     return handledNavigation;
                 }
 
