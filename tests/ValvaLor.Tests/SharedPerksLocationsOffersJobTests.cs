@@ -94,14 +94,16 @@ namespace ValvaLor.Tests
         }
 
         // Job 27: the dashboard shows the CUI notification's card and its promotion tiles; the card's action opens
-        // the notification's options and a tile's button runs its panel's flow (cash deposit: the locations).
+        // the notification's options, an option closes them for its screen (add money), and a tile's button runs its
+        // panel's flow (cash deposit: the locations).
         [Fact]
         public void DashboardShowsOfferTilesAndNotificationCard()
         {
-            var screen = Run("Do a direct deposit\nwait 1000");
+            var screen = Run("Do a direct deposit\nwait 1000\nAdd Money to your account\nwait 1000");
             Assert.Contains("Get more out of your tax refund", screen);
             Assert.Contains("══ CUIActionsPage ══", screen);
             Assert.Contains("(Add Money to your account)", screen);
+            Assert.Contains("══ Add money kickoff ══", screen.Substring(screen.LastIndexOf("> wait", StringComparison.Ordinal)));
 
             screen = Run("swipe on ›\nFind a location\nwait 1000");
             Assert.Contains("══ LocationExplanationPage ══", screen);

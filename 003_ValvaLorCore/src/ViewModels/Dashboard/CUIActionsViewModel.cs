@@ -83,9 +83,9 @@ namespace ValvaLor.Core.ViewModels.Dashboard
 					break;
 				//Case Nav to next page
 				default:
-                    // This overlay is removed from the stack first, so going back from the next
-                    // page skips the question.
-                    NavigationService.RemovePreviousPage(this.GetType());
+                    // This overlay closes first, as its Close does, so the next screen is not left
+                    // under the question.
+                    await NavigationService.Close();
 					await _workflowHelper.CUINavigate((NotificationOptionType)typeId, _accountService, NavigationService, _perksModel, _userDialogs, _userService, _textProvider, _locationExplanationViewModelService, account, _platformService, _cuiNotificiation.NotificationRedirectUrl, _logService, _clickSwitchModel, "CUI");
 					break;
 			}

@@ -284,17 +284,17 @@ namespace ValvaLor.Core.Mocks.Api.Services
                     new Option
                     {
                         // Option types are stored as short, so each enum value is cast.
-                        Type = (short)OptionType.External,
+                        Type = (short)OptionType.GoToDirectDeposit,
                         Text = "Do a direct deposit"
                     },
                     new Option
                     {
-                        Type = (short)OptionType.Login,
+                        Type = (short)OptionType.GoToActivateCard,
                         Text = "Activate your card"
                     },
                     new Option
                     {
-                        Type = (short)OptionType.Postlogin,
+                        Type = (short)OptionType.GoToAddMoney,
                         Text = "Add Money to your account"
                     }
                 }
