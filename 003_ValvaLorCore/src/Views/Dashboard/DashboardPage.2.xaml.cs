@@ -190,7 +190,7 @@ namespace ValvaLor.Core.Views.Dashboard
             var name = new Label();
             name.SetBinding(Label.TextProperty, nameof(DisplayAccount.Name));
             var balance = new Label();
-            balance.SetBinding(Label.TextProperty, new Binding(nameof(DisplayAccount.CurrentBalance), converter: new Converters.ToMoneyValueConverter()));
+            balance.SetBinding(Label.TextProperty, new Binding(nameof(DisplayAccount.AvailableBalance), converter: new Converters.ToMoneyValueConverter()));
             var row = new StackLayout { Children = { name, balance } };
             var details = new TapGestureRecognizer();
             details.SetBinding(TapGestureRecognizer.CommandProperty, new Binding($"{nameof(BindingContext)}.{nameof(DashboardViewModel.ShowAccountDetailsCommand)}", source: this));
