@@ -175,6 +175,9 @@ namespace AndroidHost
                     Web = wv;
                     Line(depth, $"[web page: {(wv.Source as UrlWebViewSource)?.Url ?? Cut((wv.Source as HtmlWebViewSource)?.Html)}]");
                     return;
+                case ValvaLor.Core.Controls.Chart.ChartView chart:
+                    if (chart.Chart != null) Line(depth, $"[{chart.Chart.GetType().Name}: {string.Join(" · ", chart.Chart.Entries?.Select(p => $"{p.CategoryLabel} {p.Label} {p.Value:0.##}".Trim()) ?? new string[0])}]");
+                    return;
                 case Xamarin.Forms.GoogleMaps.Map map:
                     Line(depth, $"[map, {map.Pins.Count} pins: {string.Join(" · ", map.Pins.Select(p => p.Label).Where(t => !string.IsNullOrEmpty(t)))}]");
                     return;
