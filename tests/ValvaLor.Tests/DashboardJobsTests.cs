@@ -22,7 +22,9 @@ namespace ValvaLor.Tests
         {
             var text = Run("tap 8\nwait 1000\ntap Show detail\nwait 800\ntap Got it\nwait 1000\ntap Starbucks 18998322 LANCASTER -$2.75\nwait 800");
 
+            Assert.Contains("[8] TalvoZo MONEY Checking $3,200.00", text);
             Assert.Contains("Available balance\n3,200.00", text);
+            Assert.Contains("[LineChart: Jun 27 100 · Jul 4 200", text);
             Assert.Contains("— DECEMBER 12, 2026", text);
             Assert.Contains("══ TransactionDetailsPage ══\n[1] (Back)\nStarbucks 18998322 LANCASTER", text);
             Assert.Contains("══ BalanceBreakdownPage ══", text);
@@ -67,6 +69,7 @@ namespace ValvaLor.Tests
             var text = Run("tap 5\nwait 1000\ntap Statement\nwait 1500\ntap Tax forms\nwait 1500\ntap 6\nwait 2500");
 
             Assert.Contains("— 2019 Statement list heading\n  [6] › February Statement", text);
+            Assert.Contains("› 2019 tax form", text);
             Assert.Contains("══ PDFPage ══", text);
             Assert.Contains(".pdf]", text);
         }
@@ -153,10 +156,16 @@ namespace ValvaLor.Tests
             Assert.Contains("Phone (outside the app)\n  tel:", text);
         }
 
-        // Job 7: a low balance notification tapped opens the low balance message once the user has logged in.
+        // Job 7: a low balance notification tapped opens the low balance message, with the account's available balance,
+        // once the user has logged in.
         [Fact]
-        public void LowBalanceNotificationShowsItsMessage() =>
-            Assert.Contains("══ LowBalanceNotificationPage ══", Phone.Run("notify usecase=lowbalance\n" + LogIn));
+        public void LowBalanceNotificationShowsItsMessage()
+        {
+            var text = Phone.Run("notify usecase=lowbalance customdata=[{\"Key\":\"AccountId\",\"Value\":\"100\"}]\n" + LogIn + "wait 1000\n");
+
+            Assert.Contains("══ LowBalanceNotificationPage ══", text);
+            Assert.Contains("$3,200.00\nAvailable balance", text);
+        }
 
         // Job 21: the true name is edited, confirmed and updated.
         [Fact]
