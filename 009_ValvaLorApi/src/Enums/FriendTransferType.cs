@@ -8,11 +8,11 @@ namespace ValvaLor.Api.Enums
         Unknown,
         Sent,
         Received,
-        // Other names the core uses for the members above, and the members it adds
-        Send = Sent,
-        Receive = Received,
-        Credit = Received,
+        // The members the core adds
         Payment,
         Request,
+        Send,
+        Receive,
+        Credit,
     }
 }

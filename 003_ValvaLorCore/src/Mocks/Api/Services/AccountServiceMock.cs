@@ -1478,7 +1478,7 @@ namespace ValvaLor.Core.Mocks.Api.Services
                 Amount = Math.Abs(transaction.Amount),
                 SourceAccount = transaction.PostedTransactionDetails.TransferDetails.FromAccountName,
                 DestinationAccount = transaction.PostedTransactionDetails.TransferDetails.ToAccountName,
-                TransactionType = transaction.Amount > 0 ? FriendTransferType.Receive : FriendTransferType.Send,
+                TransactionType = transaction.Amount > 0 ? FriendTransferType.Received : FriendTransferType.Sent,
                 Note = "PersonFriend note.",
                 StatusCode = HttpStatusCode.OK
             };

@@ -84,7 +84,7 @@ namespace ValvaLor.Core.Mocks.Api.Services
                         DestinationAccount = "Sample Bank Checking",
                         Date = i == offset ? DateTime.Today.AddDays(offset * -1) : GetRandomDate(),
                         Note = notes[rnd.Next(0, notes.Length - 1)],
-                        TransferType = rnd.Next() % 2 == 0 ? FriendTransferType.Payment : FriendTransferType.Request
+                        TransferType = rnd.Next() % 2 == 0 ? FriendTransferType.Sent : FriendTransferType.Received
                     };
                     result.Add(item);
                 }
