@@ -51,16 +51,19 @@ namespace ValvaLor.Core.Views.ManagePaymentStatus
             var toAccountLabel = new Label();
             toAccountLabel.SetBinding(Label.TextProperty, "PaymentDetail.ToAccountName");
 
-            var cancelPaymentButton = new Button { Text = Lang("CancelPaymentButton") };
+            // Each cancel button shows for the TransactionType values it serves: "1"/"2" payments
+            // (single, recurring), "3"/"4" transfers.
+            var cancelPaymentButton = ShownFor(new Button { Text = Lang("CancelPaymentButton") }, "1", "2");
             cancelPaymentButton.SetBinding(Button.CommandProperty, nameof(ScheduledPaymentDetailsViewModel.CancelPaymentCommand));
 
-            var cancelAllFuturePaymentsButton = new Button { Text = Lang("CancelAllFuturePaymentsButton") };
+            var cancelAllFuturePaymentsButton = ShownFor(new Button { Text = Lang("CancelAllFuturePaymentsButton") }, "2");
             cancelAllFuturePaymentsButton.SetBinding(Button.CommandProperty, nameof(ScheduledPaymentDetailsViewModel.CancelAllFuturePaymentsCommand));
 
-            var cancelAllFuturePaymentsSecondaryButton = new Button { Text = Lang("CancelAllFuturePaymentsButton") };
+            // The secondary copy of the same command repeats the button above: no type shows it.
+            var cancelAllFuturePaymentsSecondaryButton = ShownFor(new Button { Text = Lang("CancelAllFuturePaymentsButton") });
             cancelAllFuturePaymentsSecondaryButton.SetBinding(Button.CommandProperty, nameof(ScheduledPaymentDetailsViewModel.CancelAllFuturePaymentsCommand));
 
-            var cancelTransferButton = new Button { Text = Lang("CancelTransferButton") };
+            var cancelTransferButton = ShownFor(new Button { Text = Lang("CancelTransferButton") }, "3", "4");
             cancelTransferButton.SetBinding(Button.CommandProperty, nameof(ScheduledPaymentDetailsViewModel.CancelTransferCommand));
 
             var backButton = new Button { Text = Lang("ReturnButton") };
@@ -89,6 +92,18 @@ namespace ValvaLor.Core.Views.ManagePaymentStatus
                     }
                 }
             };
+        }
+
+        private static Button ShownFor(Button button, params string[] transactionTypes)
+        {
+            button.IsVisible = false;
+            foreach (var transactionType in transactionTypes)
+            {
+                var trigger = new DataTrigger(typeof(Button)) { Binding = new Binding(nameof(ScheduledPaymentDetailsViewModel.TransactionType)), Value = transactionType };
+                trigger.Setters.Add(new Setter { Property = IsVisibleProperty, Value = true });
+                button.Triggers.Add(trigger);
+            }
+            return button;
         }
 
         /// <summary>

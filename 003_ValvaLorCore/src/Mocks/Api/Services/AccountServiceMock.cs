@@ -1414,6 +1414,7 @@ namespace ValvaLor.Core.Mocks.Api.Services
         public Task<DepositSummaryImagesResponse> GetDepositSummaryImagesWithReceipt(long transactionId, string receiptNumber, CancellationToken cancellationToken = default)
         {
             DepositSummaryImagesResponse response = new DepositSummaryImagesResponse();
+            response.StatusCode = HttpStatusCode.OK;
 
             return Task.FromResult(response);
         }

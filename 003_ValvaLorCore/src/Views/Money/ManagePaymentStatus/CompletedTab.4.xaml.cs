@@ -24,7 +24,7 @@ namespace ValvaLor.Core.Views.Money.ManagePaymentStatus
                 transactionTypeLabel.SetBinding(Label.TextProperty, nameof(TransactionStatusModel.TransactionType));
 
                 var transactionAmountLabel = new Label();
-                transactionAmountLabel.SetBinding(Label.TextProperty, nameof(TransactionStatusModel.TransactionAmount));
+                transactionAmountLabel.SetBinding(Label.TextProperty, new Binding(nameof(TransactionStatusModel.TransactionAmount), stringFormat: "{0:C}"));
 
                 // Child order sets the vertical order: name, type, amount.
                 return new StackLayout
