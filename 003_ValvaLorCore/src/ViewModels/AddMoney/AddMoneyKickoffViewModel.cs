@@ -50,9 +50,9 @@ namespace ValvaLor.Core.ViewModels.AddMoney
         private IMvxAsyncCommand _transferFromOtherBankCommand;
         public IMvxAsyncCommand TransferFromOtherBankCommand => _transferFromOtherBankCommand ??= new MvxAsyncCommand(async () =>
         {
-            AccountType[] filter = new AccountType[] { AccountType.External, AccountType.NoFeeATM };
-            // Same filter and flags as the unverified path in TransferInCommand, so both screens
-            // see the same account set.
+            // The bank's own checking and savings, whose numbers the next screen shows, as
+            // SavingsCongratulationsViewModel hands it.
+            AccountType[] filter = new AccountType[] { AccountType.Checking, AccountType.Savings };
             var accounts = await _accountService.GetAccounts(filter, true, false, false, true);
             // Logged as completed after the fetch, before navigation, whether or not the response
             // is null.
