@@ -56,7 +56,7 @@ namespace ValvaLor.Core.Views.Modals
             // true back into IsBusy.
             internalAccountsList.SetBinding(ListView.IsRefreshingProperty, nameof(AccountMultiSelectionViewModel.IsBusy));
 
-            var linkExternalButton = new Button();
+            var linkExternalButton = new Button { Text = Mvx.IoCProvider.Resolve<MvvmCross.Localization.IMvxTextProvider>().GetText(nameof(AccountMultiSelectionViewModel), "LinkExternalAccountTitle") };
             linkExternalButton.SetBinding(Button.CommandProperty, nameof(AccountMultiSelectionViewModel.LinkExternalCommand));
 
             var externalBusyIndicator = new ActivityIndicator();

@@ -1,5 +1,6 @@
 using System;
 
+using ValvaLor.Core.Controls;
 using ValvaLor.Core.ViewModels.MoveMoney;
 
 using MvvmCross.Forms.Views;
@@ -31,8 +32,8 @@ namespace ValvaLor.Core.Views.Money.MoveMoney
                     Children =
                     {
                         CreateCommandButton("Back", nameof(MoveMoneyP2PTransferViewModel.BackCommand)),
-                        CreateCopyItem("Copy routing number", viewModel => viewModel.CopyRoutingLogText),
-                        CreateCopyItem("Copy account number", viewModel => viewModel.CopyAccountLogText),
+                        CreateCopyItem("Copy routing number", nameof(MoveMoneyP2PTransferViewModel.RoutingNumber), nameof(MoveMoneyP2PTransferViewModel.CopyRoutingLogText)),
+                        CreateCopyItem("Copy account number", nameof(MoveMoneyP2PTransferViewModel.AccountNumber), nameof(MoveMoneyP2PTransferViewModel.CopyAccountLogText)),
                         CreateCommandButton("My cards", nameof(MoveMoneyP2PTransferViewModel.NavigateToMyCardsCommand)),
                         CreateCommandButton("Cash App", nameof(MoveMoneyP2PTransferViewModel.OpenCashAppCommand)),
                         CreateCommandButton("PayPal", nameof(MoveMoneyP2PTransferViewModel.OpenPayPalCommand)),
@@ -52,26 +53,17 @@ namespace ValvaLor.Core.Views.Money.MoveMoney
         }
 
         /// <summary>
-        /// The selector picks which log text goes with the copy; it runs only on tap, against the
-        /// current view model.
+        /// The CopyText control shows the number at valuePath and copies it on tap, then hands the
+        /// log text at logTextPath to the view model's CopyPerformed.
         /// </summary>
-        private View CreateCopyItem(string text, Func<MoveMoneyP2PTransferViewModel, string> logText)
+        private View CreateCopyItem(string text, string valuePath, string logTextPath)
         {
             var label = new Label { Text = text };
-            label.GestureRecognizers.Add(new TapGestureRecognizer
-            {
-                Command = new Command(async () =>
-                {
-                    // Reads ViewModel once into a local so the null check and the call use the
-                    // same instance, even if the binding context changes while the tap runs.
-                    var viewModel = ViewModel;
-                    // A tap before the view model is set, or with no CopyPerformed handler, does
-                    // nothing instead of throwing.
-                    if (viewModel?.CopyPerformed != null)
-                        await viewModel.CopyPerformed(logText(viewModel));
-                })
-            });
-            return label;
+            var copyText = new CopyText();
+            copyText.SetBinding(CopyText.CopiableTextProperty, valuePath);
+            copyText.SetBinding(CopyText.CopyPerformedProperty, nameof(MoveMoneyP2PTransferViewModel.CopyPerformed));
+            copyText.SetBinding(CopyText.CopyPerformedDataProperty, logTextPath);
+            return new StackLayout { Children = { label, copyText } };
         }
     }
 }
