@@ -16,16 +16,18 @@ namespace ValvaLor.Tests
         }
 
         // Jobs 7 and 8: the dashboard's account opens its details with the balance and the transactions by day;
-        // a transaction opens its details, and "Show detail" the balance breakdown.
+        // a transaction opens its details, and "Show detail" the balance breakdown; a friend's payment shows as received.
         [Fact]
         public void AccountDetailsListsTransactionsDetailsAndBreakdown()
         {
-            var text = Run("tap 8\nwait 1000\ntap Show detail\nwait 800\ntap Got it\nwait 1000\ntap Starbucks 18998322 LANCASTER -$2.75\nwait 800");
+            var text = Run("tap 8\nwait 1000\ntap Show detail\nwait 800\ntap Got it\nwait 1000\ntap Starbucks 18998322 LANCASTER -$2.75\nwait 800"
+                + "\nback\nwait 800\ntap A friend paid you $20.00\nwait 1500");
 
             Assert.Contains("Available balance\n3,200.00", text);
             Assert.Contains("— DECEMBER 12, 2026", text);
             Assert.Contains("══ TransactionDetailsPage ══\n[1] (Back)\nStarbucks 18998322 LANCASTER", text);
             Assert.Contains("══ BalanceBreakdownPage ══", text);
+            Assert.Contains("Transfer title received\nTransfer subtitle\n$20.00", text.Substring(text.LastIndexOf("> tap A friend", StringComparison.Ordinal)));
             Assert.DoesNotContain("!! ", text);
         }
 

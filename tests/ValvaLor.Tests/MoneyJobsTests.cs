@@ -78,27 +78,41 @@ namespace ValvaLor.Tests
             var screen = Run("tap 3\nwait 1000\ntap 7\nwait 1500\ntap 7\nwait 1500\nVenmo\nwait 1000\nContinue\nwait 1000\n");
 
             Assert.Contains("══ MoveMoneyP2PTransferPage ══", screen);
+            Assert.Contains("Copy routing number\n[2] 123123123", screen);
             var end = screen.Substring(screen.LastIndexOf("> Continue", StringComparison.Ordinal));
             Assert.Contains("/apps/venmo", end);
         }
-            // Job 13: add a payee from the payee search (a verified merchant, account ID and ZIP) to its congratulations page.
+            // Job 13: add a payee from the payee search (a verified merchant, account ID and ZIP) to its congratulations page;
+            // then one not listed, "Add new payee", its address form: a short ZIP keeps Save off, then saved.
         [Fact]
         public void AddAPayee()
         {
             var screen = Run("tap 3\nwait 1000\ntap 10\nwait 1000\ntap 4\nwait 1000\ntype 2 Test\nwait 1500\ntap 3\nwait 1000\n"
-                + "type 3 123456789\ntype 4 12345\nwait 500\nSave payee\nwait 1000\n");
+                + "type 3 123456789\ntype 4 12345\nwait 500\nSave payee\nwait 1000\n"
+                + "Payee list\nwait 1500\ntap 4\nwait 1000\ntype 2 Lakeside Plumbing\nwait 1500\nAdd new payee\nwait 1500\n"
+                + "type 2 55501234\ntype 3 12 Harbor Road\ntype 5 Springfield\ntype 6 IL\ntype 7 6270\ntype 7 62704\nSave\nwait 1500\n");
 
-            Assert.Contains("══ PayeeAddedCongratulationsPage ══", screen.Substring(screen.LastIndexOf("> Save payee", StringComparison.Ordinal)));
+            var verified = screen.Substring(screen.LastIndexOf("> Save payee", StringComparison.Ordinal));
+            Assert.Contains("══ PayeeAddedCongratulationsPage ══", verified.Substring(0, verified.IndexOf("> Payee list", StringComparison.Ordinal)));
+            var shortZip = screen.Substring(screen.LastIndexOf("> type 7 6270\n", StringComparison.Ordinal));
+            Assert.Contains("(Save, disabled)", shortZip.Substring(0, shortZip.IndexOf("> type 7 62704", StringComparison.Ordinal)));
+            Assert.Contains("══ PayeeAddedCongratulationsPage ══", screen.Substring(screen.LastIndexOf("> Save\n", StringComparison.Ordinal)));
         }
 
-        // Job 13: payment status lists completed and scheduled payments; a scheduled transfer's details, cancelled, reach the success page.
+        // Job 13: payment status lists completed payments (amounts as money; a check deposit opens) and scheduled ones; a
+        // recurring payment's details offer only the payment buttons; a scheduled transfer's, cancelled, reach the success page.
         [Fact]
         public void CancelAScheduledPayment()
         {
-            var screen = Run("tap 3\nwait 1000\ntap 9\nwait 1500\nScheduled\nwait 1500\ntap 5\nwait 1500\ntap 5\nwait 1500\ntap 2\nwait 1500\n");
+            var screen = Run("tap 3\nwait 1000\ntap 9\nwait 1500\ntap $10.99\nwait 1500\nback\nwait 1000\nScheduled\nwait 1500\n"
+                + "tap American Red Cross Payment -$5.00 PaymentChevronImage\nwait 1500\nback\nwait 1000\ntap 5\nwait 1500\nCancel transfer\nwait 1500\ntap 2\nwait 1500\n");
 
-            Assert.Contains("American Red Cross Payment 5", screen);
-            Assert.Contains("══ ScheduledPaymentDetailsPage ══", screen);
+            Assert.Contains("American Red Cross Payment $5.00", screen);
+            Assert.Contains("══ CheckDepositDetailsPage ══", screen.Substring(screen.IndexOf("> tap $10.99", StringComparison.Ordinal)));
+            var payment = screen.Substring(screen.IndexOf("> tap American Red Cross", StringComparison.Ordinal));
+            payment = payment.Substring(0, payment.IndexOf("> back", StringComparison.Ordinal));
+            Assert.Contains("(Cancel all future payments)", payment);
+            Assert.DoesNotContain("(Cancel transfer)", payment);
             Assert.Contains("══ CancelPaymentSuccessPage ══", screen.Substring(screen.LastIndexOf("> tap 2", StringComparison.Ordinal)));
         }
             // Job 12: send money to a friend (the mock's friends stand in for contacts): friend, amount $2, note, slide to the success page.
@@ -112,18 +126,23 @@ namespace ValvaLor.Tests
             Assert.Contains("══ PaymentSuccessPage ══", end);
             Assert.Contains("Alex Kim", end);
         }
-        // Job 12: the send money dashboard's Manage friends, its friends tab, then the pending invitations tab grouped.
+        // Job 12: the send money dashboard's Manage friends, its friends tab, then the pending invitations tab grouped:
+        // a received one to confirm or delete, a sent one to send its link; confirmed, it leaves the tab.
         [Fact]
         public void ManageFriendsShowsPendingInvitations()
         {
-            var screen = Run("tap 3\nwait 1000\ntap 7\nwait 1500\ntap 5\nwait 1500\ntap 3\nwait 1500\n");
+            var screen = Run("tap 3\nwait 1000\ntap 7\nwait 1500\ntap 5\nwait 1500\ntap 3\nwait 1500\ntap Confirm\nwait 1500\n");
 
             Assert.Contains("Jordan Lee", screen);
             var end = screen.Substring(screen.LastIndexOf("> tap 3", StringComparison.Ordinal));
+            end = end.Substring(0, end.IndexOf("> tap Confirm", StringComparison.Ordinal));
             Assert.Contains("══ ManageFriendsPage ══", end);
             Assert.Contains("— Received", end);
             Assert.Contains("Maria Lopez", end);
+            Assert.Contains("(Delete)", end);
+            Assert.Contains("(Send link)", end);
             Assert.DoesNotContain("No pending invitations", end);
+            Assert.DoesNotContain("Maria Lopez", screen.Substring(screen.LastIndexOf("> tap Confirm", StringComparison.Ordinal)));
         }
             // Job 14: add money, transfer in from the verified external account to checking, $2, slide to the congratulations page.
         [Fact]
