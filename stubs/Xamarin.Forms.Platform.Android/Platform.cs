@@ -93,6 +93,10 @@ namespace Xamarin.Forms.Platform.Android
             return list;
         }
 
+        // The web views shown on a page (not those of the pages it holds, nor hidden ones).
+        static IEnumerable<WebView> WebViews(Element element) => ((IElementController)element).LogicalChildren
+            .Where(c => !(c is Page) && (!(c is VisualElement v) || v.IsVisible)).SelectMany(c => c is WebView web ? new[] { web } : WebViews(c));
+
         public static void Refresh()
         {
             var now = ShownPages().ToList();
@@ -114,6 +118,9 @@ namespace Xamarin.Forms.Platform.Android
                 var renderer = GetRenderer(page) ?? CreateRendererWithContext(page, activity);
                 (renderer as IWindowAttachment)?.Attached();
             }
+            // A web view shown gets its renderer too, and loads its page: the renderer's client hears it finish.
+            foreach (var web in now.SelectMany(WebViews).Where(w => GetRenderer(w) == null).ToList())
+                (CreateRendererWithContext(web, activity) as WebViewRenderer)?.LoadSource();
             foreach (var page in attached.Where(p => !InApp(p)).ToList())
             {
                 attached.Remove(page);

@@ -134,6 +134,12 @@ namespace Xamarin.Forms.Platform.Android
             base.OnElementChanged(e);
             if (Control == null && e.NewElement != null) SetNativeControl(new global::Android.Webkit.WebView(Context));
         }
+
+        // Loads the element's page into the native view once it is shown, as Forms' renderer does.
+        internal void LoadSource()
+        {
+            if (Element?.Source is UrlWebViewSource source) Control?.LoadUrl(source.Url);
+        }
     }
 
     public class DatePickerRenderer : ViewRenderer<DatePicker, global::Android.Widget.EditText>

@@ -101,9 +101,11 @@ namespace Android.Webkit
         public virtual void EvaluateJavascript(string script, IValueCallback resultCallback) => resultCallback?.OnReceiveValue(null);
         public static void SetDataDirectorySuffix(string suffix) => DataDirectorySuffix = suffix;
         public virtual string Url { get; private set; }
-        // Loading a page: the client is asked first, as Android asks it, then the page starts and finishes.
+        // Loading a page (none for a null address, as Android): the client is asked first, as Android asks it, then
+        // the page starts and finishes.
         public virtual void LoadUrl(string url)
         {
+            if (url == null) return;
             if (WebViewClient != null && WebViewClient.ShouldOverrideUrlLoading(this, url)) return;
             Url = url;
             history.Add(url);
