@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using System.Threading;
 using System.Threading.Tasks;
@@ -12,8 +13,9 @@ using ValvaLor.Core.Helpers;
 namespace ValvaLor.Core.Mocks.Api.Services
 {
 	/// <summary>
-	/// Test double for IAtmService that answers every query with one fixed response, whatever the
-	/// coordinates, address or filters passed in.
+	/// Test double for IAtmService that answers every query with one fixed set of locations; a search
+	/// by coordinates measures their distances from that point, nearest first. Addresses and filters
+	/// are not applied.
 	/// </summary>
 	public class AtmServiceMock : BaseModelMock, IAtmService
 	{
@@ -74,8 +76,8 @@ namespace ValvaLor.Core.Mocks.Api.Services
             result4.Distance = (decimal)MockHelper.DistanceTo(47.578626, -122.165462, (double)result4.Latitude, (double)result4.Longitude);
 
 
-			// Locations are added in construction order, not sorted by Distance, so any
-			// nearest-first ordering has to be done by the caller.
+			// Locations are added in construction order, not sorted by Distance; a search by
+			// coordinates orders them nearest first.
 			atmLocations.Add(result0);
 			atmLocations.Add(result1);
             atmLocations.Add(result2);
@@ -117,6 +119,9 @@ namespace ValvaLor.Core.Mocks.Api.Services
 		{
 			// The same response instance is returned on every call, so a caller that mutates it
 			// changes what later calls return; maxLocations and isFree are not applied.
+			foreach (var location in _atmLocationsResponse.Locations)
+				location.Distance = (decimal)MockHelper.DistanceTo(latitude, longitude, (double)location.Latitude, (double)location.Longitude);
+			_atmLocationsResponse.Locations = _atmLocationsResponse.Locations.OrderBy(l => l.Distance).ToList();
 			return Task.FromResult(_atmLocationsResponse);
 		}
 

@@ -4,6 +4,8 @@ using ValvaLor.Api.Requests;
 using ValvaLor.Api.Responses;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
 using System.Net;
 using System.Threading;
 using System.Threading.Tasks;
@@ -11,8 +13,8 @@ using System.Threading.Tasks;
 namespace ValvaLor.Core.Mocks.Api.Services
 {
     /// <summary>
-    /// Serves the same ten locations for address, geo and prediction searches regardless of the
-    /// request.
+    /// Serves the same ten locations for address, geo and prediction searches; a geo search measures
+    /// their distances from the request's point, nearest first.
     /// </summary>
     public class RepowerServiceMock : BaseModelMock, IRepowerService
     {
@@ -48,8 +50,8 @@ namespace ValvaLor.Core.Mocks.Api.Services
                     Latitude = 47.578626 - rnd.Next(4) * 0.0005,
                     Longitude = -122.165462 - rnd.Next(4) * 0.001
                 };
-                // Distance is measured from the same reference point the offsets start from; the
-                // list is not sorted by it.
+                // Distance is measured from the same reference point the offsets start from, until a
+                // geo search measures it from its own point; only that search sorts the list by it.
                 location.Distance = MockHelper.DistanceTo(47.578626, -122.165462, location.Latitude, location.Longitude);
                 locations.Add(location);
             }
@@ -65,6 +67,10 @@ namespace ValvaLor.Core.Mocks.Api.Services
 
         public Task<RepowerLocationsResponse> GetLocationsByGeo(RepowerLocationsRequest request, CancellationToken cancellationToken = default)
         {
+            double lat = double.Parse(request.lat, CultureInfo.InvariantCulture), lon = double.Parse(request.lon, CultureInfo.InvariantCulture);
+            foreach (var location in _response.Locations)
+                location.Distance = MockHelper.DistanceTo(lat, lon, location.Latitude, location.Longitude);
+            _response.Locations = _response.Locations.OrderBy(l => l.Distance).ToList();
             return Task.FromResult(_response);
         }
         public Task<GetSearchLocationsResponse> GetSearchLocations(CancellationToken cancellationToken = default)
