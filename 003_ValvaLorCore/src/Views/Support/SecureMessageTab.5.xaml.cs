@@ -219,9 +219,9 @@ namespace ValvaLor.Core.Views.Support
 			/// </summary>
 			private static string Localize(string key)
 			{
-				// ProvideValue receives no service provider, so the lookup relies only on the
-				// Source key.
-				IMarkupExtension extension = new MvxLang { Source = key };
+				// ProvideValue receives no service provider, so the rows name their table (Base):
+				// without it MvxLang takes the last page opened's TransitioningViewModel.
+				IMarkupExtension extension = new MvxLang { Source = key, Base = "SupportViewModel" };
 				return (string)extension.ProvideValue(null);
 			}
 
