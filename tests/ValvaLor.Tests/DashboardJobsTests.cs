@@ -29,14 +29,17 @@ namespace ValvaLor.Tests
             Assert.DoesNotContain("!! ", text);
         }
 
-        // Job 21: More opens the settings, and the settings the contact info held by the mock.
+        // Job 21: More opens the settings, and the settings the contact info held by the mock; an account renamed
+        // reaches its congratulations, and returns to its settings under the new name.
         [Fact]
         public void SettingsFromMoreShowContactInfo()
         {
-            var text = Run("tap 5\nwait 800\nMy settings\nwait 1000\nMy contact info title\nwait 1000");
+            var text = Run("tap 5\nwait 800\nMy settings\nwait 1000\nMy contact info title\nwait 1000\nback\nwait 800\ntap 4\nwait 1000\ntap 2\nwait 1000\ntype 2 = Bills\ntap 3\nwait 1500\nReturn\nwait 1000");
 
             Assert.Contains("══ MainSettingsPage ══", text);
             Assert.Contains("entry \"City\": Lancaster", text);
+            Assert.Contains("══ AccountUpdateCongratulationsPage ══", text);
+            Assert.Contains("══ AccountSettingsPage ══\n[1] (image button NavigationButton)\nBillsHeader suffix", text);
         }
 
         // Job 10: the card locks (confirmation, then the card shows inactive) and unlocks again.
@@ -88,16 +91,19 @@ namespace ValvaLor.Tests
         }
 
         // Job 21: the notification settings list the accounts; an account lists its use cases by group, and a use case
-        // opens with its master, push and email switches (email switched on here).
+        // opens with its master, push and email switches (email switched on here); its amount above the $2,000 most
+        // is refused, $250 saves.
         [Fact]
         public void NotificationSettingsByAccountAndByUseCase()
         {
-            var text = Run("tap 5\nwait 800\nMy settings\nwait 1000\ntap 5\nwait 2000\ntap 2\nwait 2000\ntap 3\nwait 1500\ntap 5\nwait 1000");
+            var text = Run("tap 5\nwait 800\nMy settings\nwait 1000\ntap 5\nwait 2000\ntap 2\nwait 2000\ntap 3\nwait 1500\ntap 5\nwait 1000\ntype 3 = 5000\ntap Save\ntype 3 = 250\ntap Save");
 
             Assert.Contains("══ NotificationSettingsByAccountPage ══", text);
             Assert.Contains("BALANCE & CARD\n[3] Low balance", text);
             Assert.Contains("══ NotificationSettingsByUseCase ══", text);
             Assert.Contains("Email checkbox\n[5] switch [on]", text);
+            Assert.Contains("[3] entry \"\": 5,000.00\nInvalid max format: $2,000.00", text);
+            Assert.Contains("[3] entry \"\": 250.00\nPush checkbox", text.Substring(text.LastIndexOf("> tap Save", StringComparison.Ordinal)));
         }
 
         // Job 10: Manage card, report stolen, confirm: the report reaches its congratulations.

@@ -16,29 +16,37 @@ namespace ValvaLor.Tests
         }
 
         // Job 18: an invite received on the dashboard opens accept or decline; an eligible user (with a primary
-        // checking account) accepts, agrees to the disclosures and gets the next steps.
+        // checking account) accepts, agrees to the disclosures and gets the next steps; declined and confirmed, it
+        // ends on its success page.
         [Fact]
-        public void ReceivedInviteIsAcceptedFromTheDashboard()
+        public void ReceivedInviteIsAcceptedOrDeclinedFromTheDashboard()
         {
             var screen = Run("Accept invite\nwait 1500\nPrimary accept\ntap 2\ntap 3\nConfirm\nwait 1500");
             Assert.Contains("══ SharedAccountsAcceptOrDeclineInvitePage ══\nEligible heading", screen);
             Assert.Contains("══ SharedAccountsNextStepsPendingFinalApprovalPage ══", screen);
+
+            screen = Run("Accept invite\nwait 1500\nDecline\nConfirm\nwait 1500");
+            Assert.Contains("══ SharedAccountsInviteDeclinedSuccessPage ══", screen);
         }
 
         // Job 20: Find an ATM explains the location permission; once allowed and the no-fee disclosure seen, the
-        // search lists the ATMs near the device's point with their pins on the map, and the cash deposit tab
-        // (after its tour) the reload locations near it.
+        // search lists the ATMs nearest the device's point first with their pins on the map, and the cash deposit tab
+        // (after its tour) the reload locations nearest it; from another point the distances and order follow it.
         [Fact]
         public void LocationsAreFoundNearTheDevicesPoint()
         {
-            var screen = Phone.Run(LogIn + "Find an ATM\nEnable location services\nAllow\nGot it\nwait 1000\ntap Cash deposit search tab\ntap 2\nwait 1000",
-                null, ("VALVALOR_LOCATION", "40.0379,-76.3055"));
+            const string find = "Find an ATM\nEnable location services\nAllow\nGot it\nwait 1000\n";
+            var screen = Phone.Run(LogIn + find + "tap Cash deposit search tab\ntap 2\nwait 1000", null, ("VALVALOR_LOCATION", "47.578626,-122.165462"));
             Assert.Contains("══ LocationExplanationPage ══", screen);
             Assert.Contains("══ AllPointATMPage ══", screen);
             Assert.Contains("[map, 6 pins: House of Pizza · Test", screen);
-            Assert.Contains("House of Pizza 0.0 mi 23 W Chestnut St Lancaster, PA 17603", screen);
+            Assert.Contains("[6] › House of Pizza 0.0 mi 23 W Chestnut St Lancaster, PA 17603\n[7] › Test 2.3 mi", screen);
             Assert.Contains("══ RepowerTourPage ══", screen);
-            Assert.Contains("Test A Much Longer Title Name So It Goes On Two Lines 0 0.1 mi", screen);
+            Assert.Contains("[6] › Test A Much Longer Title Name So It Goes On Two Lines 7 0.0 mi", screen);
+
+            screen = Phone.Run(LogIn + find, null, ("VALVALOR_LOCATION", "40.0379,-76.3055"));
+            Assert.Contains("[6] › Test 2,306.4 mi 25 Main Street Columbus, OH 16059\n[7] › Test 2,307.8 mi", screen);
+            Assert.Contains("[8] › House of Pizza 2,309.8 mi", screen);
         }
 
         // Job 18: the owner of an account invites a co-owner: the heads-up, the e-sign consent and the account
@@ -62,13 +70,14 @@ namespace ValvaLor.Tests
             Assert.Contains("[2] entry \"\": Jane O'Roe\nMobile number\nPhone number description: Enter\n[3] entry \"\": (215) 555-0123\n[4] (Send invitation, disabled)", screen);
         }
 
-        // Job 19: the perks dashboard shows the mock's qualification (unregistered, a line to link); linking a
-        // mobile number opens the partner's line link page for it.
+        // Job 19: the perks dashboard shows the mock's qualification (unregistered, a line to link) and its card
+        // offers page, loaded; linking a mobile number opens the partner's line link page for it.
         [Fact]
         public void PerksDashboardLinksAMobileLine()
         {
-            var screen = Run("Perks\nLink mobile number\ntype 2 = 5551234567\nLink number\nwait 1000");
+            var screen = Run("Perks\ntap 9\nwait 500\ntap 5\nLink mobile number\ntype 2 = 5551234567\nLink number\nwait 1000");
             Assert.Contains("══ Perks dashboard ══", screen);
+            Assert.Contains("/content/URL source]\n════\n> wait 500", screen);
             Assert.Contains("Perks APY: 4.00", screen);
             Assert.Contains("══ PerksLineLinkPromptPage ══", screen);
             Assert.Contains("══ PerksLineLinkPage ══\n[web page: https://account.example/profile?section=linkphone", screen);

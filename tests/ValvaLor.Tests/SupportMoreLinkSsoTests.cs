@@ -56,13 +56,15 @@ namespace ValvaLor.Tests
         public void SsoSignInReachesTheDashboard() =>
             Assert.Contains("══ PushNotificationPromptPage ══", Run("Skip\nLog in\nwait 1500\n", ("VALVALOR_CONFIG", "{\"ValvaLor\":{\"Api\":{\"EnableSso\":true}}}")));
 
-        // Job 22: the support tab shows each message's incident status; Call dials support through the phone app.
+        // Job 22: the support tab shows each message's incident status, again after a case and a composer left;
+        // Call dials support through the phone app.
         [Fact]
         public void SupportShowsIncidentStatusAndCallsThroughThePhone()
         {
-            var shown = Phone.Run(Login + "Not now\nMore\nSupport\nCall\ntap 5\n");
+            var shown = Phone.Run(Login + "Not now\nMore\nSupport\ntap 6\nback\nNew message\nCancel\nCall\ntap 5\n");
             Assert.Contains("New reply", shown);
             Assert.Contains("— Closed", shown);
+            Assert.Contains("Opened  2/28/18 Case  123456 New reply", shown.Substring(shown.IndexOf("> Cancel", StringComparison.Ordinal)));
             Assert.Contains("Phone (outside the app)\n  tel:1-800-555-0100", shown);
         }
 
