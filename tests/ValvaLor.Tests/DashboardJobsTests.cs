@@ -100,14 +100,20 @@ namespace ValvaLor.Tests
             Assert.Contains("Email checkbox\n[5] switch [on]", text);
         }
 
-        // Job 10: Manage card, report stolen, confirm: the report reaches its congratulations.
+        // Job 10: Manage card, report stolen, confirm: the report reaches its congratulations; the replacement is
+        // offered for activation: the PIN set (no virtual card), the card in hand, a two-digit CVV not taken, then
+        // three digits to the card activated page.
         [Fact]
         public void CardReportedStolenReachesCongratulations()
         {
-            var text = Run("tap 4\nwait 1000\ntap Manage card\nwait 1000\ntap Report stolen\nConfirm\nwait 1500\ntap 2\nwait 1500");
+            var text = Run("tap 4\nwait 1000\ntap Manage card\nwait 1000\ntap Report stolen\nConfirm\nwait 1500\ntap 2\nwait 1500"
+                + "\ntap Got it\ntap 1\ntap 4\nwait 1000\ntap Activate your card\ntype 2 = 1234\ntap 14\ntype 2 = 1234\ntap 14\ntap Yes\ntype 2 = 12\ntap 14\ntype 2 = 123\ntap 14");
 
             Assert.Contains("Stolen confirm body", text);
             Assert.Contains("══ ReportStolenDamagedCongratsPage ══", text);
+            Assert.Contains("(CVV, disabled)", text.Substring(text.IndexOf("> type 2 = 12\n", StringComparison.Ordinal)));
+            Assert.Contains("══ CardActivatedPage ══", text);
+            Assert.DoesNotContain("!! ", text);
         }
 
         // Job 10: the card is resent to the mailing address on file, to its confirmation.

@@ -565,8 +565,8 @@ namespace ValvaLor.Core.ModelLayer
         IResponseBase resp;
 
         // When neither card is virtual, the PIN is set through a PIN change on the physical card;
-        // otherwise the virtual card is activated. virtualCard must not be null here.
-        if (!physicalCard.IsVirtual && !virtualCard.IsVirtual)
+        // otherwise the virtual card is activated. No virtual card counts as a card that is not virtual.
+        if (!physicalCard.IsVirtual && virtualCard?.IsVirtual != true)
         {
             var req = new ChangePinRequest { NewPin = pin };
             resp = await ChangePin(req, physicalCard.CardId);

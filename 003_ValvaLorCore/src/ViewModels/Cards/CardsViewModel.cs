@@ -410,13 +410,13 @@ namespace ValvaLor.Core.ViewModels.Cards
               new MvxAsyncCommand(async () =>
               {
                   Card cardForPaymentOnFile;
-                  //Check to see if Physical card is active, if it is active than use that else use virtual card
+                  //Check to see if Physical card is active, if it is active than use that else use virtual card (the physical one when there is none)
                   if (CardsData.PhysicalCard?.CardStatusId == 2)
                   {
                       cardForPaymentOnFile = CardsData.PhysicalCard;
                   }
                   else {
-                      cardForPaymentOnFile = CardsData.VirtualCard;
+                      cardForPaymentOnFile = CardsData.VirtualCard ?? CardsData.PhysicalCard;
                   }
                   var model = new SelectAPaymentMethodModel
                   {

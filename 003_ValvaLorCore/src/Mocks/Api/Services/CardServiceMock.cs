@@ -320,20 +320,28 @@ namespace ValvaLor.Core.Mocks.Api.Services
 
         public Task<ResponseBase> ReportStolen(CardStatusRequest request, CancellationToken cancellationToken = new CancellationToken())
         {
-            return Task.FromResult(CreateSuccess());
+            return Task.FromResult(Reissue("Stolen"));
         }
 
         public Task<ResponseBase> ReportDamaged(CardStatusRequest request, CancellationToken cancellationToken = new CancellationToken())
         {
-            return Task.FromResult(CreateSuccess());
+            return Task.FromResult(Reissue("Damaged"));
         }
 
         public Task<ResponseBase> Replace(ReplaceCardRequest request, CancellationToken cancellationToken = new CancellationToken())
         {
-            // Replace ignores the request and sets the first card in the list to status 6, which
-            // Activate then accepts. It throws if the list is empty.
+            // Replace (the lost card's replacement) ignores the request's card id and reissues
+            // the first card in the list.
+            return Task.FromResult(Reissue("Lost"));
+        }
+
+        // Sets the first card in the list to status 6 with the reason the user gave, which shows it
+        // as a replacement that Activate then accepts. It throws if the list is empty.
+        private ResponseBase Reissue(string reason)
+        {
             _cards[0].CardStatusId = 6;
-            return Task.FromResult(CreateSuccess());
+            _cards[0].CardReason = reason;
+            return CreateSuccess();
         }
 
         public Task<ResponseBase> ReplaceExpired(ReplaceCardRequest request, CancellationToken cancellationToken = new CancellationToken())
