@@ -154,6 +154,7 @@ namespace AndroidHost
                 Intent.ActionGetContent or Intent.ActionOpenDocument => ("Files", "type the chosen file's Uri (file:///...), then Done"),
                 Intent.ActionSend or Intent.ActionSendto or Intent.ActionChooser => ("Share", null),
                 "androidx.biometric.action.AUTHENTICATE" => ("Fingerprint", "Done for a recognized finger; type result=failed first for an unknown one"),
+                "com.google.android.gms.tapandpay.PUSH_TOKENIZE" => ("Google Pay", "type extra_issuer_token_id=<the token's id>, then Done to add the card; Cancel to refuse"),
                 var other => (other ?? "Outside app", null)
             };
             var extras = intent?.Extras?.KeySet().Select(k => $"{k}={intent.Extras.Get(k)}");

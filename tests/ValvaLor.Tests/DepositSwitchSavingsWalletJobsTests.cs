@@ -87,6 +87,27 @@ namespace ValvaLor.Tests
             Assert.Contains("$5.00", After(screen, "tap Slide to confirm"));
         }
 
+        // The Cards tab's Add to Google Pay, the PIN set first: the wallet's push provisioning screen (an outside app).
+        const string AddToGooglePay = "tap 4\ntap Add to Google Pay\ntype 2 = 1234\ntap 14\ntype 2 = 1234\ntap 14\n";
+
+        // Job 25: the wallet is asked with the card's own values; its token id answered reaches the success page,
+        // and back on the Cards tab the wallet holds the card (no Add to Google Pay).
+        [Fact]
+        public void AddCardToGooglePay()
+        {
+            var screen = Run(AddToGooglePay + "type 1 extra_issuer_token_id=tok-1\nDone\ntap Wallet success got it\ntap 1\ntap 4\n");
+
+            Assert.Contains("Google Pay (outside the app)\n  display_name=TalvoZo MONEY Checking 1234, last_digits=1234", screen);
+            Assert.Contains("user_address=John Doe, 123 Any St, Philadelphia, PA, 11111, US, 9999999999", screen);
+            Assert.Contains("══ AddToMobileWalletsSuccessPage ══", After(screen, "Done"));
+            Assert.DoesNotContain("Add to Google Pay", After(screen, "tap 4"));
+        }
+
+        // Job 25: the wallet's screen cancelled shows the generic Google Pay error.
+        [Fact]
+        public void AddCardToGooglePayCancelled() =>
+            Assert.Contains("The card could not be added to Google Pay", After(Run(AddToGooglePay + "Cancel\n"), "Cancel"));
+
         // Job 15: an amount over what is left of the deposit limit is not taken; the keypad offers the deposit slip.
         [Fact]
         public void DepositCheckOverTheLimitIsRefused()

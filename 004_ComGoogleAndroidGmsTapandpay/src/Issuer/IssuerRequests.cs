@@ -77,6 +77,7 @@ namespace Com.Google.Android.Gms.Tapandpay.Issuer {
 	[global::Android.Runtime.Register ("com/google/android/gms/tapandpay/issuer/TokenStatus", DoNotGenerateAcw=true)]
 	public sealed partial class TokenStatus : global::Android.Gms.Common.Internal.SafeParcel.AbstractSafeParcelable {
 		TokenStatus (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		internal TokenStatus () {}
 		public int TokenState { get; set; }
 		public bool IsSelected { get; set; }
 		public override void WriteToParcel (global::Android.OS.Parcel dest, [GeneratedEnum] global::Android.OS.ParcelableWriteFlags flags) {}

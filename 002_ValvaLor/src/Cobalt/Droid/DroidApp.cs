@@ -106,13 +106,14 @@ namespace ValvaLor.Cobalt.Droid
             Mvx.IoCProvider.RegisterSingleton<IBiometricService>(() => new BiometricService());
             Mvx.IoCProvider.RegisterSingleton<IScreenshotService>(() => new ScreenshotService());
             Mvx.IoCProvider.RegisterSingleton<IPushNotificationManager>(() => CrossPushNotification.Current);
-            // The mock flag picks a single SSO and wallet implementation for the whole process.
+            // The mock flag picks a single SSO implementation for the whole process; the wallet is
+            // the head's WalletService either way (Google Pay is the device's, not the bank's server).
             // MainActivity resolves ISsoLoginService and IWalletService without caring which one
             // it gets.
             if (config.ValvaLor.Development.EnableMockApiClients)
             {
                 Mvx.IoCProvider.LazyConstructAndRegisterSingleton<ISsoLoginService, SsoSdkLoginServiceMock>();
-                Mvx.IoCProvider.RegisterSingleton<IWalletService>(() => new WalletServiceMock());
+                Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IWalletService, WalletService>();
             }
             else
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Threading;
@@ -23,10 +24,14 @@ namespace ValvaLor.Core.Mocks.Api.Services
         private readonly object _lock = new object();
         private bool _cardInitialized;
         private readonly IAccountModel _accountModel;
+        private readonly IUserService _userService;
+        // The wallet tokens AddToken registered, by device and wallet provider.
+        private readonly Dictionary<(string, int), string> _walletTokens = new Dictionary<(string, int), string>();
 
-        public CardServiceMock(IAccountModel accountModel)
+        public CardServiceMock(IAccountModel accountModel, IUserService userService)
         {
             _accountModel = accountModel;
+            _userService = userService;
             // Loading is started on the UI thread and not awaited, so _cards stays null until
             // LoadCards finishes; card calls made before then throw a NullReferenceException.
             ThreadHelper.RunOnUIThreadAsync(async () => await LoadCards());
@@ -400,9 +405,34 @@ namespace ValvaLor.Core.Mocks.Api.Services
 			throw new NotImplementedException();
 		}
 
-		public Task<RetrieveCardInfoForAndroidResponse> RetrieveCardDataForAndroid(RetrieveCardInfoForAndroidRequest request, CancellationToken cancellationToken = new CancellationToken())
+		public async Task<RetrieveCardInfoForAndroidResponse> RetrieveCardDataForAndroid(RetrieveCardInfoForAndroidRequest request, CancellationToken cancellationToken = new CancellationToken())
 		{
-			throw new NotImplementedException();
+            var card = _cards.FirstOrDefault(c => c.CardId == request.CardId);
+            if (card == null)
+                return new RetrieveCardInfoForAndroidResponse { StatusCode = HttpStatusCode.NotFound };
+
+            // The card's push provisioning data: the opaque payment card (its number and expiry,
+            // in ASCII as the wallet takes it), the name to show, and its holder's name, phone and
+            // billing address (the card's address).
+            var person = await _userService.GetPerson(cancellationToken);
+            var address = card.ShipmentAddress;
+            return new RetrieveCardInfoForAndroidResponse
+            {
+                StatusCode = HttpStatusCode.OK,
+                ModelEncryptionKeyAndroidPayload = Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes($"{card.CardNumber}|{card.ExpireDate:MMyy}")),
+                CardDisplayName = $"{card.AccountDetails?.AccountName} {card.CardLastFourNumber}".Trim(),
+                CardholderName = card.CardHolderName,
+                PhoneNumber = person?.PrimaryPhone,
+                BillingAddress = new GooglePayAddress
+                {
+                    Line1 = address?.AddressLine1,
+                    Line2 = address?.AddressLine2,
+                    City = address?.CityName,
+                    CountrySubdivision = address?.StateCode,
+                    PostalCode = address?.ZipCode,
+                    CountryCode = "US"
+                }
+            };
 		}
 
 		public Task<RetrieveCardInfoForAndroidResponse> RetrieveCardDataForSamsung(RetrieveCardInfoForAndroidRequest request, CancellationToken cancellationToken = new CancellationToken())
@@ -412,16 +442,20 @@ namespace ValvaLor.Core.Mocks.Api.Services
 
 		public Task<GetWalletTokenResponse> GetToken(GetWalletTokenRequest request, CancellationToken cancellationToken = new CancellationToken())
 		{
-            // A null Token lets callers exercise the no-token path.
+            // The token AddToken registered for this device and wallet, or a null Token (the
+            // no-token path) when there is none.
+            _walletTokens.TryGetValue((request.Device, request.WalletProviderTypeId), out var token);
             var response = new GetWalletTokenResponse
             {
-                Token = null
+                StatusCode = HttpStatusCode.OK,
+                Token = token
             };
             return Task.FromResult(response);
 		}
 
 		public Task<ResponseBase> AddToken(AddWalletTokenRequest request, CancellationToken cancellationToken = new CancellationToken())
 		{
+            _walletTokens[(request.Device, request.WalletProviderTypeId)] = request.Token;
             var response = new ResponseBase
             {
                 StatusCode = HttpStatusCode.OK
