@@ -32,10 +32,12 @@ namespace ValvaLor.Core.Mocks.Api.Services
         {
             _accountModel = accountModel;
             _userService = userService;
-            // Loading is started on the UI thread and not awaited, so _cards stays null until
-            // LoadCards finishes; card calls made before then throw a NullReferenceException.
-            ThreadHelper.RunOnUIThreadAsync(async () => await LoadCards());
         }
+
+        // Loading is started on the UI thread by the first GetCards (not when the mock is built,
+        // which the wallet service does at start, before login), and GetCards waits for it; other
+        // card calls made before then throw a NullReferenceException.
+        private Task _loading;
 
         private async Task LoadCards()
         {
@@ -185,12 +187,14 @@ namespace ValvaLor.Core.Mocks.Api.Services
             _cards.StatusCode = HttpStatusCode.OK;
         }
 
-        public Task<ApiCardResponse> GetCards(CancellationToken cancellationToken = new CancellationToken())
+        public async Task<ApiCardResponse> GetCards(CancellationToken cancellationToken = new CancellationToken())
         {
-           
+            lock (_lock)
+                _loading ??= ThreadHelper.RunOnUIThreadAsync(async () => await LoadCards());
+            await _loading;
             // Returns the live collection, so the status changes made by the other methods show up
             // in what GetCards returned earlier.
-            return Task.FromResult(_cards);
+            return _cards;
 
         }
 
