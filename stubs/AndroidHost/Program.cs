@@ -155,6 +155,7 @@ namespace AndroidHost
                 Intent.ActionSend or Intent.ActionSendto or Intent.ActionChooser => ("Share", null),
                 "androidx.biometric.action.AUTHENTICATE" => ("Fingerprint", "Done for a recognized finger; type result=failed first for an unknown one"),
                 "com.talvozo.asdk.SIGN_IN" => ("Sign-in", "type user_id=<id> and password=<password>, then Done"),
+                "com.google.android.gms.tapandpay.PUSH_TOKENIZE" => ("Google Pay", "type extra_issuer_token_id=<the token's id>, then Done to add the card; Cancel to refuse"),
                 var other => (other ?? "Outside app", null)
             };
             var extras = intent?.Extras?.KeySet().Select(k => $"{k}={intent.Extras.Get(k)}");

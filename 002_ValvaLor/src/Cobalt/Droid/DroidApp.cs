@@ -106,14 +106,14 @@ namespace ValvaLor.Cobalt.Droid
             Mvx.IoCProvider.RegisterSingleton<IBiometricService>(() => new BiometricService());
             Mvx.IoCProvider.RegisterSingleton<IScreenshotService>(() => new ScreenshotService());
             Mvx.IoCProvider.RegisterSingleton<IPushNotificationManager>(() => CrossPushNotification.Current);
-            // The mock flag picks the wallet implementation for the whole process; the SSO service is the
-            // head's either way (the sign-in SDK is the device's, not the bank's server).
+            // The SSO and wallet services are the head's whichever the mock flag says (the sign-in SDK and
+            // Google Pay are the device's, not the bank's server); the mocks stay in the build.
             // MainActivity resolves ISsoLoginService and IWalletService without caring which one
             // it gets.
             if (config.ValvaLor.Development.EnableMockApiClients)
             {
                 Mvx.IoCProvider.LazyConstructAndRegisterSingleton<ISsoLoginService, CobaltSsoSdkLoginService>();
-                Mvx.IoCProvider.RegisterSingleton<IWalletService>(() => new WalletServiceMock());
+                Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IWalletService, WalletService>();
             }
             else
             {
