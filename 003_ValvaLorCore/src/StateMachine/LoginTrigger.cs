@@ -72,6 +72,7 @@ namespace ValvaLor.Core.StateMachine
 
         LockedOut,
         PasswordChanged,
-        GoToChangePassword
+        GoToChangePassword,
+        GoBack
     };
 }

@@ -846,11 +846,26 @@ namespace MvvmCross.Navigation
                 {
                     var genericTypes = typeOfMvxForms.BaseType.GetGenericArguments();
 
-                    // Dictionary.Add throws if two pages use the same view model type, or if Map
-                    // runs twice over the same assembly.
-                    _map.Add(genericTypes[0], typeOfMvxForms);
+                    // Where two pages use the same view model type (another version's page of it),
+                    // the page named after the view model keeps it; on a tie the first one does.
+                    if (_map.TryGetValue(genericTypes[0], out var mapped)
+                        && NameMatch(mapped, genericTypes[0]) >= NameMatch(typeOfMvxForms, genericTypes[0]))
+                        continue;
+
+                    _map[genericTypes[0]] = typeOfMvxForms;
                 }
             }
+        }
+
+        /// <summary>
+        /// How closely a page's name follows its view model's: 2 for LoginPage or LoginView of
+        /// LoginViewModel, 1 for another name starting with Login, else 0.
+        /// </summary>
+        private static int NameMatch(Type page, Type viewModel)
+        {
+            var stem = viewModel.Name.EndsWith("ViewModel") ? viewModel.Name.Substring(0, viewModel.Name.Length - "ViewModel".Length) : viewModel.Name;
+
+            return page.Name == stem + "Page" || page.Name == stem + "View" ? 2 : page.Name.StartsWith(stem) ? 1 : 0;
         }
 
         private bool IsSubclassOfRawGeneric(Type generic, Type toCheck)
