@@ -1,5 +1,6 @@
 namespace ValvaLor.Core.Helpers
 {
+    using ValvaLor.Api.Enums;
     using ValvaLor.Shared.Contracts.Api.Models;
 
     public class TransactionHelper

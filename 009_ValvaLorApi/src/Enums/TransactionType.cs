@@ -97,5 +97,7 @@ namespace ValvaLor.Api.Enums
         [Description("Adjustment")] AdjustmentPositive,
         [Description("Adjustment")] AdjustmentNegative,
         [Description("Fee")] Fee,
+        [Description("Correction")] Correction,
+        [Description("Silent")] Silent,
     }
 }

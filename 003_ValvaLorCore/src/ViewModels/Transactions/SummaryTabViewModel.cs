@@ -70,7 +70,7 @@ namespace ValvaLor.Core.ViewModels.Transactions
         public override void Prepare(object parameter)
         {
             // The parameter must be an IAccount; the cast throws for any other type.
-            _account = (Shared.Contracts.Api.Models.IAccount)parameter;
+            _account = (IAccount)parameter;
         }
 
         protected override string CaptureId => "home.selectedAccount.summary";
@@ -209,7 +209,7 @@ namespace ValvaLor.Core.ViewModels.Transactions
 
             // Does not wait for SummaryTask; the transaction load starts while the summaries are
             // still loading.
-            await _accountStateModel.LoadTransactions(_account.Id);
+            await _accountStateModel.LoadTransactions(_account.Id, 0);
         }
 
         public IMvxAsyncCommand<PerkType> PerkNavigationCommand
@@ -224,7 +224,7 @@ namespace ValvaLor.Core.ViewModels.Transactions
                     // dashboard.
                     if (_perkResponse?.IsRegistered == false)
                     {
-                        var _perkQualification = await _perkService.GetQualificationResponse(true);
+                        var _perkQualification = await _perkService.GetQualificationResponse();
 
                         if (_perkQualification?.StatusCode == HttpStatusCode.OK)
                         {
@@ -232,7 +232,7 @@ namespace ValvaLor.Core.ViewModels.Transactions
                             // the dashboard.
                             if (!_perkQualification.IsEnrolled)
                             {
-                                await base.NavigationService.Navigate<PerkRegistrationViewModel, IPersonPerkQualificationResponse>(_perkQualification);
+                                await base.NavigationService.Navigate<PerkRegistrationViewModel, PersonPerkQualificationResponse>(_perkQualification);
                                 return;
                             }
                         }

@@ -1,11 +1,11 @@
-using ValvaLor.Core.ViewModels.ClickSwitch;
+using ValvaLor.Core.ViewModels.Transactions;
 using MvvmCross.Forms.Views;
 using Xamarin.Forms.Xaml;
 
 namespace ValvaLor.Core.Views.ClickSwitch
 {
 	[XamlCompilation(XamlCompilationOptions.Compile)]
-	public partial class ClickSwitchPDFPage : MvxContentPage<ClickSwitchPDFViewModel>
+	public partial class ClickSwitchPDFPage : MvxContentPage<PDFViewModel>
 	{
 		public ClickSwitchPDFPage()
 		{

@@ -6,8 +6,7 @@ using ValvaLor.Core.ViewModels.ClickSwitch;
 
 namespace ValvaLor.Core.Views.ClickSwitch
 {
-    [XamlFilePath("Views/ClickSwitch/ClickSwitchSearchDepositorPage.xaml")]
-    public partial class ClickSwitchSearchDepositorPage : MvxContentPage<ClickSwitchSearchDepositorViewModel>
+    public partial class ClickSwitchSearchDepositorPage : MvxContentPage<SearchDepositorViewModel>
     {
         /// <summary>
         /// Layout, bindings and visibility triggers live in the XAML; this code-behind only loads

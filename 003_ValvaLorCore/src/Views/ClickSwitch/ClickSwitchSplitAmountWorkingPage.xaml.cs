@@ -5,7 +5,7 @@ using MvvmCross.Forms.Views;
 
 namespace ValvaLor.Core.Views.ClickSwitch
 {
-    public partial class ClickSwitchSplitAmountWorkingPage : MvxContentPage<ClickSwitchSplitAmountWorkingViewModel>, IPageTransition
+    public partial class ClickSwitchSplitAmountWorkingPage : MvxContentPage<SplitByAmountExplanationViewModel>, IPageTransition
     {
         public ClickSwitchSplitAmountWorkingPage()
         {
@@ -13,7 +13,7 @@ namespace ValvaLor.Core.Views.ClickSwitch
         }
 
         /// <summary>
-        /// Modal page with no navigation bar; the close icon and button both use DismissCommand.
+        /// Modal page with no navigation bar; the close icon and button both use BackCommand.
         /// </summary>
         public TransitionType PageTransition => TransitionType.Modal;
     }

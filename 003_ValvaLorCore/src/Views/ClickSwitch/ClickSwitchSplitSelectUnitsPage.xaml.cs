@@ -6,7 +6,7 @@ using ValvaLor.Core.ViewModels.ClickSwitch;
 namespace ValvaLor.Core.Views.ClickSwitch
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-	public partial class ClickSwitchSplitSelectUnitsPage : MvxContentPage<ClickSwitchSplitSelectUnitsViewModel>
+	public partial class ClickSwitchSplitSelectUnitsPage : MvxContentPage<SplitTypeSelectionViewModel>
 	{
 		/// <summary>
 		/// Layout, bindings and tap commands live in the XAML; the view model type comes from the

@@ -6,11 +6,11 @@ using Xamarin.Forms.Xaml;
 namespace ValvaLor.Core.Views.Support
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    public partial class MessageTab : TabbedContentView<MessageViewModel>
+    public partial class MessageTab : TabbedContentView<SecureMessageViewModel>
     {
         /// <summary>
         /// Only builds the XAML tree; the view model type comes from the generic base
-        /// TabbedContentView&lt;MessageViewModel&gt;.
+        /// TabbedContentView&lt;SecureMessageViewModel&gt;.
         /// </summary>
         public MessageTab() => InitializeComponent();
     }

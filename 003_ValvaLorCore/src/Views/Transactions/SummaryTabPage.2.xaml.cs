@@ -21,7 +21,7 @@ namespace ValvaLor.Core.Views.Transactions
 		void InitializeComponent()
 		{
 			var iconStyle = new Style(typeof(Image));
-			iconStyle.Setters.Add(new Setter { Property = Image.SourceProperty, Value = ImageSource.FromFile("IconInfoSmallBlack") });
+			iconStyle.Setters.Add(new Setter { Property = Image.SourceProperty, Value = Xamarin.Forms.ImageSource.FromFile("IconInfoSmallBlack") });
 
 			Resources = new ResourceDictionary();
 			Resources.Add("IconStyle", iconStyle);
@@ -70,7 +70,7 @@ namespace ValvaLor.Core.Views.Transactions
 
 			var loadingImage = new Image
 			{
-				Source = ImageSource.FromFile("IconLoadingMagenta"),
+				Source = Xamarin.Forms.ImageSource.FromFile("IconLoadingMagenta"),
 				HorizontalOptions = LayoutOptions.Center,
 				VerticalOptions = LayoutOptions.Center
 			};

@@ -13,12 +13,10 @@ namespace ValvaLor.Core.Views.Transactions
             // Bound with source: this because each row's BindingContext is its perk item, while
             // the command lives on the page's ViewModel. The parameter still binds to the item, so
             // the tapped perk's Type is passed.
-            stackLayout.GestureRecognizers.Add(
-                new TapGestureRecognizer()
-                {
-                    Command = new Binding("ViewModel.PerkNavigationCommand", source: this),
-                    CommandParameter = new Binding("Type")
-                });
+            var tap = new TapGestureRecognizer();
+            tap.SetBinding(TapGestureRecognizer.CommandProperty, new Binding("ViewModel.PerkNavigationCommand", source: this));
+            tap.SetBinding(TapGestureRecognizer.CommandParameterProperty, new Binding("Type"));
+            stackLayout.GestureRecognizers.Add(tap);
 
             // The Auto column fits the icon, and the star column gives the text the remaining
             // width so the description can wrap.

@@ -19,5 +19,6 @@ namespace ValvaLor.Shared.Contracts.Api.Models
     public interface IAccountStateModel
     {
         long AccountId { get; set; }
+        Task<IEnumerable<TransactionData>> LoadTransactions(long accountId, int offset);
     }
 }
