@@ -1,6 +1,7 @@
 // Stand-in for Xamarin.Forms.Platform.Android.Platform: the headless screen draws nothing, so in place of
 // the renderers' attach/detach it enables the pages shown and sends them Appearing/Disappearing as they come
-// and go (the main page, through NavigationPage/TabbedPage/FlyoutPage/CarouselPage, and the modal stack).
+// and go (the main page, through NavigationPage/TabbedPage/FlyoutPage/CarouselPage, and the modal stack),
+// and gives the controls on them that the app registered a renderer for (ExportRenderer) that renderer.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -119,7 +120,24 @@ namespace Xamarin.Forms.Platform.Android
                 attached.Remove(page);
                 (GetRenderer(page) as IWindowAttachment)?.Detached();
             }
+            // A control shown gets the renderer the app registered for its type, once; the others need none here,
+            // nor do web views while the web view stand-in loads no page into its native view.
+            foreach (var page in now)
+                CreateViewRenderers(page);
             Changed?.Invoke();
+        }
+
+        static void CreateViewRenderers(Element element)
+        {
+            foreach (var child in ((IElementController)element).LogicalChildren)
+            {
+                if (child is Page)
+                    continue;
+                if (child is VisualElement view && GetRenderer(view) == null
+                    && Xamarin.Forms.Internals.Registrar.Registered.GetHandlerTypeForObject(view) is Type type && !typeof(WebViewRenderer).IsAssignableFrom(type))
+                    CreateRendererWithContext(view, activity);
+                CreateViewRenderers(child);
+            }
         }
     }
 }

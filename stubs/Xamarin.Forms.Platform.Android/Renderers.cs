@@ -1,6 +1,6 @@
 // Stand-in for the renderer and effect base classes of Xamarin.Forms.Platform.Android. The headless screen
-// creates no renderer for what it shows; a renderer the app creates itself (SetElement) gets its element,
-// its native control and the element's property changes, as in Forms.
+// creates a renderer only for the pages it shows and the controls the app registered one for (Platform); a
+// renderer gets its element, its native control and the element's property changes, as in Forms.
 using System;
 using System.ComponentModel;
 using System.Linq;
@@ -161,6 +161,44 @@ namespace Xamarin.Forms.Platform.Android
 
 namespace Xamarin.Forms.Platform.Android.AppCompat
 {
+    // Each animated push or pop of the navigation page is a fragment transaction that SetupPageTransition
+    // dresses before it is committed, as in Forms.
+    public class NavigationPageRenderer : VisualElementRenderer<NavigationPage>
+    {
+        public NavigationPageRenderer(Context context) : base(context) { }
+
+        protected override void OnElementChanged(ElementChangedEventArgs<NavigationPage> e)
+        {
+            base.OnElementChanged(e);
+            if (e.OldElement is INavigationPageController old)
+            {
+                old.PushRequested -= OnPushRequested;
+                old.PopRequested -= OnPopRequested;
+                old.PopToRootRequested -= OnPopRequested;
+            }
+            if (e.NewElement is INavigationPageController controller)
+            {
+                controller.PushRequested += OnPushRequested;
+                controller.PopRequested += OnPopRequested;
+                controller.PopToRootRequested += OnPopRequested;
+            }
+        }
+
+        void OnPushRequested(object sender, NavigationRequestedEventArgs e) => SwitchContent(e.Animated, true);
+
+        void OnPopRequested(object sender, NavigationRequestedEventArgs e) => SwitchContent(e.Animated, false);
+
+        void SwitchContent(bool animated, bool isPush)
+        {
+            if (!animated || !(Context is global::AndroidX.Fragment.App.FragmentActivity activity))
+                return;
+            var transaction = activity.SupportFragmentManager.BeginTransaction();
+            SetupPageTransition(transaction, isPush);
+            transaction.Commit();
+        }
+
+        protected virtual void SetupPageTransition(global::AndroidX.Fragment.App.FragmentTransaction transaction, bool isPush) { }
+    }
 
     public class TabbedPageRenderer : VisualElementRenderer<TabbedPage>
     {

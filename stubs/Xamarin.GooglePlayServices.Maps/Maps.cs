@@ -25,6 +25,11 @@ namespace Android.Gms.Maps
         public void GetMapAsync(IOnMapReadyCallback callback) => callback.OnMapReady(_map);
     }
 
+    public sealed class UiSettings : Java.Lang.Object
+    {
+        public bool ZoomControlsEnabled { get; set; } = true;
+    }
+
     public sealed class CameraUpdate : Java.Lang.Object
     {
         internal CameraUpdate(LatLng target, float? zoom)
@@ -55,7 +60,27 @@ namespace Android.Gms.Maps
             Android.Views.View GetInfoWindow(Marker marker);
         }
 
+        public interface ICancelableCallback : IJavaObject
+        {
+            void OnCancel();
+
+            void OnFinish();
+        }
+
+        public class InfoWindowClickEventArgs : EventArgs
+        {
+            public InfoWindowClickEventArgs(Marker marker) => Marker = marker;
+
+            public Marker Marker { get; }
+        }
+
+        public event EventHandler<InfoWindowClickEventArgs> InfoWindowClick;
+
+        public UiSettings UiSettings { get; } = new UiSettings();
+
         public CameraPosition CameraPosition { get; private set; } = new CameraPosition(new LatLng(0, 0), 2, 0, 0);
+
+        public void SetInfoWindowAdapter(IInfoWindowAdapter adapter) => _infoWindowAdapter = adapter;
 
         public Marker AddMarker(MarkerOptions options)
         {
@@ -72,5 +97,10 @@ namespace Android.Gms.Maps
         public void MoveCamera(CameraUpdate update) =>
             CameraPosition = new CameraPosition(update.Target, update.Zoom ?? CameraPosition.Zoom, CameraPosition.Tilt, CameraPosition.Bearing);
 
+        public void AnimateCamera(CameraUpdate update, int durationMs, ICancelableCallback callback)
+        {
+            MoveCamera(update);
+            callback?.OnFinish();
+        }
     }
 }

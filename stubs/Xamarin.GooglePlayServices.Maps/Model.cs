@@ -43,11 +43,17 @@ namespace Android.Gms.Maps.Model
         internal Bitmap Bitmap { get; }
     }
 
+    public static class BitmapDescriptorFactory
+    {
+        public static BitmapDescriptor FromBitmap(Bitmap image) => new BitmapDescriptor(image);
+    }
+
     public sealed class MarkerOptions : Java.Lang.Object
     {
         public LatLng Position { get; private set; }
         public string Title { get; private set; }
         public string Snippet { get; private set; }
+        public float ZIndex { get; private set; }
         public BitmapDescriptor Icon { get; private set; }
 
         public MarkerOptions SetPosition(LatLng position)
@@ -68,6 +74,18 @@ namespace Android.Gms.Maps.Model
             return this;
         }
 
+        public MarkerOptions InvokeZIndex(float zIndex)
+        {
+            ZIndex = zIndex;
+            return this;
+        }
+
+        public MarkerOptions SetIcon(BitmapDescriptor icon)
+        {
+            Icon = icon;
+            return this;
+        }
+
     }
 
     public sealed class Marker : Java.Lang.Object
@@ -85,6 +103,21 @@ namespace Android.Gms.Maps.Model
         public LatLng Position { get; set; }
         public string Title { get; set; }
         public string Snippet { get; set; }
+        public bool IsInfoWindowShown { get; private set; }
+        public float InfoWindowAnchorU { get; private set; }
+        public float InfoWindowAnchorV { get; private set; }
+
+        public void SetInfoWindowAnchor(float anchorU, float anchorV)
+        {
+            InfoWindowAnchorU = anchorU;
+            InfoWindowAnchorV = anchorV;
+        }
+
+        public void ShowInfoWindow()
+        {
+            IsInfoWindowShown = true;
+            _map.InfoWindow(this);
+        }
 
         public void Remove() => _map.Remove(this);
     }

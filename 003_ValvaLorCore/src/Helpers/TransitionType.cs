@@ -63,6 +63,15 @@ namespace ValvaLor.Core.Helpers
         Present = Modal,
         ModalFade = Fade,
         FlipTransition = Flip,
-        Both = Default
+        Both = Default,
+        // The transitions TransitionNavigationPageRenderer names: Normal is the default one, the rest its own
+        Normal = Default,
+        CrossFade = SlideFromBottom + 1,
+        Slide,
+        LiftReveal,
+        Left,
+        Right,
+        Up,
+        Down
     }
 }

@@ -2,7 +2,7 @@ using System;
 namespace ValvaLor.Core.Models
 {
     /// <summary>
-    /// Values run from 1 to 5. No member is 0, so default(CustomPinType) matches none of them.
+    /// Values run from 1 to 10. No member is 0, so default(CustomPinType) matches none of them.
     /// </summary>
     [Flags]
     public enum CustomPinType
@@ -26,6 +26,12 @@ namespace ValvaLor.Core.Models
         /// <summary>
         /// User entered pin.
         /// </summary>
-        User = 5
+        User = 5,
+        // The pins CustomMapRenderer draws in its own way
+        Selected = 6,
+        SelectedAbsolute = 7,
+        Recommended = 8,
+        RecommendedAbsolute = 9,
+        Atm = 10
     }
 }

@@ -62,6 +62,7 @@ namespace AndroidX.Fragment.App
         internal readonly List<Fragment> fragments = new List<Fragment>();
         readonly FragmentActivity activity;
         public FragmentManager(FragmentActivity activity) { this.activity = activity; }
+        public virtual FragmentTransaction BeginTransaction() => new FragmentTransaction();
 
         internal void Add(Fragment f, string tag)
         {
@@ -83,11 +84,20 @@ namespace AndroidX.Fragment.App
         }
     }
 
+    // The animations a transaction is given dress the fragments it swaps; no fragment is drawn here.
+    public partial class FragmentTransaction : Java.Lang.Object
+    {
+        internal FragmentTransaction() { }
+        public virtual FragmentTransaction SetCustomAnimations(int enter, int exit, int popEnter, int popExit) => this;
+        public virtual int Commit() => 0;
+    }
+
     public partial class FragmentActivity : AndroidX.Activity.ComponentActivity
     {
         FragmentManager manager;
         public FragmentActivity() { }
         protected FragmentActivity(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        public virtual FragmentManager SupportFragmentManager => manager ??= new FragmentManager(this);
     }
 }
 

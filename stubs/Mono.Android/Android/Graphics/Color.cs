@@ -8,6 +8,7 @@ namespace Android.Graphics
         public byte A, R, G, B;
         public int ToArgb() => (A << 24) | (R << 16) | (G << 8) | B;
         public static explicit operator int(Color c) => c.ToArgb();
+        public static Color Argb(int alpha, int red, int green, int blue) => new Color((byte)red, (byte)green, (byte)blue, (byte)alpha);
         public static Color Transparent => new Color(0);
         public static Color White => new Color(255, 255, 255);
         public static Color Black => new Color(0, 0, 0);

@@ -78,6 +78,7 @@ namespace Android.Graphics
         public Paint() { }
         protected Paint(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public virtual Color Color { get; set; }
+        public virtual bool AntiAlias { get; set; }
         public enum Style { Fill = 0, Stroke = 1, FillAndStroke = 2 }
     }
 
@@ -86,8 +87,12 @@ namespace Android.Graphics
     {
         public System.Collections.Generic.List<(float X, float Y)> Points { get; } = new System.Collections.Generic.List<(float, float)>();
         public bool Closed { get; private set; }
+        public virtual void MoveTo(float x, float y) => Points.Add((x, y));
+        public virtual void LineTo(float x, float y) => Points.Add((x, y));
         public virtual void Close() => Closed = true;
     }
+
+    public partial class Matrix : Java.Lang.Object { }
 
     public static partial class BitmapFactory
     {
@@ -100,6 +105,9 @@ namespace Android.Graphics
         public Canvas() { }
         public Canvas(Bitmap bitmap) { Bitmap = bitmap; }
         public Bitmap Bitmap { get; }
+        public virtual void DrawBitmap(Bitmap bitmap, Matrix matrix, Paint paint) { }
+        public virtual void DrawBitmap(Bitmap bitmap, float left, float top, Paint paint) { }
+        public virtual void DrawPath(Path path, Paint paint) { }
     }
 }
 
@@ -147,12 +155,15 @@ namespace Android.Text
 
 namespace Android.Text
 {
+    public enum SpanTypes { ExclusiveExclusive = 33, ExclusiveInclusive = 34, InclusiveExclusive = 17, InclusiveInclusive = 18 }
 
     // Stand-in for SpannableString: the text, and the spans set on it.
     public partial class SpannableString : Java.Lang.Object, Java.Lang.ICharSequence
     {
         readonly string text;
         public SpannableString(string source) { text = source ?? ""; }
+        public System.Collections.Generic.List<(Java.Lang.Object Span, int Start, int End)> Spans { get; } = new System.Collections.Generic.List<(Java.Lang.Object, int, int)>();
+        public void SetSpan(Java.Lang.Object what, int start, int end, SpanTypes flags) => Spans.Add((what, start, end));
         public char CharAt(int index) => text[index];
         public int Length() => text.Length;
         public Java.Lang.ICharSequence SubSequence(int start, int end) => new SpannableString(text.Substring(start, end - start));
@@ -164,6 +175,14 @@ namespace Android.Text
 
 namespace Android.Text.Style
 {
+    public enum SpanAlign { Bottom = 0, Baseline = 1, Center = 2 }
+
+    public partial class ImageSpan : Java.Lang.Object
+    {
+        public ImageSpan(Android.Content.Context context, int resourceId, SpanAlign verticalAlignment) { ResourceId = resourceId; VerticalAlignment = verticalAlignment; }
+        public int ResourceId { get; }
+        public SpanAlign VerticalAlignment { get; }
+    }
 }
 
 namespace Android.Text

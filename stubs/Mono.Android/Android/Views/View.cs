@@ -24,6 +24,7 @@ namespace Android.Views
         public event EventHandler Click;
         public virtual ViewGroup Parent { get; internal set; }
         public virtual Android.Graphics.Drawables.Drawable Background { get; set; }
+        public virtual void SetBackgroundColor(Android.Graphics.Color color) => Background = new Android.Graphics.Drawables.ColorDrawable(color);
         public virtual void SetPadding(int left, int top, int right, int bottom) { }
         public virtual void RequestLayout() { }
         public virtual bool Post(Action action) => new Android.OS.Handler(Android.OS.Looper.MainLooper).Post(action);

@@ -23,6 +23,13 @@ namespace Android.Widget
         public LinearLayout(Context context, IAttributeSet attrs) : base(context) { }
         protected LinearLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public virtual Orientation Orientation { get; set; }
+        public virtual float WeightSum { get; set; } = -1f;
+        public new partial class LayoutParams : ViewGroup.MarginLayoutParams
+        {
+            public LayoutParams(int width, int height) : base(width, height) { }
+            public LayoutParams(int width, int height, float weight) : base(width, height) { Weight = weight; }
+            public float Weight { get; set; }
+        }
     }
     public enum Orientation { Horizontal = 0, Vertical = 1 }
 

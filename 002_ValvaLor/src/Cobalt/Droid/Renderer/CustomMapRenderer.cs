@@ -13,13 +13,14 @@ using Android.Graphics;
 using Java.Lang;
 using Android.Views;
 using Android.Util;
-using Android.InputMethodServices;
 using Android.Widget;
 
 [assembly: Xamarin.Forms.ExportRenderer(typeof(ValvaLor.Core.Controls.RepowerBindableMap), typeof(ValvaLor.Cobalt.Droid.Renderer.CustomMapRenderer))]
 
 namespace ValvaLor.Cobalt.Droid.Renderer
 {
+    using Core = ValvaLor.Core;
+
     /// <summary>
     /// Map renderer that applies the raw style, draws custom pin icons and opens directions when an
     /// info card is tapped.

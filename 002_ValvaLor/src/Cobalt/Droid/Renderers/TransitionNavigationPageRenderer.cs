@@ -8,6 +8,8 @@ using ValvaLor.Core.Interfaces.Extensions;
 
 namespace ValvaLor.Cobalt.Droid.Renderers
 {
+    using Core = ValvaLor.Core;
+
     /// <summary>
     /// Navigation renderer that picks fragment animations from the pushed page's requested
     /// transition.

@@ -33,6 +33,28 @@ namespace Android.Content.Res
         public static readonly System.Collections.Generic.Dictionary<int, string> Strings = new System.Collections.Generic.Dictionary<int, string>();
         public virtual string GetString(int id) => Strings.TryGetValue(id, out var s) ? s : platformStrings.TryGetValue(id, out s) ? s : null;
 
+        public partial class NotFoundException : Java.Lang.RuntimeException
+        {
+            public NotFoundException(string name) : base(name) { }
+        }
+
+        // A raw resource: the file the head ships for it, found by the id's name in its Resource.Raw class, as an
+        // embedded resource named "<name>.<ext>" or a file under "Resources/raw".
+        public virtual global::System.IO.Stream OpenRawResource(int id)
+        {
+            var name = GetResourceEntryName(id, "raw") ?? throw new NotFoundException("Resource ID #0x" + id.ToString("x"));
+            foreach (var asm in AppDomain.CurrentDomain.GetAssemblies())
+            {
+                if (asm.IsDynamic) continue;
+                foreach (var r in asm.GetManifestResourceNames())
+                    if (global::System.IO.Path.GetFileNameWithoutExtension(r).Split('.')[^1] == name) return asm.GetManifestResourceStream(r);
+            }
+            var dir = global::System.IO.Path.Combine(AppContext.BaseDirectory, "Resources", "raw");
+            if (global::System.IO.Directory.Exists(dir))
+                foreach (var f in global::System.IO.Directory.GetFiles(dir, name + ".*")) return global::System.IO.File.OpenRead(f);
+            throw new NotFoundException("Resource ID #0x" + id.ToString("x"));
+        }
+
         // The name of an id in the Resource class's nested class of that kind (raw, drawable, ...).
         string GetResourceEntryName(int id, string defType)
         {
