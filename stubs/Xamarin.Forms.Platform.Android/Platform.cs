@@ -127,8 +127,8 @@ namespace Xamarin.Forms.Platform.Android
                 attached.Remove(page);
                 (GetRenderer(page) as IWindowAttachment)?.Detached();
             }
-            // A control shown gets the renderer the app registered for its type, once; the others need none here,
-            // nor do web views while the web view stand-in loads no page into its native view.
+            // A control shown gets the renderer the app registered for its type, once; the others need none here
+            // (web views get theirs above, once shown, with their page loaded).
             foreach (var page in now)
                 CreateViewRenderers(page);
             Changed?.Invoke();
