@@ -340,17 +340,17 @@ namespace ValvaLor.Core.Mocks.Api.Services
                 {
                     new Option
                     {
-                        Type = (short)OptionType.Postlogin,
+                        Type = (short)OptionType.GoToAddMoney,
                         Text = "Add money to unlock"
                     },
                     new Option
                     {
-                        Type = (short)OptionType.External,
+                        Type = (short)OptionType.GoToMyPerks,
                         Text = "Select a benefit"
                     },
                     new Option
                     {
-                        Type = (short)OptionType.Login,
+                        Type = (short)OptionType.GoToMyPerks,
                         Text = "Change benefit amounts"
                     }
                 }
