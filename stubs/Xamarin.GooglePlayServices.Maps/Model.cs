@@ -53,7 +53,6 @@ namespace Android.Gms.Maps.Model
         public LatLng Position { get; private set; }
         public string Title { get; private set; }
         public string Snippet { get; private set; }
-        public float ZIndex { get; private set; }
         public BitmapDescriptor Icon { get; private set; }
 
         public MarkerOptions SetPosition(LatLng position)
@@ -74,11 +73,8 @@ namespace Android.Gms.Maps.Model
             return this;
         }
 
-        public MarkerOptions InvokeZIndex(float zIndex)
-        {
-            ZIndex = zIndex;
-            return this;
-        }
+        // Nothing is drawn in layers here.
+        public MarkerOptions InvokeZIndex(float zIndex) => this;
 
         public MarkerOptions SetIcon(BitmapDescriptor icon)
         {
@@ -103,21 +99,11 @@ namespace Android.Gms.Maps.Model
         public LatLng Position { get; set; }
         public string Title { get; set; }
         public string Snippet { get; set; }
-        public bool IsInfoWindowShown { get; private set; }
-        public float InfoWindowAnchorU { get; private set; }
-        public float InfoWindowAnchorV { get; private set; }
 
-        public void SetInfoWindowAnchor(float anchorU, float anchorV)
-        {
-            InfoWindowAnchorU = anchorU;
-            InfoWindowAnchorV = anchorV;
-        }
+        // The info window is built by the map's adapter; nothing places it here.
+        public void SetInfoWindowAnchor(float anchorU, float anchorV) { }
 
-        public void ShowInfoWindow()
-        {
-            IsInfoWindowShown = true;
-            _map.InfoWindow(this);
-        }
+        public void ShowInfoWindow() => _map.InfoWindow(this);
 
         public void Remove() => _map.Remove(this);
     }
