@@ -266,7 +266,6 @@ namespace ValvaLor.Cobalt.Droid.Services
                 // callbacks run on the UI thread.
                 this._asdkAgent.RequestAccessToken(_activity, oAuthParams)
                     .ObserveOn(AndroidSchedulers.MainThread())
-                    .DoOnError(errorConsumer)
                     .Subscribe(accessRequestSuccessConsumer, errorConsumer);
             }
             catch (NullReferenceException nre)
