@@ -109,7 +109,7 @@ namespace ValvaLor.Core.Behaviors
                 if (decimalPlacesArray.Length > 2)
                 {
                     var text = decimalPlacesArray.Substring(0, 2);
-                    entry.Text = parts[0] + "." + text;
+                    entry.Text = parts[0] + decimalSeperator + text;
                     allowUpdatingText = false;
                 }
             }
