@@ -11,7 +11,11 @@ namespace ValvaLor.Core.Cells.DepositCheck
             InitializeComponent();
         }
 
-        public DepositCheckDetailCellViewModel ViewModel { get; set; }
+        public DepositCheckDetailCellViewModel ViewModel
+        {
+            get => (DepositCheckDetailCellViewModel)GetValue(ViewModelProperty);
+            set => SetValue(ViewModelProperty, value);
+        }
 
         public static readonly BindableProperty ViewModelProperty =
             BindableProperty.Create(
@@ -30,7 +34,11 @@ namespace ValvaLor.Core.Cells.DepositCheck
             cell.BindingContext = newValue;
         }
 
-        public bool IsSelected { get; set; }
+        public bool IsSelected
+        {
+            get => (bool)GetValue(IsSelectedProperty);
+            set => SetValue(IsSelectedProperty, value);
+        }
 
         /// <summary>
         /// Binds two-way by default, so a value set on the cell flows back to its source.
