@@ -12,8 +12,8 @@ namespace ValvaLor.Core.Cells.Friends
             BindingMode.OneWay, propertyChanged: ViewModelPropertyChanged);
 		public FriendDetailCellViewModel ViewModel
         {
-            get;
-            set;
+            get { return (FriendDetailCellViewModel)GetValue(ViewModelProperty); }
+            set { SetValue(ViewModelProperty, value); }
         }
 
         /// <summary>
@@ -40,8 +40,8 @@ namespace ValvaLor.Core.Cells.Friends
             BindableProperty.Create(nameof(IsSelected), typeof(bool), typeof(FriendDetailCell), false, BindingMode.OneWay, propertyChanged: IsSelectedPropertyChanged);
 		public bool IsSelected
         {
-            get;
-            set;
+            get { return (bool)GetValue(IsSelectedProperty); }
+            set { SetValue(IsSelectedProperty, value); }
         }
 
         static void IsSelectedPropertyChanged(BindableObject bindable, object oldValue, object newValue)
