@@ -28,7 +28,11 @@ namespace ValvaLor.Core.Controls.Accounts
               coerceValue: null,
               defaultValueCreator: null);
 
-        public AccountDetailCellViewModel ViewModel { get; set; }
+        public AccountDetailCellViewModel ViewModel
+        {
+            get { return (AccountDetailCellViewModel)GetValue(ViewModelProperty); }
+            set { SetValue(ViewModelProperty, value); }
+        }
 
         private static void ViewModelPropertyChanged(BindableObject bindable, object oldValue, object newValue)
         {
@@ -72,7 +76,11 @@ namespace ValvaLor.Core.Controls.Accounts
                 coerceValue: null,
                 defaultValueCreator: null);
 
-        public bool IsSelected { get; set; }
+        public bool IsSelected
+        {
+            get { return (bool)GetValue(IsSelectedProperty); }
+            set { SetValue(IsSelectedProperty, value); }
+        }
 
         private static void IsSelectedPropertyChanged(BindableObject bindable, object oldValue, object newValue)
         {
