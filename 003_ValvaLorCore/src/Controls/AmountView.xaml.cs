@@ -563,6 +563,7 @@ namespace ValvaLor.Core.Controls
 
 		private void AnnimateAddFirstDollar(string nextCharacter, bool animate)
 		{
+			_labelList[1].Text = nextCharacter;
 			if (animate)
 			{
 				// set next character in place holder
@@ -604,13 +605,13 @@ namespace ValvaLor.Core.Controls
 					// reset dollar
 					_labelList[0].TranslationY = 0;
 					_labelList[0].Scale = 1;
-					_labelList[0].Opacity = 0;
+					_labelList[0].Opacity = 1;
 
 					// reset zero
 					_labelList[1].TranslationX = 0;
 					_labelList[1].TranslationY = 0;
 					_labelList[1].Scale = 1;
-					_labelList[1].Opacity = 0;
+					_labelList[1].Opacity = 1;
 					CompletedProcessingKey(animate);
 				});
 			}
