@@ -86,6 +86,7 @@ namespace ValvaLor.Core.Controls
         {
             if (ItemsSource == null)
             {
+                stackLayout.Children.Clear();
                 _inactiveOffset = 0;
                 return;
             }
