@@ -159,7 +159,7 @@ namespace ValvaLor.Core.Controls.Chart
             };
 
             var realHeaderHeight = new SKRect();
-            var text = Header;
+            var text = Header ?? string.Empty;
             textPaint.MeasureText(text, ref realHeaderHeight);
 
             var dangerousHeaderTypeface = HeaderTypeface;
