@@ -78,11 +78,11 @@ namespace ValvaLor.Core.Controls.Chart
         }
 
         /// <summary>
-        /// Appends each year in the given list to Years; a null list adds nothing.
+        /// Appends each year in the given list to Years; a null list, or Years itself, adds nothing.
         /// </summary>
         private void SetYears(List<int> newValue)
         {
-            if(newValue!=null)
+            if(newValue!=null && !ReferenceEquals(newValue, Years))
                 foreach (int Year in newValue)
                     Years.Add(Year);
         }
