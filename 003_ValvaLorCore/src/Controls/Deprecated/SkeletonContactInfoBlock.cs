@@ -21,12 +21,11 @@ namespace ValvaLor.Core.Controls.Deprecated
         private const int _rowMargin = 35;
 
         /// <summary>
-        /// Reports half the summed bar heights and no margins, so with defaults 70 * 4 / 2 = 140,
-        /// well below the drawn height of 35 + 4 * 105 = 455.
+        /// Reports the drawn height including margins, so with defaults 35 + 4 * 105 = 455.
         /// </summary>
         protected override float GetGridHeight()
         {
-            return TopLineHheight * RepeatCount / 2.0f;
+            return _rowMargin + (TopLineHheight + _rowMargin) * (float)RepeatCount;
         }
 
         protected override void DrawCanvas(object sender, SKPaintSurfaceEventArgs args)
