@@ -351,9 +351,9 @@ namespace ValvaLor.Core.Controls.Deprecated
 
         /// <summary>
         /// Paints the skeleton. It first fills the header circles and bars and the first card row
-        /// directly. It then narrows the canvas clip to the intersection of every block rectangle
-        /// and circle, fills that clip with white, and draws the two colour bands. Every ClipPath
-        /// uses Intersect, so each call can only shrink the visible area for the rest of this
+        /// directly. It then removes every block rectangle and circle from the canvas clip, fills
+        /// the remaining area with white, and draws the two colour bands. Every ClipPath
+        /// uses Difference, so each call can only shrink the visible area for the rest of this
         /// method.
         /// </summary>
         protected override void DrawCanvas(object sender, SKPaintSurfaceEventArgs args)
@@ -513,65 +513,65 @@ namespace ValvaLor.Core.Controls.Deprecated
                 canvas.DrawRect(line, paint);
             }
 
-            // From here on, the clip is only narrowed. Rectangles that do not overlap leave an
-            // empty clip. Anything drawn afterwards, including the white fill and the bands,
-            // appears only where all the clipped shapes overlap.
+            // From here on, the clip is only narrowed. Each shape is cut out of the clip, so
+            // anything drawn afterwards, including the white fill and the bands, appears only
+            // outside all the clipped shapes.
             using (var refinedClip = new SKPath())
             {
                 // Reset empties the path before each shape, so every ClipPath call receives
                 // exactly one circle or rectangle.
                 refinedClip.Reset();
                 refinedClip.AddCircle(leftCircleX, topCircleY, circleRadius, SKPathDirection.Clockwise);
-                canvas.ClipPath(refinedClip, SKClipOperation.Intersect, false);
+                canvas.ClipPath(refinedClip, SKClipOperation.Difference, false);
 
                 SKRect topRect = new SKRect(originX, _rowMargin, fullTopWidth, topStart);
                 refinedClip.Reset();
                 refinedClip.AddRect(topRect, SKPathDirection.Clockwise);
-                canvas.ClipPath(refinedClip, SKClipOperation.Intersect, false);
+                canvas.ClipPath(refinedClip, SKClipOperation.Difference, false);
 
                 SKRect secondRect = new SKRect(originX, secondStart, fullSecondWidth, secondEnd);
                 refinedClip.Reset();
                 refinedClip.AddRect(secondRect, SKPathDirection.Clockwise);
-                canvas.ClipPath(refinedClip, SKClipOperation.Intersect, false);
+                canvas.ClipPath(refinedClip, SKClipOperation.Difference, false);
 
                 refinedClip.Reset();
                 refinedClip.AddCircle(rightCircleX, topCircleY, circleRadius, SKPathDirection.Clockwise);
-                canvas.ClipPath(refinedClip, SKClipOperation.Intersect, false);
+                canvas.ClipPath(refinedClip, SKClipOperation.Difference, false);
 
 
                 SKRect thirdRect = new SKRect(originX, thirdStart, fullThirdWidth, thiredEnd);
                 refinedClip.Reset();
                 refinedClip.AddRect(thirdRect, SKPathDirection.Clockwise);
-                canvas.ClipPath(refinedClip, SKClipOperation.Intersect, false);
+                canvas.ClipPath(refinedClip, SKClipOperation.Difference, false);
 
                 SKRect fourthRect = new SKRect(originX, fourthStart, fullFourthWidth, fourthEnd);
                 refinedClip.Reset();
                 refinedClip.AddRect(fourthRect, SKPathDirection.Clockwise);
-                canvas.ClipPath(refinedClip, SKClipOperation.Intersect, false);
+                canvas.ClipPath(refinedClip, SKClipOperation.Difference, false);
             }
 
-            // The card, description and transaction shapes keep intersecting with the clip already
+            // The card, description and transaction shapes keep cutting into the clip already
             // set by the header block above. The canvas clip persists across these using blocks.
             using (var refinedClip = new SKPath())
             {
                 SKRect firstFCardRect = new SKRect(leftMargin2, firstFCardStart, fullFifthWidth, firstFCardEnd);
                 refinedClip.Reset();
                 refinedClip.AddRect(firstFCardRect, SKPathDirection.Clockwise);
-                canvas.ClipPath(refinedClip, SKClipOperation.Intersect, false);
+                canvas.ClipPath(refinedClip, SKClipOperation.Difference, false);
 
                 refinedClip.Reset();
                 refinedClip.AddCircle(width * .91f, firstFCardEnd / 1.04f, leftCenter, SKPathDirection.Clockwise);
-                canvas.ClipPath(refinedClip, SKClipOperation.Intersect, false);
+                canvas.ClipPath(refinedClip, SKClipOperation.Difference, false);
 
                 refinedClip.Reset();
                 refinedClip.AddCircle(descCircleX, descCircleY, leftCenter, SKPathDirection.Clockwise);
-                canvas.ClipPath(refinedClip, SKClipOperation.Intersect, false);
+                canvas.ClipPath(refinedClip, SKClipOperation.Difference, false);
                 
 
                 SKRect firstFCardDescRect = new SKRect(descOriginX, firstFCardDescStart, fullSixthWidth, firstFCardDescEnd);
                 refinedClip.Reset();
                 refinedClip.AddRect(firstFCardDescRect, SKPathDirection.Clockwise);
-                canvas.ClipPath(refinedClip, SKClipOperation.Intersect, false);
+                canvas.ClipPath(refinedClip, SKClipOperation.Difference, false);
 
 
                 //Adding second f part
@@ -583,36 +583,36 @@ namespace ValvaLor.Core.Controls.Deprecated
                 SKRect firstFCardRectSecond = new SKRect(marginRight, secondFCardEndTop, width / 1.05f, secondFCardEnd);
                 refinedClip.Reset();
                 refinedClip.AddRect(firstFCardRectSecond, SKPathDirection.Clockwise);
-                canvas.ClipPath(refinedClip, SKClipOperation.Intersect, false);
+                canvas.ClipPath(refinedClip, SKClipOperation.Difference, false);
 
                 SKRect secondFCardDescRect = new SKRect(leftMargin2, secondFCardDescStart, fullEightthWidth, secondFCardDescEnd);
                 refinedClip.Reset();
                 refinedClip.AddRect(secondFCardDescRect, SKPathDirection.Clockwise);
-                canvas.ClipPath(refinedClip, SKClipOperation.Intersect, false);
+                canvas.ClipPath(refinedClip, SKClipOperation.Difference, false);
 
                 SKRect thirdFCardToRect = new SKRect(leftMargin2, thirdFCardToStart, fullNinethWidth, thirdFCardToEnd);
                 refinedClip.Reset();
                 refinedClip.AddRect(thirdFCardToRect, SKPathDirection.Clockwise);
-                canvas.ClipPath(refinedClip, SKClipOperation.Intersect, false);
+                canvas.ClipPath(refinedClip, SKClipOperation.Difference, false);
 
                 SKRect thirdFCardFromRect = new SKRect(leftMargin2, thirdFCardFromStart, fullTenthWidth, thirdFCardFromEnd);
                 refinedClip.Reset();
                 refinedClip.AddRect(thirdFCardFromRect, SKPathDirection.Clockwise);
-                canvas.ClipPath(refinedClip, SKClipOperation.Intersect, false);
+                canvas.ClipPath(refinedClip, SKClipOperation.Difference, false);
 
                 SKRect thirdFCardAmountRect = new SKRect(leftMargin2, thirdFCardAmountStart, fullEleventhWidth, thirdFCardAmountEnd);
                 refinedClip.Reset();
                 refinedClip.AddRect(thirdFCardAmountRect, SKPathDirection.Clockwise);
-                canvas.ClipPath(refinedClip, SKClipOperation.Intersect, false);
+                canvas.ClipPath(refinedClip, SKClipOperation.Difference, false);
 
                 SKRect thirdFCardDateRect = new SKRect(leftMargin2, thirdFCardDateStart, fullTwelfthWidth, thirdFCardDateEnd);
                 refinedClip.Reset();
                 refinedClip.AddRect(thirdFCardDateRect, SKPathDirection.Clockwise);
-                canvas.ClipPath(refinedClip, SKClipOperation.Intersect, false);
+                canvas.ClipPath(refinedClip, SKClipOperation.Difference, false);
 
                 refinedClip.Reset();
                 refinedClip.AddCircle(width * .91f, thirdFCardDateEnd / 1.02f, leftCenter, SKPathDirection.Clockwise);
-                canvas.ClipPath(refinedClip, SKClipOperation.Intersect, false);
+                canvas.ClipPath(refinedClip, SKClipOperation.Difference, false);
 
                 
                 using (SKPaint paint = new SKPaint())
@@ -622,7 +622,7 @@ namespace ValvaLor.Core.Controls.Deprecated
                     SKRect line = new SKRect(0, thirdFCardStatusStart, fullThirteenthWidth, thirdFCardStatusEnd);
                     refinedClip.Reset();
                     refinedClip.AddRect(line, SKPathDirection.Clockwise);
-                    canvas.ClipPath(refinedClip, SKClipOperation.Intersect, false);
+                    canvas.ClipPath(refinedClip, SKClipOperation.Difference, false);
 
 
                     // Each transaction row is laid out from the previous row's end. Its top bar
@@ -647,12 +647,12 @@ namespace ValvaLor.Core.Controls.Deprecated
                         SKRect prefButtonRect = new SKRect(leftMargin2, currentStartY, fullFourteenthWidth, currentEndY);
                         refinedClip.Reset();
                         refinedClip.AddRect(prefButtonRect, SKPathDirection.Clockwise);
-                        canvas.ClipPath(refinedClip, SKClipOperation.Intersect, false);
+                        canvas.ClipPath(refinedClip, SKClipOperation.Difference, false);
 
                         SKRect todayTransRect = new SKRect(leftMargin2, eachPrefButtonStart, fullFifteenthWidth, eachTodayTransEnd);
                         refinedClip.Reset();
                         refinedClip.AddRect(todayTransRect, SKPathDirection.Clockwise);
-                        canvas.ClipPath(refinedClip, SKClipOperation.Intersect, false);
+                        canvas.ClipPath(refinedClip, SKClipOperation.Difference, false);
 
                         //Adding second f part
                         var marginRightAccountData = width * (1 - RightSideWidthPercent); // in pixels
@@ -668,13 +668,13 @@ namespace ValvaLor.Core.Controls.Deprecated
                         SKRect eachFDate1firstFCardRectSecond = new SKRect(marginRightAccountData, eachFDate1Start, width / 1.05f, eachFDate1End);
                         refinedClip.Reset();
                         refinedClip.AddRect(eachFDate1firstFCardRectSecond, SKPathDirection.Clockwise);
-                        canvas.ClipPath(refinedClip, SKClipOperation.Intersect, false);
+                        canvas.ClipPath(refinedClip, SKClipOperation.Difference, false);
 
 
                         SKRect todayDescTransRect = new SKRect(leftMargin2, eachTodayDescTransStart, fullSixteenthWidth, eachTodayDescTransEnd);
                         refinedClip.Reset();
                         refinedClip.AddRect(todayDescTransRect, SKPathDirection.Clockwise);
-                        canvas.ClipPath(refinedClip, SKClipOperation.Intersect, false);
+                        canvas.ClipPath(refinedClip, SKClipOperation.Difference, false);
 
                         // The 55 px gap between rows is not included in GetGridHeight.
                         currentStartY = eachTodayDescTransEnd + 55;
@@ -689,7 +689,7 @@ namespace ValvaLor.Core.Controls.Deprecated
                     paint.Style = SKPaintStyle.Fill;
                     paint.Color = SKColors.White;
                     // DrawPaint fills the whole current clip, which at this point is the
-                    // intersection of every shape clipped above.
+                    // area outside every shape clipped above.
                     canvas.DrawPaint(paint);
                 }
 
