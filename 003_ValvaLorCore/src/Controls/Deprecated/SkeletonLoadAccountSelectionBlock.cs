@@ -17,12 +17,12 @@ namespace ValvaLor.Core.Controls.Deprecated
         private const int _rowMargin = 35;
 
         /// <summary>
-        /// Height reported for layout is bars only, without the margins and gaps DrawCanvas adds,
-        /// so with defaults it is (70 + 70) * 4 = 560 while the drawn rows reach further down.
+        /// Height reported for layout is the row pitch DrawCanvas uses times the row count, so with
+        /// defaults it is 250 * 4 = 1000, covering every drawn row.
         /// </summary>
         protected override float GetGridHeight()
         {
-            return (TopLineHeight + SecondLineHeight) * RepeatCount;
+            return (_rowMargin + 35 + TopLineHeight + 20 + SecondLineHeight + 20) * RepeatCount;
         }
 
         protected override void DrawCanvas(object sender, SKPaintSurfaceEventArgs args)
