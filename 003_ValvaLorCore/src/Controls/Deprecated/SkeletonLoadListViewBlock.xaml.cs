@@ -6,8 +6,8 @@ using SkiaSharp.Views.Forms;
 namespace ValvaLor.Core.Controls.Deprecated
 {
     /// <summary>
-    /// Draws a list placeholder by clipping the canvas to one rectangle per line and then filling
-    /// white, so only the clipped area is painted.
+    /// Draws a list placeholder by cutting one rectangle per line out of the canvas clip and then
+    /// filling white, so only the cut-outs stay unpainted.
     /// </summary>
     public class SkeletonLoadListViewBlock : SkeletonLoad
     {
@@ -100,15 +100,15 @@ namespace ValvaLor.Core.Controls.Deprecated
                     SKRect topLine = new SKRect(20, top, topLineWidth, bottom);
                     path.Reset();
                     path.AddRect(topLine);
-                    // Each ClipPath call intersects with the clip already in place. The white fill
-                    // at the end is therefore limited to where all the added rectangles overlap.
-                    canvas.ClipPath(path);
+                    // Each ClipPath call cuts its rectangle out of the clip already in place. The
+                    // white fill at the end therefore leaves every added rectangle unpainted.
+                    canvas.ClipPath(path, SKClipOperation.Difference, false);
 
                     // Second Line  
                     SKRect secondLine = new SKRect(20, secondTop, secondLineWidth, secondMiddle);
                     path.Reset();
                     path.AddRect(secondLine);
-                    canvas.ClipPath(path);
+                    canvas.ClipPath(path, SKClipOperation.Difference, false);
 
                     // Right Side
                     if (IncludeRightSideBlock && RightSideWidthPercent < 1.0f)
@@ -126,7 +126,7 @@ namespace ValvaLor.Core.Controls.Deprecated
                         SKRect rightSide = new SKRect(rightSideStart, rightSideTop, width, rightSideBottom);
                         path.Reset();
                         path.AddRect(rightSide);
-                        canvas.ClipPath(path);
+                        canvas.ClipPath(path, SKClipOperation.Difference, false);
                     }
 
                     top = secondMiddle + 55;
