@@ -42,9 +42,9 @@ namespace ValvaLor.Core.Controls.Deprecated
 
         protected override float GetGridHeight()
         {
-            // With defaults: (70 + 30) + 4 * (70 + 70) = 660. The per-row 30 px gaps drawn in
-            // DrawCanvas are not counted in this total.
-            return (_rowHeight + _rowMargin) + RepeatCount * (TopLineHheight + SecondLineHeight);
+            // With defaults: (70 + 30) + 4 * (70 + 70 + 2 * 30) = 900. The two per-row 30 px gaps
+            // drawn in DrawCanvas are counted in this total.
+            return (_rowHeight + _rowMargin) + RepeatCount * (TopLineHheight + SecondLineHeight + 2 * _rowMargin);
         }
 
         public float TopLineWidthPercent
@@ -115,7 +115,7 @@ namespace ValvaLor.Core.Controls.Deprecated
                     SKRect topLine = new SKRect(20, top, topLineWidth, bottom);
                     path.Reset();
                     path.AddRect(topLine);
-                    canvas.ClipPath(path);
+                    canvas.ClipPath(path, SKClipOperation.Difference, false);
 
                     // Right Side
 
@@ -128,13 +128,13 @@ namespace ValvaLor.Core.Controls.Deprecated
                     SKRect rightSide = new SKRect(rightSideStart, rightSideTop, width, rightSideBottom);
                     path.Reset();
                     path.AddRect(rightSide);
-                    canvas.ClipPath(path);
+                    canvas.ClipPath(path, SKClipOperation.Difference, false);
 
                     // Second Line  
                     SKRect secondLine = new SKRect(20, secondTop, secondLineWidth, secondMiddle);
                     path.Reset();
                     path.AddRect(secondLine);
-                    canvas.ClipPath(path);
+                    canvas.ClipPath(path, SKClipOperation.Difference, false);
 
 
                     // The next row starts one _rowMarginSekeleton gap below this row's second bar,
@@ -148,7 +148,7 @@ namespace ValvaLor.Core.Controls.Deprecated
                 {
                     p.Style = SKPaintStyle.Fill;
                     p.Color = SKColors.White;
-                    // Fills only the region left by all the ClipPath intersections above.
+                    // Fills everything but the rectangles cut out by the ClipPath calls above.
                     canvas.DrawPaint(p);
                 }
             }
