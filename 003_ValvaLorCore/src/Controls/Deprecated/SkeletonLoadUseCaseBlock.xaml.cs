@@ -119,7 +119,7 @@ namespace ValvaLor.Core.Controls.Deprecated
                     SKRect topLine = new SKRect(20, 35, topLineWidth, top);
                     path.Reset();
                     path.AddRect(topLine);
-                    canvas.ClipPath(path);
+                    canvas.ClipPath(path, SKClipOperation.Difference, false);
 
                     // Right Side
                     if (IncludeRightSideBlock && RightSideWidthPercent < 1.0f)
@@ -134,7 +134,7 @@ namespace ValvaLor.Core.Controls.Deprecated
                         SKRect rightSide = new SKRect(rightSideStart, rightSideTop, width, rightSideBottom);
                         path.Reset();
                         path.AddRect(rightSide);
-                        canvas.ClipPath(path);
+                        canvas.ClipPath(path, SKClipOperation.Difference, false);
                     }
 
                 }
@@ -147,7 +147,7 @@ namespace ValvaLor.Core.Controls.Deprecated
                     SKRect secondLine = new SKRect(20, secondTop, secondLineWidth, secondMiddle);
                     path.Reset();
                     path.AddRect(secondLine);
-                    canvas.ClipPath(path);
+                    canvas.ClipPath(path, SKClipOperation.Difference, false);
 
                     // Right Side
                     if (IncludeRightSideBlock && RightSideWidthPercent < 1.0f)
@@ -160,7 +160,7 @@ namespace ValvaLor.Core.Controls.Deprecated
                         SKRect rightSide = new SKRect(rightSideStart, rightSideTop, width, rightSideBottom);
                         path.Reset();
                         path.AddRect(rightSide);
-                        canvas.ClipPath(path);
+                        canvas.ClipPath(path, SKClipOperation.Difference, false);
                     }
                 }
 
@@ -171,7 +171,7 @@ namespace ValvaLor.Core.Controls.Deprecated
                     SKRect thirdLine = new SKRect(20, thirdTop, thirdLineWidth, thirdMiddle);
                     path.Reset();
                     path.AddRect(thirdLine);
-                    canvas.ClipPath(path);
+                    canvas.ClipPath(path, SKClipOperation.Difference, false);
 
                     // Right Side
                     if (IncludeRightSideBlock && RightSideWidthPercent < 1.0f)
@@ -184,7 +184,7 @@ namespace ValvaLor.Core.Controls.Deprecated
                         SKRect rightSide = new SKRect(rightSideStart, rightSideTop, width, rightSideBottom);
                         path.Reset();
                         path.AddRect(rightSide);
-                        canvas.ClipPath(path);
+                        canvas.ClipPath(path, SKClipOperation.Difference, false);
                     }
 
                 }
@@ -193,7 +193,7 @@ namespace ValvaLor.Core.Controls.Deprecated
                 {
                     p.Style = SKPaintStyle.Fill;
                     p.Color = SKColors.White;
-                    // Paints white only inside the intersection of every clip applied above.
+                    // Paints white everywhere but the rectangles cut out by the clips above.
                     canvas.DrawPaint(p);
                 }
             }
