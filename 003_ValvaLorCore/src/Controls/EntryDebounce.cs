@@ -41,7 +41,7 @@ namespace ValvaLor.Core.Controls
                         }
                         cancelTokenSource.Dispose();
                         _debounceLastTaskCancellationSource = null;
-                    });
+                    }, TaskScheduler.FromCurrentSynchronizationContext());
             };
         }
     }
