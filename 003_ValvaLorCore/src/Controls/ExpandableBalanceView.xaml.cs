@@ -20,7 +20,14 @@ namespace ValvaLor.Core.Controls
             BindableProperty.Create(nameof(Title), typeof(string), typeof(ExpandableBalanceView), "", BindingMode.TwoWay);
 
         public static readonly BindableProperty DescriptionProperty =
-            BindableProperty.Create(nameof(Description), typeof(string), typeof(ExpandableBalanceView), "", BindingMode.TwoWay);
+            BindableProperty.Create(nameof(Description), typeof(string), typeof(ExpandableBalanceView), "", BindingMode.TwoWay,
+                null, (b, o, n) =>
+                {
+                    var view = (ExpandableBalanceView) b;
+                    if (view._expanded)
+                        view.DescriptionLabel.HeightRequest = Mvx.IoCProvider.Resolve<IPlatformService>().GetLabelHeight(
+                            view.DescriptionLabel, (int) view.DescriptionLabel.Width);
+                });
 
         /// <summary>
         /// The default is read from application resources when the type is first used, so a
@@ -43,7 +50,7 @@ namespace ValvaLor.Core.Controls
                     // The callback is static, so the instance comes from the bindable object
                     // passed in.
                     var view = (ExpandableBalanceView) b;
-                    if ((bool) n)
+                    if ((bool) n && !view._expanded)
                         view.ExpandCommand.Execute();
                 }));
 
@@ -105,7 +112,11 @@ namespace ValvaLor.Core.Controls
             if (e.PropertyName == nameof(DescriptionLabel.Width) && (_expanded || IsExpanded) && DescriptionLabel.Width > 0)
             {
                 DescriptionLabel.AbortAnimation("Description");
-                ExpandCommand.Execute();
+                if (_expanded)
+                    DescriptionLabel.HeightRequest = Mvx.IoCProvider.Resolve<IPlatformService>().GetLabelHeight(DescriptionLabel,
+                        (int) DescriptionLabel.Width);
+                else
+                    ExpandCommand.Execute();
             }
         }
 
