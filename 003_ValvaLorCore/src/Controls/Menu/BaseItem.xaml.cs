@@ -120,7 +120,7 @@ namespace ValvaLor.Core.Controls.Menu
 
         public ICommand MessageCommandParameter
         {
-            get { return (ICommand)GetValue(MessageCommandParameterProperty); }
+            get { return GetValue(MessageCommandParameterProperty) as ICommand; }
             set { SetValue(MessageCommandParameterProperty, value); }
         }
 
@@ -130,7 +130,7 @@ namespace ValvaLor.Core.Controls.Menu
          /// </summary>
          public IMvxCommand ProcessMessageCommand => _processMessageCommand ?? (_processMessageCommand = new MvxCommand(() =>
             {
-                MessageCommand?.Execute(MessageCommandParameter);
+                MessageCommand?.Execute(GetValue(MessageCommandParameterProperty));
             }));
 
         public string WarningMessage
@@ -251,7 +251,7 @@ namespace ValvaLor.Core.Controls.Menu
             BindableProperty.Create(nameof(MessageCommand), typeof(ICommand), typeof(BaseItem), null, BindingMode.OneWay);
 
         public static readonly BindableProperty MessageCommandParameterProperty =
-            BindableProperty.Create(nameof(MessageCommandParameter), typeof(ICommand), typeof(BaseItem), null, BindingMode.OneWay);
+            BindableProperty.Create(nameof(MessageCommandParameter), typeof(object), typeof(BaseItem), null, BindingMode.OneWay);
 
         public static readonly BindableProperty WarningMessageProperty =
             BindableProperty.Create(nameof(WarningMessage), typeof(string), typeof(BaseItem), null, BindingMode.OneWay);
