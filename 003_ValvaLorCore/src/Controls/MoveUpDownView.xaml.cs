@@ -95,8 +95,8 @@ namespace ValvaLor.Core.Controls
 
             View upperItemView = Container.Children[indexOfSelectItem - 1];
 
-            double selectedViewX = selectedView.X;
-            double selectedViewY = selectedView.Y;
+            double selectedViewX = selectedView.X - upperItemView.X;
+            double selectedViewY = selectedView.Y - upperItemView.Y;
 
             // Both fades on the neighbour start together with equal duration, so which one wins is
             // not fixed by this code; the slide runs alongside them and the await ends when the
@@ -138,10 +138,10 @@ namespace ValvaLor.Core.Controls
 
             View lowerItemView = Container.Children[indexOfSelectItem + 1];
 
-            double selectedViewX = selectedView.X;
-            // Negated Y is used as the translation target for the lower neighbour, e.g. Y 120
-            // gives -120.
-            double selectedViewY = selectedView.Y * -1;
+            double selectedViewX = selectedView.X - lowerItemView.X;
+            // The offset from the lower neighbour to the selected entry is used as its translation
+            // target, e.g. Y 120 above Y 180 gives -60.
+            double selectedViewY = selectedView.Y - lowerItemView.Y;
 
             await Task.WhenAll
             (
