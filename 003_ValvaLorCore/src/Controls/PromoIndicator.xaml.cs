@@ -38,10 +38,12 @@ namespace ValvaLor.Core.Controls
                                                 // 0.
                                                 if (oldItem == -1 || newItem == -1) return;
 
-                                                // Both indexes must be below ItemsCount, or the list
-                                                // lookup throws; with fewer than two items the list
+                                                // The new index must be below ItemsCount, or the list
+                                                // lookup throws; an old index past the rebuilt list is
+                                                // skipped; with fewer than two items the list
                                                 // is empty.
-                                                self.Indicators[oldItem].IsSelected = false;
+                                                if (oldItem < self.Indicators.Count)
+                                                    self.Indicators[oldItem].IsSelected = false;
                                                 self.Indicators[newItem].IsSelected = true;
                                             });
 
