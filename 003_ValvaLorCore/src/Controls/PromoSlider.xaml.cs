@@ -14,7 +14,7 @@ namespace ValvaLor.Core.Controls
         
         private const int CTA_PADDING = 24;
 
-        private static readonly BindableProperty IndicatorIndexProperty = BindableProperty.Create(nameof(IndicatorIndex), typeof(int), typeof(PromoSlider), defaultValue: 0, BindingMode.TwoWay);
+        public static readonly BindableProperty IndicatorIndexProperty = BindableProperty.Create(nameof(IndicatorIndex), typeof(int), typeof(PromoSlider), defaultValue: 0, BindingMode.TwoWay);
         private List<double> _itemTransitions = new List<double>();
 
         public PromoSlider()
