@@ -41,6 +41,7 @@ public class SkeletonLoad : Xamarin.Forms.ContentView
         this.DisposeOldCanvas();
         // Forces element lists and colours to be gathered again on the next paint.
         this._isSetup = false;
+        this._templateElements.Clear();
         this.SetupTemplateRepeat(value);
       }
     }
@@ -161,14 +162,13 @@ public class SkeletonLoad : Xamarin.Forms.ContentView
     private float _offset;
 
     /// <summary>
-    /// Each channel is raised by 20 for the wave highlight; a channel above 235 wraps around in the
-    /// byte cast.
+    /// Each channel is raised by 20 for the wave highlight, capped at 255.
     /// </summary>
     private SkiaSharp.SKColor RgbMid => this.SkewColor(this.RgbBack, (byte) 20);
 
     private SkiaSharp.SKColor RgbBack => SkiaSharp.SKColor.Parse(this.WaveColor.ToHex());
 
-    private SkiaSharp.SKColor SkewColor(SkiaSharp.SKColor color, byte skew) => new SkiaSharp.SKColor((byte) ((int) color.Red + (int) skew), (byte) ((int) color.Green + (int) skew), (byte) ((int) color.Blue + (int) skew));
+    private SkiaSharp.SKColor SkewColor(SkiaSharp.SKColor color, byte skew) => new SkiaSharp.SKColor((byte) Math.Min(255, (int) color.Red + (int) skew), (byte) Math.Min(255, (int) color.Green + (int) skew), (byte) Math.Min(255, (int) color.Blue + (int) skew));
 
     public SkeletonLoad() => this.BackgroundColor = Xamarin.Forms.Color.Transparent;
 
