@@ -37,7 +37,7 @@ namespace ValvaLor.Core.Converters
 
                 formattedString.Spans.Add(new Span { Text = "$", ForegroundColor = GetTextColor(isEnabled), FontFamily = tempFont, FontSize = SmallFontSize });
                 formattedString.Spans.Add(new Span { Text = $"{whole}", ForegroundColor = GetTextColor(isEnabled), FontFamily = tempFont, FontSize = LargeFontSize });
-                if (dec != null)
+                if (dec != null && !HideDecimal)
                     formattedString.Spans.Add(new Span { Text = $".{dec}", ForegroundColor = GetTextColor(isEnabled), FontFamily = tempFont, FontSize = SmallFontSize });
                 return formattedString;
             }
