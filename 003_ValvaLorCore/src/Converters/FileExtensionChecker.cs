@@ -7,7 +7,7 @@ namespace ValvaLor.Core.Converters
     {
         public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
-            string temp = value as string;
+            string temp = value as string ?? string.Empty;
             // With no '.', LastIndexOf returns -1, so start is 0 and the whole string is returned.
             // For example, "doc.pdf" gives "pdf".
             var start = temp.LastIndexOf('.') + 1;
