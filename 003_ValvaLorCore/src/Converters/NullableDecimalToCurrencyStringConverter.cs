@@ -17,7 +17,7 @@ namespace ValvaLor.Core.Converters
             }
 
             // Truncates rather than rounds to cents, so 12.349 becomes 12.34.
-            var truncatedOriginal = Math.Truncate(MathUtils.ToDouble((decimal?) value) * 100)/100;
+            var truncatedOriginal = MathUtils.ToDouble(Math.Truncate((decimal) value * 100) / 100);
 
             // Zero, and any amount below one cent, shows as empty text.
             if (MathUtils.IsEmpty(truncatedOriginal))
