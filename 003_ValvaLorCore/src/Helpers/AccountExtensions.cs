@@ -32,7 +32,7 @@ namespace ValvaLor.Core.Helpers
         /// <param name="accountType"></param>
         /// <returns></returns>
         public static bool HasAccount(this AccountsResponse response, AccountType accountType)
-            => response?.CheckingAccounts?.Concat(response.SavingsAccounts ?? Enumerable.Empty<Account>()).Any(x =>
-                x.Type == accountType) ?? false;
+            => (response?.CheckingAccounts ?? Enumerable.Empty<Account>()).Concat(response?.SavingsAccounts ?? Enumerable.Empty<Account>()).Any(x =>
+                x.Type == accountType);
     }
 }
