@@ -168,17 +168,23 @@ namespace ValvaLor.Core.Helpers
             }
 
             // The result is whatever the underlying dialog reports for this confirmation.
-            var result = await _instance.ConfirmAsync(message, title, okText, cancelText, cts.Token);
-
-            lock (_lock)
+            bool result;
+            try
             {
-                _cancellationTokens.Remove(cts);
+                result = await _instance.ConfirmAsync(message, title, okText, cancelText, cts.Token);
             }
-
-            // AllDialogsClosed fires only when no tracked dialog remains.
-            if (_cancellationTokens.Count == 0)
+            finally
             {
-                AllDialogsClosed?.Invoke();
+                lock (_lock)
+                {
+                    _cancellationTokens.Remove(cts);
+                }
+
+                // AllDialogsClosed fires only when no tracked dialog remains.
+                if (_cancellationTokens.Count == 0)
+                {
+                    AllDialogsClosed?.Invoke();
+                }
             }
 
             return result;
@@ -201,16 +207,22 @@ namespace ValvaLor.Core.Helpers
                 _cancellationTokens.Add(cts);
             }
 
-            var result = await _instance.ConfirmAsync(config, cts.Token);
-
-            lock (_lock)
+            bool result;
+            try
             {
-                _cancellationTokens.Remove(cts);
+                result = await _instance.ConfirmAsync(config, cts.Token);
             }
-
-            if (_cancellationTokens.Count == 0)
+            finally
             {
-                AllDialogsClosed?.Invoke();
+                lock (_lock)
+                {
+                    _cancellationTokens.Remove(cts);
+                }
+
+                if (_cancellationTokens.Count == 0)
+                {
+                    AllDialogsClosed?.Invoke();
+                }
             }
 
             return result;
