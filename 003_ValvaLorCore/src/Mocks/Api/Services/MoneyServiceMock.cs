@@ -56,15 +56,11 @@ namespace ValvaLor.Core.Mocks.Api.Services
                 return start.AddDays(rnd.Next(range));
             }
 
-            // Requires a non-empty friends list with ids that fit in an int. The max id is an
-            // exclusive bound for Random.Next, so the friend with the highest id is never picked.
-            // First throws if the drawn id has no friend.
+            // Requires a non-empty friends list. Every friend can be picked, whatever the ids.
             Friend GetRandomFriend()
             {
-                long minId = _personFriendsResponse.Min(x => x.FriendId);
-                long maxId = _personFriendsResponse.Max(x => x.FriendId);
-                int randomId = rnd.Next((int)minId, (int)maxId);
-                return _personFriendsResponse.First(x => x.FriendId == randomId);
+                int randomIndex = rnd.Next(_personFriendsResponse.Count);
+                return _personFriendsResponse.ElementAt(randomIndex);
             }
 
             await Task.Run(() =>
