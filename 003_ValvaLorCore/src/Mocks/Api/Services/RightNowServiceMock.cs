@@ -34,7 +34,7 @@ namespace ValvaLor.Core.Mocks.Api.Services
 
         /// <summary>
         /// Id is always 1, and no sample incident has that id. A flow that creates a case and then
-        /// opens it through GetIncidentById with that id will throw there.
+        /// opens it through GetIncidentById with that id gets a not-found response there.
         /// </summary>
         public Task<CreateIncidentsResponse> CreateIncident(CreateIncidentRequest request, CancellationToken cancellationToken = new CancellationToken())
         {
@@ -449,14 +449,21 @@ namespace ValvaLor.Core.Mocks.Api.Services
             // contents of GetIncidents and nothing saved by earlier calls. Any edit to the sample
             // data there changes what this method returns.
             var incidents = await GetIncidents(cancellationToken);
-            // Single throws InvalidOperationException when no sample incident has this id, or when
-            // more than one does, so only 1234567, 123456, 1239456, 12345 and 876543 resolve. A
-            // caller that passes the id returned by CreateIncident (1) gets an exception, not a
+            // SingleOrDefault throws InvalidOperationException when more than one sample incident
+            // has this id, so only 1234567, 123456, 1239456, 12345 and 876543 resolve. A caller
+            // that passes any other id, such as the one returned by CreateIncident (1), gets a
             // not-found response.
-            var thread = incidents.Single(x => x.Id == incidentId);
+            var thread = incidents.SingleOrDefault(x => x.Id == incidentId);
+            if (thread == null)
+            {
+                return new GetIncidentByIdResponse
+                {
+                    StatusCode = HttpStatusCode.NotFound
+                };
+            }
             // Threads and Attachment are handed over as the same list instances held by the
             // freshly built incident. The response Id is taken from the argument, which equals
-            // thread.Id because Single matched on it.
+            // thread.Id because SingleOrDefault matched on it.
             var response = new GetIncidentByIdResponse
             {
                 StatusCode = HttpStatusCode.OK,
