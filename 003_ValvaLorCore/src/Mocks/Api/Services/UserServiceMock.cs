@@ -109,8 +109,8 @@ namespace ValvaLor.Core.Mocks.Api.Services
         }
 
         /// <summary>
-        /// Builds the fourteen application settings with Ids 1 to 14 and appends them to the shared
-        /// response instance.
+        /// Builds the fourteen application settings with Ids 1 to 14 and puts them in the shared
+        /// response instance in place of any earlier ones.
         /// </summary>
         public Task<GetPersonApplicationSettingsResponse> GetPersonApplicationSettings(CancellationToken cancellationToken = default(CancellationToken))
         {
@@ -222,6 +222,7 @@ namespace ValvaLor.Core.Mocks.Api.Services
             mockedData.Add(physicalCreditCard);
             mockedData.Add(trueName);
             
+            _appSettingsResponse.Clear();
             _appSettingsResponse.AddRange(mockedData);
             _appSettingsResponse.StatusCode = HttpStatusCode.OK;
 
@@ -408,6 +409,7 @@ namespace ValvaLor.Core.Mocks.Api.Services
                 },
                 
             };
+            mockedData.AddRange(securityQuestions);
     
             return Task.FromResult(mockedData);
         }
