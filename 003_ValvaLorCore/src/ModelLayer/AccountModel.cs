@@ -688,7 +688,7 @@ namespace ValvaLor.Core.ModelLayer
         {
             var result = new List<AccountGroupItem>();
             var groupedAccounts = await GetGroupedAccounts(isCached, filter);
-            foreach (var group in groupedAccounts)
+            foreach (var group in groupedAccounts ?? new List<AccountGroup>())
             {
                 foreach (var item in group)
                 {
@@ -841,7 +841,7 @@ namespace ValvaLor.Core.ModelLayer
 
             // Credits are negated, so an amount of 25.00 becomes -25.00. The other transfer types
             // keep the sign returned by the service.
-            if (result.StatusCode == HttpStatusCode.OK)
+            if (result?.StatusCode == HttpStatusCode.OK)
             {
                 if (result?.TransactionType == FriendTransferType.Credit)
                 {
