@@ -870,8 +870,8 @@ namespace ValvaLor.Core.ModelLayer
         if (virtualCard == null)
             return;
 
-        // A card without a PIN is activated first; the activation response is not checked before
-        // navigating.
+        // A card without a PIN is activated first; a failed activation shows an error and stops
+        // before navigating.
         if (!virtualCard.IsPinSet)
         {
             var pin = await GetPinFromUser();
@@ -879,7 +879,12 @@ namespace ValvaLor.Core.ModelLayer
                 return;
 
             var request = new ActivateVirtualCardRequest() { Pin = pin };
-            await ActivateVirtual(request, virtualCard.CardId);
+            var resp = await ActivateVirtual(request, virtualCard.CardId);
+            if (resp?.StatusCode != HttpStatusCode.OK)
+            {
+                await _logService.ShowError(this, string.Empty, resp, ErrorType.Card_ActivateVirtualCard, nameof(Shared), "GenericAPIError");
+                return;
+            }
         }
 
         await _navigationService.Navigate<UseTemporaryCardViewModel, Card>(virtualCard);
