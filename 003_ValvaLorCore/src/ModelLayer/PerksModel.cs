@@ -217,6 +217,7 @@ namespace ValvaLor.Core.ModelLayer
                 // qualifier list from RegisteredMsisdn, which MapPerks sets.
                 MapPerks(personPerkStateResponse);
                 MapQualification(personPerkQualificationResponse);
+                _displayMode = PerkDisplayMode.Default;
                 IsPerksLoaded = true;
                 IsPerksQualificationLoaded = true;
                 return true;
@@ -495,9 +496,9 @@ namespace ValvaLor.Core.ModelLayer
         #region model layer abstractions for the view
 
         /// <summary>
-        /// The mode is worked out once and then cached until Reset. The Default value stands for
-        /// "not yet worked out", so GetPerksDisplayMode should never return Default or the cache
-        /// would never hold.
+        /// The mode is worked out once and then cached until Reset or the next load. The Default
+        /// value stands for "not yet worked out", so GetPerksDisplayMode should never return Default
+        /// or the cache would never hold.
         /// </summary>
         public PerkDisplayMode DisplayMode
         {
