@@ -25,6 +25,8 @@ namespace ValvaLor.Core.ModelLayer
         
         private readonly ILogService _logService;
         
+        private bool _resourceFileUnreadable;
+        
         public ResourceModel(Config config, IMvxLog mvxLog, IFileStorage fileStorage, IDeviceStore deviceStore, IMvxNavigationService navService, ILogService logService, IResourceService resourceService) : base(mvxLog, navService, config)
         {
             _resourceService = resourceService;
@@ -41,6 +43,10 @@ namespace ValvaLor.Core.ModelLayer
         {
             // With no stored time, DateTime.MinValue asks the service for everything.
             var lastUpdateDate = _deviceStore.LastResourceUpdate ?? DateTime.MinValue;
+            // An unreadable local file also asks for everything, so no older strings are lost.
+            RetrieveAndUpdateResourceFile(new List<Content>());
+            if (_resourceFileUnreadable)
+                lastUpdateDate = DateTime.MinValue;
             var request = new GetResourcesRequest()
             {
                 Scope = "mobile",
@@ -66,7 +72,8 @@ namespace ValvaLor.Core.ModelLayer
         
         /// <summary>
         /// The file is a JSON object of key to text. Incoming entries overwrite existing keys, and
-        /// the file is rewritten on every call, even when nothing changed.
+        /// the file is rewritten on every call, even when nothing changed, unless it could not be read
+        /// and nothing came in.
         /// </summary>
         Dictionary<string, string> RetrieveAndUpdateResourceFile(List<Content> resources)
         {
@@ -79,6 +86,7 @@ namespace ValvaLor.Core.ModelLayer
 
             Dictionary<string, string> fileData;
             fileData = new Dictionary<string, string>();
+            _resourceFileUnreadable = false;
             try
             {
                 if (_fileStorage.FileExists(_FileName, _StorageOptions))
@@ -92,6 +100,7 @@ namespace ValvaLor.Core.ModelLayer
                 //We just want to catch and log here because if someone modifies the string resource file
                 // then we will do an initial file creation.
                 _logService.LogError(this, "contentEngine.ParseFailure", ErrorType.ContentEngine_ParseFailure, ex.Message);
+                _resourceFileUnreadable = true;
 
             }
 
@@ -110,7 +119,8 @@ namespace ValvaLor.Core.ModelLayer
                     fileData.Add(content.Key, content.Value);
             }
 
-            _fileStorage.WriteAsString(_FileName, Newtonsoft.Json.JsonConvert.SerializeObject(fileData), _StorageOptions);
+            if (!_resourceFileUnreadable || resources.Count > 0)
+                _fileStorage.WriteAsString(_FileName, Newtonsoft.Json.JsonConvert.SerializeObject(fileData), _StorageOptions);
             return fileData;
         }
     }
