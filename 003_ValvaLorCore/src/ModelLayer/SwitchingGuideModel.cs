@@ -77,9 +77,9 @@ namespace ValvaLor.Core.ModelLayer
                 { "previousCarrier", switchingGuideTypeResponse?.PreviousCarrier }
             };
 
-            // Values are joined without URL encoding. For example, priorDda True and hasUnlocked
+            // Values are URL encoded and joined. For example, priorDda True and hasUnlocked
             // False give "priorDda=True&hasUnlocked=False".
-            var queryParams = string.Join("&", queryParms.Select(kvp => $"{kvp.Key}={kvp.Value}"));
+            var queryParams = string.Join("&", queryParms.Select(kvp => $"{kvp.Key}={Uri.EscapeDataString(kvp.Value ?? string.Empty)}"));
 
             // The SwitchingGuide config value is a format string, and the query string, including
             // its leading "?", goes into placeholder {0}.
