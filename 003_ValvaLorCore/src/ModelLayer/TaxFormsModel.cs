@@ -29,11 +29,13 @@ namespace ValvaLor.Core.ModelLayer
         /// of them.
         /// </summary>
         private static Dictionary<long, TaxFormResponse> _cachedResponses;
+        private static Dictionary<long, TaxFormType> _cachedTypes;
 
         public TaxFormsModel(ITaxFormsService taxFormsService, IMvxLog mvxLog, IMvxNavigationService navigationService, Config config) : base(mvxLog, navigationService, config)
         {
             _taxFormsService = taxFormsService;
             _cachedResponses = new Dictionary<long, TaxFormResponse>();
+            _cachedTypes = new Dictionary<long, TaxFormType>();
         }
 
         /// <summary>
@@ -49,7 +51,7 @@ namespace ValvaLor.Core.ModelLayer
 
             if (isCached)
             {
-                if(_cachedResponses.ContainsKey(accountId))
+                if(_cachedResponses.ContainsKey(accountId) && _cachedTypes.TryGetValue(accountId, out var cachedType) && cachedType == taxFormType)
                 {
                     _cachedResponses.TryGetValue(accountId, out response);
                     isSuccess = true;
@@ -84,6 +86,7 @@ namespace ValvaLor.Core.ModelLayer
                         // the stale entry.
                         _cachedResponses.Remove(accountId);
                         _cachedResponses.Add(accountId, cachedResponse);
+                        _cachedTypes[accountId] = taxFormType;
                         isSuccess = true;
                     }
 
@@ -129,6 +132,7 @@ namespace ValvaLor.Core.ModelLayer
         public override void Reset()
         {
             _cachedResponses.Clear();
+            _cachedTypes.Clear();
             base.Reset();
         }
     }
