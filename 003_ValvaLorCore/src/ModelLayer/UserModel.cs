@@ -144,16 +144,16 @@ namespace ValvaLor.Core.ModelLayer
                 return false;
             }
 
-            // The value comes from OptOutReceiveEmailMarketingComms as it stands, with true when
+            // The value is the inverse of OptOutReceiveEmailMarketingComms, with true when
             // it is absent.
-            var enablePromos = settingsResponse?.OptOutReceiveEmailMarketingComms ?? true;
+            var enablePromos = !(settingsResponse?.OptOutReceiveEmailMarketingComms ?? false);
 
             return enablePromos;
         }
 
         /// <summary>
         /// Setting 14 holds the preferred-name flag as text; a missing setting or a value
-        /// bool.Parse cannot read throws.
+        /// bool.TryParse cannot read counts as disabled.
         /// </summary>
         public async Task<bool> GetTrueNameEnabledStatus()
         {
@@ -165,7 +165,7 @@ namespace ValvaLor.Core.ModelLayer
             }
 
             var trueNameStatus = applicationSettings.Find(setting => setting.Id == 14);
-            var isTrueNameEnabled = bool.Parse(trueNameStatus.Value);
+            var isTrueNameEnabled = trueNameStatus != null && bool.TryParse(trueNameStatus.Value, out var parsedStatus) && parsedStatus;
 
             return isTrueNameEnabled;
         }
