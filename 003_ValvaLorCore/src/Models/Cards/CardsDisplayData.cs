@@ -114,6 +114,10 @@ namespace ValvaLor.Core.Models.Cards
             {
                 _regionCountryCode = value; 
                 RaisePropertyChanged(nameof(RegionCountryCode));
+                RaisePropertyChanged(nameof(SupportsWallet));
+                RaisePropertyChanged(nameof(ApplePayAdded));
+                RaisePropertyChanged(nameof(ApplePayReady));
+                RaisePropertyChanged(nameof(IsWalletAvailable));
             }
         }
 
