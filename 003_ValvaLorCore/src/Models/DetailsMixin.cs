@@ -65,7 +65,7 @@ namespace ValvaLor.Core.Models
                     instance.NoTransactions = false;
                 }
                 else
-                    instance.NoTransactions = true;
+                    instance.NoTransactions = !instance.GroupedTransactions.Any();
 
                 instance.IsLoadingMore = false;
                 return newItems;
