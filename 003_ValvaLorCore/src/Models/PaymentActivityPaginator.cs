@@ -116,7 +116,7 @@ namespace ValvaLor.Core.Models
         /// </summary>
         private static async Task<IEnumerable<FriendTransfersGroup>> CompareTransferGroups(this IPaymentActivityPaginator instance, List<FriendTransfersGroup> transfers)
         {
-            await Task.Run(() =>
+            await Device.InvokeOnMainThreadAsync(() =>
             {
                 var markRemove = new List<FriendTransfersGroup>();
 
