@@ -57,10 +57,13 @@ namespace MvvmCross.Forms.Bindings
             else
             {
                 VisualElement act = (VisualElement)targetObject;
-                // Takes the first generic argument of the direct base type. LoginView :
-                // MvxContentPage<LoginViewModel> gives "LoginViewModel". A deeper subclass throws,
-                // because its base type is not generic.
-                vmName = act.GetType().BaseType.GetGenericArguments()[0].Name;
+                // Takes the first generic argument of the nearest generic base type. LoginView :
+                // MvxContentPage<LoginViewModel> gives "LoginViewModel". Without a generic base
+                // type, TransitioningViewModel is used.
+                var baseType = act.GetType().BaseType;
+                while (baseType != null && !baseType.IsGenericType)
+                    baseType = baseType.BaseType;
+                vmName = baseType != null ? baseType.GetGenericArguments()[0].Name : TransitioningViewModel;
             }
 
             // A non-empty Base always wins over the derived name.
