@@ -53,8 +53,7 @@ namespace MvvmCross.Logging
 
         public void Error(string message, Dictionary<string, string> customData = null)
         {
-            var crashData = new Dictionary<string, string>();
-            LogException(message, crashData);
+            LogException(message, customData);
             Debug(message + string.Join(Environment.NewLine, customData?.Select(kv => kv.Key + "=" + kv.Value) ?? new string[] { }));
         }
 
