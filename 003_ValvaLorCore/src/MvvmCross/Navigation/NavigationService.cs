@@ -289,9 +289,9 @@ namespace MvvmCross.Navigation
 
                 if (resultVm != null)
                 {
-                    // Finish starts the wait task, which runs _popFinish. The flag makes that run
-                    // skip its Pop, because the page is already gone.
-                    _ignorePop = true;
+                    // Finish starts the wait task, which would run _popFinish. The wait's flag makes
+                    // that run skip its Pop, because the page is already gone.
+                    resultVm.IgnorePop = true;
 
                     resultVm.Finish(null);
                     _resultTask.Remove(resultVm);
@@ -517,19 +517,27 @@ namespace MvvmCross.Navigation
 
             await Navigate<TViewModel>(id);
 
-            // The task is created unstarted and only runs when ResultWait.Finish starts it.
-            // Awaiting it therefore blocks until CloseResult, Close(result) or removal of the page
-            // completes it.
-            var task = new Task(_popFinish);
+            if (!HasPageWithId(id))
+                return default(TResult);
 
-            var resultWait = new ResultWait(task, id);
+            // The task is created unstarted and only runs when ResultWait.Finish starts it.
+            // Awaiting it therefore blocks until CloseResult, Close or removal of the page
+            // completes it.
+            ResultWait resultWait = null;
+            var task = new Task(() =>
+            {
+                if (!resultWait.IgnorePop)
+                    _popFinish.Invoke();
+            });
+
+            resultWait = new ResultWait(task, id);
             _resultTask.Push(resultWait);
 
             await task;
 
             // Result is set in Finish before the task starts, so it is available here. A null
-            // result cast to a non-nullable value type throws.
-            return (TResult)resultWait.Result;
+            // result yields the default of TResult.
+            return resultWait.Result == null ? default(TResult) : (TResult)resultWait.Result;
         }
 
         /// <summary>
@@ -545,9 +553,30 @@ namespace MvvmCross.Navigation
             }
         }
 
+        private bool HasPageWithId(Guid id)
+        {
+            var pages = _basePage.Navigation.NavigationStack.ToList();
+
+            if (_currentPopup is Page popupPage)
+            {
+                pages.Add(popupPage);
+            }
+
+            return pages.Any(x => x.BindingContext is MvxViewModel vm && vm.Id == id);
+        }
+
         public Task Close()
         {
-            return Pop();
+            var topVm = (_currentPopup as Page ?? Current)?.BindingContext as MvxViewModel;
+            var resultVm = topVm == null ? null : _resultTask.Find().SingleOrDefault(x => x.Id == topVm.Id);
+
+            if (resultVm == null)
+                return Pop();
+
+            _resultTask.Remove(resultVm);
+            resultVm.Finish(null);
+
+            return resultVm.WaitTask;
         }
 
         public Task Close(object result)
@@ -717,28 +746,20 @@ namespace MvvmCross.Navigation
         #region popup
 
         /// <summary>
-        /// Each read builds a new delegate. When a result wait finishes, this pops the page unless
-        /// the page was already removed, in which case _ignorePop is set.
+        /// Each read builds a new delegate. When a result wait finishes, this pops the page; the
+        /// wait skips it when the page was already removed.
         /// </summary>
         private Action _popFinish 
         { 
             get => new Action(() => 
             {
-                if (_ignorePop)
-                {
-                    _ignorePop = false;
-                }
-                else
-                {
-                    // Blocks the thread running the wait task until the pop completes.
-                    Pop().Wait();
-                }               
+                // Blocks the thread running the wait task until the pop completes.
+                Pop().Wait();
             });
         }
 
         readonly StackList<ResultWait> _resultTask = new StackList<ResultWait>();
         private IPopupPage _currentPopup;        
-        private bool _ignorePop;
 
         public async Task<TResult> Navigate<TViewModel, TParameter, TResult>(TParameter parameter)
         {
@@ -746,14 +767,22 @@ namespace MvvmCross.Navigation
 
             await Navigate<TViewModel, TParameter>(parameter, id);
 
-            var task = new Task(_popFinish);
+            if (!HasPageWithId(id))
+                return default(TResult);
 
-            var resultWait = new ResultWait(task, id);
+            ResultWait resultWait = null;
+            var task = new Task(() =>
+            {
+                if (!resultWait.IgnorePop)
+                    _popFinish.Invoke();
+            });
+
+            resultWait = new ResultWait(task, id);
             _resultTask.Push(resultWait);
 
             await task;
 
-            return (TResult)resultWait.Result;
+            return resultWait.Result == null ? default(TResult) : (TResult)resultWait.Result;
         }
 
         private Task Pop()
@@ -950,6 +979,7 @@ namespace MvvmCross.Navigation
         public Task WaitTask { get; }
         public object Result { get; private set; }
         public Guid Id { get; }
+        public bool IgnorePop { get; set; }
 
         public void Finish(object result)
         {
