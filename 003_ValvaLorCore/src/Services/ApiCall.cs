@@ -28,6 +28,7 @@ namespace ValvaLor.Core.Services
         {
             Method = method;
             Url = url;
+            Data = data;
             // The timer starts in the constructor, so the measured time includes everything
             // between creating the record and completing it.
             _timer = new Stopwatch();
