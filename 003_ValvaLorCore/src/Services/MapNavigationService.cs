@@ -51,8 +51,8 @@ namespace ValvaLor.Core.Services
         {
             // A failed parse leaves the value at 0, so unreadable input yields 0,0, which
             // AtZeroPosition then reports.
-            Double.TryParse(latitude, out double lat);
-            Double.TryParse(longitude, out double lon);
+            Double.TryParse(latitude, NumberStyles.Float, CultureInfo.InvariantCulture, out double lat);
+            Double.TryParse(longitude, NumberStyles.Float, CultureInfo.InvariantCulture, out double lon);
             var position = new Position(lat, lon);
 
             return position;
