@@ -315,8 +315,8 @@ namespace ValvaLor.Core.Services
         private void ResetPushNotificationDeviceStoreKeys(bool registrationActive, int personID, string pushNotificationToken)
         {
             _deviceStore.SaveValue(_deviceStore.Keys.HasRegisteredForPushNotifications, registrationActive.ToString());
-            // A null token throws here, so callers pass a non-null string.
-            _deviceStore.SaveValue(_deviceStore.Keys.PushNotificaitonToken, pushNotificationToken.ToString());
+            // A null token is stored as an empty string.
+            _deviceStore.SaveValue(_deviceStore.Keys.PushNotificaitonToken, (pushNotificationToken ?? string.Empty).ToString());
         }
 
         /// <summary>
