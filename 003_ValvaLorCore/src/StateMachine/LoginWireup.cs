@@ -285,7 +285,7 @@ namespace ValvaLor.Core.StateMachine
                 await _loginModel.TrustDevice(false);
             }
 
-            await ReAuthenticate(data);
+            await ReAuthenticate(data, false);
 
             await _navigationService.Navigate<RootTabbedViewModel, AccountContainer>();
             return data;
@@ -310,7 +310,7 @@ namespace ValvaLor.Core.StateMachine
         /// server-side. The grant type follows EnableSso. On a failed or empty response this
         /// quietly returns and the caller navigates anyway.
         /// </summary>
-        private async Task ReAuthenticate(LoginData loginData)
+        private async Task ReAuthenticate(LoginData loginData, bool isTrusted = true)
         {
             AuthenticateRequest request;
 
@@ -344,10 +344,10 @@ namespace ValvaLor.Core.StateMachine
                     }));
                 });
 
-                // Marks the user trusted after any successful re-authentication. The NoTrust path
-                // also gets here, so IsTrusted is still sent as true. A non-OK status is logged
+                // Sends the user's trust choice after any successful re-authentication. The NoTrust
+                // path also gets here, and then IsTrusted is sent as false. A non-OK status is logged
                 // and shown, but the flow goes on.
-                var sendResponse = await _userService.SetTrustedFlag(new TrustedFlagRequest { IsTrusted = true });
+                var sendResponse = await _userService.SetTrustedFlag(new TrustedFlagRequest { IsTrusted = isTrusted });
 
                 if (!sendResponse.StatusCode.Equals(HttpStatusCode.OK))
                 {
