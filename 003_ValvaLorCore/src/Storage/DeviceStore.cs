@@ -368,10 +368,10 @@ namespace ValvaLor.Core.Storage
 						}
 						catch (Exception ex)
 						{
-							// Only a Java.IO.FileNotFoundException is swallowed; every other
-							// failure is rethrown.
+							// Only a Java.IO.FileNotFoundException is swallowed silently; every other
+							// failure is logged.
 							if (ex.GetBaseException()?.GetType()?.ToString()?.Equals("Java.IO.FileNotFoundException") == false)
-								throw ex;
+								_mvxLog.LogException(ex, "Secure storage write failed");
 						}
 					}
 
