@@ -42,7 +42,17 @@ namespace ValvaLor.Shared.Contracts.Helpers
                     return _result;
                 }
 
-                var result = await function();
+                T result;
+                try
+                {
+                    result = await function();
+                }
+                catch
+                {
+                    lock (_valueLock)
+                        _count--;
+                    throw;
+                }
 
                 lock (_valueLock)
                 {
