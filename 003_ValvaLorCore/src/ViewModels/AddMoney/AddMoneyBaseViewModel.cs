@@ -75,18 +75,23 @@ namespace ValvaLor.Core.ViewModels.AddMoney
         private async Task<bool> SetAccountMetadata()
         {
             _userDialogs.ShowLoading();
-            var externalAccountsVerified = await _workflowHelper.LoadFilteredAccounts(_addMoneyTransferInSettings.SourceFilterType
-                , true
-                , _accountService
-                , true);
-            
-            // A null result counts as "none verified", because null > 0 is false for a nullable
-            // int.
-            _hasExternalAccountsVerified = externalAccountsVerified?.Count() > 0;
-
-            // This runs only if the load succeeds; an exception skips it, and the caller's finally
-            // block then disposes only its own loading dialog.
-            _userDialogs.HideLoading();
+            try
+            {
+                var externalAccountsVerified = await _workflowHelper.LoadFilteredAccounts(_addMoneyTransferInSettings.SourceFilterType
+                    , true
+                    , _accountService
+                    , true);
+                
+                // A null result counts as "none verified", because null > 0 is false for a nullable
+                // int.
+                _hasExternalAccountsVerified = externalAccountsVerified?.Count() > 0;
+            }
+            finally
+            {
+                // This runs whether or not the load succeeds; the caller's finally block then
+                // disposes its own loading dialog.
+                _userDialogs.HideLoading();
+            }
 
             return true;
         }
