@@ -227,13 +227,16 @@ namespace ValvaLor.Core.ViewModels.Cards
 
             });
 
-            // Rethrows a fault from the background load. The continuation itself runs on a pool
-            // thread, not on the main thread.
-            Device.BeginInvokeOnMainThread(() => loadingTask.ContinueWith(t =>
+            // Observes a fault from the background load and stops skeleton loading on the main
+            // thread.
+            loadingTask.ContinueWith(t =>
             {
                 if (t.Exception != null)
-                    throw t.Exception;
-            }));
+                {
+                    System.Diagnostics.Debug.WriteLine(t.Exception);
+                    Device.BeginInvokeOnMainThread(() => StopSkeletonLoading());
+                }
+            });
         }
 
         public async Task GetCheckingAccount()
