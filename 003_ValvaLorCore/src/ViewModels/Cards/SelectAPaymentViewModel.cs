@@ -106,10 +106,10 @@ namespace ValvaLor.Core.ViewModels.Cards
             _selectAPaymentMethodModel = selectAPaymentMethodModel;
             _cardLastFourNumber = selectAPaymentMethodModel.Card.CardLastFourNumber;
             // Padding to 8 keeps the substring in range for short numbers, e.g. "123" becomes
-            // "00000123" and shows "0123". A null account number stays null and the next line
-            // throws.
+            // "00000123" and shows "0123". A null account number stays null and leaves the
+            // last four digits null.
             var accountNumber = selectAPaymentMethodModel.Account.AccountNumber?.PadLeft(8, '0');
-            _accountLastFourNumber = accountNumber.Substring(accountNumber.Length - 4);
+            _accountLastFourNumber = accountNumber?.Substring(accountNumber.Length - 4);
             if (_selectAPaymentMethodModel.IsAutoPay)
             {
                 HeadingLabel = GetText("AutoPayHeadingLabel");
