@@ -61,11 +61,15 @@ namespace ValvaLor.Core.ViewModels.Cards
         public bool IsUserDdaOnly
         {
             get => _isUseDdaOnly;
-            private set => SetProperty(ref _isUseDdaOnly, value);
+            private set
+            {
+                if (SetProperty(ref _isUseDdaOnly, value))
+                    RaisePropertyChanged(nameof(ShowCvv));
+            }
         }
 
         /// <summary>
-        /// Derived from the deposit-only flag, but no change notification is raised for it.
+        /// Derived from the deposit-only flag; its change notification is raised when that flag changes.
         /// </summary>
         public bool ShowCvv
         {
