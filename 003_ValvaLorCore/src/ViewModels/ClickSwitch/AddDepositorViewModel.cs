@@ -210,7 +210,10 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
                 {
                     // When the switch already existed, CreateDepositor returns early, so the form
                     // values are copied again here before moving to account selection.
+                    var previousDeposit = DirectDeposit;
                     await CreateDepositor();
+                    if (ReferenceEquals(previousDeposit, DirectDeposit) && !DirectDeposit.DirectDepositSwitchId.HasValue)
+                        return;
                     UpdateDepositorInfo(DirectDeposit);
                     LogCommand(CaptureId + ".continue", null, FunctionalLoggingEventType.started);
                     await NavigationService.Navigate<SelectAccountsViewModel, DirectDeposit>(DirectDeposit);
@@ -224,8 +227,10 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
             {
                 return new MvxAsyncCommand(async () =>
                 {
-                    // Saving also creates the switch first, but the form values are not copied
-                    // again when a switch id already exists.
+                    // Saving also creates the switch first; when a switch id already exists, the
+                    // form values are copied in here instead.
+                    if (DirectDeposit.DirectDepositSwitchId.HasValue && EnableContinueButton)
+                        UpdateDepositorInfo(DirectDeposit);
                     await CreateDepositor();
                     await this.SaveForLater(NavigationService, _userDialogs, _clickSwitchModel, _logService,
                     DirectDeposit, CaptureId + ".saveAndFinishLater");    
