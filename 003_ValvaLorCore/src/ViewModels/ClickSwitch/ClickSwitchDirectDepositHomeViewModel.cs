@@ -202,11 +202,18 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
 
         public IMvxAsyncCommand NewDirectDepositCommand => new MvxAsyncCommand(async () =>
         {
-            _userDialogs.ShowLoading();
-            
-            LogCommand("directDeposit.setupNew");
-            
-            await StartNewDirectDepositSession();
+            try
+            {
+                _userDialogs.ShowLoading();
+                
+                LogCommand("directDeposit.setupNew");
+                
+                await StartNewDirectDepositSession();
+            }
+            finally
+            {
+                _userDialogs.HideLoading();
+            }
         });
 
         private async Task NavigateFromHomePage()
@@ -289,8 +296,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
             
             SessionInfo = addDirectDepositSessionResponse?.DirectDepositData;
             // The loader is hidden before navigating or alerting, so the alert is not covered by
-            // it. NewDirectDepositCommand depends on this, because it has no finally block of its
-            // own; if AddDirectDepositSession throws, the loader stays visible from that command.
+            // it. If AddDirectDepositSession throws, the callers' finally blocks hide the loader.
             _userDialogs.HideLoading();
 
             if (SessionInfo != null)
