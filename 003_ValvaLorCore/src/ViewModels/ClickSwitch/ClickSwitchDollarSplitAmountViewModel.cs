@@ -184,11 +184,11 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
                 if (overflowAccount == null)
                     return;
 
-                // The remainder entry goes first, followed by each account whose amount passes
+                // The remainder entry goes first, followed by each other account whose amount passes
                 // IsNotEmpty with the 0.0000001 tolerance, in the customer's order.
                 AddSplit(true, overflowAccount, depositAccounts);
 
-                foreach (var account in SelectedAccounts.Where(x => x.SplitAmount.IsNotEmpty(0.0000001M)).OrderBy(x => x.Order))
+                foreach (var account in SelectedAccounts.Where(x => x != overflowAccount && x.SplitAmount.IsNotEmpty(0.0000001M)).OrderBy(x => x.Order))
                 {
                     AddSplit(false, account, depositAccounts);
                 }
