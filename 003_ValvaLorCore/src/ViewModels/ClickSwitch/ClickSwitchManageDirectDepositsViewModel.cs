@@ -180,6 +180,8 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
             return new MvxAsyncCommand<IDirectDepositData>(async depositorData =>
             {
                 _userDialogs.ShowLoading(GetText("ClickSwitchCancelDirectDepositLoadingMessage"));
+                try
+                {
                 // The cancel call is awaited before the list changes; its result is not checked.
                 await _clickSwitchService.CancelDirectDeposit(depositorData.DirectDepositSwitchId);
 
@@ -191,8 +193,11 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
                 {
                     DirectDeposits.Remove(itemJustRemoved);
                 }
-
+                }
+                finally
+                {
                 _userDialogs.HideLoading();
+                }
             });
             
         }
