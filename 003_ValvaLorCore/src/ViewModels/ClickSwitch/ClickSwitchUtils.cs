@@ -103,22 +103,30 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
             IFileStorage fileStorage,
             IDirectDepositData sessionInfo)
         {
-            // HideLoading runs only when the request and file write complete. If either throws,
-            // the loading dialog stays on screen.
+            // HideLoading runs when the request and file write complete. If either throws,
+            // the loading dialog is hidden before the exception is passed on.
             userDialogs.ShowLoading();
 
-            IDirectDepositPrintPdfResponse response = await clickSwitchService.PrintDepositForm(
-                sessionInfo.DirectDepositSwitchId,
-                Priority.UserInitiated);
+            try
+            {
+                IDirectDepositPrintPdfResponse response = await clickSwitchService.PrintDepositForm(
+                    sessionInfo.DirectDepositSwitchId,
+                    Priority.UserInitiated);
 
-            var options = new StorageOptions { DirectoryType = DirectoryType.Temporary };
-            // The timestamp makes the name unique to the second. The hh format is a 12-hour clock
-            // with no AM/PM, so a morning and an evening run can produce the same name.
-            string filename = $"PrintDirectDeposit{DateTime.Now:ddMMyyyyhhmmss}.pdf";
-            var filenameAndPath = fileStorage.WriteAsBytes(filename, response.PdfFileContent, options);
+                var options = new StorageOptions { DirectoryType = DirectoryType.Temporary };
+                // The timestamp makes the name unique to the second. The hh format is a 12-hour clock
+                // with no AM/PM, so a morning and an evening run can produce the same name.
+                string filename = $"PrintDirectDeposit{DateTime.Now:ddMMyyyyhhmmss}.pdf";
+                var filenameAndPath = fileStorage.WriteAsBytes(filename, response.PdfFileContent, options);
 
-            userDialogs.HideLoading();
-            await navigationService.Navigate<PDFViewModel, string>(filenameAndPath);
+                userDialogs.HideLoading();
+                await navigationService.Navigate<PDFViewModel, string>(filenameAndPath);
+            }
+            catch
+            {
+                userDialogs.HideLoading();
+                throw;
+            }
         }
 
         public static async Task PrintDepositFormPdfSubmission(DirectDepositRequestModel depositRequestModel,
@@ -130,20 +138,28 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
         {
             userDialogs.ShowLoading();
 
-            IDirectDepositPrintPdfResponse response = await clickSwitchService.SubmitPrintDepositForm(
-                depositRequestModel,
-                Priority.UserInitiated);
+            try
+            {
+                IDirectDepositPrintPdfResponse response = await clickSwitchService.SubmitPrintDepositForm(
+                    depositRequestModel,
+                    Priority.UserInitiated);
 
-            var options = new StorageOptions { DirectoryType = DirectoryType.Temporary };
-            string filename = $"PrintDirectDeposit{DateTime.Now:ddMMyyyyhhmmss}.pdf";
-            var filenameAndPath = fileStorage.WriteAsBytes(filename, response.PdfFileContent, options);
+                var options = new StorageOptions { DirectoryType = DirectoryType.Temporary };
+                string filename = $"PrintDirectDeposit{DateTime.Now:ddMMyyyyhhmmss}.pdf";
+                var filenameAndPath = fileStorage.WriteAsBytes(filename, response.PdfFileContent, options);
 
-            userDialogs.HideLoading();
-            // The intermediate pages are removed before Close, so Close pops the current page
-            // straight back to the root. The PDF page is then pushed on top of the root.
-            RemoveAllBackStackPagesExceptMainAndRoot();
-            await navigationService.Close();
-            await navigationService.Navigate<PDFViewModel, string>(filenameAndPath);
+                userDialogs.HideLoading();
+                // The intermediate pages are removed before Close, so Close pops the current page
+                // straight back to the root. The PDF page is then pushed on top of the root.
+                RemoveAllBackStackPagesExceptMainAndRoot();
+                await navigationService.Close();
+                await navigationService.Navigate<PDFViewModel, string>(filenameAndPath);
+            }
+            catch
+            {
+                userDialogs.HideLoading();
+                throw;
+            }
         }
 
         public static async Task ViewPdfFromUrl(string url,
@@ -152,16 +168,24 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
           IFileStorage fileStorage)
         {
             userDialogs.ShowLoading();
-            WebClient myClient = new WebClient();
-            // DownloadData is a synchronous call, so it blocks the calling thread until the whole
-            // file has been read.
-            byte[] bytes = myClient.DownloadData(url);
-            string filename = $"TermsAndConditions{DateTime.Now:ddMMyyyyhhmmss}.pdf";
-            var options = new StorageOptions { DirectoryType = DirectoryType.Temporary };
-            var filenameAndPath = fileStorage.WriteAsBytes(filename, bytes, options);
+            try
+            {
+                WebClient myClient = new WebClient();
+                // DownloadDataTaskAsync is awaited, so the calling thread is not blocked while the
+                // file is read.
+                byte[] bytes = await myClient.DownloadDataTaskAsync(url);
+                string filename = $"TermsAndConditions{DateTime.Now:ddMMyyyyhhmmss}.pdf";
+                var options = new StorageOptions { DirectoryType = DirectoryType.Temporary };
+                var filenameAndPath = fileStorage.WriteAsBytes(filename, bytes, options);
 
-            userDialogs.HideLoading();
-            await navigationService.Navigate<PDFViewModel, string>(filenameAndPath);
+                userDialogs.HideLoading();
+                await navigationService.Navigate<PDFViewModel, string>(filenameAndPath);
+            }
+            catch
+            {
+                userDialogs.HideLoading();
+                throw;
+            }
         }
 
         public static void RemoveAllBackStackPagesExceptMainAndRoot()
