@@ -203,10 +203,12 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
             foreach (var account in SelectedAccounts)
             {
                 // The quick split screen can change the session, so the cells are rebuilt and the
-                // earlier selection is put back by id. First throws if a selected account is no
-                // longer listed. Quick split cells all carry id 0, so any id-0 entry matches the
-                // first such cell.
-                var selectedAccount = (AccountDetailCellViewModel)AccountGroups.SelectMany(x => x).First(y => ((AccountDetailCellViewModel)y).AccountId == account.Id);
+                // earlier selection is put back by id and account number. A selected account that
+                // is no longer listed is skipped. Quick split cells all carry id 0, so the account
+                // number tells them apart.
+                var selectedAccount = (AccountDetailCellViewModel)AccountGroups.SelectMany(x => x).FirstOrDefault(y => ((AccountDetailCellViewModel)y).AccountId == account.Id && ((AccountDetailCellViewModel)y).AccountNumber == account.AccountNumber);
+                if (selectedAccount == null)
+                    continue;
                 selectedAccount.IsSelected = true;
                 selectedAccount.AccountIcon = SELECTED_ICON_IMAGE.ForceTitleCase();
             }
@@ -299,6 +301,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
                 if (IsQuickSplitEnabled)
                 {
                     SessionInfo.DirectDepositStepId = 4;
+                    SelectedAccount = SelectedAccounts[0];
 
                     var depositSplitSelection = SelectedDepositor.SwitchTemplate.DepositSplitInfo.FirstOrDefault();
 
@@ -638,7 +641,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
             ContinueButtonText = GetText("ClickSwitchVerifiedDepositorAccountSplitButtonDefault");
             LogCommand(
                 "directDeposit.setReceivingAccount",
-                SelectedDepositor.SwitchTemplate.DepositSplitInfo.Count().ToString());
+                SelectedDepositor?.SwitchTemplate?.DepositSplitInfo.Count().ToString());
         }
 
         private static AccountType AccountTypeFromEnumDescription(string acctTypeDescStr)
