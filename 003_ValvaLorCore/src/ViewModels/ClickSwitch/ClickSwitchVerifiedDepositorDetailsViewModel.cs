@@ -252,8 +252,30 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
             {
                 LogCommand("directDeposit.needMoreInfo.save");
 
-                // Saves whatever is in SessionInfo as it stands; entered values are only copied
-                // into the template by ContinueCommand.
+                // Copies entered values and the address into the templates without validating
+                // them, then saves SessionInfo.
+                foreach (var formField in SelectedDepositor.SwitchTemplate.Form.FormFields)
+                {
+                    var enteredFormField = FormFieldsList.LastOrDefault(ff => ff.Label == formField.Label);
+                    if (enteredFormField != null)
+                        formField.Value = enteredFormField.Value;
+                }
+                if (ShouldShowAddressEntries)
+                {
+                    MobileApiAddress addressFilledOut = new MobileApiAddress
+                    {
+                        AddressLine1 = Address,
+                        AddressLine2 = AddressLine2,
+                        City = City,
+                        StateProvinceCode = _selectedState >= 0 ? StateKeysList[_selectedState] : null,
+                        CountryCode = "US",
+                        PostalCode = Zipcode
+                    };
+                    foreach (var formField in SessionInfo.Depositor.SwitchTemplate.Form.FormFields.Where(ff => ff.Type == "Address"))
+                    {
+                        formField.AddressValue = addressFilledOut;
+                    }
+                }
                 await UpdateSessionCall.UpdateSession(SessionInfo);
 
                 await NavigationService.BackNavigate<RootTabbedViewModel>();
