@@ -123,10 +123,10 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
 
         private bool AreFormFieldsFilled()
         {
-            // Returns true as soon as any one required field has a non-null value, and false when
-            // no field is marked required.
-            return DirectDeposit.Depositor.Item.Ux.Fields.Any(u =>
-                u.Required == true &&
+            // Returns true only when every required field this form asks for has a non-null
+            // value, and false when no field is marked required.
+            return DirectDeposit.Depositor.Item.Ux.Fields.Any(u => u.Required == true) &&
+                DirectDeposit.RequiredFields.All(u =>
                 DirectDeposit.Depositor.Item.Values.Fields.Any(v => v.Key == u.Key && v.Value != null));
         }
 
@@ -135,8 +135,8 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
             // An empty list passes, because all address fields were moved out of the list in
             // Prepare.
             if(FormFieldsList.Count() == 0) return true;
-            // Passes as soon as any one field has no error flagged.
-            return FormFieldsList.Any(ff => ff.DoesContainError == false);
+            // Passes only when no field has an error flagged.
+            return FormFieldsList.All(ff => ff.DoesContainError == false);
         }
         
         private Dictionary<string, object> AddressPropsToDictionary()
@@ -250,6 +250,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
                             {
                                 @field.DoesContainError = false;
                             }
+                            if (DirectDeposit?.Depositor?.Item?.State?.Validation?.Fields != null)
                             foreach (var errorField in DirectDeposit?.Depositor?.Item?.State?.Validation?.Fields)
                             {
                                 var @field = FormFieldsList.Where(ff => ff.Field.Key == errorField.Key).FirstOrDefault();
