@@ -74,7 +74,11 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
         public RadioSelection SelectedAccountType
         {
             get => _selectedAccountType;
-            set { SetProperty(ref _selectedAccountType, value); }
+            set
+            {
+                SetProperty(ref _selectedAccountType, value);
+                RaisePropertyChanged(() => ContinueEnabled);
+            }
         }
 
         public IList<RadioSelection> AccountUses
@@ -112,10 +116,10 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
         }
 
         /// <summary>
-        /// Continue requires valid fields and a chosen use. The account type is not part of this
-        /// check.
+        /// Continue requires valid fields, a chosen use and a chosen account type.
         /// </summary>
-        public bool ContinueEnabled => IsPageValid && SelectedAccountUse?.Id != null;
+        public bool ContinueEnabled => IsPageValid && SelectedAccountUse?.Id != null
+                                       && SelectedAccountType?.Id != null;
 
         public DirectDeposit DirectDeposit
         {
@@ -249,8 +253,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
                     FunctionalLoggingEventType.clicked);
 
                 // The selected type's Id holds the enum's integer value as a string, as built in
-                // Initialize. This throws a NullReferenceException if no account type was chosen,
-                // because ContinueEnabled does not check SelectedAccountType.
+                // Initialize. ContinueEnabled requires an account type to be chosen.
                 var selectedAccount = (ClickSwitchAccountType)Convert.ToInt32(SelectedAccountType.Id);
                 var account = new DepositAccount
                 {
