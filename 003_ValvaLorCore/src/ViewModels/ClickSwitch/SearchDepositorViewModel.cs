@@ -79,14 +79,15 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
 
             IsSearching = true;
 
-            _searchTokenSource = new CancellationTokenSource();
+            var tokenSource = new CancellationTokenSource();
+            _searchTokenSource = tokenSource;
             var results =
-                await FindDepositors(SearchText, CaptureId, _searchTokenSource.Token);
+                await FindDepositors(SearchText, CaptureId, tokenSource.Token);
 
             // A newer search replaces _searchTokenSource and cancels this one, so a superseded
             // search returns here without writing results or clearing IsSearching; the newer
             // search owns both.
-            if (_searchTokenSource.IsCancellationRequested) return;
+            if (tokenSource.IsCancellationRequested) return;
 
             FilteredSearchResults = results;
             IsSearching = false;
