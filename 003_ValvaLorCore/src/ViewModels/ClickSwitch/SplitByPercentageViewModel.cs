@@ -152,14 +152,19 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
             LogCommand("directDeposit.percentageSplit.splitEvenly", $"{{\"numberLocked\": {SelectedAccounts.Where(x => x.IsLocked).Count()}, \"numberTotal\": {SelectedAccounts.Count()}}}");
             var unlockedAccounts = SelectedAccounts.Where(x => !x.IsLocked).Count();
             var sumLeftOver = SelectedAccounts.Where(x => x.IsLocked).Sum(x => (decimal?)x.SplitAmount);
-            // Any rounding is not applied here: with 100% over 3 unlocked accounts, each gets
-            // 33.333… until ContinueCommand rounds the amounts. Zero unlocked accounts divides by
+            // Each unlocked account gets the whole-percent share, and what truncation leaves goes
+            // to the first unlocked account. Zero unlocked accounts divides by
             // zero.
             var average = (ONE_HUNDRED_PERCENT - sumLeftOver) / unlockedAccounts;
+            // The sliders report these changes back through ValueChangedCommand; the guard keeps
+            // that from sharing the amounts out again.
+            _isUpdating = true;
             foreach (var account in SelectedAccounts.Where(x => !x.IsLocked))
             {
-                account.SplitAmount = average;
+                account.SplitAmount = Math.Truncate(average.Value);
             }
+            SelectedAccounts.First(x => !x.IsLocked).SplitAmount += (ONE_HUNDRED_PERCENT - sumLeftOver) - Math.Truncate(average.Value) * unlockedAccounts;
+            _isUpdating = false;
         });
 
         private bool _isUpdating = false;
@@ -200,21 +205,18 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
                     if (!account.IsLocked && account.SelectedAccount.AccountNumber != toggledAccount.AccountNumber)
                     {
                         // The remaining percentage is shared among the other unlocked accounts in
-                        // proportion to their current amounts. When they currently sum to 0, each
-                        // weight falls back to its own amount, or 1 if that is 0, so the remainder
-                        // can still be handed out.
+                        // proportion to their current amounts. When they currently sum to 0, the
+                        // remainder is shared equally among them so it can still be handed out.
                         decimal? equallyApplied = currentPercentageLeft == 0
-                            ? (account.SplitAmount == 0 ? rnd : account.SplitAmount)
+                            ? (decimal)rnd / averageAccounts.Count()
                             : account.SplitAmount / currentPercentageLeft;
 
                         var splitAmount = Math.Round(Convert.ToDouble(equallyApplied) * value);
 
                         var roundedAmount = Convert.ToDecimal(splitAmount);
                         account.SplitAmount = roundedAmount > maxPercentage ? maxPercentage : Convert.ToDecimal(splitAmount);
-                        // The toggled account is recomputed against each other account in turn.
-                        // With more than one other unlocked account, only the last assignment
-                        // remains after the loop.
-                        toggledAccount.SplitAmount = (ONE_HUNDRED_PERCENT - lockedPercentageLeft) - account.SplitAmount;
+                        // The toggled account takes the clamped slider value.
+                        toggledAccount.SplitAmount = Convert.ToDecimal(newTotal);
                     }
                 }
 
