@@ -5,6 +5,7 @@ using ValvaLor.Api.Requests;
 using ValvaLor.Api.Interfaces.Services;
 using MvvmCross.Commands;
 using MvvmCross.Navigation;
+using System.Net;
 
 namespace ValvaLor.Core.ViewModels.Dashboard
 {
@@ -79,13 +80,15 @@ namespace ValvaLor.Core.ViewModels.Dashboard
             _userDialogs.HideLoading();
 
             // Any non-null Message is treated as failure, whatever the status code. A null
-            // response falls through to the congratulations screen.
+            // response, or an error status without a message, stays on this screen.
             if (response?.Message != null)
             {
                 await _userDialogs.AlertAsync(response.Message);
                 ErrorMessage = response.Message;
                 return;
             }
+
+            if (response == null || response.StatusCode >= HttpStatusCode.BadRequest) return;
 
             await NavigationService.Navigate<AddAccountCongratulationsViewModel, AddAccountRequest>(_addAccountRequest);
         });
