@@ -99,12 +99,14 @@ namespace ValvaLor.Core.ViewModels.Login
 
         /// <summary>
         /// Any reply that is not HTTP 200 OK, including a null one, drops through to the Code
-        /// switch below. Every branch hides the loading dialog, but an exception thrown by an
-        /// awaited call would leave it on screen.
+        /// switch below. The loading dialog is hidden on every path, including when an awaited
+        /// call throws.
         /// </summary>
         public MvxAsyncCommand VerifyAnswerCommand  => _verifyAnswerCommand ??= new MvxAsyncCommand(async () =>
                 {
                     _userDialogs.ShowLoading();
+                    try
+                    {
 
                     var response = await ValidateAnswer();
 
@@ -132,7 +134,6 @@ namespace ValvaLor.Core.ViewModels.Login
                             await _logService.ShowError(this, CaptureId, authResponse, ErrorType.LoginAnswer_ReAuthenticate);
                             ErrorMessage = message;
                         }
-                        _userDialogs.HideLoading();
                         return;
                     }
 
@@ -183,7 +184,11 @@ namespace ValvaLor.Core.ViewModels.Login
                             await _logService.ShowError(this, CaptureId, response, ErrorType.LoginAnswer_OtherError);
                             break;
                     }
-                    _userDialogs.HideLoading();
+                    }
+                    finally
+                    {
+                        _userDialogs.HideLoading();
+                    }
                 }
             );
 
