@@ -141,7 +141,7 @@ namespace ValvaLor.Core.ViewModels.Login
                             if (verifyResponse.Params.ContainsKey("isTrusted"))
                             {
                                 var isTrusted = verifyResponse.Params["isTrusted"] as bool?;
-                                if (isTrusted != null)
+                                if (isTrusted != null && questionResponse != null)
                                 {
                                     questionResponse.IsCardActivatedUser = isTrusted.Value;
                                 }
@@ -294,7 +294,8 @@ namespace ValvaLor.Core.ViewModels.Login
                 {
                     OtpPhone = changedModel.OtpPhone,
                     OtpIndex = changedModel.OtpIndex,
-                    PhoneOptions = changedModel.PhoneOptions
+                    PhoneOptions = changedModel.PhoneOptions,
+                    FirstTimeEnabled = VerifyOtpModel.FirstTimeEnabled
                 };
         }));
 
