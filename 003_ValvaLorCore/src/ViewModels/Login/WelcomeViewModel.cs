@@ -206,7 +206,12 @@ namespace ValvaLor.Core.ViewModels.Login
             if (trigger == LoginTrigger.LoginCancelled)
             {
                 IsLoggingIn = false;
+                _blockVisibilityChanges = false;
+                CheckBioButtonVisible();
             }
+
+            if (trigger == LoginTrigger.LoginFailed)
+                _blockVisibilityChanges = false;
 
             if (trigger == LoginTrigger.Logout || trigger == LoginTrigger.LoginFailed || trigger == LoginTrigger.ValidateBioTrustedDevice)
                 CheckBioButtonVisible();
@@ -332,6 +337,7 @@ namespace ValvaLor.Core.ViewModels.Login
                 return;
             }
             IsLoggingIn = false;
+            _blockVisibilityChanges = false;
             CheckBioButtonVisible();
             await NavigationService.ChangePresentation(new MakeTopViewRootHint());
             // On later appearances the check runs again only if it has not yet succeeded.
@@ -449,15 +455,15 @@ namespace ValvaLor.Core.ViewModels.Login
             {
                 IsLoggingIn = true;
                 _userDialogs.ShowLoading();
-                // Login starts only from a resting state. Any other state, or no connection, falls
-                // through with IsLoggingIn still true.
+                // Login starts only from a resting state. Any other state, or no connection, clears
+                // IsLoggingIn.
                 if ((_loginState.Current == LoginState.Welcome || _loginState.Current == LoginState.BioTrustedDeviceValidationSuccess || _loginState.Current == LoginState.LoginFailed) && await CheckConnectivity())
                 {
                     if (await CanProceedAfterValidation())
                     {
                         // Freezes the biometric button while the state machines move through
-                        // Logout and Login, so the intermediate states do not flicker it. Nothing
-                        // shown resets this flag.
+                        // Logout and Login, so the intermediate states do not flicker it. A failed or
+                        // cancelled login, or this page appearing outside a login, resets this flag.
                         _blockVisibilityChanges = true;
                         if (_bioStateMachine.Current == BioState.Authenticated)
                             _bioStateMachine.Trigger(BioTrigger.AuthenticationCancelled);
@@ -470,6 +476,10 @@ namespace ValvaLor.Core.ViewModels.Login
                     {
                         IsLoggingIn = false;
                     }
+                }
+                else
+                {
+                    IsLoggingIn = false;
                 }
             }
             finally
