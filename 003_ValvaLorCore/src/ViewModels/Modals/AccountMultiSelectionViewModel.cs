@@ -123,19 +123,21 @@ namespace ValvaLor.Core.ViewModels.Modals
 
         private async Task LoadAndVerifyAccounts()
         {
-            // The cell collections are cleared on every appearance because ViewAppearing runs
+            // The cell collections are cleared on every load pass because ViewAppearing runs
             // again when returning from a pushed screen such as the link flow. Without the clear,
             // cells would be appended twice.
-            InternalAccounts.Clear();
-            ExternalAccounts.Clear();
-
             var shouldContinueLoadAttempt = true;
 
             // The loop repeats until both loads succeed or the user declines the retry, in which
-            // case the session is logged out. Each pass re-adds cells without clearing, so a
-            // partly successful earlier pass can leave duplicates in the collection that loaded.
+            // case the session is logged out. Each pass clears the cells and lists before loading
+            // again, so a partly successful earlier pass leaves no duplicates.
             while (shouldContinueLoadAttempt)
             {
+                InternalAccounts.Clear();
+                ExternalAccounts.Clear();
+                _internalAccountList = null;
+                _externalAccountList = null;
+
                 await LoadInternalAccounts();
                 await LoadExternalAccounts();
 
