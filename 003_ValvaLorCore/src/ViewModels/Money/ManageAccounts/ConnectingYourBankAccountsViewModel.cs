@@ -49,23 +49,24 @@ namespace ValvaLor.Core.ViewModels.Money.ManageAccounts
                 return;
             }
 
-            // int.Parse throws if Status is null or not numeric, including when result itself is
-            // null.
-            if (int.Parse(result?.Status) == 2)
+            // A Status that is null or not numeric, including when result itself is null, is
+            // treated as failed (3).
+            var status = int.TryParse(result?.Status, out var parsedStatus) ? parsedStatus : 3;
+            if (status == 2)
             {
                 await NavigationService.Navigate<AccountVerifiedCongratulationsViewModel,string>(result?.AccountName);
             }
-            else if (int.Parse(result?.Status) == 1)
+            else if (status == 1)
             {
                 await Task.Delay(5000);
                 await ValidateAccountAsync(callCount + 1);
             }
-            else if (int.Parse(result?.Status) == 3)
+            else if (status == 3)
             {
                 _logService.LogError(this, CaptureId, ErrorType.AccountSettings_NoAccountLoad);
                 await NavigationService.Navigate<VerifyAccountFailedViewModel>();
             }
-            else if (int.Parse(result?.Status) == 4)
+            else if (status == 4)
             {
                 _logService.LogError(this, $"{CaptureId}.cancel", ErrorType.AccountSettings_NoAccountLoad);
                 await NavigationService.Navigate<ManagePaymentsViewModel, ManagePaymentsTab>(ManagePaymentsTab.ExternalAccounts);
