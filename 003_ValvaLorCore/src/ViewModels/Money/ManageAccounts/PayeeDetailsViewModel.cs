@@ -303,12 +303,14 @@ namespace ValvaLor.Core.ViewModels.Money.ManageAccounts
                     {
                         await _logService.ShowError(this, CaptureId, savePayeeResponse, ErrorType.PayeeDetails_AddPayee, "Shared", "GenericAPIError");
                         
-                        // For response code 19999 the ZIP entry and every model field are blanked
-                        // after the error is shown. Other failures leave the form as it is.
+                        // After any failure every model field is blanked, so the entries differ
+                        // from the model again. For response code 19999 the ZIP entry is blanked
+                        // as well. The other entries keep their text.
+                        ResetModel();
+                        RaisePropertyChanged(nameof(AllowSaveNewPayee));
                         if(savePayeeResponse?.Code == 19999)
                         {
                             Zip.Value = string.Empty;
-                            ResetModel();
                         }
 
                         return;
