@@ -72,7 +72,8 @@ namespace ValvaLor.Core.ViewModels.Money.ManageAccounts
                     if (IsBusy) return;
 
                     IsBusy = true;
-
+                    try
+                    {
                     var payees = await _accountService.GetPayees(new[]
                         {PayeeStatus.Active, PayeeStatus.PendingReview});
 
@@ -112,7 +113,11 @@ namespace ValvaLor.Core.ViewModels.Money.ManageAccounts
                         Payees = new List<Payee>();
                     }
 
-                    IsBusy = false;
+                    }
+                    finally
+                    {
+                        IsBusy = false;
+                    }
                 }
             });
             // Exceptions from the background load are rethrown in a continuation so they are not
