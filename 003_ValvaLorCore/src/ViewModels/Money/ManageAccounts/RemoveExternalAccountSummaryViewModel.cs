@@ -44,6 +44,7 @@ namespace ValvaLor.Core.ViewModels.Money.ManageAccounts
 
             if (response.StatusCode != HttpStatusCode.OK)
             {
+                _userDialogs.HideLoading();
                 await _logService.ShowError(this, CaptureId, response, ErrorType.RemoveExternalAccount_CloseExternalAccount, "Shared", "GenericAPIError");
                 return;
             }
