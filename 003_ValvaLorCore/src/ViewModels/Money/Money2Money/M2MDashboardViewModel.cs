@@ -60,11 +60,17 @@ namespace ValvaLor.Core.ViewModels.Money.Money2Money
             => _sendMoneyCommand ?? (_sendMoneyCommand = new MvxAsyncCommand(async () =>
             {
                 // The loading dialog covers both the account lookup and the navigation, and is
-                // hidden only after the next page has been pushed.
+                // hidden once the navigation has finished or failed.
                 _dialogs.ShowLoading();
-                var primaryChecking = await _accountModel.GetPrimaryCheckingAccount(false);
-                await NavigationService.Navigate<SendMoneyViewModel, Account>(primaryChecking);
-                _dialogs.HideLoading();
+                try
+                {
+                    var primaryChecking = await _accountModel.GetPrimaryCheckingAccount(false);
+                    await NavigationService.Navigate<SendMoneyViewModel, Account>(primaryChecking);
+                }
+                finally
+                {
+                    _dialogs.HideLoading();
+                }
             },
            null, false));
 
@@ -130,7 +136,7 @@ namespace ValvaLor.Core.ViewModels.Money.Money2Money
 
         /// <summary>
         /// Async void because it overrides a framework hook; exceptions from the model calls are
-        /// not caught here, and the loading dialog stays up if one is thrown.
+        /// caught here, and the loading dialog is hidden either way.
         /// </summary>
         public override async void ViewAppearing()
         {
@@ -138,6 +144,8 @@ namespace ValvaLor.Core.ViewModels.Money.Money2Money
 
             _dialogs.ShowLoading();
 
+            try
+            {
             //Check if we should show the dot next to "manage friends"
             var friendRequestCount = await _moneyModel.GetNotificationCount();
             // The dot only shows whether requests exist, while NotificationCount keeps the exact
@@ -149,8 +157,15 @@ namespace ValvaLor.Core.ViewModels.Money.Money2Money
             // A null friends list counts as zero, so sending stays disabled until at least one
             // friend exists.
             AllowSendMoney = (friends?.Count() ?? 0) > 0;
-
-            _dialogs.HideLoading();
+            }
+            catch
+            {
+                // The current values stay in place when a model call fails.
+            }
+            finally
+            {
+                _dialogs.HideLoading();
+            }
         }
 
         public override void OnNavigated()
