@@ -156,7 +156,7 @@ namespace ValvaLor.Core.ViewModels.Money.Money2Money
                     using (_dialogs.Loading())
                     {
                         var transfer = new CreateTransferRequest
-                            {AccountId = SendMoneySettings.SourceId, FriendId = SendMoneySettings.DestinationId, Amount = SendMoneySettings.Amount, Note = SendMoneySettings.Note};
+                            {AccountId = SendMoneySettings.SourceId, FriendId = SendMoneySettings.DestinationId, Amount = SendMoneySettings.Amount, Note = SendMoneySettings.HasNote ? SendMoneySettings.Note : null};
                         var response = await _moneyModel.CreateTransfer(transfer);
                         // A null response counts as a failure, and the error is then shown with a
                         // null message.
@@ -251,18 +251,18 @@ namespace ValvaLor.Core.ViewModels.Money.Money2Money
         }
 
         /// <summary>
-        /// Without a default account the step table stays empty, and SetCurrentStep would throw on
-        /// the first lookup; all five steps must be added before it is called.
+        /// The step table is filled whether or not a default account is given, since SetCurrentStep
+        /// would throw on the first lookup; all five steps must be added before it is called.
         /// </summary>
         public override void Prepare(Account defaultSourceAccount)
         {
-            if (defaultSourceAccount is null) return;
             //Add all the steps required to complete this workflow all are required since we cant remove them
             _completedSteps.Add(SendMoneyWorkflowStep.Source, false);
             _completedSteps.Add(SendMoneyWorkflowStep.Destination, false);
             _completedSteps.Add(SendMoneyWorkflowStep.Amount, false);
             _completedSteps.Add(SendMoneyWorkflowStep.Note, false);
             _completedSteps.Add(SendMoneyWorkflowStep.ReadyForReview, false);
+            if (defaultSourceAccount is null) return;
             SendMoneySettings.SourceAccountBalance = defaultSourceAccount.AvailableBalance;
             SendMoneySettings.SourceId = defaultSourceAccount.Id;
             SendMoneySettings.SourceName = defaultSourceAccount.Name;
