@@ -69,8 +69,8 @@ namespace ValvaLor.Core.ViewModels.Money.MoveMoney
 		}
 
         /// <summary>
-        /// Initialize runs after Prepare, so holidays fetched here come too late for the delivery
-        /// message built in Prepare, which receives null holidays.
+        /// Initialize runs after Prepare, so the delivery message built in Prepare is rebuilt
+        /// here once holidays are fetched.
         /// </summary>
         public override async Task Initialize()
 		{
@@ -82,6 +82,7 @@ namespace ValvaLor.Core.ViewModels.Money.MoveMoney
             if (holidays != null)
             {
                 _holidays = holidays.Holidays;
+                Description2Text = _workflowHelper.DeliveryMessage(_transaction.ScheduleDate, _payee, _holidays, GetText);
             }
 
             LogCommand("billPay.complete", null, FunctionalLoggingEventType.completed);
