@@ -94,9 +94,11 @@ namespace ValvaLor.Core.ViewModels.Perks
         public override async Task Initialize()
         {
             await base.Initialize();
-            // Loading is hidden only on the normal path; if LoadPerksModel throws, the spinner
-            // stays up because there is no finally.
+            // Loading is hidden in the finally, so the spinner is removed even if LoadPerksModel
+            // throws.
             _dialogs.ShowLoading();
+            try
+            {
             await _perksModel.LoadPerksModel();
             Qualifiers = _perksModel.Qualifiers;
             // An empty qualifier list leaves the selection null, which then disables the register
@@ -106,12 +108,14 @@ namespace ValvaLor.Core.ViewModels.Perks
 
             if (SelectedQualifier == null || SelectedQualifier.Value == null)
             {
-                // Writes the field directly, not through the property, so no change notification
-                // is raised; the view sees this value only if it binds after Initialize finishes.
-                _disableRegisterButton = true;
+                // Set through the property so a view that is already bound is notified.
+                DisableRegisterButton = true;
             }
-
-            _dialogs.HideLoading();
+            }
+            finally
+            {
+                _dialogs.HideLoading();
+            }
 
         }
 
