@@ -90,6 +90,7 @@ namespace ValvaLor.Core.ViewModels.Perks
                 ManagePerksIcon = NavigationHeader.RightIconState.LightSettings;
                 SettingsFunc = NavigateSettings;
             }
+            RaisePropertyChanged(nameof(ManagePerksIcon));
         }
 
         private async Task SetCarouselProperties()
