@@ -204,12 +204,12 @@ namespace ValvaLor.Core.ViewModels.Repower
                 locationSearchResults = response.Locations;
                 ContainsNoResults = false;
             }
-            else if (response.Code == 180000)
+            else if (response?.Code == 180000)
             {
                 await NavigationService.Navigate<ATMLocationsUnavailableViewModel, string>(response.Message);
                 NavigationService.RemovePreviousPage(null);
             }
-            else if (response.StatusCode == HttpStatusCode.NoContent || response.Locations == null ||
+            else if (response == null || response.StatusCode == HttpStatusCode.NoContent || response.Locations == null ||
                      !response.Locations.Any())
             {
                 // An empty result clears the list, so old pins and rows are not left behind.
@@ -282,6 +282,8 @@ namespace ValvaLor.Core.ViewModels.Repower
             IsTyping = false;
             _dialogs.ShowLoading();
 
+            try
+            {
             if (!string.IsNullOrEmpty(SearchText))
             {
                 // The typed text is added to the log payload without escaping.
@@ -295,10 +297,13 @@ namespace ValvaLor.Core.ViewModels.Repower
 
                 await GetATMLocations(false);
             }
-            
+            }
+            finally
+            {
             // HideLoading pairs with ShowLoading at the start and runs even when the text is
             // empty.
             _dialogs.HideLoading();
+            }
         });
 
         MvxAsyncCommand _enableLocationServicesCommand;
