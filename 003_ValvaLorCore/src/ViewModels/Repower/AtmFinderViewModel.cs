@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using System.Globalization;
 using MvvmCross.ViewModels;
 using MvvmCross.Commands;
 using ValvaLor.Core.Models.Repower;
@@ -55,10 +56,9 @@ namespace ValvaLor.Core.ViewModels.Repower
             _permissions = permissions;
             _connectivity = connectivity;
             _platform = platform;
-            // Headquarters coordinates come from text resources; double.Parse uses the current
-            // culture, so a decimal comma locale reads a dot-formatted value differently or
-            // throws.
-            _defaultPosition = new Position(double.Parse(GetText("HeadquartersLatitude")), double.Parse(GetText("HeadquartersLongitude")));
+            // Headquarters coordinates come from text resources and are dot formatted, so they are
+            // parsed with the invariant culture.
+            _defaultPosition = new Position(double.Parse(GetText("HeadquartersLatitude"), CultureInfo.InvariantCulture), double.Parse(GetText("HeadquartersLongitude"), CultureInfo.InvariantCulture));
             PropertyChanged += AtmFinderViewModel_PropertyChanged;
         }
 
@@ -201,19 +201,25 @@ namespace ValvaLor.Core.ViewModels.Repower
 
             // At headquarters no search is run automatically; the map is hidden and the search box
             // focused so the user enters an address.
-            if (MyPosition != _defaultPosition)
+            try
             {
-                await GetLocations();
-                IsMapReady = true;
+                if (MyPosition != _defaultPosition)
+                {
+                    await GetLocations();
+                    IsMapReady = true;
+                }
+                else
+                {
+                    IsMapReady = false;
+                    IsFocused = true;
+                }
             }
-            else
+            finally
             {
-                IsMapReady = false;
-                IsFocused = true;
+                // Loading is hidden even when the search throws; an exception other than the two
+                // caught above, before the search, leaves the loading dialog shown.
+                _userDialog.HideLoading();
             }
-            // Loading is hidden only on normal completion; an exception other than the two caught
-            // above leaves the loading dialog shown.
-            _userDialog.HideLoading();
         }
 
         public bool IsMapReady
