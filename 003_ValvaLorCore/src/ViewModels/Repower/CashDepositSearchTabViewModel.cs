@@ -239,12 +239,12 @@ namespace ValvaLor.Core.ViewModels.Repower
                 locationSearchResults = response.Locations.Take(15);
                 ContainsNoResults = false;
             }
-            else if (response.Code == 180000)
+            else if (response?.Code == 180000)
             {
                 await NavigationService.Navigate<ATMLocationsUnavailableViewModel, string>(response.Message);
                 NavigationService.RemovePreviousPage();
             }
-            else if (!(response.StatusCode != HttpStatusCode.NoContent && response.Locations != null) || !response.Locations.Any())
+            else if (response == null || !(response.StatusCode != HttpStatusCode.NoContent && response.Locations != null) || !response.Locations.Any())
             {
                 ContainsNoResults = true;
                 Locations.Clear();
@@ -256,20 +256,26 @@ namespace ValvaLor.Core.ViewModels.Repower
         private async Task GetCashDepositLocations(bool useSavedSearch, bool displayPins = true, bool tabSwitch = false)
         {
             _dialogs.ShowLoading();
-            // The loading dialog is hidden only when this await completes normally.
-            var searchLocations = await GetLocationSearchResults();
-            if (searchLocations != null && searchLocations.Any())
+            // The loading dialog is hidden however this search completes.
+            try
             {
-                PopulateList(searchLocations);
-                if (displayPins)
-                    MapModel.DisplayMapPins(Locations, useSavedSearch);
+                var searchLocations = await GetLocationSearchResults();
+                if (searchLocations != null && searchLocations.Any())
+                {
+                    PopulateList(searchLocations);
+                    if (displayPins)
+                        MapModel.DisplayMapPins(Locations, useSavedSearch);
 
-                // The list is collapsed after a fresh search, but not when the location pane is
-                // open or when the tab was just switched.
-                if (!MapModel.ShouldShowLocationPane && !tabSwitch)
-                    await MapModel.MinimizeList();
+                    // The list is collapsed after a fresh search, but not when the location pane is
+                    // open or when the tab was just switched.
+                    if (!MapModel.ShouldShowLocationPane && !tabSwitch)
+                        await MapModel.MinimizeList();
+                }
             }
-            _dialogs.HideLoading();
+            finally
+            {
+                _dialogs.HideLoading();
+            }
         }
 
         /// <summary>
