@@ -478,13 +478,19 @@ namespace ValvaLor.Core.ViewModels.Repower
         async Task LoadMap()
         {
             // IsMapReady is false for the whole load, which also hides the results list through
-            // IsResultsVisible. If InitializeMapLayouts throws, neither it nor the loading dialog
-            // is reset.
+            // IsResultsVisible. Both it and the loading dialog are reset even if
+            // InitializeMapLayouts throws.
             _userDialog.ShowLoading(null);
             IsMapReady = false;
-            await InitializeMapLayouts();
-            IsMapReady = true;
-            _userDialog.HideLoading();
+            try
+            {
+                await InitializeMapLayouts();
+            }
+            finally
+            {
+                IsMapReady = true;
+                _userDialog.HideLoading();
+            }
         }
 
         public override void Prepare(RepowerLocatorType parameter)
