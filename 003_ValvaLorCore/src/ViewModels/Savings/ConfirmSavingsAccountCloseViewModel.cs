@@ -62,8 +62,8 @@ namespace ValvaLor.Core.ViewModels.Savings
                                                                   }
 
                                                                   // A null response gets past the null-conditional
-                                                                  // check above and would throw here.
-                                                                  if (response.StatusCode == HttpStatusCode.OK)
+                                                                  // check above and falls through to the error branch.
+                                                                  if (response?.StatusCode == HttpStatusCode.OK)
                                                                   {
                                                                       var closedAccountDetails = new ClosedAccountDetails { Account = Account, AccountUnavailabilityDate = response.AccountUnavailabilityDate };
                                                                       // Pages behind the closed screen that show the
