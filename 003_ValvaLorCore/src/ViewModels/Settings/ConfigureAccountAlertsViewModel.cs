@@ -193,6 +193,7 @@ namespace ValvaLor.Core.ViewModels.Settings {
                 // against the new one; if the fetch fails, every alert stays inactive with no
                 // error shown.
                 CreateAlertList();
+                PersonAccountSettings = null;
                 IsAccountAvailable = true;
                 RaisePropertyChanged("AlertListHeaderText");
 
@@ -276,7 +277,7 @@ namespace ValvaLor.Core.ViewModels.Settings {
             // Saving is skipped when no alert's HasChanged is set, so nothing is sent for an
             // unchanged screen; DataChanged reads Alerts without a null check, and Alerts is set
             // to a list from the constructor onward.
-            if( (SelectedAccount != null) && DataChanged() ) {
+            if( (SelectedAccount != null) && (PersonAccountSettings != null) && DataChanged() ) {
                 try {
 
                     ProcessingSpinner.Show();
@@ -285,9 +286,8 @@ namespace ValvaLor.Core.ViewModels.Settings {
                     // and Payment, which CreateAlertList never adds) leave their request fields at
                     // their defaults.
                     foreach( var item in Alerts ) {
-                        // PersonAccountSettings is only set after a successful load, so this
-                        // dereference relies on LoadAccountInformation having succeeded for the
-                        // selected account before a save.
+                        // PersonAccountSettings is only set after a successful load for the
+                        // selected account, and the save is skipped while it is unset.
                         request.AssignedName = this.PersonAccountSettings.AssignedName;
 
                         var accountSettingType = item.AccountSettingType;
@@ -325,10 +325,9 @@ namespace ValvaLor.Core.ViewModels.Settings {
                         }
                     }
                     var response = await _accountService.UpdatePersonAccountSettings( SelectedAccount.Id, request);
-                    // A null response is treated like success: the edited values become the new
-                    // baseline, so a missing response shows no error and the screen no longer
-                    // counts as changed.
-                    if( response == null || response?.StatusCode == HttpStatusCode.OK ) {
+                    // Only a successful response makes the edited values the new baseline; a
+                    // missing response shows the error like any other failure.
+                    if( response?.StatusCode == HttpStatusCode.OK ) {
                         foreach( var item in Alerts ) {
                             item.IsOriginalActive = item.IsActive;
                         }
