@@ -1,6 +1,7 @@
 using ValvaLor.Core.Helpers;
 using MvvmCross.Commands;
 using MvvmCross.ViewModels;
+using System.Threading.Tasks;
 
 namespace ValvaLor.Core.ViewModels.Settings
 {
@@ -8,18 +9,20 @@ namespace ValvaLor.Core.ViewModels.Settings
     /// Asks the user to confirm or cancel turning the display name off, closing with true to
     /// disable or false to cancel.
     /// </summary>
-    public class ConfirmTrueNameDisableViewModel : BaseViewModel
+    public class ConfirmTrueNameDisableViewModel : BaseViewModel, IMvxViewModelResult<bool>
     {
         public ConfirmTrueNameDisableViewModel() : base()
         {
         }
+
+        public TaskCompletionSource<object> CloseCompletionSource { get; set; }
 
         protected override string CaptureId => string.Empty;
 
         #region Commands
         IMvxAsyncCommand _disableCommand;
         /// <summary>
-        /// Passes a result to Close although this view model is not declared as returning one.
+        /// Closes with a true result so the caller disables the display name.
         /// </summary>
         public IMvxAsyncCommand DisableCommand => _disableCommand ?? (_disableCommand = new MvxAsyncCommand(async () =>
         {
