@@ -614,7 +614,7 @@ namespace ValvaLor.Core.ViewModels.Settings
                 PhysicalAddressLine1 = AddressLine1.Value,
                 PhysicalAddressLine2 = AddressLine2.Value,
                 PhysicalCityName = City.Value,
-                PhysicalStateCode = StateKeysList[StateIndex.Value],
+                PhysicalStateCode = StateIndex.Value >= 0 ? StateKeysList[StateIndex.Value] : _currentSettings.PhysicalAddress?.StateCode,
                 PhysicalZipCode = RemoveZipMask(Zip.Value),
                 MailingAddressLine1 = MailingAddressLine1.Value,
                 MailingAddressLine2 = MailingAddressLine2.Value,
@@ -660,7 +660,7 @@ namespace ValvaLor.Core.ViewModels.Settings
                             _currentSettings.PhysicalAddress.AddressLine1 = AddressLine1.Value;
                             _currentSettings.PhysicalAddress.AddressLine2 = AddressLine2.Value;
                             _currentSettings.PhysicalAddress.CityName = City.Value;
-                            _currentSettings.PhysicalAddress.StateCode = StateKeysList[StateIndex.Value];
+                            _currentSettings.PhysicalAddress.StateCode = request.PhysicalStateCode;
                             _currentSettings.PhysicalAddress.ZipCode = RemoveZipMask(Zip.Value);
                         },
                          () => someModel.IsPhysicalAddressFailed = true);
@@ -770,7 +770,7 @@ namespace ValvaLor.Core.ViewModels.Settings
                         // The lookup key is the enum's description text. Matching against messages
                         // is case-insensitive because of the comparer used to build that
                         // dictionary.
-                        var messageText = (string)messages[enumValue.GetDescription()]; //returns description attribute
+                        var messageText = messages.TryGetValue(enumValue.GetDescription(), out var message) ? (string)message : null; //returns description attribute
 
                         if (messageText != null)
                             return messageText;
