@@ -67,6 +67,7 @@ namespace ValvaLor.Core.ViewModels.Settings
             }
             set {
                 _selectedItem = value;
+                RaisePropertyChanged(nameof(SelectedItem));
                 // Assigning an item both highlights it and navigates immediately; assigning null
                 // clears every highlight.
                 if (_selectedItem != null)
