@@ -106,7 +106,7 @@ namespace ValvaLor.Core.ViewModels.Settings
                     // Refresh the entire hub as some of the settings are not account specific
                     // and it's safer to refresh the parent page.
                     // as they might be edited in the child pages.
-                    await RefreshDataFromHub(true);
+                    await RefreshDataFromHub();
                 }
                 else
                 {
