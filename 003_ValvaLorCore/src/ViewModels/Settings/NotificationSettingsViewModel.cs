@@ -190,8 +190,9 @@ namespace ValvaLor.Core.ViewModels.Settings
                     // the loop.
                     var accountsResponse = await _accountService.GetAccounts(WorkFlowHelper.InternalAccountsFilter, true, false, false, true);
 
-                    // If either account list is null, allAccounts is null and no item is added.
-                    var allAccounts = accountsResponse?.CheckingAccounts?.Concat(accountsResponse?.SavingsAccounts);
+                    // If the checking list is null, allAccounts is null and no item is added; a null
+                    // savings list counts as empty.
+                    var allAccounts = accountsResponse?.CheckingAccounts?.Concat(accountsResponse.SavingsAccounts ?? Enumerable.Empty<ValvaLor.Api.Models.Account>());
                     var account = allAccounts?.FirstOrDefault(a => a.Id == cceAccount.AccountId);
 
                     if (account != null)
