@@ -122,10 +122,10 @@ namespace ValvaLor.Core.ViewModels.SharedAccounts
             _dialogs.ShowLoading();
             try
             {
-                // Both calls always run, even when the first returns false. The screen only moves
+                // The invitation is only accepted once the acknowledgement is recorded. The screen only moves
                 // on when both succeed; on failure it stays put with nothing shown here.
                 bool acknowledgementSuccess = await _accountModel.UpdateAcknowledgement();
-                bool invitationSuccess = await _accountModel.AcceptInvitation(_accountInvite);
+                bool invitationSuccess = acknowledgementSuccess && await _accountModel.AcceptInvitation(_accountInvite);
                 if (acknowledgementSuccess && invitationSuccess)                 
                     await NavigationService.Navigate<SharedAccountsNextStepsPendingFinalApprovalViewModel, string>(_accountInvite.Sender.PreferredName);
             }
