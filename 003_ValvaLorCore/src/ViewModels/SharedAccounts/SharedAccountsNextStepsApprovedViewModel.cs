@@ -33,10 +33,10 @@ namespace ValvaLor.Core.ViewModels.SharedAccounts
 
         public IMvxAsyncCommand FundNowCommand => _fundNowCommand ?? (_fundNowCommand = new MvxAsyncCommand(async () =>
         {
-            // Switches the root tab first, then closes this flow. _backCommand is only set once
-            // BackCommand has been read, so until then this call meets a null.
+            // Switches the root tab first, then closes this flow. BackCommand is read through
+            // its property so the command is created if it has not been yet.
             await NavigationService.ChangePresentation(new MvxChangeRootTabHint(Add));
-            await _backCommand.ExecuteAsync();
+            await BackCommand.ExecuteAsync();
         }));
 
         public override IMvxAsyncCommand BackCommand => _backCommand ?? (_backCommand = new MvxAsyncCommand(async () =>
