@@ -30,7 +30,7 @@ namespace ValvaLor.Core.ViewModels.SharedAccounts
 
         /// <summary>
         /// async void, so exceptions from the load are not seen by the caller. Until the load
-        /// finishes CardsData is null, and the wallet getters would throw if read.
+        /// finishes CardsData is null, and the wallet getters return an empty string.
         /// </summary>
         public override async void ViewAppearing()
         {
@@ -58,6 +58,8 @@ namespace ValvaLor.Core.ViewModels.SharedAccounts
             get
             {
                 string resourceName = string.Empty;
+                if (CardsData == null)
+                    return resourceName;
                 if (CardsData.ApplePayReady)
                     resourceName = "ApplePayMark";
                 else if (CardsData.SamsungPayReady)
@@ -73,6 +75,8 @@ namespace ValvaLor.Core.ViewModels.SharedAccounts
             get
             {
                 string label = string.Empty;
+                if (CardsData == null)
+                    return label;
                 if (CardsData.ApplePayReady)
                     label = this["AddToWalletApple"];
                 else if (CardsData.SamsungPayReady)
