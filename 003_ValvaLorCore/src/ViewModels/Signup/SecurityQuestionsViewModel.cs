@@ -136,7 +136,7 @@ namespace ValvaLor.Core.ViewModels.Signup
             var questions = await _loginService.GetSecurityQuestionsAll();
 
             // A null result leaves Questions and Answers unchanged. Answers then stays null on a
-            // first load, and AnswersToSecurityQuestions would fail on it.
+            // first load, and AnswersToSecurityQuestions treats it as empty.
             if (questions != null)
             {
                 Questions = questions;
@@ -294,7 +294,7 @@ namespace ValvaLor.Core.ViewModels.Signup
 
             // Trim is called on each selected answer, so a selected slot with a null answer would
             // throw; the slots built on load start with an empty string instead.
-            var answersWithValue = Answers.Where(a => a.IsQuestionSelected && a.Answer.Trim() != "");
+            var answersWithValue = (Answers ?? Enumerable.Empty<SecurityAnswerWithQuestion>()).Where(a => a.IsQuestionSelected && a.Answer.Trim() != "");
 
             foreach (var answer in answersWithValue)
             {
