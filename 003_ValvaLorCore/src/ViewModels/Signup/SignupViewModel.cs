@@ -377,6 +377,9 @@ namespace ValvaLor.Core.ViewModels.Signup
                 }
                 else
                 {
+                    _loginState.Trigger(LoginTrigger.StartLogin);
+                    _signupState.Trigger(SignupTrigger.StartLogin);
+
                     // The session must be attached on LoginSuccess before PreAuthenticated moves
                     // the flow on.
                     _loginState.Trigger(LoginTrigger.LoginSuccess, data => Task.FromResult(data.SetSession(new SessionModel
