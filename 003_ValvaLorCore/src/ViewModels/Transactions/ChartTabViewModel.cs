@@ -2,6 +2,7 @@ using ValvaLor.Shared.Contracts.Api.Models;
 using SkiaSharp;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
@@ -122,16 +123,16 @@ namespace ValvaLor.Core.ViewModels.Transactions
                     // not the last recorded one.
                     list.Add(new AccountBalanceModel
                     {
-                        Date = DateTime.Now.ToString("MM/dd/yyyy"),
+                        Date = DateTime.Now.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture),
                         Total = (decimal)_account.AvailableBalance
                     });
                     // Every Date, including the one added above, must be in exact "MM/dd/yyyy"
                     // form, or ParseExact throws and the chart fails to load.
-                    list = list.OrderByDescending(x => DateTime.ParseExact(x.Date, "MM/dd/yyyy", null)).ToList();
-                    // Walks backwards from the last element in steps of 7 and stops at index 0 or
-                    // after 63 positions back. With total = 70, the indexes are 70, 63, …, 7,
+                    list = list.OrderByDescending(x => DateTime.ParseExact(x.Date, "MM/dd/yyyy", CultureInfo.InvariantCulture)).ToList();
+                    // Walks in steps of 7 from the oldest multiple of 7 within 63 positions down to
+                    // index 0 (today). With total = 70, the indexes are 63, 56, …, 0,
                     // which gives ten points. This assumes one row per day in the list.
-                    for (int i = total; i >= 0 && i >= (total - 63); i = i - 7)
+                    for (int i = Math.Min(total, 63) / 7 * 7; i >= 0; i = i - 7)
                     {
                         var item = list[i];
                         string date = item.Date;
