@@ -135,11 +135,16 @@ namespace ValvaLor.Core.ViewModels.Transactions
             // signature.
             var nonCombinedAccountsResponse = await _accountService.GetAccounts(null, true,false,false,true);
             AccountList = CombineCheckingAndLoansList(nonCombinedAccountsResponse);
-            // With no initial account the first listed account is chosen; if the list is empty the
-            // else branch runs and dereferences _initalAccount, which is then null.
+            // With no initial account the first listed account is chosen; if the list is empty as
+            // well there is nothing to show and loading stops.
             if (_initalAccount?.StatementAccountModel == null &&
                 AccountList is { Count: > 0 })
                 SelectedAccount.StatementAccountModel = AccountList.First();
+            else if (_initalAccount?.StatementAccountModel == null)
+            {
+                StopSkeletonLoading();
+                return;
+            }
             else
             {
                 // Setting StatementAccountModel raises PropertyChanged, which makes each
@@ -147,10 +152,10 @@ namespace ValvaLor.Core.ViewModels.Transactions
                 SelectedAccount.StatementAccountModel = _initalAccount.StatementAccountModel;
             }
 
-            // First throws if the initial account's Id is not among the listed accounts, for
-            // example a loan id absent from the response.
+            // If the initial account's Id is not among the listed accounts, for example a loan id
+            // absent from the response, the first position is used.
             SelectedIndex = AccountList.Select((a, i) => new { Account = a, Index = i })
-                .Where(x => x.Account.Id == SelectedAccount.StatementAccountModel.Id).Select(x => x.Index).First();
+                .Where(x => x.Account.Id == SelectedAccount.StatementAccountModel.Id).Select(x => x.Index).FirstOrDefault();
 
             // Kick off the loading of these in the model so it will be stored for the user to view
             // when on the corresponding tabs
