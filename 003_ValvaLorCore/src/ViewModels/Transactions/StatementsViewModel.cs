@@ -82,21 +82,27 @@ namespace ValvaLor.Core.ViewModels.Transactions
             // Show the Loading dialog as we download the Statement document and load into PDFViewModel
             _userDialogs.ShowLoading();
 
-            LogCommand("statementsAndDocuments.viewStatement", null, FunctionalLoggingEventType.clicked);
-
-            var client = new HttpClient();
-            var response = await client.GetAsync(statement.DocumentLink);
-            var bytes = await response.Content.ReadAsByteArrayAsync();
-            // The timestamp uses a 12-hour hour with no AM/PM marker, so two downloads exactly
-            // twelve hours apart get the same name.
-            var filename = "AccountStatement" + DateTime.Now.ToString("ddMMyyyyhhmmss") + ".pdf";
-            var filenameAndPath = _fileStorage.WriteAsBytes(filename, bytes, new StorageOptions
+            string filenameAndPath;
+            try
             {
-                DirectoryType = Interfaces.Services.DirectoryType.Temporary
-            });
+                LogCommand("statementsAndDocuments.viewStatement", null, FunctionalLoggingEventType.clicked);
 
-            // Hidden before navigating so the loading dialog does not stay on top of the PDF view.
-            _userDialogs.HideLoading();
+                var client = new HttpClient();
+                var response = await client.GetAsync(statement.DocumentLink);
+                var bytes = await response.Content.ReadAsByteArrayAsync();
+                // The timestamp uses a 12-hour hour with no AM/PM marker, so two downloads exactly
+                // twelve hours apart get the same name.
+                var filename = "AccountStatement" + DateTime.Now.ToString("ddMMyyyyhhmmss") + ".pdf";
+                filenameAndPath = _fileStorage.WriteAsBytes(filename, bytes, new StorageOptions
+                {
+                    DirectoryType = Interfaces.Services.DirectoryType.Temporary
+                });
+            }
+            finally
+            {
+                // Hidden before navigating so the loading dialog does not stay on top of the PDF view.
+                _userDialogs.HideLoading();
+            }
 
             await NavigationService.Navigate<PDFViewModel, PDFFileView>(new PDFFileView { Uri = filenameAndPath });
         });
