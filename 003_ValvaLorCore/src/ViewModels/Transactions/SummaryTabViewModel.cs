@@ -166,11 +166,11 @@ namespace ValvaLor.Core.ViewModels.Transactions
 
                 // The list is replaced, not cleared, so one property change notifies the view. A
                 // card is added only when its description was set.
-                Perks = new List<Perk>();
+                var perks = new List<Perk>();
 
                 if (!string.IsNullOrEmpty(apyDescription))
                 {
-                    Perks.Add(new Core.Models.Transactions.Perk()
+                    perks.Add(new Core.Models.Transactions.Perk()
                     {
                         Title = string.Format(GetText("APYLabel"), _config.Perks.ActiveAPY.ToString("#.##")),
                         Description = apyDescription,
@@ -182,7 +182,7 @@ namespace ValvaLor.Core.ViewModels.Transactions
 
                 if (!string.IsNullOrEmpty(gybDescription))
                 {
-                    Perks.Add(new Core.Models.Transactions.Perk()
+                    perks.Add(new Core.Models.Transactions.Perk()
                     {
                         Title = string.Format(GetText("GYBLabel")),
                         Description = gybDescription,
@@ -191,6 +191,8 @@ namespace ValvaLor.Core.ViewModels.Transactions
                         Type = PerkType.GYB
                     });
                 }
+
+                Perks = perks;
             }
         }
 
