@@ -8,7 +8,6 @@ using Xamarin.Forms.Xaml;
 
 namespace ValvaLor.Core.Views.AddMoney
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     [MvxContentPagePresentation(WrapInNavigationPage = false, Animated = true, Selected = true)]
     public partial class AddMoneyTransferInWorkflowPage : MvxContentPage<ViewModels.AddMoney.AddMoneyTransferInWorkflowViewModel>
     {
