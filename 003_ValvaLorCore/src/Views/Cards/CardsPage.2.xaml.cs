@@ -38,7 +38,7 @@ namespace ValvaLor.Core.Views.Cards
 
             set.Bind(ActivateWalletGooglePayImageButton)
                 .For(nameof(ActivateWalletGooglePayImageButton.HeightRequest))
-                .To(vm => vm.CardsData)
+                .To(vm => vm)
                 .WithConversion<GooglePayButtonHeightValueConverter>();
 
             set.Bind(ActivateWalletGooglePayImageButton)
@@ -57,7 +57,7 @@ namespace ValvaLor.Core.Views.Cards
 
             set.Bind(ActivateWalletSamsungPayImageButton)
                 .For(nameof(ActivateWalletSamsungPayImageButton.HeightRequest))
-                .To(vm => vm.CardsData)
+                .To(vm => vm)
                 .WithConversion<SamsungPayButtonHeightValueConverter>();
 
             set.Bind(ActivateWalletSamsungPayImageButton)
