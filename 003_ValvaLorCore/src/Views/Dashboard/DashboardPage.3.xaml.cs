@@ -65,14 +65,17 @@ namespace ValvaLor.Core.Views.Dashboard
 
                     });
                 
-                // This handler is added on every activation and isn't disposed with the others, so
-                // each reactivation adds one more handler; a tap then opens the account once per
-                // handler.
-                NotificationView.EventHandler += (sender, e)=>
+                // This handler is added only on the first activation, so a reactivation doesn't
+                // add another one and a tap opens the account once.
+                if (_notificationHandlerAdded is false)
                 {
-                    if(e.DisplayAccount != null)
-                        ViewModel.OpenAccountCommand.Execute(e.DisplayAccount);
-                };
+                    _notificationHandlerAdded = true;
+                    NotificationView.EventHandler += (sender, e)=>
+                    {
+                        if(e.DisplayAccount != null)
+                            ViewModel.OpenAccountCommand.Execute(e.DisplayAccount);
+                    };
+                }
                 
                 this.WhenAnyValue(x => x.ViewModel
                         .CurrentPage)
@@ -380,8 +383,8 @@ namespace ValvaLor.Core.Views.Dashboard
                 
             var convertAmount = ViewModel.Account.MonthlyInterestPartial.Convert<decimal>();
             
-            // The partial-interest row is only ever made visible here, never hidden again, so once
-            // shown it stays for later accounts.
+            // The partial-interest row is shown only for an account with a positive partial
+            // amount and hidden otherwise.
             if (ViewModel.Account.MonthlyInterestPartial.IsNotNull() && convertAmount > 0)
             {
                 converted = $"{ViewModel.Account.MonthlyInterestPartial} {"interest.paid.through".Localize()}";
@@ -389,6 +392,8 @@ namespace ValvaLor.Core.Views.Dashboard
                 MonthlyInterestPartialTap.IsVisible = true;
                 MonthlyInterestPartialLabel.Text = converted;
             }
+            else
+                MonthlyInterestPartialTap.IsVisible = false;
             
             var raw = ViewModel.Account.AccrueMonthly ? "paid.monthly".Localize() : "paid.quarterly".Localize();
             
@@ -428,6 +433,7 @@ namespace ValvaLor.Core.Views.Dashboard
         
         private readonly CompositeDisposable _disposables = new CompositeDisposable();
         private bool _carouselAnimationReady;
+        private bool _notificationHandlerAdded;
 
         private Color _color = Color.FromHex("#008000");
         public Color PriorityColor 
