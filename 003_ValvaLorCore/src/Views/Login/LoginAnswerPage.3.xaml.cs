@@ -8,7 +8,7 @@ namespace ValvaLor.Core.Views.Login
     {
         public LoginAnswerPage()
         {
-            BuildLayout();
+            InitializeComponent();
         }
 
         /// <summary>
