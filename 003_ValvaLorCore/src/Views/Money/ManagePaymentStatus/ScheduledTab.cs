@@ -21,7 +21,6 @@ namespace ValvaLor.Core.Views.Money.ManagePaymentStatus
 
 	using iOSSpecific = Xamarin.Forms.PlatformConfiguration.iOSSpecific;
 
-	[XamlFilePath("Views/Money/ManagePaymentStatus/ScheduledTab.xaml")]
 	public partial class ScheduledTab : TabbedContentView<ScheduledTabViewModel>
 	{
 		public ScheduledTab()
