@@ -22,6 +22,7 @@ namespace ValvaLor.Core.Views.PerksQualifier
 
         protected override void OnAppearing()
         {
+            base.OnAppearing();
             // Runs on every appearance, including returning to this page, so each display logs one
             // page-view event keyed by the page name.
             Analytics.TrackEvent(Constants.AppCentreKeys.Page_Displayed, new Dictionary<string, string> {
