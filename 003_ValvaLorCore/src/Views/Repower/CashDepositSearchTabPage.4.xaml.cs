@@ -5,7 +5,6 @@ using Xamarin.Forms.Xaml;
 
 namespace ValvaLor.Core.Views.Repower
 {
-    [XamlFilePath("Views/Repower/CashDepositSearchTabPage.xaml")]
     public partial class CashDepositSearchTabPage : ValvaLor.Core.Controls.TabbedContentView<CashDepositSearchTabViewModel>
     {
         /// <summary>
