@@ -8,7 +8,6 @@ using FFImageLoading.Forms;
 
 namespace ValvaLor.Core.Views.Support
 {
-	[XamlFilePath("Views/Support/SecureMessageTab.xaml")]
 	public partial class SecureMessageTab : TabbedContentView<SecureMessageViewModel>
 	{
 		private sealed partial class IncidentCellTemplate
