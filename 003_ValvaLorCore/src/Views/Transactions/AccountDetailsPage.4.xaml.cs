@@ -40,10 +40,10 @@ namespace ValvaLor.Core.Views.Transactions
             MoreCardTransactionsNeededLabel.SetBinding(Label.TextProperty, nameof(AccountDetailsViewModel.QualifyingCardTransactionsRemaining),
                 converter: new DelegateConverter(value => value is int count ? $"{count} transaction{(count > 1 ? "s" : "")}" : null));
             
-            // Progress counts up as swipes fall: 4 remaining gives 0.0, 1 gives 0.75, 0 gives 1.0.
+            // Progress counts up as swipes are made: 0 swipes gives 0.0, 3 gives 0.75, 4 gives 1.0.
             // A non-int value shows an empty bar.
             MoreCardTransactionsProgressBar.SetBinding(ProgressBar.ProgressProperty, nameof(AccountDetailsViewModel.QualifyingSwipes),
-                converter: new DelegateConverter(value => value is int swipes ? (4.0 - swipes) / 4.0 : 0.0));
+                converter: new DelegateConverter(value => value is int swipes ? swipes / 4.0 : 0.0));
 
             // The dot shows only for BenefitsNotMet; null or any other status hides it.
             BenefitsActionRequiredDotImage.SetBinding(VisualElement.IsVisibleProperty, nameof(AccountDetailsViewModel.PerkQualifierStatus),
