@@ -10,11 +10,11 @@ namespace Xamarin.Forms.GoogleMaps.Helpers
     {
 
         /// <summary>
-        /// Only CameraUpdate is accepted as a source type.
+        /// String and CameraUpdate are accepted as source types.
         /// </summary>
         public override bool CanConvertFrom(Type sourceType)
         {
-            if (sourceType == typeof(CameraUpdate))
+            if (sourceType == typeof(string) || sourceType == typeof(CameraUpdate))
                 return true;
             return false;
         }
