@@ -136,15 +136,14 @@ namespace ValvaLor.Api.Models.ClickSwitch
         }
 
         /// <summary>
-        /// Unlike the other properties, the first check dereferences Depositor, Item, Ux and Fields
-        /// without null guards.
+        /// Like the other properties, a null Depositor, Item, Ux or Fields gives an empty link.
         /// </summary>
         [JsonIgnore]
         public string DepositorWebLink
         {
             get
             {
-                if (Depositor.Item.Ux.Fields.Any(x => x.Key == "instructions"))
+                if (Depositor?.Item?.Ux?.Fields?.Any(x => x.Key == "instructions") == true)
                 {
                     var instructions = Depositor?.Item?.Ux?.Fields?.Where(x => x.Key == "instructions")?.FirstOrDefault();
                     var match = Regex.Match(instructions.Body, @"(?:(?:https?|ftp):\/\/)?[\w/\-?=%.]+\.[\w/\-&?=%.]+");
@@ -186,7 +185,7 @@ namespace ValvaLor.Api.Models.ClickSwitch
             get
             {
                 return Depositor?.Item?.Ux?.Fields
-                .Where(x => 
+                ?.Where(x => 
                     x.Required == true 
                     && x.Key != "PhoneNumber" 
                     && x.Key != "Custom_SSN4" 
