@@ -99,9 +99,12 @@ namespace ValvaLor.Api.Services
                     {
                         response = new TResponse();
                     }
-                    // Any returned result, including a null replaced with a new instance, is
-                    // reported as OK regardless of what the delegate set.
-                    response.StatusCode = HttpStatusCode.OK;
+                    // Any returned result without a status set by the delegate, including a null
+                    // replaced with a new instance, is reported as OK.
+                    if (!(response.StatusCode > 0))
+                    {
+                        response.StatusCode = HttpStatusCode.OK;
+                    }
                 }
                 catch (ApiException httpEx)
                 {
