@@ -29,7 +29,11 @@ namespace ValvaLor.Core.Controls.Payees
             control.BindingContext = newValue;
         }
 
-        public PayeeDetailCellViewModel ViewModel { get; set; }
+        public PayeeDetailCellViewModel ViewModel
+        {
+            get { return (PayeeDetailCellViewModel)GetValue(ViewModelProperty); }
+            set { SetValue(ViewModelProperty, value); }
+        }
 
         public static readonly BindableProperty CommandProperty = BindableProperty.Create(
             propertyName: "Command",
@@ -51,7 +55,11 @@ namespace ValvaLor.Core.Controls.Payees
             defaultBindingMode: BindingMode.TwoWay,
             propertyChanged: IsSelectedPropertyChanged);
 
-        public bool IsSelected { get; set; }
+        public bool IsSelected
+        {
+            get { return (bool)GetValue(IsSelectedProperty); }
+            set { SetValue(IsSelectedProperty, value); }
+        }
 
         static void IsSelectedPropertyChanged(BindableObject bindable, object oldValue, object newValue)
         {
