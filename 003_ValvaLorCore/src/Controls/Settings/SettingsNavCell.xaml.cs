@@ -20,7 +20,11 @@ namespace ValvaLor.Core.Controls.Settings
          null,
          defaultBindingMode: BindingMode.TwoWay,
          propertyChanged: ViewModelPropertyChanged);
-        public NavCellViewModel ViewModel { get; set; }
+        public NavCellViewModel ViewModel
+        {
+            get { return (NavCellViewModel)GetValue(ViewModelProperty); }
+            set { SetValue(ViewModelProperty, value); }
+        }
         /// <summary>
         /// The new value becomes the cell's BindingContext, so Name, NameHint and AccessoryType in
         /// the XAML resolve against it; null leaves those bindings empty.
@@ -39,7 +43,11 @@ namespace ValvaLor.Core.Controls.Settings
           defaultBindingMode: BindingMode.TwoWay,
           propertyChanged: IsSelectedPropertyChanged);
         public String AccessoryType { get; set; }
-        public bool IsSelected { get; set; }
+        public bool IsSelected
+        {
+            get { return (bool)GetValue(IsSelectedProperty); }
+            set { SetValue(IsSelectedProperty, value); }
+        }
         /// <summary>
         /// Selection tints the root ShadowFrame Gainsboro and deselection restores White. The
         /// default false raises no callback, so the initial colour comes from the frame itself.
