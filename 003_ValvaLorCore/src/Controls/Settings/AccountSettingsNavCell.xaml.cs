@@ -12,16 +12,16 @@ namespace ValvaLor.Core.Controls.Settings
 
         #region Setters
 
-        /// <summary>
-        /// The CLR property below does not read or write this BindableProperty, so only bindings
-        /// reach the changed callback.
-        /// </summary>
         public static readonly BindableProperty ViewModelProperty = BindableProperty.Create(
             nameof(ViewModel), typeof(object), typeof(AccountSettingsNavCell), null,
             defaultBindingMode: BindingMode.TwoWay,
             propertyChanged: ViewModelPropertyChanged);
 
-        public NavCellViewModel ViewModel { get; set; }
+        public NavCellViewModel ViewModel
+        {
+            get { return (NavCellViewModel)GetValue(ViewModelProperty); }
+            set { SetValue(ViewModelProperty, value); }
+        }
 
         private static void ViewModelPropertyChanged(BindableObject bindable, object oldValue, object newValue)
         {
@@ -43,7 +43,11 @@ namespace ValvaLor.Core.Controls.Settings
            defaultBindingMode: BindingMode.TwoWay,
            propertyChanged: IsSelectedPropertyChanged);
 
-        public bool IsSelected { get; set; }
+        public bool IsSelected
+        {
+            get { return (bool)GetValue(IsSelectedProperty); }
+            set { SetValue(IsSelectedProperty, value); }
+        }
 
         private static void IsSelectedPropertyChanged(BindableObject bindable, object oldValue, object newValue)
         {
