@@ -18,12 +18,16 @@ namespace ValvaLor.Tests
             return Phone.Run(Login + script);
         }
 
-        // Job 11: between own accounts, the keypad's "2" makes $2.00, slide to confirm reaches the congratulations page.
+        // Job 11: between own accounts, the keypad's "2" shows as typed and makes $2.00, slide to confirm reaches the
+        // congratulations page.
         [Fact]
         public void MoveMoneyBetweenOwnAccounts()
         {
             var screen = Run(string.Format(Transfer, 4) + "tap 3\nwait 800\nContinue\nwait 500\nSlide to confirm\nwait 1000\n");
 
+            var typed = screen.Substring(screen.LastIndexOf("> tap 3", StringComparison.Ordinal));
+            Assert.Contains("══ AmountSelectionPage ══", typed);
+            Assert.Contains("$\n2\n", typed.Substring(0, typed.IndexOf("> Continue", StringComparison.Ordinal)));
             var end = screen.Substring(screen.LastIndexOf("> Slide to confirm", StringComparison.Ordinal));
             Assert.Contains("══ ExternalTransferCongratulationsPage ══", end);
             Assert.Contains("$2.00", end);
