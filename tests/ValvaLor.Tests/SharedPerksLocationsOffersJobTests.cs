@@ -47,6 +47,10 @@ namespace ValvaLor.Tests
             screen = Phone.Run(LogIn + find, null, ("VALVALOR_LOCATION", "40.0379,-76.3055"));
             Assert.Contains("[6] › Test 2,306.4 mi 25 Main Street Columbus, OH 16059\n[7] › Test 2,307.8 mi", screen);
             Assert.Contains("[8] › House of Pizza 2,309.8 mi", screen);
+
+            // A device set to German with no fix: the distances are from headquarters, its point read as written.
+            screen = Phone.Run(LogIn + find, null, ("VALVALOR_LOCALE", "de-DE"));
+            Assert.Contains("[6] › Test 2.391,1 mi 25 Main Street", screen);
         }
 
         // Job 18: the owner of an account invites a co-owner: the heads-up, the e-sign consent and the account
