@@ -32,18 +32,25 @@ namespace ValvaLor.Tests
             Assert.Contains("══ SubmittedDepositPage ══", After(screen, "Submit"));
         }
 
-        // Job 16: an employer added by hand is refused while a required field is empty; split by percent, where
-        // one account's slider moved to 60% leaves the other two unlocked accounts 20% each.
+        // Job 16: an employer added by hand is refused while a required field is empty; an account added for the
+        // switch waits for its account type; split by percent, where one account's slider moved to 60% leaves the
+        // other two unlocked accounts 20% each, and split evenly gives 34%, 33% and 33%.
         [Fact]
         public void SwitchDirectDepositNewEmployerSplitByPercent()
         {
             var screen = Run("Direct deposit\nStart new\ntype 2 zzz\ntap add new depositor\ntype 3 5555550101\ntype 5 1 Main St\n"
-                + "type 7 Richmond\ntype 8 Indiana\ntype 9 47374\nContinue\ntap TalvoZo MONEY\ntap Savings - #0007\ntap 8\ntap 2\ntype 4 60\ntap 9\ntap checkbox\nSubmit\n");
+                + "type 7 Richmond\ntype 8 Indiana\ntype 9 47374\nContinue\ntap External account\ntype 2 = Payroll\ntype 3 = 067092886\n"
+                + "type 4 = 123456789\ntap Option one\ntap Continue\ntap Certify\nback\n"
+                + "tap TalvoZo MONEY\ntap Savings - #0007\ntap 8\ntap 2\ntype 4 60\ntap Split evenly\ntap 9\ntap checkbox\nSubmit\n");
 
             Assert.Contains("(Continue, disabled)", After(screen, "type 8 Indiana"));
             Assert.Contains("══ SelectAccountsPage ══", After(screen, "type 9 47374"));
+            Assert.Contains("(Continue, disabled)", After(screen, "tap Option one"));
+            Assert.DoesNotContain("!! ", After(screen, "tap Option one"));
             Assert.Contains("══ SplitByPercentagePage ══", screen);
             Assert.Contains("slider 20", After(screen, "type 4 60"));
+            Assert.Contains("34%\n[4] slider 34 ", After(screen, "tap Split evenly"));
+            Assert.Contains("33%\n[8] slider 33 ", After(screen, "tap Split evenly"));
             Assert.Contains("══ SubmittedDepositPage ══", After(screen, "Submit"));
         }
 
