@@ -497,35 +497,39 @@ namespace ValvaLor.Core.ViewModels.Dashboard
         /// </summary>
         private async Task<bool> SetAccountMetadata()
         {
-            // The spinner stays up across all four awaits and is hidden only once every flag is
-            // set.
+            // The spinner stays up across all four awaits and is hidden once every flag is set,
+            // or when a load throws.
             _userDialogs.ShowLoading();
+            try
+            {
+                // get all internal accounts
+                var internalAccounts = await _workflowHelper.LoadFilteredAccounts(_moveMoneyTransferInSettings.SourceFilterType,
+                                                                                  _moveMoneyTransferInSettings.SourceVerifiedOnly,
+                                                                                  _accountService);
 
-            // get all internal accounts
-            var internalAccounts = await _workflowHelper.LoadFilteredAccounts(_moveMoneyTransferInSettings.SourceFilterType,
-                                                                              _moveMoneyTransferInSettings.SourceVerifiedOnly,
-                                                                              _accountService);
+                // get external verified accounts
+                var externalAccountsVerified = await _workflowHelper.LoadFilteredAccounts(_moveMoneyTransferExSettings.DestinationFilterType, true, _accountService);
 
-            // get external verified accounts
-            var externalAccountsVerified = await _workflowHelper.LoadFilteredAccounts(_moveMoneyTransferExSettings.DestinationFilterType, true, _accountService);
+                // look for unverified external accounts
+                var externalAccountsNonVerified = await _workflowHelper.LoadFilteredAccounts(_moveMoneyTransferExSettings.DestinationFilterType,
+                                                                                             false, _accountService);
 
-            // look for unverified external accounts
-            var externalAccountsNonVerified = await _workflowHelper.LoadFilteredAccounts(_moveMoneyTransferExSettings.DestinationFilterType,
-                                                                                         false, _accountService);
+                // look for Savings Accounts
+                var savingsAccounts = await _workflowHelper.LoadFilteredAccounts(WorkFlowHelper.InternalSavingsAccountsFilter, false, _accountService, false);
 
-            // look for Savings Accounts
-            var savingsAccounts = await _workflowHelper.LoadFilteredAccounts(WorkFlowHelper.InternalSavingsAccountsFilter, false, _accountService, false);
-
-            // populate fields
-            _hasMinimumInternalAccounts = internalAccounts?.Count() >= 2;
-            // A null sequence makes the lifted comparison false, so a failed load reads as "no
-            // accounts" rather than throwing; the same holds for the counts on either side of this
-            // line.
-            _hasExternalAccountsNonVerified = externalAccountsNonVerified?.Count() > 0;
-            _hasExternalAccountsVerified = externalAccountsVerified?.Count() > 0;
-            _hasSavingsAccount = savingsAccounts?.Count() > 0 ? true : false;
-
-            _userDialogs.HideLoading();
+                // populate fields
+                _hasMinimumInternalAccounts = internalAccounts?.Count() >= 2;
+                // A null sequence makes the lifted comparison false, so a failed load reads as "no
+                // accounts" rather than throwing; the same holds for the counts on either side of this
+                // line.
+                _hasExternalAccountsNonVerified = externalAccountsNonVerified?.Count() > 0;
+                _hasExternalAccountsVerified = externalAccountsVerified?.Count() > 0;
+                _hasSavingsAccount = savingsAccounts?.Count() > 0 ? true : false;
+            }
+            finally
+            {
+                _userDialogs.HideLoading();
+            }
 
             return true;
         }
