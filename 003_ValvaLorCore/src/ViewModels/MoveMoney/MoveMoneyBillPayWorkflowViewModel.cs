@@ -175,7 +175,7 @@ namespace ValvaLor.Core.ViewModels.MoveMoney
       // Memos are offered only for one-time payments to person or vendor payees. Any other
       // combination removes the memo command so the view hides it.
       if ((Model.Payee.PayeeType == PayeeType.Person ||
-           Model.Payee.PayeeType == PayeeType.Vendor) && Model.Schedule.ScheduleFrequency == Frequency.NoFrequency)
+           Model.Payee.PayeeType == PayeeType.Vendor) && Model.Schedule.ScheduleFrequency == Frequency.OneTime)
       {
         SetNavigateToMemos();
       }
@@ -299,7 +299,7 @@ namespace ValvaLor.Core.ViewModels.MoveMoney
     
           using (_userDialogs.Loading(GetText("MoveMoneyBillPaySaveMessasge")))
           {
-            if (transactionSettings.ScheduleFrequency == Frequency.NoFrequency)
+            if (transactionSettings.ScheduleFrequency == Frequency.OneTime)
             {
               addedTransactionResponse = await AddBillPay(transactionSettings);
               // The memo is copied after submission only so the confirmation screen can show it.
