@@ -51,15 +51,18 @@ namespace ValvaLor.Tests
         // backspace), then {0}.
         const string BillPay = "tap 3\nwait 1000\ntap 8\nwait 1500\ntap 3\nwait 800\ntap 2\nwait 800\ntap 4\nwait 1000\ntap 3\nwait 800\ntap 5\nwait 800\n";
 
-        // Job 11: bill pay to a payee, slide to confirm reaches its congratulations page with the amount.
+        // Job 11: bill pay to a payee, on the default (one-time) schedule with a memo from the header's memo
+        // button, slide to confirm reaches its congratulations page with the amount and the memo.
         [Fact]
         public void PayABill()
         {
-            var screen = Run(BillPay + "tap 3\ntap 11\ntap 6\ntap 7\ntap 13\nwait 500\nContinue\nwait 800\nSlide to confirm\nwait 1500\n");
+            var screen = Run(BillPay + "tap 3\ntap 11\ntap 6\ntap 7\ntap 13\nwait 500\nContinue\nwait 800\n"
+                + "tap 2\ntype 2 Rent May\nSave\nwait 500\nSlide to confirm\nwait 1500\n");
 
             var end = screen.Substring(screen.LastIndexOf("> Slide to confirm", StringComparison.Ordinal));
             Assert.Contains("══ MoveMoneyBillPayCongratulationsPage ══", end);
             Assert.Contains("$2.50 Test Payee 0", end);
+            Assert.Contains("Rent May", end);
         }
 
         // Job 11's rule: a payment today over the source's balance ($5,000 from $3,200) is refused on confirming.
