@@ -96,6 +96,8 @@ namespace ValvaLor.Core.ViewModels.Money.ManageAccounts
                     return;
 
                 IsBusy = true;
+                try
+                {
                 // The linked accounts: external checking (the type the add money code lists them by) and corporate cards.
                 var acctTypes = new AccountType[] { AccountType.External, AccountType.CorporateCard };
                 var accountResponse = await _accountService.GetAccounts(acctTypes, false, true);
@@ -106,11 +108,15 @@ namespace ValvaLor.Core.ViewModels.Money.ManageAccounts
                     ExternalAccounts = accountResponse.CheckingAccounts.ToList();
                 }
 
-                IsBusy = false;
+                }
+                finally
+                {
+                    IsBusy = false;
+                }
             });
 
-            // Rethrows a failed load from a continuation; IsBusy stays true if the load threw,
-            // blocking later refreshes.
+            // Rethrows a failed load from a continuation; IsBusy is reset even if the load threw,
+            // so later refreshes still run.
             Device.BeginInvokeOnMainThread(() => loadingTask.ContinueWith((t) =>
             {
                 if (t.Exception != null)
