@@ -116,6 +116,7 @@ namespace ValvaLor.Core.ViewModels.Transactions
                 }
                 catch (HttpRequestException ex)
                 {
+                    _userDialogs.HideLoading();
                     await _logService.ShowError(this, CaptureId, GetText("DocumentLoadingError"), ErrorType.Document_Load, "Shared", "GenericAPIError");
                 }
             });
