@@ -96,16 +96,17 @@ namespace ValvaLor.Tests
             Assert.Contains("══ CancelPaymentSuccessPage ══\n[1] (image button NavigationButton)\nUpdate PIN title\nUpdate PIN success header", updated);
         }
 
-        // Job 21: the notification settings list the accounts; an account lists its use cases by group, and a use case
-        // opens with its master, push and email switches (email switched on here); its amount above the $2,000 most
-        // is refused, $250 saves.
+        // Job 21: the notification settings list the accounts; an account lists its use cases by group (once, also after
+        // its switch is flipped and the settings reload), and a use case opens with its master, push and email switches
+        // (email switched on here); its amount above the $2,000 most is refused, $250 saves.
         [Fact]
         public void NotificationSettingsByAccountAndByUseCase()
         {
-            var text = Run("tap 5\nwait 800\nMy settings\nwait 1000\ntap 5\nwait 2000\ntap 2\nwait 2000\ntap 3\nwait 1500\ntap 5\nwait 1000\ntype 3 = 5000\ntap Save\ntype 3 = 250\ntap Save");
+            var text = Run("tap 5\nwait 800\nMy settings\nwait 1000\ntap 5\nwait 2000\ntap 2\nwait 2000\ntap 2\nwait 2000\ntap 3\nwait 1500\ntap 5\nwait 1000\ntype 3 = 5000\ntap Save\ntype 3 = 250\ntap Save");
 
             Assert.Contains("══ NotificationSettingsByAccountPage ══", text);
             Assert.Contains("BALANCE & CARD\n[3] Low balance", text);
+            Assert.DoesNotContain("[9] Low balance", text);
             Assert.Contains("══ NotificationSettingsByUseCase ══", text);
             Assert.Contains("Email checkbox\n[5] switch [on]", text);
             Assert.Contains("[3] entry \"\": 5,000.00\nInvalid max format: $2,000.00", text);
