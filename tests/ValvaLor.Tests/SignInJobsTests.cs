@@ -112,7 +112,8 @@ namespace ValvaLor.Tests
         // Job 6: the sign-up web page (personal details) ends on an address with the new account's token, whose
         // login walks the first-time steps: security questions (two answers are refused, three taken), the bank
         // secrecy questions with the income source and a non-citizen's country and passport, biometrics turned down and
-        // the device trusted, to the dashboard.
+        // the device trusted, to the dashboard. For an ID that already exists the page hands on a partner sign-in, which
+        // goes straight to the dashboard.
         [Fact]
         public void SignupWalksFirstTimeSteps()
         {
@@ -124,6 +125,11 @@ namespace ValvaLor.Tests
             Assert.Contains("══ BankSecrecyActPage ══", screen);
             Assert.Contains("══ TrustDevicePage ══", screen);
             Assert.Contains("Tabs:", screen.Substring(screen.LastIndexOf("> Continue", StringComparison.Ordinal)));
+
+            var claims = Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("{\"sub\":\"joesmith1\",\"exp\":4102444800}")).TrimEnd('=');
+            var ssoToken = Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("{\"access_token\":\"e30." + claims + ".x\",\"user_id\":\"joesmith1\"}"));
+            var existing = Run(Phone.NewDataDir(), "Skip\nSign up\nweb http://127.0.0.1:5080/join/done?ssotoken=" + Uri.EscapeDataString(ssoToken) + "&deviceToken=device-1\n");
+            Assert.Contains("══ PushNotificationPromptPage ══", existing.Substring(existing.LastIndexOf("> web", StringComparison.Ordinal)));
         }
     }
 }
