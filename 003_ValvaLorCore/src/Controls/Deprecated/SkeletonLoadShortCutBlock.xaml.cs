@@ -85,18 +85,18 @@ namespace ValvaLor.Core.Controls.Deprecated
                 SKRect topLine = new SKRect(20, topTop, topLineWidth, topBottom);
                 path.Reset();
                 path.AddRect(topLine);
-                canvas.ClipPath(path);
+                canvas.ClipPath(path, SKClipOperation.Difference, false);
 
                 SKRect secondLine = new SKRect(20, secondTop, secondLineWidth, secondBottom);
                 path.Reset();
                 path.AddRect(secondLine);
-                canvas.ClipPath(path);
+                canvas.ClipPath(path, SKClipOperation.Difference, false);
 
                 path.Reset();
                 path.AddCircle(circleLeft, circleTop, (float)(width * 0.08));
-                // The circle is intersected into the clip with the two bars, like every other
+                // The circle is cut out of the clip with the two bars, like every other
                 // shape.
-                canvas.ClipPath(path);
+                canvas.ClipPath(path, SKClipOperation.Difference, false);
 
                 using (SKPaint p = new SKPaint())
                 {
