@@ -19,14 +19,16 @@ namespace ValvaLor.Tests
         static string After(string screen, string step) => screen.Substring(screen.LastIndexOf("> " + step, StringComparison.Ordinal));
 
         // Job 16: the last switch's details, then a found employer, its required field, two accounts split by
-        // amount, review and submit.
+        // amount (an amount of cents shown as typed), review and submit.
         [Fact]
         public void SwitchDirectDepositSplitByAmount()
         {
             var screen = Run("Direct deposit\nDetails\nback\nStart new\ntype 2 ugs\ntap Ubiquity\ntype 2 12345\nContinue\n"
-                + "tap TalvoZo MONEY\ntap Savings - #0007\ntap 8\ntap 3\ntype 5 100\ntype 9 50\ntap 14\ntap checkbox\nSubmit\n");
+                + "tap TalvoZo MONEY\ntap Savings - #0007\ntap 8\ntap 3\ntype 5 1.15\ntype 5 100\ntype 9 50\ntap 14\ntap checkbox\nSubmit\n");
 
             Assert.Contains("══ ViewDetailsSummaryPage ══", After(screen, "Details"));
+            var cents = After(screen, "type 5 1.15");
+            Assert.Contains("entry \"$0\": $1.15\n", cents.Substring(0, cents.IndexOf("> type 5 100", StringComparison.Ordinal)));
             Assert.Contains("$150.00", After(screen, "type 9 50"));
             Assert.DoesNotContain("ValvaLor.Api.Models", After(screen, "tap 14"));
             Assert.Contains("══ SubmittedDepositPage ══", After(screen, "Submit"));
