@@ -151,6 +151,19 @@ namespace ValvaLor.Tests
             Assert.DoesNotContain("No pending invitations", end);
             Assert.DoesNotContain("Maria Lopez", screen.Substring(screen.LastIndexOf("> tap Confirm", StringComparison.Ordinal)));
         }
+        // Job 12: with the invitation confirmed and another friend removed (their ids no longer in a row), payment
+        // activity still lists the transfers.
+        [Fact]
+        public void PaymentActivityAfterAFriendIsRemoved()
+        {
+            var screen = Run("tap 3\nwait 1000\ntap 7\nwait 1500\ntap 5\nwait 1500\ntap 3\nwait 1500\ntap Confirm\nwait 1500\ntap 2\nwait 1500\n"
+                + "tap Jordan Lee\nwait 1500\nRemove friend\nwait 1500\nConfirmation\nwait 1500\nRemoved return\nwait 1500\nback\nwait 1500\nPayment activity\nwait 2500\n");
+
+            var end = screen.Substring(screen.LastIndexOf("> Payment activity", StringComparison.Ordinal));
+            Assert.Contains("══ PaymentActivityPage ══", end);
+            Assert.DoesNotContain("!! ", end);
+            Assert.Contains("— Today", end);
+        }
             // Job 14: add money, transfer in from the verified external account to checking, $2, slide to the congratulations page.
         [Fact]
         public void TransferInFromAnotherBank()
