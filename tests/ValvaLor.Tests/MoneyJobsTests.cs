@@ -18,12 +18,16 @@ namespace ValvaLor.Tests
             return Phone.Run(Login + script);
         }
 
-        // Job 11: between own accounts, the keypad's "2" makes $2.00, slide to confirm reaches the congratulations page.
+        // Job 11: between own accounts, the keypad's "2" shows as typed and makes $2.00, slide to confirm reaches the
+        // congratulations page.
         [Fact]
         public void MoveMoneyBetweenOwnAccounts()
         {
             var screen = Run(string.Format(Transfer, 4) + "tap 3\nwait 800\nContinue\nwait 500\nSlide to confirm\nwait 1000\n");
 
+            var typed = screen.Substring(screen.LastIndexOf("> tap 3", StringComparison.Ordinal));
+            Assert.Contains("══ AmountSelectionPage ══", typed);
+            Assert.Contains("$\n2\n", typed.Substring(0, typed.IndexOf("> Continue", StringComparison.Ordinal)));
             var end = screen.Substring(screen.LastIndexOf("> Slide to confirm", StringComparison.Ordinal));
             Assert.Contains("══ ExternalTransferCongratulationsPage ══", end);
             Assert.Contains("$2.00", end);
@@ -47,15 +51,18 @@ namespace ValvaLor.Tests
         // backspace), then {0}.
         const string BillPay = "tap 3\nwait 1000\ntap 8\nwait 1500\ntap 3\nwait 800\ntap 2\nwait 800\ntap 4\nwait 1000\ntap 3\nwait 800\ntap 5\nwait 800\n";
 
-        // Job 11: bill pay to a payee, slide to confirm reaches its congratulations page with the amount.
+        // Job 11: bill pay to a payee, on the default (one-time) schedule with a memo from the header's memo
+        // button, slide to confirm reaches its congratulations page with the amount and the memo.
         [Fact]
         public void PayABill()
         {
-            var screen = Run(BillPay + "tap 3\ntap 11\ntap 6\ntap 7\ntap 13\nwait 500\nContinue\nwait 800\nSlide to confirm\nwait 1500\n");
+            var screen = Run(BillPay + "tap 3\ntap 11\ntap 6\ntap 7\ntap 13\nwait 500\nContinue\nwait 800\n"
+                + "tap 2\ntype 2 Rent May\nSave\nwait 500\nSlide to confirm\nwait 1500\n");
 
             var end = screen.Substring(screen.LastIndexOf("> Slide to confirm", StringComparison.Ordinal));
             Assert.Contains("══ MoveMoneyBillPayCongratulationsPage ══", end);
             Assert.Contains("$2.50 Test Payee 0", end);
+            Assert.Contains("Rent May", end);
         }
 
         // Job 11's rule: a payment today over the source's balance ($5,000 from $3,200) is refused on confirming.
@@ -143,6 +150,19 @@ namespace ValvaLor.Tests
             Assert.Contains("(Send link)", end);
             Assert.DoesNotContain("No pending invitations", end);
             Assert.DoesNotContain("Maria Lopez", screen.Substring(screen.LastIndexOf("> tap Confirm", StringComparison.Ordinal)));
+        }
+        // Job 12: with the invitation confirmed and another friend removed (their ids no longer in a row), payment
+        // activity still lists the transfers.
+        [Fact]
+        public void PaymentActivityAfterAFriendIsRemoved()
+        {
+            var screen = Run("tap 3\nwait 1000\ntap 7\nwait 1500\ntap 5\nwait 1500\ntap 3\nwait 1500\ntap Confirm\nwait 1500\ntap 2\nwait 1500\n"
+                + "tap Jordan Lee\nwait 1500\nRemove friend\nwait 1500\nConfirmation\nwait 1500\nRemoved return\nwait 1500\nback\nwait 1500\nPayment activity\nwait 2500\n");
+
+            var end = screen.Substring(screen.LastIndexOf("> Payment activity", StringComparison.Ordinal));
+            Assert.Contains("══ PaymentActivityPage ══", end);
+            Assert.DoesNotContain("!! ", end);
+            Assert.Contains("— Today", end);
         }
             // Job 14: add money, transfer in from the verified external account to checking, $2, slide to the congratulations page.
         [Fact]
