@@ -4,7 +4,7 @@ using Xunit;
 
 namespace ValvaLor.Tests
 {
-    // Jobs 7 to 10 and 21, each walked from the start in the launcher, logged in with the mock.
+    // The dashboard, accounts, transactions, documents, cards and settings, each walked from the start in the launcher, logged in with the mock.
     public class DashboardJobsTests
     {
         const string LogIn = "Skip\nLog in\ntype 1 = joesmith1\ntype 2 = Password1\ntap 4\ntap 7\ntype 3 = 123456\nVerify\ntype 2 = blue\nContinue\nDismiss\nDismiss\nNot now\n";
@@ -15,7 +15,7 @@ namespace ValvaLor.Tests
             return text.Substring(text.LastIndexOf("> Not now", StringComparison.Ordinal));
         }
 
-        // Jobs 7 and 8: the dashboard's account opens its details with the balance and the transactions by day;
+        // The dashboard's account opens its details with the balance and the transactions by day;
         // a transaction opens its details, and "Show detail" the balance breakdown; a friend's payment shows as received.
         [Fact]
         public void AccountDetailsListsTransactionsDetailsAndBreakdown()
@@ -33,7 +33,7 @@ namespace ValvaLor.Tests
             Assert.DoesNotContain("!! ", text);
         }
 
-        // Job 21: More opens the settings, and the settings the contact info held by the mock; an account renamed
+        // More opens the settings, and the settings the contact info held by the mock; an account renamed
         // reaches its congratulations, and returns to its settings under the new name.
         [Fact]
         public void SettingsFromMoreShowContactInfo()
@@ -46,7 +46,7 @@ namespace ValvaLor.Tests
             Assert.Contains("══ AccountSettingsPage ══\n[1] (image button NavigationButton)\nBillsHeader suffix", text);
         }
 
-        // Job 10: the card locks (confirmation, then the card shows inactive) and unlocks again.
+        // The card locks (confirmation, then the card shows inactive) and unlocks again.
         [Fact]
         public void CardLocksAndUnlocks()
         {
@@ -57,7 +57,7 @@ namespace ValvaLor.Tests
             Assert.EndsWith("Card status active", text.Substring(0, text.LastIndexOf("\n1234", StringComparison.Ordinal)));
         }
 
-        // Job 9: a statement and a tax form open as PDFs, downloaded from the address the mock's documents name (served on this machine).
+        // A statement and a tax form open as PDFs, downloaded from the address the mock's documents name (served on this machine).
         [Fact]
         public void TaxFormOpensAsPdf()
         {
@@ -80,7 +80,7 @@ namespace ValvaLor.Tests
             Assert.Contains(".pdf]", text);
         }
 
-        // Job 21: a PIN update from an account's settings (the card reissued, the device trusted at log in) asks the
+        // A PIN update from an account's settings (the card reissued, the device trusted at log in) asks the
         // security answer, then the new PIN twice on the number entry, and confirms; a second entry that differs is refused.
         [Fact]
         public void PinUpdateAsksAnswerAndPinTwiceAndRefusesAMismatch()
@@ -96,7 +96,7 @@ namespace ValvaLor.Tests
             Assert.Contains("══ CancelPaymentSuccessPage ══\n[1] (image button NavigationButton)\nUpdate PIN title\nUpdate PIN success header", updated);
         }
 
-        // Job 21: the notification settings list the accounts; an account lists its use cases by group (once, also after
+        // The notification settings list the accounts; an account lists its use cases by group (once, also after
         // its switch is flipped and the settings reload), and a use case opens with its master, push and email switches
         // (email switched on here); its amount above the $2,000 most is refused, $250 saves.
         [Fact]
@@ -113,7 +113,7 @@ namespace ValvaLor.Tests
             Assert.Contains("[3] entry \"\": 250.00\nPush checkbox", text.Substring(text.LastIndexOf("> tap Save", StringComparison.Ordinal)));
         }
 
-        // Job 10: Manage card, report stolen, confirm: the report reaches its congratulations; the replacement is
+        // Manage card, report stolen, confirm: the report reaches its congratulations; the replacement is
         // offered for activation: the PIN set (no virtual card), the card in hand, a two-digit CVV not taken, then
         // three digits to the card activated page.
         [Fact]
@@ -129,7 +129,7 @@ namespace ValvaLor.Tests
             Assert.DoesNotContain("!! ", text);
         }
 
-        // Job 10: the card is resent to the mailing address on file, to its confirmation.
+        // The card is resent to the mailing address on file, to its confirmation.
         [Fact]
         public void CardResentToConfirmation()
         {
@@ -139,7 +139,7 @@ namespace ValvaLor.Tests
             Assert.Contains("══ ResendCardConfirmationPage ══", text);
         }
 
-        // Job 10: use for payments, auto pay with the debit card, agree and confirm: the payment method is set.
+        // Use for payments, auto pay with the debit card, agree and confirm: the payment method is set.
         [Fact]
         public void DebitCardChosenAsPaymentMethod()
         {
@@ -149,7 +149,7 @@ namespace ValvaLor.Tests
             Assert.Contains("Debit card auto pay one time payment description: 1234", text);
         }
 
-        // Job 7: the dashboard's Add an account, a savings account, its agreements agreed: the account opens to its congratulations.
+        // The dashboard's Add an account, a savings account, its agreements agreed: the account opens to its congratulations.
         [Fact]
         public void AccountAddedFromDashboardToCongratulations()
         {
@@ -159,7 +159,7 @@ namespace ValvaLor.Tests
             Assert.Contains("══ SavingsCongratulationsPage ══", text);
         }
 
-        // Job 7: an account's quick actions lead to their screens (statements), and closing the primary account
+        // An account's quick actions lead to their screens (statements), and closing the primary account
         // warns first, then calls the bank.
         [Fact]
         public void QuickActionsOpenStatementsAndCloseAccountWarns()
@@ -172,7 +172,7 @@ namespace ValvaLor.Tests
             Assert.Contains("Phone (outside the app)\n  tel:", text);
         }
 
-        // Job 7: a low balance notification tapped opens the low balance message, with the account's available balance,
+        // A low balance notification tapped opens the low balance message, with the account's available balance,
         // once the user has logged in.
         [Fact]
         public void LowBalanceNotificationShowsItsMessage()
@@ -183,7 +183,7 @@ namespace ValvaLor.Tests
             Assert.Contains("$3,200.00\nAvailable balance", text);
         }
 
-        // Job 21: the true name is edited, confirmed and updated.
+        // The true name is edited, confirmed and updated.
         [Fact]
         public void TrueNameEditedAndUpdated()
         {

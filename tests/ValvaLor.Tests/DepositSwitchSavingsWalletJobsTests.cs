@@ -4,7 +4,7 @@ using Xunit;
 
 namespace ValvaLor.Tests
 {
-    // Jobs 15 to 17 and 25, walked in the launcher from the start through the mock API clients.
+    // Check deposit, direct deposit switch, savings and Google Pay, walked in the launcher from the start through the mock API clients.
     public class DepositSwitchSavingsWalletJobsTests
     {
         // The mock user's login up to the dashboard (the biometrics and trust device offers passed where shown).
@@ -18,7 +18,7 @@ namespace ValvaLor.Tests
 
         static string After(string screen, string step) => screen.Substring(screen.LastIndexOf("> " + step, StringComparison.Ordinal));
 
-        // Job 16: the last switch's details, then a found employer, its required field, two accounts split by
+        // The last switch's details, then a found employer, its required field, two accounts split by
         // amount (an amount of cents shown as typed), review and submit.
         [Fact]
         public void SwitchDirectDepositSplitByAmount()
@@ -34,7 +34,7 @@ namespace ValvaLor.Tests
             Assert.Contains("══ SubmittedDepositPage ══", After(screen, "Submit"));
         }
 
-        // Job 16: an employer added by hand is refused while a required field is empty; an account added for the
+        // An employer added by hand is refused while a required field is empty; an account added for the
         // switch waits for its account type; split by percent, where one account's slider moved to 60% leaves the
         // other two unlocked accounts 20% each, and split evenly gives 34%, 33% and 33%.
         [Fact]
@@ -56,7 +56,7 @@ namespace ValvaLor.Tests
             Assert.Contains("══ SubmittedDepositPage ══", After(screen, "Submit"));
         }
 
-        // Job 17: the APY disclosure, then the savings account opened with the agreement to congratulations.
+        // The APY disclosure, then the savings account opened with the agreement to congratulations.
         [Fact]
         public void OpenSavings()
         {
@@ -67,7 +67,7 @@ namespace ValvaLor.Tests
             Assert.Contains("══ SavingsCongratulationsPage ══", screen);
         }
 
-        // Job 17: the savings account (listed on the dashboard beside the checking ones) closed from its quick
+        // The savings account (listed on the dashboard beside the checking ones) closed from its quick
         // actions, to the closed account's details (its balance to be sent and the date it goes).
         [Fact]
         public void CloseSavings()
@@ -83,7 +83,7 @@ namespace ValvaLor.Tests
         const string Capture = "tap Add money\ntap Mobile check\ntap Allow camera access\ntap Allow\ntap 2\n"
             + "type 1 com.brivomex.misnap.PICTURE=image:blank\nDone\ntap 3\nGot it\ntype 1 com.brivomex.misnap.PICTURE=image:blank\nDone\ntap 4\n";
 
-        // Job 15: a check captured, endorsed, $5 entered (within the $10 left of the daily limit), confirmed.
+        // A check captured, endorsed, $5 entered (within the $10 left of the daily limit), confirmed.
         [Fact]
         public void DepositCheck()
         {
@@ -99,7 +99,7 @@ namespace ValvaLor.Tests
         // The Cards tab's Add to Google Pay, the PIN set first: the wallet's push provisioning screen (an outside app).
         const string AddToGooglePay = "tap 4\ntap Add to Google Pay\ntype 2 = 1234\ntap 14\ntype 2 = 1234\ntap 14\n";
 
-        // Job 25: the wallet is asked with the card's own values; its token id answered reaches the success page,
+        // The wallet is asked with the card's own values; its token id answered reaches the success page,
         // and back on the Cards tab the wallet holds the card (no Add to Google Pay).
         [Fact]
         public void AddCardToGooglePay()
@@ -112,12 +112,12 @@ namespace ValvaLor.Tests
             Assert.DoesNotContain("Add to Google Pay", After(screen, "tap 4"));
         }
 
-        // Job 25: the wallet's screen cancelled shows the generic Google Pay error.
+        // The wallet's screen cancelled shows the generic Google Pay error.
         [Fact]
         public void AddCardToGooglePayCancelled() =>
             Assert.Contains("The card could not be added to Google Pay", After(Run(AddToGooglePay + "Cancel\n"), "Cancel"));
 
-        // Job 15: an amount over what is left of the deposit limit is not taken; the keypad offers the deposit slip.
+        // An amount over what is left of the deposit limit is not taken; the keypad offers the deposit slip.
         [Fact]
         public void DepositCheckOverTheLimitIsRefused()
         {

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace ValvaLor.Tests
 {
-    // Jobs 11 to 14 from the start in the launcher, logged in with the mock (moving and adding money, payees).
+    // Moving and adding money, friends and payees, from the start in the launcher, logged in with the mock.
     public class MoneyJobsTests
     {
         const string Login = "Skip\nLog in\ntype 1 joesmith1\ntype 2 Password1\ntap 4\nLogin\ntype 3 123456\nVerify\n"
@@ -18,7 +18,7 @@ namespace ValvaLor.Tests
             return Phone.Run(Login + script);
         }
 
-        // Job 11: between own accounts, the keypad's "2" shows as typed and makes $2.00, slide to confirm reaches the
+        // Between own accounts, the keypad's "2" shows as typed and makes $2.00, slide to confirm reaches the
         // congratulations page.
         [Fact]
         public void MoveMoneyBetweenOwnAccounts()
@@ -33,7 +33,7 @@ namespace ValvaLor.Tests
             Assert.Contains("$2.00", end);
         }
 
-        // Job 11's rules in the amount modal: an empty amount can't be continued, and to an external account an
+        // The rules in the amount modal: an empty amount can't be continued, and to an external account an
         // amount over the daily limit is refused and the keypad stays.
         [Fact]
         public void EmptyAmountAndAmountOverTheDailyLimitAreRefused()
@@ -51,7 +51,7 @@ namespace ValvaLor.Tests
         // backspace), then {0}.
         const string BillPay = "tap 3\nwait 1000\ntap 8\nwait 1500\ntap 3\nwait 800\ntap 2\nwait 800\ntap 4\nwait 1000\ntap 3\nwait 800\ntap 5\nwait 800\n";
 
-        // Job 11: bill pay to a payee, on the default (one-time) schedule with a memo from the header's memo
+        // Bill pay to a payee, on the default (one-time) schedule with a memo from the header's memo
         // button, slide to confirm reaches its congratulations page with the amount and the memo.
         [Fact]
         public void PayABill()
@@ -65,7 +65,7 @@ namespace ValvaLor.Tests
             Assert.Contains("Rent May", end);
         }
 
-        // Job 11's rule: a payment today over the source's balance ($5,000 from $3,200) is refused on confirming.
+        // A payment today over the source's balance ($5,000 from $3,200) is refused on confirming.
         [Fact]
         public void AmountOverTheBalanceIsRefused()
         {
@@ -77,7 +77,7 @@ namespace ValvaLor.Tests
             Assert.DoesNotContain("Congratulations", end);
         }
 
-        // Job 11: person to person, the send money dashboard's other services: the account's numbers, then an
+        // Person to person, the send money dashboard's other services: the account's numbers, then an
         // app (Venmo) opened outside.
         [Fact]
         public void PayAPersonThroughAnotherApp()
@@ -89,7 +89,7 @@ namespace ValvaLor.Tests
             var end = screen.Substring(screen.LastIndexOf("> Continue", StringComparison.Ordinal));
             Assert.Contains("/apps/venmo", end);
         }
-            // Job 13: add a payee from the payee search (a verified merchant, account ID and ZIP) to its congratulations page;
+            // Add a payee from the payee search (a verified merchant, account ID and ZIP) to its congratulations page;
             // then one not listed, "Add new payee", its address form: a short ZIP keeps Save off, then saved.
         [Fact]
         public void AddAPayee()
@@ -106,7 +106,7 @@ namespace ValvaLor.Tests
             Assert.Contains("══ PayeeAddedCongratulationsPage ══", screen.Substring(screen.LastIndexOf("> Save\n", StringComparison.Ordinal)));
         }
 
-        // Job 13: payment status lists completed payments (amounts as money; a check deposit opens) and scheduled ones; a
+        // Payment status lists completed payments (amounts as money; a check deposit opens) and scheduled ones; a
         // recurring payment's details offer only the payment buttons; a scheduled transfer's, cancelled, reach the success page.
         [Fact]
         public void CancelAScheduledPayment()
@@ -122,7 +122,7 @@ namespace ValvaLor.Tests
             Assert.DoesNotContain("(Cancel transfer)", payment);
             Assert.Contains("══ CancelPaymentSuccessPage ══", screen.Substring(screen.LastIndexOf("> tap 2", StringComparison.Ordinal)));
         }
-            // Job 12: send money to a friend (the mock's friends stand in for contacts): friend, amount $2, note, slide to the success page.
+            // Send money to a friend (the mock's friends stand in for contacts): friend, amount $2, note, slide to the success page.
         [Fact]
         public void SendMoneyToAFriend()
         {
@@ -133,7 +133,7 @@ namespace ValvaLor.Tests
             Assert.Contains("══ PaymentSuccessPage ══", end);
             Assert.Contains("Alex Kim", end);
         }
-        // Job 12: the send money dashboard's Manage friends, its friends tab, then the pending invitations tab grouped:
+        // The send money dashboard's Manage friends, its friends tab, then the pending invitations tab grouped:
         // a received one to confirm or delete, a sent one to send its link; confirmed, it leaves the tab.
         [Fact]
         public void ManageFriendsShowsPendingInvitations()
@@ -151,7 +151,7 @@ namespace ValvaLor.Tests
             Assert.DoesNotContain("No pending invitations", end);
             Assert.DoesNotContain("Maria Lopez", screen.Substring(screen.LastIndexOf("> tap Confirm", StringComparison.Ordinal)));
         }
-        // Job 12: with the invitation confirmed and another friend removed (their ids no longer in a row), payment
+        // With the invitation confirmed and another friend removed (their ids no longer in a row), payment
         // activity still lists the transfers.
         [Fact]
         public void PaymentActivityAfterAFriendIsRemoved()
@@ -164,7 +164,7 @@ namespace ValvaLor.Tests
             Assert.DoesNotContain("!! ", end);
             Assert.Contains("— Today", end);
         }
-            // Job 14: add money, transfer in from the verified external account to checking, $2, slide to the congratulations page.
+            // Add money, transfer in from the verified external account to checking, $2, slide to the congratulations page.
         [Fact]
         public void TransferInFromAnotherBank()
         {
@@ -175,7 +175,7 @@ namespace ValvaLor.Tests
             Assert.Contains("$2.00", end);
         }
 
-        // Job 14: link an external account: certify, the bank's hosted link page (outside), whose return to the
+        // Link an external account: certify, the bank's hosted link page (outside), whose return to the
         // app's link verifies the account to its congratulations page.
         [Fact]
         public void LinkAnExternalAccount()

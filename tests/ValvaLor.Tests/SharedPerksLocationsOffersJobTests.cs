@@ -4,7 +4,7 @@ using Xunit;
 
 namespace ValvaLor.Tests
 {
-    // Jobs 18 to 20 and 27, each run from the start in the launcher, logged in through the mock API clients.
+    // Shared accounts, perks, locations and offers, each run from the start in the launcher, logged in through the mock API clients.
     public class SharedPerksLocationsOffersJobTests
     {
         // Password, one-time code, security answer; biometrics and trust device dismissed, notifications not now.
@@ -15,7 +15,7 @@ namespace ValvaLor.Tests
             return Phone.Run(LogIn + script);
         }
 
-        // Job 18: an invite received on the dashboard opens accept or decline; an eligible user (with a primary
+        // An invite received on the dashboard opens accept or decline; an eligible user (with a primary
         // checking account) accepts, agrees to the disclosures and gets the next steps; declined and confirmed, it
         // ends on its success page.
         [Fact]
@@ -29,7 +29,7 @@ namespace ValvaLor.Tests
             Assert.Contains("══ SharedAccountsInviteDeclinedSuccessPage ══", screen);
         }
 
-        // Job 20: Find an ATM explains the location permission; once allowed and the no-fee disclosure seen, the
+        // Find an ATM explains the location permission; once allowed and the no-fee disclosure seen, the
         // search lists the ATMs nearest the device's point first with their pins on the map, and the cash deposit tab
         // (after its tour) the reload locations nearest it; from another point the distances and order follow it.
         [Fact]
@@ -53,7 +53,7 @@ namespace ValvaLor.Tests
             Assert.Contains("[6] › Test 2.391,1 mi 25 Main Street", screen);
         }
 
-        // Job 18: the owner of an account invites a co-owner: the heads-up, the e-sign consent and the account
+        // The owner of an account invites a co-owner: the heads-up, the e-sign consent and the account
         // disclosure (Confirm waits for both), their own personal info from the next steps, then the invite.
         [Fact]
         public void CoOwnerIsInvitedAfterTheDisclosures()
@@ -65,7 +65,7 @@ namespace ValvaLor.Tests
             Assert.Contains("══ SharedAccountsInviteSuccessPage ══", screen);
         }
 
-        // Job 18's rule: a co-owner's name holds letters, digits, spaces and hyphens only, so an apostrophe keeps
+        // A co-owner's name holds letters, digits, spaces and hyphens only, so an apostrophe keeps
         // the invitation from being sent.
         [Fact]
         public void InviteWaitsForAPlainName()
@@ -74,7 +74,7 @@ namespace ValvaLor.Tests
             Assert.Contains("[2] entry \"\": Jane O'Roe\nMobile number\nPhone number description: Enter\n[3] entry \"\": (215) 555-0123\n[4] (Send invitation, disabled)", screen);
         }
 
-        // Job 19: the perks dashboard shows the mock's qualification (unregistered, a line to link) and its card
+        // The perks dashboard shows the mock's qualification (unregistered, a line to link) and its card
         // offers page, loaded; linking a mobile number opens the partner's line link page for it.
         [Fact]
         public void PerksDashboardLinksAMobileLine()
@@ -87,7 +87,7 @@ namespace ValvaLor.Tests
             Assert.Contains("══ PerksLineLinkPage ══\n[web page: https://account.example/profile?section=linkphone", screen);
         }
 
-        // Job 19: signed in again, the eligible user is asked to register for perks with one of the mock's
+        // Signed in again, the eligible user is asked to register for perks with one of the mock's
         // qualifying lines; registering a chosen line ends on the congratulations.
         [Fact]
         public void PerksRegistrationWithAChosenLine()
@@ -98,7 +98,7 @@ namespace ValvaLor.Tests
             Assert.Contains("══ PerksCongratulationsPage ══", screen);
         }
 
-        // Job 19's rule: the line to link is a ten-digit number; with nine the link stays off.
+        // The line to link is a ten-digit number; with nine the link stays off.
         [Fact]
         public void LineLinkWaitsForTenDigits()
         {
@@ -106,7 +106,7 @@ namespace ValvaLor.Tests
             Assert.Contains("[2] entry \"\": 555123456\n[3] (Link number, disabled)", screen);
         }
 
-        // Job 27: the dashboard shows the CUI notification's card and its promotion tiles; the card's action opens
+        // The dashboard shows the CUI notification's card and its promotion tiles; the card's action opens
         // the notification's options, an option closes them for its screen (add money), and a tile's button runs its
         // panel's flow (cash deposit: the locations).
         [Fact]

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace ValvaLor.Tests
 {
-    // Jobs 1 to 6, walked in the launcher from the start through the mock API clients.
+    // Start, tour, log in and out, biometrics, recovery and sign-up, walked in the launcher from the start through the mock API clients.
     public class SignInJobsTests
     {
         // The mock user's first login on this device: password, one-time code, security answer, then the
@@ -17,7 +17,7 @@ namespace ValvaLor.Tests
             return Phone.Run(script, dataDir);
         }
 
-        // Job 1 ("Tabs:" is the dashboard's tabbed root): once a login has stored the device token, the next start opens on Welcome, not the Tour.
+        // Once a login has stored the device token, the next start opens on Welcome, not the Tour ("Tabs:" is the dashboard's tabbed root).
         [Fact]
         public void StartAfterLoginShowsWelcome()
         {
@@ -29,7 +29,7 @@ namespace ValvaLor.Tests
             Assert.DoesNotContain("══ TourPage ══", next);
         }
 
-        // Job 2: Next pages through the Tour's tabs and its last one leaves for Welcome, whose buttons lead to
+        // Next pages through the Tour's tabs and its last one leaves for Welcome, whose buttons lead to
         // log in and to sign up.
         [Fact]
         public void TourLeadsToLoginAndSignup()
@@ -42,7 +42,7 @@ namespace ValvaLor.Tests
             Assert.Contains("══ SignupPage ══", welcome);
         }
 
-        // Job 3: an empty password is refused, a wrong one names the tries left; after log in, sign out leaves
+        // An empty password is refused, a wrong one names the tries left; after log in, sign out leaves
         // for the login page and forgetting the device makes the next login ask for the one-time code again,
         // which goes to a different number once chosen.
         [Fact]
@@ -64,7 +64,7 @@ namespace ValvaLor.Tests
             Assert.Contains("══ VerifyOtpPage ══\n[1] (Back)\nDescription: (555) 555-0102", afterForget.Substring(afterForget.IndexOf("> Send code", StringComparison.Ordinal)));
         }
 
-        // Job 4: fingerprint sign-in switched on in app access security; the next start asks for the finger
+        // Fingerprint sign-in switched on in app access security; the next start asks for the finger
         // (the fingerprint stand-in): an unknown one is asked again, cancel leaves Welcome with its fingerprint
         // button, and a known one signs in to the dashboard.
         [Fact]
@@ -81,7 +81,7 @@ namespace ValvaLor.Tests
             Assert.Contains("Tabs:", next.Substring(next.LastIndexOf("> Done", StringComparison.Ordinal)));
         }
 
-        // Job 5: forgot password refuses fewer than four SSN digits and then confirms the reset link; the
+        // Forgot password refuses fewer than four SSN digits and then confirms the reset link; the
         // security question's "forgot answers" link checks the personal details, up to the next steps.
         [Fact]
         public void ForgotPasswordAndResetSecurityAnswers()
@@ -96,7 +96,7 @@ namespace ValvaLor.Tests
             Assert.Contains("══ ResetSecurityNextStepsPage ══", reset);
         }
 
-        // Job 5: a login ID the bank does not know opens ID recovery (a web page); its page sending the user
+        // A login ID the bank does not know opens ID recovery (a web page); its page sending the user
         // back to log in leaves for the login page, where the right ID goes on to the one-time code.
         [Fact]
         public void UnknownLoginIdGoesThroughIdRecovery()
@@ -109,7 +109,7 @@ namespace ValvaLor.Tests
             Assert.Contains("══ VerifyOtpPage ══", screen.Substring(screen.LastIndexOf("> Login", StringComparison.Ordinal)));
         }
 
-        // Job 6: the sign-up web page (personal details) ends on an address with the new account's token, whose
+        // The sign-up web page (personal details) ends on an address with the new account's token, whose
         // login walks the first-time steps: security questions (two answers are refused, three taken), the bank
         // secrecy questions with the income source and a non-citizen's country and passport, biometrics turned down and
         // the device trusted, to the dashboard. For an ID that already exists the page hands on a partner sign-in, which

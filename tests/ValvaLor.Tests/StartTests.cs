@@ -6,7 +6,7 @@ namespace ValvaLor.Tests
 {
     public class StartTests
     {
-        // Job 1: the launcher starts the app as Android does (DroidApp, then MainActivity); on a first run
+        // The launcher starts the app as Android does (DroidApp, then MainActivity); on a first run
         // (an empty device storage folder) the first page is the Tour.
         [Fact]
         public void FirstRunShowsTheTour()

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace ValvaLor.Tests
 {
-    // Jobs 22 to 24 and 26, each driven from the start through the launcher as StartTests does.
+    // Support, More, push notifications and deep links, and SSO sign-in, each driven from the start through the launcher as StartTests does.
     public class SupportMoreLinkSsoTests
     {
         const string Login = "Skip\nLog in\ntype 1 = joesmith1\ntype 2 = Password1\ntap 4\ntap 7\ntype 3 = 123456\nVerify\ntype 2 = blue\nContinue\nDismiss\nDismiss\n";
@@ -17,7 +17,7 @@ namespace ValvaLor.Tests
             return text.Substring(text.LastIndexOf("\n> ", StringComparison.Ordinal)).Split('\n', 3)[2].TrimStart('\n');
         }
 
-        // Job 24: a deep link opened before login is followed once the user has signed in, and only once: the next
+        // A deep link opened before login is followed once the user has signed in, and only once: the next
         // login goes on to the dashboard's prompts.
         [Fact]
         public void DeepLinkBeforeLoginOpensItsScreenAfterLogin()
@@ -27,17 +27,17 @@ namespace ValvaLor.Tests
             Assert.Contains("══ PushNotificationPromptPage ══", text.Substring(text.LastIndexOf("> Dismiss", StringComparison.Ordinal)));
         }
 
-        // Job 24: a tapped notification's use case opens its screen after login.
+        // A tapped notification's use case opens its screen after login.
         [Fact]
         public void NotificationTapOpensItsScreenAfterLogin() =>
             Assert.Contains("══ CardSwipeTransactionPage ══", Run("notify usecase=spendnotification\n" + Login));
 
-        // Job 23: More, order checks, a check printer link leaves the app for the browser through the host.
+        // More, order checks, a check printer link leaves the app for the browser through the host.
         [Fact]
         public void OrderChecksOpensThePrinterLinkInTheBrowser() =>
             Assert.Contains("Browser (outside the app)", Run(Login + "Not now\nMore\nOrder checks\nCheck printer 1\nContinue\n"));
 
-        // Job 22: a secure message's comments; a reply is written and sent, and the composer closes.
+        // A secure message's comments; a reply is written and sent, and the composer closes.
         [Fact]
         public void ReplyToASecureMessageIsSent()
         {
@@ -46,7 +46,7 @@ namespace ValvaLor.Tests
             Assert.DoesNotContain("Characters remaining", shown);
         }
 
-        // Job 22: a secure message with a file picked through the picker reaches its success page.
+        // A secure message with a file picked through the picker reaches its success page.
         [Fact]
         public void ComposedMessageWithAttachmentIsSent()
         {
@@ -58,12 +58,12 @@ namespace ValvaLor.Tests
 
         const string Sso = "{\"ValvaLor\":{\"Api\":{\"EnableSso\":true}}}";
 
-        // Job 26: with EnableSso set on the app's Config, Log in opens the sign-in SDK's screen; its token signs in to the dashboard.
+        // With EnableSso set on the app's Config, Log in opens the sign-in SDK's screen; its token signs in to the dashboard.
         [Fact]
         public void SsoSignInReachesTheDashboard() =>
             Assert.Contains("══ PushNotificationPromptPage ══", Run("Skip\nLog in\ntype user_id=jsmith\ntype password=Secret1\nDone\n", ("VALVALOR_CONFIG", Sso)));
 
-        // Job 26: Cancel on the sign-in screen returns to Welcome; an empty user ID shows the SDK's failed sign-in.
+        // Cancel on the sign-in screen returns to Welcome; an empty user ID shows the SDK's failed sign-in.
         [Fact]
         public void SsoSignInCancelAndEmptyUserId()
         {
@@ -72,7 +72,7 @@ namespace ValvaLor.Tests
             Assert.Contains("Enter your user ID to sign in.", screens[^2]);
         }
 
-        // Job 22: the support tab shows each message's incident status, again after a case and a composer left;
+        // The support tab shows each message's incident status, again after a case and a composer left;
         // Call dials support through the phone app.
         [Fact]
         public void SupportShowsIncidentStatusAndCallsThroughThePhone()
@@ -84,12 +84,12 @@ namespace ValvaLor.Tests
             Assert.Contains("Phone (outside the app)\n  tel:1-800-555-0100", shown);
         }
 
-        // Job 22: a case's attachment opens in the PDF viewer.
+        // A case's attachment opens in the PDF viewer.
         [Fact]
         public void MessageAttachmentOpens() =>
             Assert.Contains("══ PDFPage ══", Run(Login + "Not now\nMore\nSupport\ntap 6\nAttachments\ntap 2\n"));
 
-        // Job 22: a message with no text is refused: Submit stays off.
+        // A message with no text is refused: Submit stays off.
         [Fact]
         public void EmptyMessageIsRefused()
         {
@@ -98,13 +98,13 @@ namespace ValvaLor.Tests
             Assert.Contains("(Submit, disabled)", shown);
         }
 
-        // Job 22: while the service reports maintenance (the Config's OngoingMaintenance), a call shows the maintenance alert.
+        // While the service reports maintenance (the Config's OngoingMaintenance), a call shows the maintenance alert.
         [Fact]
         public void MaintenanceAlertShows() =>
             Assert.Contains("══ MaintenanceAlertPage ══", Run("Skip\nLog in\ntype 1 = joesmith1\ntype 2 = Password1\ntap 4\ntap 7\n",
                 ("VALVALOR_CONFIG", "{\"ValvaLor\":{\"Development\":{\"OngoingMaintenance\":true}}}")));
 
-        // Job 23: More, About us.
+        // More, About us.
         [Fact]
         public void AboutUsOpensFromMore() =>
             Assert.Contains("══ AboutUsPage ══", Run(Login + "Not now\nMore\nAbout us\n"));

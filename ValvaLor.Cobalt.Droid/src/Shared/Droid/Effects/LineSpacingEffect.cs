@@ -7,7 +7,7 @@ using Xamarin.Forms.Platform.Android;
 namespace ValvaLor.Shared.Droid.Effects
 {
     /// <summary>
-    /// Keeps the font's line height and adds the shared LineSpacing value to it.
+    /// Multiplies the font's line height by the shared LineSpacing value (1.5 gives one and a half lines).
     /// </summary>
     public class LineSpacingEffect : PlatformEffect
     {
@@ -16,8 +16,8 @@ namespace ValvaLor.Shared.Droid.Effects
             if (Control is TextView textControl)
             {
                 var spacing = ValvaLor.Core.Effects.LineSpacingEffect.GetLineSpacing(Element);
-                // The added amount is the second argument and the multiplier is 1, so spacing 4
-                // adds 4px between lines.
+                // The added amount (1px) is the first argument and the multiplier the second, so
+                // spacing 1.5 spaces the lines one and a half apart.
                 textControl.SetLineSpacing(1, spacing);
                 textControl.RequestLayout();
             }
