@@ -16,8 +16,8 @@ namespace ValvaLor.Core.Views.ClickSwitch
             internal object LoadDataTemplate()
             {
                 var viewCell = new ViewCell();
-                var view5 = new StackLayout();
-                view5.Orientation = StackOrientation.Horizontal;
+                var rowLayout = new StackLayout();
+                rowLayout.Orientation = StackOrientation.Horizontal;
 
                 // VerifiedDepositorDetailsFormFieldLabel
                 var label = new Label();
@@ -26,16 +26,16 @@ namespace ValvaLor.Core.Views.ClickSwitch
                 // do not reach existing rows.
                 label.Style = FindStyle("DetailHeaderLightLabelStyle");
                 label.SetBinding(Label.TextProperty, "Label");
-                view5.Children.Add(label);
+                rowLayout.Children.Add(label);
 
                 // VerifiedDepositorDetailsFormFieldValueLabel
-                var label1 = new Label();
-                label1.AutomationId = "VerifiedDepositorDetailsFormFieldValueLabel";
-                label1.Style = FindStyle("DetailTextLightLabelStyle");
-                label1.SetBinding(Label.TextProperty, "Value");
-                view5.Children.Add(label1);
+                var valueLabel = new Label();
+                valueLabel.AutomationId = "VerifiedDepositorDetailsFormFieldValueLabel";
+                valueLabel.Style = FindStyle("DetailTextLightLabelStyle");
+                valueLabel.SetBinding(Label.TextProperty, "Value");
+                rowLayout.Children.Add(valueLabel);
 
-                viewCell.View = view5;
+                viewCell.View = rowLayout;
                 return viewCell;
             }
 

@@ -377,7 +377,7 @@ namespace ValvaLor.Core.Views.ClickSwitch
         {
             var serviceProvider = new XamlServiceProvider ();
             serviceProvider.Add (typeof (IProvideValueTarget), new SimpleValueTargetProvider (new object[] { target, this }, property, NameScope.GetNameScope (this)));
-            return (string)((IMarkupExtension)new MvxLang { Source = source }).ProvideValue (serviceProvider);
+            return (string)new MvxLang { Source = source }.ProvideValue (serviceProvider);
         }
     }
 }
