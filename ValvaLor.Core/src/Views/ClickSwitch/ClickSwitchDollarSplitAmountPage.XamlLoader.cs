@@ -141,7 +141,7 @@ namespace ValvaLor.Core.Views.ClickSwitch
             accountsRepeater.SetBinding(Repeater.ItemsSourceProperty, new Binding("SelectedAccounts"));
             accountsRepeater.SetValue(StackLayout.SpacingProperty, 8d);
             var accountTemplate = new DataTemplate();
-            var accountTemplateLoader = new afu();
+            var accountTemplateLoader = new AccountTemplateLoader();
             accountTemplateLoader.parentValues = new object[] { accountTemplate, accountsRepeater, contentLayout, scrollView, pageLayout, this };
             accountTemplateLoader.root = this;
             ((IDataTemplate)accountTemplate).LoadTemplate = accountTemplateLoader.LoadDataTemplate;
