@@ -365,7 +365,7 @@ namespace ValvaLor.Core.Views.ClickSwitch
             // MvxLang resolves text through this target, property and page chain, so each label
             // must pass itself and the property it sets.
             serviceProvider.Add(typeof(IProvideValueTarget), new SimpleValueTargetProvider(new object[] { target, this }, property, null));
-            return (string)((IMarkupExtension)new MvxLang { Source = key }).ProvideValue(serviceProvider);
+            return (string)new MvxLang { Source = key }.ProvideValue(serviceProvider);
         }
     }
 }

@@ -14,7 +14,7 @@ namespace ValvaLor.Core.Views.ClickSwitch
 		/// and remainder notes, each hidden until its flag is true.
 		/// </summary>
 		object LoadDataTemplate() {
-			var item = new ViewCell
+			return new ViewCell
 			{
 				View = new StackLayout
 				{
@@ -119,7 +119,6 @@ namespace ValvaLor.Core.Views.ClickSwitch
 					}
 				}
 			};
-			return item;
 		}
 
 		/// <summary>
