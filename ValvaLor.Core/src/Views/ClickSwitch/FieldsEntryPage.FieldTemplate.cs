@@ -115,8 +115,7 @@ namespace ValvaLor.Core.Views.ClickSwitch
 
         private static string Translate(Label target, string key)
         {
-            var extension = new MvxLang { Source = key };
-            return (string)((IMarkupExtension)extension).ProvideValue(new TextTargetProvider(target));
+            return (string)new MvxLang { Source = key }.ProvideValue(new TextTargetProvider(target));
         }
 
         /// <summary>
