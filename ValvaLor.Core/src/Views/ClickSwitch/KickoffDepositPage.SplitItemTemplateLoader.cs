@@ -6,7 +6,7 @@ namespace ValvaLor.Core.Views.ClickSwitch
 {
     public partial class KickoffDepositPage : MvxContentPage<KickoffDepositViewModel>
     {
-        private sealed partial class brp
+        private sealed partial class SplitItemTemplateLoader
         {
             internal object LoadDataTemplate()
             {
