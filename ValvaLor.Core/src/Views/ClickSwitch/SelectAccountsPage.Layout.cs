@@ -240,7 +240,7 @@ namespace ValvaLor.Core.Views.ClickSwitch
             var serviceProvider = new XamlServiceProvider();
             serviceProvider.Add(typeof(IProvideValueTarget),
                 new SimpleValueTargetProvider(new[] { target, this }, targetProperty, NameScope.GetNameScope(this)));
-            return (string)((IMarkupExtension)new MvxLang { Source = source }).ProvideValue(serviceProvider);
+            return (string)new MvxLang { Source = source }.ProvideValue(serviceProvider);
         }
     }
 }

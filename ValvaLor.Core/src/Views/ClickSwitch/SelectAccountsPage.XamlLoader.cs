@@ -21,8 +21,8 @@ namespace ValvaLor.Core.Views.ClickSwitch
 		{
 			// Must run before the lookup below, since the named element only exists after the XAML
 			// is loaded.
-			global::Xamarin.Forms.Xaml.Extensions.LoadFromXaml((global::Xamarin.Forms.BindableObject)this, typeof(global::ValvaLor.Core.Views.ClickSwitch.SelectAccountsPage));
-			this.@this = global::Xamarin.Forms.NameScopeExtensions.FindByName<global::MvvmCross.Forms.Views.MvxContentPage<global::ValvaLor.Core.ViewModels.ClickSwitch.SelectAccountsViewModel>>((global::Xamarin.Forms.Element)this, "this");
+			global::Xamarin.Forms.Xaml.Extensions.LoadFromXaml(this, typeof(global::ValvaLor.Core.Views.ClickSwitch.SelectAccountsPage));
+			this.@this = global::Xamarin.Forms.NameScopeExtensions.FindByName<global::MvvmCross.Forms.Views.MvxContentPage<global::ValvaLor.Core.ViewModels.ClickSwitch.SelectAccountsViewModel>>(this, "this");
 		}
 	}
 }
