@@ -10,7 +10,7 @@ namespace ValvaLor.Core.Views.ClickSwitch
 {
 	public partial class SplitByAmountPage : MvxContentPage<SplitByAmountViewModel>
 	{
-		private sealed partial class bry
+		private sealed partial class AccountCardTemplate
 		{
 			internal SplitByAmountPage root;
 

@@ -28,7 +28,7 @@ namespace ValvaLor.Core.Views.ClickSwitch
         {
             InitializeComponent();
             // The account card (name, amount entry, reorder, remainder choice) is built in code.
-            Repeater.ItemTemplate = new DataTemplate(() => new bry { root = this }.LoadDataTemplate());
+            Repeater.ItemTemplate = new DataTemplate(() => new AccountCardTemplate { root = this }.LoadDataTemplate());
 
             PageDecriptionContent.SizeChanged += OnPageDescriptionSizeChanged;
             LockContent.SizeChanged += OnLockContentSizeChanged;
