@@ -103,7 +103,8 @@ namespace ValvaLor.Core.Views.More
             Content = grid;
         }
 
-        // The row templates: the main row of .3, the sub row of .4 and the sign-out row of .6;
+        // The row templates: the main row of MorePage.MainRowTemplate.cs, the sub row of
+        // MorePage.SubRowTemplate.cs and the sign-out row of MorePage.SignoutRowTemplate.cs;
         // the sign-out row looks its styles and the page's view model up through the page.
         private object LoadMoreMainRowTemplate() => CreateMoreMenuItemTemplate().CreateContent();
 
