@@ -1,7 +1,7 @@
 namespace ValvaLor.Core.Views.Repower
 {
     /// <summary>
-    /// What InitializeComponent in ATMSearchTabPage.2.xaml.cs names and no file held: the loader
+    /// What InitializeComponent in ATMSearchTabPage.Layout.cs names and no file held: the loader
     /// of the location row template, whose cell CreateLocationCell builds.
     /// </summary>
     public partial class ATMSearchTabPage
