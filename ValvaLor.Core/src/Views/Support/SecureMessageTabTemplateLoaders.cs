@@ -1,7 +1,7 @@
 namespace ValvaLor.Core.Views.Support
 {
     /// <summary>
-    /// What InitializeComponent in SecureMessageTab.2.xaml.cs names and no file held: the loaders
+    /// What InitializeComponent in SecureMessageTab.Layout.cs names and no file held: the loaders
     /// of the group header (CreateGroupHeaderTemplate) and message row (IncidentCellTemplate)
     /// templates, and the parents the row template looks its resources up in.
     /// </summary>
