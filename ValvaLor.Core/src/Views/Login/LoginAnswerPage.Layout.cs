@@ -206,12 +206,12 @@ namespace ValvaLor.Core.Views.Login
         private static string Translate(string key)
         {
             // Passes a null service provider, so the lookup must not depend on XAML context.
-            return (string)((IMarkupExtension)new MvxLang { Source = key }).ProvideValue(null);
+            return (string)new MvxLang { Source = key }.ProvideValue(null);
         }
 
         private static BindingBase A11yBinding(string values)
         {
-            return ((IMarkupExtension<BindingBase>)new A11yText { Values = values }).ProvideValue(null);
+            return new A11yText { Values = values }.ProvideValue(null);
         }
     }
 }

@@ -242,13 +242,13 @@ namespace ValvaLor.Core.Views.Login
         private static string Lang(string source, BindableObject target, BindableProperty property)
         {
             var extension = new MvxLang { Source = source };
-            return (string)((IMarkupExtension)extension).ProvideValue(new ValueTargetProvider(target, property));
+            return (string)extension.ProvideValue(new ValueTargetProvider(target, property));
         }
 
         private static BindingBase A11y(string values, BindableObject target, BindableProperty property)
         {
             var extension = new A11yText { Values = values };
-            return ((IMarkupExtension<BindingBase>)extension).ProvideValue(new ValueTargetProvider(target, property));
+            return extension.ProvideValue(new ValueTargetProvider(target, property));
         }
 
         private sealed class ValueTargetProvider : IServiceProvider, IProvideValueTarget

@@ -33,9 +33,9 @@ namespace ValvaLor.Core.Views.More
 				// a screen reader announces the row as one element with the entry's name and hint;
 				// the label and chevron are left without their own text.
 				row.SetBinding(SemanticEffect.DescriptionProperty,
-					((IMarkupExtension<BindingBase>)new A11yText { Values = "Source.Name" }).ProvideValue(null));
+					new A11yText { Values = "Source.Name" }.ProvideValue(null));
 				row.SetBinding(SemanticEffect.HintProperty,
-					((IMarkupExtension<BindingBase>)new A11yText { Values = "Source.A11y_Hint" }).ProvideValue(null));
+					new A11yText { Values = "Source.A11y_Hint" }.ProvideValue(null));
 
 				var nameLabel = new Label
 				{

@@ -91,7 +91,7 @@ namespace ValvaLor.Core.Views.More
             {
                 // The A11yText extension is invoked in code with no service provider, to produce
                 // the same binding it gives in XAML.
-                return ((IMarkupExtension<BindingBase>)new A11yText { Values = values }).ProvideValue(null);
+                return new A11yText { Values = values }.ProvideValue(null);
             }
 
             private Style FindStyle(string key)

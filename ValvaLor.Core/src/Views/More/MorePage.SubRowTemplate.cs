@@ -118,13 +118,13 @@ namespace ValvaLor.Core.Views.More
                 text.Values = values;
                 // The markup extension is run in code with no service provider, so it can only use
                 // its Values and StringFormat.
-                return ((IMarkupExtension<BindingBase>)text).ProvideValue(null);
+                return text.ProvideValue(null);
             }
 
             private static string Lang(string source)
             {
                 var lang = new MvxLang { Source = source, Base = nameof(MoreViewModel) };
-                return (string)((IMarkupExtension)lang).ProvideValue(null);
+                return (string)lang.ProvideValue(null);
             }
 
             /// <summary>

@@ -227,7 +227,7 @@ namespace ValvaLor.Core.Views.PerksQualifier
             // Mimics the service provider the XAML loader would pass, so MvxLang can resolve its
             // target object, property and root page when called from code.
             serviceProvider.Add(typeof(IProvideValueTarget), new SimpleValueTargetProvider(new object[] { target, this }, targetProperty, new NameScope()));
-            return (string)((IMarkupExtension)new MvxLang { Source = source }).ProvideValue(serviceProvider);
+            return (string)new MvxLang { Source = source }.ProvideValue(serviceProvider);
         }
     }
 }

@@ -33,15 +33,14 @@ namespace ValvaLor.Core.Views.PerksQualifier
         {
             // The text is read once as a plain string when the cell is built, so it is not rebound
             // later. The local FontSize overrides any font size the style sets.
-            var label = new Label
+            return new Label
             {
-                Text = (string)((IMarkupExtension)new MvxLang { Source = textKey }).ProvideValue(null),
+                Text = (string)new MvxLang { Source = textKey }.ProvideValue(null),
                 Style = FindNoTransactionsStyle("PerksSubDescriptionLabelStyle"),
                 FontSize = 18d,
                 HorizontalTextAlignment = TextAlignment.Center,
                 AutomationId = automationId
             };
-            return label;
         }
 
         private Style FindNoTransactionsStyle(string key)

@@ -285,7 +285,7 @@ namespace ValvaLor.Core.Views.Repower
             var serviceProvider = new XamlServiceProvider();
             serviceProvider.Add(typeof(IProvideValueTarget), valueTargetProvider);
             serviceProvider.Add(typeof(IReferenceProvider), valueTargetProvider);
-            return ((IMarkupExtension)new MvxLang { Source = source }).ProvideValue(serviceProvider);
+            return new MvxLang { Source = source }.ProvideValue(serviceProvider);
         }
     }
 }

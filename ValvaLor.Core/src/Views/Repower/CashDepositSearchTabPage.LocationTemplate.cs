@@ -105,8 +105,7 @@ namespace ValvaLor.Core.Views.Repower
 
 				grid2.Children.Add(stack);
 
-                var viewCell = new ViewCell { View = grid2 };                
-				return viewCell;
+				return new ViewCell { View = grid2 };
 			});
 		}
     }

@@ -219,13 +219,13 @@ namespace ValvaLor.Core.Views.ResetSecurityAnswers
 		private object ProvideLangValue(object target, object property, string key)
 		{
 			MvxLang lang = new MvxLang { Source = key };
-			return ((IMarkupExtension)lang).ProvideValue(CreateServiceProvider(target, property));
+			return lang.ProvideValue(CreateServiceProvider(target, property));
 		}
 
 		private BindingBase CreateA11yBinding(object target, object property, string values)
 		{
 			A11yText a11yText = new A11yText { Values = values };
-			return ((IMarkupExtension<BindingBase>)a11yText).ProvideValue(CreateServiceProvider(target, property));
+			return a11yText.ProvideValue(CreateServiceProvider(target, property));
 		}
 
 		private IServiceProvider CreateServiceProvider(object target, object property)

@@ -214,7 +214,7 @@ namespace ValvaLor.Core.Views.SharedAccounts
             var serviceProvider = new XamlServiceProvider();
             serviceProvider.Add(typeof(IProvideValueTarget), valueTargetProvider);
             serviceProvider.Add(typeof(IReferenceProvider), valueTargetProvider);
-            return (string)((IMarkupExtension)new MvxLang { Source = source }).ProvideValue(serviceProvider);
+            return (string)new MvxLang { Source = source }.ProvideValue(serviceProvider);
         }
 
         /// <summary>

@@ -55,7 +55,7 @@ namespace ValvaLor.Core.Views.Support
 
                 var detailsLabel = new Label
                 {
-                    Text = (string)((IMarkupExtension)new MvxLang { Source = "SeeDetailsLabel" }).ProvideValue(null),
+                    Text = (string)new MvxLang { Source = "SeeDetailsLabel" }.ProvideValue(null),
                     FontFamily = (string)GetStaticResource("PrimaryFontBold"),
                     FontSize = 14,
                     HorizontalOptions = LayoutOptions.FillAndExpand,
@@ -83,7 +83,7 @@ namespace ValvaLor.Core.Views.Support
                 detailsExpandedTrigger.Setters.Add(new Setter
                 {
                     Property = Label.TextProperty,
-                    Value = ((IMarkupExtension)new MvxLang { Source = "HideDetailsLabel" }).ProvideValue(null)
+                    Value = new MvxLang { Source = "HideDetailsLabel" }.ProvideValue(null)
                 });
                 detailsLabel.Triggers.Add(detailsExpandedTrigger);
                 grid.Children.Add(detailsLabel);

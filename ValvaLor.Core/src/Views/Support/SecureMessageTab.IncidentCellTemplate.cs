@@ -220,8 +220,7 @@ namespace ValvaLor.Core.Views.Support
 			{
 				// ProvideValue receives no service provider, so the rows name their table (Base):
 				// without it MvxLang takes the last page opened's TransitioningViewModel.
-				IMarkupExtension extension = new MvxLang { Source = key, Base = "SupportViewModel" };
-				return (string)extension.ProvideValue(null);
+				return (string)new MvxLang { Source = key, Base = "SupportViewModel" }.ProvideValue(null);
 			}
 
 			private object FindResource(string key)

@@ -129,7 +129,7 @@ namespace ValvaLor.Core.Views.Support
             // MvxLang is invoked by hand because this view is built in code, not XAML; the markup
             // extension still needs a target object and property, which ValueTarget supplies.
             var lang = new MvxLang { Source = source };
-            return (string)((IMarkupExtension)lang).ProvideValue(new ValueTarget(label, Label.TextProperty));
+            return (string)lang.ProvideValue(new ValueTarget(label, Label.TextProperty));
         }
 
         private sealed class ValueTarget : IServiceProvider, IProvideValueTarget
