@@ -14,7 +14,7 @@ namespace ValvaLor.Core.Views.Repower
 			// and triggers.
 			return new DataTemplate(() =>
 			{
-				var grid2 = new Grid
+				var layout = new Grid
 				{
 					ColumnSpacing = 0,
 					ColumnDefinitions = {
@@ -51,9 +51,9 @@ namespace ValvaLor.Core.Views.Repower
 				};
 				// With no column set, the bar sits in column 0, whose fixed width of 8 matches its
 				// WidthRequest.
-				grid2.Children.Add(boxView);
+				layout.Children.Add(boxView);
 
-				var stack = new Grid
+				var description = new Grid
 				{
 					Margin = new Thickness(16, 24, 24, 16),
 					AutomationId = "StackLocationDescription",
@@ -70,13 +70,13 @@ namespace ValvaLor.Core.Views.Repower
 					}
 				};
 				// Column 1 takes all the width left over by the bar.
-				Grid.SetColumn(stack, 1);
+				Grid.SetColumn(description, 1);
                 
 				var nameLabel = new Label { Style = (Style)Application.Current.Resources["Heading2bDarkLabelStyle"], HorizontalOptions = LayoutOptions.Start };
 				Grid.SetColumn(nameLabel, 0);
 				nameLabel.SetBinding(Label.TextProperty, "Name");
                 nameLabel.AutomationId = "NameLabel";
-                stack.Children.Add(nameLabel);
+                description.Children.Add(nameLabel);
 
 				var distanceLabel = new Label { FontFamily = (string)Application.Current.Resources["SecondaryFont"], FontSize = 14, TextColor = Color.Black, 
 					HorizontalOptions = LayoutOptions.End, LineBreakMode = LineBreakMode.NoWrap };
@@ -85,7 +85,7 @@ namespace ValvaLor.Core.Views.Repower
 				// 1234.56 becomes "1,234.6 mi" in en-US.
 				distanceLabel.SetBinding(Label.TextProperty, new Binding("Distance", stringFormat: "{0:N1} mi"));
                 distanceLabel.AutomationId = "DistanceLabel";
-				stack.Children.Add(distanceLabel);
+				description.Children.Add(distanceLabel);
 
 				var addressLabel1 = new Label { Style = (Style)Application.Current.Resources["StatusLabelStyle"] };
 				Grid.SetRow(addressLabel1, 1);
@@ -94,18 +94,18 @@ namespace ValvaLor.Core.Views.Repower
 				Grid.SetColumnSpan(addressLabel1, 2);
 				addressLabel1.SetBinding(Label.TextProperty, "AddressLine1");
                 addressLabel1.AutomationId = "AddressLabel";
-				stack.Children.Add(addressLabel1);
+				description.Children.Add(addressLabel1);
 
 				var addressLabel2 = new Label { FontFamily = (string)Application.Current.Resources["SecondaryFont"], FontSize = 14, TextColor = (Color)Application.Current.Resources["Grey"] };
 				Grid.SetRow(addressLabel2, 2);
 				Grid.SetColumnSpan(addressLabel2, 2);
 				addressLabel2.SetBinding(Label.TextProperty, "Address2");
                 addressLabel2.AutomationId = "AddressSecondLineLabel";
-                stack.Children.Add(addressLabel2);
+                description.Children.Add(addressLabel2);
 
-				grid2.Children.Add(stack);
+				layout.Children.Add(description);
 
-				return new ViewCell { View = grid2 };
+				return new ViewCell { View = layout };
 			});
 		}
     }
