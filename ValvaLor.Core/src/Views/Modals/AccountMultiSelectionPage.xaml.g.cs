@@ -119,14 +119,14 @@ namespace ValvaLor.Core.Views.Modals
             internalAccountsRepeater.SetBinding(VisualElement.IsVisibleProperty, new Binding("IsBusy", converter: internalVisibilityConverter));
 
             var internalSeparatorTemplate = new DataTemplate();
-            var internalSeparatorLoader = new brb();
+            var internalSeparatorLoader = new InternalSeparatorTemplateLoader();
             internalSeparatorLoader.parentValues = new object[] { internalSeparatorTemplate, internalAccountsRepeater, accountsLayout, contentLayout, scrollView, rootLayout, this };
             internalSeparatorLoader.root = this;
             ((global::Xamarin.Forms.Internals.IDataTemplate)internalSeparatorTemplate).LoadTemplate = new Func<object>(internalSeparatorLoader.LoadDataTemplate);
             internalAccountsRepeater.SetValue(Repeater.SeparatorProperty, internalSeparatorTemplate);
 
             var internalItemTemplate = new DataTemplate();
-            var internalItemLoader = new brc();
+            var internalItemLoader = new InternalItemTemplateLoader();
             internalItemLoader.parentValues = new object[] { internalItemTemplate, internalAccountsRepeater, accountsLayout, contentLayout, scrollView, rootLayout, this };
             internalItemLoader.root = this;
             ((global::Xamarin.Forms.Internals.IDataTemplate)internalItemTemplate).LoadTemplate = new Func<object>(internalItemLoader.LoadDataTemplate);
@@ -173,14 +173,14 @@ namespace ValvaLor.Core.Views.Modals
             externalAccountsRepeater.SetBinding(VisualElement.IsVisibleProperty, new Binding("IsBusy", converter: externalVisibilityConverter));
 
             var externalSeparatorTemplate = new DataTemplate();
-            var externalSeparatorLoader = new brd();
+            var externalSeparatorLoader = new ExternalSeparatorTemplateLoader();
             externalSeparatorLoader.parentValues = new object[] { externalSeparatorTemplate, externalAccountsRepeater, accountsLayout, contentLayout, scrollView, rootLayout, this };
             externalSeparatorLoader.root = this;
             ((global::Xamarin.Forms.Internals.IDataTemplate)externalSeparatorTemplate).LoadTemplate = new Func<object>(externalSeparatorLoader.LoadDataTemplate);
             externalAccountsRepeater.SetValue(Repeater.SeparatorProperty, externalSeparatorTemplate);
 
             var externalItemTemplate = new DataTemplate();
-            var externalItemLoader = new bre();
+            var externalItemLoader = new ExternalItemTemplateLoader();
             externalItemLoader.parentValues = new object[] { externalItemTemplate, externalAccountsRepeater, accountsLayout, contentLayout, scrollView, rootLayout, this };
             externalItemLoader.root = this;
             ((global::Xamarin.Forms.Internals.IDataTemplate)externalItemTemplate).LoadTemplate = new Func<object>(externalItemLoader.LoadDataTemplate);
