@@ -11,9 +11,8 @@ namespace ValvaLor.Cobalt.Core.Views.Settings
         /// A null view model is ignored, leaving the flag unchanged.
         /// </summary>
         private static void SetShowSecondaryLinkNumber(MyTalvoZoIDViewModel viewModel, bool value) {
-            MyTalvoZoIDViewModel target = viewModel;
-            if ((object) viewModel != null) {
-                target.ShowSecondaryLinkNumber = value;
+            if (viewModel != null) {
+                viewModel.ShowSecondaryLinkNumber = value;
                 return;
             }
         }
