@@ -12,7 +12,7 @@ namespace ValvaLor.Core.Models.ClickSwitch
     /// </summary>
     public class SplitAccountModel : INotifyPropertyChanged
     {
-        private decimal? _displayAmount;
+        private decimal? _splitAmount;
         private bool _isLocked;
         private bool _shouldShowError;
         private double _maxSliderValue;
@@ -27,10 +27,10 @@ namespace ValvaLor.Core.Models.ClickSwitch
         /// </summary>
         public decimal? SplitAmount
         {
-            get => _displayAmount;
+            get => _splitAmount;
             set
             {
-                _displayAmount = value;
+                _splitAmount = value;
                 OnPropertyChanged();
             }
         }
