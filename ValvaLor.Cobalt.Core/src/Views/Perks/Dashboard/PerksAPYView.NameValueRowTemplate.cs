@@ -19,7 +19,7 @@ namespace ValvaLor.Cobalt.Core.Views.Perks.Dashboard
             var template = new DataTemplate(() =>
             {
 
-                var grid = new StackLayout
+                var row = new StackLayout
                 {
                     Orientation = StackOrientation.Horizontal,
                 };
@@ -27,7 +27,7 @@ namespace ValvaLor.Cobalt.Core.Views.Perks.Dashboard
                 // The spoken description joins Name and Value formatted with the C currency
                 // specifier, so screen readers hear one phrase per row instead of two separate
                 // labels.
-                grid.SetBinding(SemanticEffect.DescriptionProperty, new MultiBinding
+                row.SetBinding(SemanticEffect.DescriptionProperty, new MultiBinding
                 {
                     StringFormat = "{0} ,{1:C}",
                     Bindings = {
@@ -49,8 +49,8 @@ namespace ValvaLor.Cobalt.Core.Views.Perks.Dashboard
                     VerticalTextAlignment = TextAlignment.Center,
                 };
                 label.SetBinding(Label.TextProperty, new Binding("Name"));
-                    grid.Children.Add(label);
-                    var lableValue = new Label
+                    row.Children.Add(label);
+                    var valueLabel = new Label
                     {
 
                         Margin = 12,
@@ -59,15 +59,15 @@ namespace ValvaLor.Cobalt.Core.Views.Perks.Dashboard
                         FontSize = 18,
                         VerticalTextAlignment = TextAlignment.Center,
                     };
-                    lableValue.TextColor = (Color)Application.Current.Resources["Black"];
+                    valueLabel.TextColor = (Color)Application.Current.Resources["Black"];
                     // The shown amount goes through the ToMoney converter from app resources,
                     // while the spoken text uses the C specifier instead.
-                    lableValue.SetBinding(Label.TextProperty, new Binding("Value", converter: (IValueConverter)Application.Current.Resources["ToMoney"]));
-                    grid.Children.Add(lableValue);
+                    valueLabel.SetBinding(Label.TextProperty, new Binding("Value", converter: (IValueConverter)Application.Current.Resources["ToMoney"]));
+                    row.Children.Add(valueLabel);
 
                 // The row is wrapped in a ViewCell because list templates expect cells rather than
                 // bare views.
-                return new ViewCell { View = grid };  
+                return new ViewCell { View = row };  
             });
 
             return template;
