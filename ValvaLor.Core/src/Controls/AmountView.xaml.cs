@@ -212,7 +212,7 @@ namespace ValvaLor.Core.Controls
 
 		private void SetInitialFontSize()
 		{
-			var width = (double)((DeviceDisplay.MainDisplayInfo.Width / DeviceDisplay.MainDisplayInfo.Density));
+			var width = DeviceDisplay.MainDisplayInfo.Width / DeviceDisplay.MainDisplayInfo.Density;
 			// calculate font-size once
 			if (_fontSize == 0f)
 				_fontSize = FontSizeSearch(100, 1, (int)(width * _sizeAdjustiment));
