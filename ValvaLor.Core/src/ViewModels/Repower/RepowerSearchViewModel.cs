@@ -603,7 +603,7 @@ namespace ValvaLor.Core.ViewModels.Repower
             if (maxPin != null)
             {
                 if (((PinData)maxPin.Tag).Miles is { } miles)
-                    CurrentZoomDistance = Distance.FromMiles((double)miles + .1);
+                    CurrentZoomDistance = Distance.FromMiles(miles + .1);
             }
             //No results in range, so zoom out to see current 10-12 pins
             else if (PinCollection.Count(x => ((PinData)x.Tag).PinType != CustomPinType.User) > 0)
@@ -621,7 +621,7 @@ namespace ValvaLor.Core.ViewModels.Repower
                 else
                 {
                     if (((PinData)lastPin.Tag).Miles is { } miles)
-                        CurrentZoomDistance = Distance.FromMiles((double)miles + .1);
+                        CurrentZoomDistance = Distance.FromMiles(miles + .1);
                 }
             }
             else if (IsLocationAware == true && !PinCollection.Any())
@@ -775,7 +775,7 @@ namespace ValvaLor.Core.ViewModels.Repower
                                                                                              if (maxPin != null)
                                                                                              {
                                                                                                  if (((PinData)maxPin.Tag).Miles is { } miles)
-                                                                                                     map.MoveToRegion(MapSpan.FromCenterAndRadius(pos, Distance.FromMiles((double)miles)), true);
+                                                                                                     map.MoveToRegion(MapSpan.FromCenterAndRadius(pos, Distance.FromMiles(miles)), true);
                                                                                              }
                                                                                              //No results in range, so zoom out to see current 10-12 pins
                                                                                              else if (PinCollection.Count(x => ((PinData)x.Tag).PinType != CustomPinType.User) > 0)
@@ -786,7 +786,7 @@ namespace ValvaLor.Core.ViewModels.Repower
                                                                                                  if (lastPin == null)
                                                                                                      map.MoveToRegion(MapSpan.FromCenterAndRadius(pos, Distance.FromMiles(10)), true);
                                                                                                  else if (((PinData)lastPin.Tag).Miles is { } miles)
-                                                                                                     map.MoveToRegion(MapSpan.FromCenterAndRadius(pos, Distance.FromMiles((double)miles)), true);
+                                                                                                     map.MoveToRegion(MapSpan.FromCenterAndRadius(pos, Distance.FromMiles(miles)), true);
                                                                                              }
                                                                                              //No user permission and user has not searched yet, defaulting to HQ location
                                                                                              else
