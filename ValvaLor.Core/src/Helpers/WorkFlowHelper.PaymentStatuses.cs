@@ -300,7 +300,7 @@ namespace ValvaLor.Core.Helpers
                         // details.
                         if (paymentDetailsResponse is null) continue;
 
-                        // Workaround scheduled payments from being shown in the past when the last "themes" is in the past. AB#57181
+                        // Workaround scheduled payments from being shown in the past when the last "themes" is in the past.
                         if (payment.NextPaymentTime.HasValue && payment.NextPaymentTime.Value.Date <= payment.LastPaymentTime.Date)
                         {
                             continue;
