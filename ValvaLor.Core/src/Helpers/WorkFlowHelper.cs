@@ -110,7 +110,6 @@ namespace ValvaLor.Core.Helpers
             Frequency scheduleFrequency)
         {
             var lstOptions = ScheduleOptions(dateSelected, getText);
-            var lstModels = lstOptions.ToList();
 
             // Only the four frequencies from ScheduleOptions can match; any other value falls back
             // to the unknown-frequency text.
