@@ -6,7 +6,7 @@ using Xamarin.Forms;
 namespace ValvaLor.Core.Views.Cards
 {
     /// <summary>
-    /// The card tab. No XAML stands for it, and its code versions (CardsPage.xaml.cs, .2) read view
+    /// The card tab. No XAML stands for it, and its code versions (CardsPage.xaml.cs, CardsPage.WalletButtonBindings.cs) read view
     /// model members that stand nowhere, so its layout is built here from CardsViewModel's members.
     /// Texts are the view model's own keys, read through its indexer.
     /// </summary>
