@@ -4,9 +4,9 @@ using Xamarin.Forms;
 namespace ValvaLor.Core.Views.Settings
 {
     /// <summary>
-    /// What InitializeComponent in NotificationSettingsByAccountPage.2.xaml.cs names and no file held:
+    /// What InitializeComponent in NotificationSettingsByAccountPage.Layout.cs names and no file held:
     /// the page's x:Name field and the loaders of its group header (CreateGroupHeaderTemplate) and
-    /// use case row templates; the row is the ItemTemplate of NotificationSettingsByAccountPage.2.xaml.
+    /// use case row templates; the row is the ItemTemplate of NotificationSettingsByAccountPage.UseCaseList.xaml.
     /// </summary>
     public partial class NotificationSettingsByAccountPage
     {
