@@ -242,8 +242,8 @@ namespace ValvaLor.Core.Views.Settings
          (string)((IMarkupExtension)new MvxLang { Source = key }).ProvideValue(null);
 
       // The page's own x:Name field and the loaders of its two row templates, which nothing
-      // held; their cells are built by CreateNotificationAccountCell (.4) and
-      // CreateNotificationUseCaseTemplate (.5).
+      // held; their cells are built by CreateNotificationAccountCell (NotificationSettingsPage.AccountRowTemplate.cs) and
+      // CreateNotificationUseCaseTemplate (NotificationSettingsPage.UseCaseRowTemplate.cs).
       private NotificationSettingsPage @this;
 
       private class AccountGroupTemplate
