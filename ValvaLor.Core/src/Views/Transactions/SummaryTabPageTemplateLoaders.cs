@@ -1,8 +1,8 @@
 namespace ValvaLor.Core.Views.Transactions
 {
     /// <summary>
-    /// What InitializeComponent in SummaryTabPage.2.xaml.cs names and no file held: the loader of the
-    /// perk row template, whose row LoadDataTemplate in SummaryTabPage.4.xaml.cs builds.
+    /// What InitializeComponent in SummaryTabPage.Layout.cs names and no file held: the loader of the
+    /// perk row template, whose row LoadDataTemplate in SummaryTabPage.PerkRowTemplate.cs builds.
     /// </summary>
     public partial class SummaryTabPage
     {
