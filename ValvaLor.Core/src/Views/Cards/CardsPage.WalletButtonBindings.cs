@@ -81,8 +81,7 @@ namespace ValvaLor.Core.Views.Cards
         {
             protected override CardsViewModel CreateT(object o)
             {
-                var result = o as CardsViewModel;
-                return result;
+                return o as CardsViewModel;
             }
 
             protected override bool GetOrCreateR(object o, CardsViewModel a)
@@ -98,8 +97,7 @@ namespace ValvaLor.Core.Views.Cards
         {
             protected override CardsViewModel CreateT(object o)
             {
-                var result = o as CardsViewModel;
-                return result;
+                return o as CardsViewModel;
             }
 
             protected override double GetOrCreateR(object o, CardsViewModel a)
@@ -115,8 +113,7 @@ namespace ValvaLor.Core.Views.Cards
         {
             protected override CardsDisplayData CreateT(object o)
             {
-                var result = o as CardsDisplayData;
-                return result;
+                return o as CardsDisplayData;
             }
 
             protected override string GetOrCreateR(object o, CardsDisplayData a)
@@ -136,8 +133,7 @@ namespace ValvaLor.Core.Views.Cards
         {
             protected override CardsViewModel CreateT(object o)
             {
-                var result = o as CardsViewModel;
-                return result;
+                return o as CardsViewModel;
             }
 
             protected override bool GetOrCreateR(object o, CardsViewModel a)
@@ -152,8 +148,7 @@ namespace ValvaLor.Core.Views.Cards
         {
             protected override CardsViewModel CreateT(object o)
             {
-                var result = o as CardsViewModel;
-                return result;
+                return o as CardsViewModel;
             }
 
             protected override double GetOrCreateR(object o, CardsViewModel a)
@@ -168,8 +163,7 @@ namespace ValvaLor.Core.Views.Cards
         {
             protected override CardsDisplayData CreateT(object o)
             {
-                var result = o as CardsDisplayData;
-                return result;
+                return o as CardsDisplayData;
             }
 
             protected override string GetOrCreateR(object o, CardsDisplayData a)
