@@ -187,9 +187,7 @@ namespace ValvaLor.Core.Views.Dashboard
                     {
                         var account = ViewModel.AccountsCollection.PositionItem<DisplayAccount>();
         
-                        var stateOne = (account?.OrangeBannerMessage, IsVisible: ViewModel.IsVisibleOrangeBanner);
-                        
-                        return stateOne;
+                        return (account?.OrangeBannerMessage, IsVisible: ViewModel.IsVisibleOrangeBanner);
                     })
                     .ObserveOn(RxApp.MainThreadScheduler)
                     .Subscribe(_ =>
@@ -212,53 +210,49 @@ namespace ValvaLor.Core.Views.Dashboard
 
                 // Emits a new tuple only when the selected account's id, banner text or banner
                 // flag changes, so refreshes with the same banner don't redraw the priority view.
-                var elementOne =
+                var bannerChanges =
                     source
                         .Select(accounts =>
                         {
                             var account = accounts.PositionItem<DisplayAccount>();
         
-                            var stateOne = (account?.Id, account?.OrangeBannerMessage, account?.HasOrangeBanner).ToSource();
-        
-                            return stateOne;
+                            return (account?.Id, account?.OrangeBannerMessage, account?.HasOrangeBanner).ToSource();
                         })
                         .SelectMany(x => x)
                         .DistinctUntilChanged()
                         .Where(_ => ViewModel.CurrentPage == DashboardTabs.Accounts);
 
-                var elementTwo =
+                var selectedAccountChanges =
                     source
                         .Select(accounts =>
                         {
-                            var stateTwo = accounts.PositionItem<DisplayAccount>();
-        
-                            return stateTwo;
+                            return accounts.PositionItem<DisplayAccount>();
                         })
                         .DistinctUntilChanged()
                         .Where(_ => ViewModel.CurrentPage == DashboardTabs.Accounts);
 
-                // CombineLatest waits until all three streams have emitted; since elementOne and
-                // elementTwo are filtered to the Accounts tab, the banner isn't coloured until the
+                // CombineLatest waits until all three streams have emitted; since bannerChanges and
+                // selectedAccountChanges are filtered to the Accounts tab, the banner isn't coloured until the
                 // Accounts tab has been active at least once.
                 Observable.CombineLatest(
                         source,
-                        elementOne,
-                        elementTwo,
-                        (_, stateOne, stateTwo) => (stateOne, stateTwo))
+                        bannerChanges,
+                        selectedAccountChanges,
+                        (_, banner, selectedAccount) => (banner, selectedAccount))
                     .ObserveOn(RxApp.MainThreadScheduler)
                     .Subscribe(
                         args =>
                         {
                             // Priority order: the account's own orange banner wins over a
                             // shared-account invite, and white is used only when neither applies.
-                            if (args.stateOne.OrangeBannerMessage.IsNullOrEmpty() is false &&
-                                args.stateOne.HasOrangeBanner == true)
+                            if (args.banner.OrangeBannerMessage.IsNullOrEmpty() is false &&
+                                args.banner.HasOrangeBanner == true)
                             {
                                 SetSharedAccountBackground(PriorityView, isDashboardNotification: true);
                             }
-                            else if (args.stateTwo?.AccountInvite?.ApproveDescription.IsNullOrEmpty() is false)
+                            else if (args.selectedAccount?.AccountInvite?.ApproveDescription.IsNullOrEmpty() is false)
                             {
-                                SetSharedAccountBackground(PriorityView, args.stateTwo.AccountInvite.BankColor);
+                                SetSharedAccountBackground(PriorityView, args.selectedAccount.AccountInvite.BankColor);
                             }
                             else // default
                                 PriorityView.BackgroundColor = Color.White;
@@ -267,8 +261,8 @@ namespace ValvaLor.Core.Views.Dashboard
                 
                 Observable.CombineLatest(
                         source,
-                        elementTwo,
-                        (_, stateTwo) => stateTwo)
+                        selectedAccountChanges,
+                        (_, selectedAccount) => selectedAccount)
                     .ObserveOn(RxApp.MainThreadScheduler)
                     .Subscribe(account =>
                     {
@@ -281,14 +275,14 @@ namespace ValvaLor.Core.Views.Dashboard
                     }).DisposeWith(disposables);
                 
 
-                var elementThree = ViewModel.WhenAnyValue(
+                var inviteChanges = ViewModel.WhenAnyValue(
                         (x) => x.AccountInviteAburCart,
                         f=>f.HasSharedInvite)
                     .WhereInMainThread(_ => ViewModel.CurrentPage == DashboardTabs.Accounts);
 
                 // WhenAnyValue emits an initial value, so the invite grid's visibility is set once
                 // on activation as well as on every change.
-                elementThree.Subscribe(x =>
+                inviteChanges.Subscribe(x =>
                     {
                         var (accountInvite,hasSharedInvite) = x;
 
@@ -329,27 +323,25 @@ namespace ValvaLor.Core.Views.Dashboard
                         
                     }).DisposeWith(disposables);
                 
-                var elementFive =
+                var textAlertChanges =
                     source
                         .Select(accounts =>
                         {
                             var account = accounts.PositionItem<DisplayAccount>();
         
-                            var stateFive = (HasTextAlert: account?.HasTextAlert, account?.TextAlertMessage).ToSource();
-        
-                            return stateFive;
+                            return (HasTextAlert: account?.HasTextAlert, account?.TextAlertMessage).ToSource();
                         })
                         .SelectMany(x => x);
                 
                 Observable.CombineLatest(
-                        elementFive, 
-                        elementTwo,
-                        (stateFive, stateTwo) => (stateFive, stateTwo))
+                        textAlertChanges, 
+                        selectedAccountChanges,
+                        (textAlert, selectedAccount) => (textAlert, selectedAccount))
                     .Where(_ => ViewModel.CurrentPage == DashboardTabs.Accounts)
                     .ObserveOn(RxApp.MainThreadScheduler)
                     .Subscribe(args =>
                     {
-                        if (args.stateTwo?.AccountInvite?.ApproveDescription.IsNullOrEmpty() is false)
+                        if (args.selectedAccount?.AccountInvite?.ApproveDescription.IsNullOrEmpty() is false)
                         {
                             TextAlertTap.IsVisible = false;
                         }     
