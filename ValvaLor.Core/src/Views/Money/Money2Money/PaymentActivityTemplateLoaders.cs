@@ -3,9 +3,9 @@ using Xamarin.Forms;
 namespace ValvaLor.Core.Views.Money.Money2Money
 {
     /// <summary>
-    /// What InitializeComponent in PaymentActivityPage.2.xaml.cs names and no file held under that
-    /// name: today's group header (as PaymentActivityPage.3 draws it) and the transfer row
-    /// (PaymentActivityPage.5's CreateTransferItemView). The past date header is in .4.
+    /// What InitializeComponent in PaymentActivityPage.Layout.cs names and no file held under that
+    /// name: today's group header (as PaymentActivityPage.TodayHeaderTemplate.cs draws it) and the transfer row
+    /// (PaymentActivityPage.TransferRow.cs's CreateTransferItemView). The past date header is in PaymentActivityPage.PastDateHeaderTemplate.cs.
     /// </summary>
     public partial class PaymentActivityPage
     {
