@@ -398,7 +398,7 @@ namespace ValvaLor.Core.Views.ManagePaymentStatus
         {
             var serviceProvider = new XamlServiceProvider();
             serviceProvider.Add(typeof(IProvideValueTarget), new SimpleValueTargetProvider(targetAndParents, property, null));
-            return (string)((IMarkupExtension)new MvxLang { Source = source }).ProvideValue(serviceProvider);
+            return (string)new MvxLang { Source = source }.ProvideValue(serviceProvider);
         }
     }
 }

@@ -184,7 +184,7 @@ namespace ValvaLor.Core.Views.MoveMoney
         private static string Lang(BindableObject target, BindableProperty property, string key)
         {
             var lang = new MvxLang { Source = key };
-            return (string)((IMarkupExtension)lang).ProvideValue(new ValueTargetProvider(target, property));
+            return (string)lang.ProvideValue(new ValueTargetProvider(target, property));
         }
 
         private sealed class ValueTargetProvider : IServiceProvider, IProvideValueTarget

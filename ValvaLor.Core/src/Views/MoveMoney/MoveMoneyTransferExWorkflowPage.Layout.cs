@@ -153,7 +153,7 @@ namespace ValvaLor.Core.Views.MoveMoney
                 HintPrefix = A11yText.HintPrefixProperty.GoToPrefix_A11y_Hint,
                 Values = "TermsAndConditionsDisclosure_A11y_Hint"
             };
-            internalNoticeLabel.SetBinding(SemanticEffect.HintProperty, ((IMarkupExtension<BindingBase>)hint).ProvideValue(null));
+            internalNoticeLabel.SetBinding(SemanticEffect.HintProperty, hint.ProvideValue(null));
             internalNoticeLabel.AutomationId = "TransactionDescriptionInternalAcct";
             internalNoticeLabel.Triggers.Add(new DataTrigger(typeof(Label))
             {
@@ -245,7 +245,7 @@ namespace ValvaLor.Core.Views.MoveMoney
 
         private static string Lang(string key)
         {
-            return (string)((IMarkupExtension)new MvxLang { Source = key }).ProvideValue(null);
+            return (string)new MvxLang { Source = key }.ProvideValue(null);
         }
     }
 }

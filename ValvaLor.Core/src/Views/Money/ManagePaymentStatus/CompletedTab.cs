@@ -167,7 +167,7 @@ namespace ValvaLor.Core.Views.Money.ManagePaymentStatus
             serviceProvider.Add(typeof(IReferenceProvider), valueTargetProvider);
             var extension = new MvxLang();
             extension.Source = source;
-            return (string)((IMarkupExtension)extension).ProvideValue(serviceProvider);
+            return (string)extension.ProvideValue(serviceProvider);
         }
     }
 }

@@ -72,7 +72,7 @@ namespace ValvaLor.Core.Views.Money.Money2Money
 
         protected override bool OnBackButtonPressed()
         {
-            ((IMvxAsyncCommand)ViewModel.CancelCommand).Execute(null);
+            ViewModel.CancelCommand.Execute(null);
             // Returning true marks the back press as handled, so the page is not popped directly;
             // leaving goes through the cancel command.
             return true;

@@ -26,7 +26,7 @@ namespace ValvaLor.Core.Views.Money.Money2Money {
 				var lang = new MvxLang { Source = "Today" };
 				// The markup extension is evaluated by hand, so it receives a provider that
 				// reports the label and its Text property as the target.
-				label.Text = (string)((IMarkupExtension)lang).ProvideValue(new ValueTargetProvider(label, Label.TextProperty));
+				label.Text = (string)lang.ProvideValue(new ValueTargetProvider(label, Label.TextProperty));
 				label.TextColor = (Color)FindResource("White");
 				label.BackgroundColor = (Color)FindResource("DarkGray");
 				label.Style = (Style)FindResource("DateHeaderStyle");

@@ -163,7 +163,7 @@ namespace ValvaLor.Core.Views.Money.Money2Money
         {
             // A11yText is used here as a markup extension outside XAML, so this provider supplies
             // the target object and property it would normally get from the XAML parser.
-            return ((IMarkupExtension<BindingBase>)text).ProvideValue(new ValueTargetProvider(target, property));
+            return text.ProvideValue(new ValueTargetProvider(target, property));
         }
     }
 }

@@ -43,7 +43,7 @@ namespace ValvaLor.Core.Views.Money.Money2Money
 			root.Children.Add(details);
 
 			var sendLinkButton = new Button();
-			sendLinkButton.Text = (string)((IMarkupExtension)new MvvmCross.Forms.Bindings.MvxLang { Source = "SendLinkButtonLabel" }).ProvideValue(CreateValueTarget(Button.TextProperty, scope, sendLinkButton, root));
+			sendLinkButton.Text = (string)new MvvmCross.Forms.Bindings.MvxLang { Source = "SendLinkButtonLabel" }.ProvideValue(CreateValueTarget(Button.TextProperty, scope, sendLinkButton, root));
 			// Source is this tab, not the entry, because the command lives on the page view model
 			// while the parameter "." passes the entry itself.
 			sendLinkButton.SetBinding(Button.CommandProperty, new Binding("ViewModel.SendLinkCommand", source: this));
@@ -86,7 +86,7 @@ namespace ValvaLor.Core.Views.Money.Money2Money
 
 		private BindingBase ProvideA11yText(string values, BindableProperty property, INameScope scope, params object[] targetAndParents)
 		{
-			return ((IMarkupExtension<BindingBase>)new A11yText { Values = values }).ProvideValue(CreateValueTarget(property, scope, targetAndParents));
+			return new A11yText { Values = values }.ProvideValue(CreateValueTarget(property, scope, targetAndParents));
 		}
 
 		private IServiceProvider CreateValueTarget(object property, INameScope scope, params object[] targetAndParents)

@@ -113,7 +113,7 @@ namespace ValvaLor.Core.Views.Money.Money2Money
 
             var serviceProvider = new XamlServiceProvider();
             serviceProvider.Add(typeof(IProvideValueTarget), new SimpleValueTargetProvider(new object[] { emptyLabel, emptyView, requestsList, skeleton, this }, Label.TextProperty, nameScope));
-            emptyLabel.Text = (string)((IMarkupExtension)new MvxLang { Source = "EmptyRequestsLabel" }).ProvideValue(serviceProvider);
+            emptyLabel.Text = (string)new MvxLang { Source = "EmptyRequestsLabel" }.ProvideValue(serviceProvider);
             emptyLabel.HorizontalTextAlignment = TextAlignment.Center;
             emptyLabel.Padding = new Thickness(24, 16);
             emptyLabel.Style = (Style)Application.Current.Resources["DescriptiveTextStyle"];
