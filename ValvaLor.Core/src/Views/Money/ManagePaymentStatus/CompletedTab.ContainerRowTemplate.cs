@@ -290,8 +290,7 @@ namespace ValvaLor.Core.Views.Money.ManagePaymentStatus
                 lGrid.Children.Add(lImage);
 
                 // The template must return a Cell, so the grid is wrapped in a ViewCell.
-                var lViewCell = new ViewCell { View = lGrid };
-                return lViewCell;
+                return new ViewCell { View = lGrid };
             });
             // The template is assigned after the view model is set. Rows are then produced from
             // the container's items using this template.
