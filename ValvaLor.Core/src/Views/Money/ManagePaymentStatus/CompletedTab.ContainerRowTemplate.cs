@@ -19,7 +19,7 @@ namespace ValvaLor.Core.Views.Money.ManagePaymentStatus
             {
                 // The star column takes whatever width the amount and chevron leave, so long names
                 // wrap instead of pushing the amount off screen.
-                var lGrid = new Grid
+                var rowGrid = new Grid
                 {
                     Padding = new Thickness(24, 0, 24, 0),
                     ColumnSpacing = 5,
@@ -182,14 +182,14 @@ namespace ValvaLor.Core.Views.Money.ManagePaymentStatus
                 Grid.SetRowSpan(detailsLayout, 2);
                 Grid.SetColumn(detailsLayout, 0);
 
-                lGrid.Children.Add(detailsLayout);
+                rowGrid.Children.Add(detailsLayout);
 
                 // The base text has no sign. A debit that is neither a loan payment nor an
                 // InsufficientFundsCharge gets a leading minus. For example, 12.5 becomes
                 // "-$12.50" under an en-US culture, where C formats with the current culture's
                 // currency symbol and two decimals. Loan payments and insufficient-funds charges
                 // keep the unsigned amount even when Debit is set.
-                var label = new Label()
+                var amountLabel = new Label()
                 {
                     Style = (Style)this.Resources["BaseAmountListStyle"],
                     VerticalTextAlignment = TextAlignment.Center,
@@ -273,24 +273,24 @@ namespace ValvaLor.Core.Views.Money.ManagePaymentStatus
                 // orange for unprocessed check deposits, TransferStatusId 5 and
                 // InsufficientFundsCharge, and grey for processed check deposits and
                 // TransferStatusId 1. Several of these can be true at once for the same row.
-                label.SetBinding(Label.TextProperty, new Binding("TransactionAmount", stringFormat: "{0:C}"));
-                Grid.SetRow(label, 1);
-                Grid.SetColumn(label, 1);
+                amountLabel.SetBinding(Label.TextProperty, new Binding("TransactionAmount", stringFormat: "{0:C}"));
+                Grid.SetRow(amountLabel, 1);
+                Grid.SetColumn(amountLabel, 1);
 
-                lGrid.Children.Add(label);
+                rowGrid.Children.Add(amountLabel);
 
                 // The chevron sits in row 1 next to the amount.
-                var lImage = new CachedImage
+                var chevronImage = new CachedImage
                 {
                     Style = (Style)this.Resources["RightMediumChevronStyle"],
                     AutomationId = "PaymentChevronImage"
             };
-                Grid.SetColumn(lImage, 2);
-                Grid.SetRow(lImage, 1);
-                lGrid.Children.Add(lImage);
+                Grid.SetColumn(chevronImage, 2);
+                Grid.SetRow(chevronImage, 1);
+                rowGrid.Children.Add(chevronImage);
 
                 // The template must return a Cell, so the grid is wrapped in a ViewCell.
-                return new ViewCell { View = lGrid };
+                return new ViewCell { View = rowGrid };
             });
             // The template is assigned after the view model is set. Rows are then produced from
             // the container's items using this template.
