@@ -31,13 +31,13 @@ namespace ValvaLor.Core.Views.Money.Money2Money
 			Style = (Style)FindResource("ContentBackgroundStyle");
 			NavigationPage.SetHasNavigationBar(this, false);
 
-			var entryDescriptionLabel = new Style(typeof(Label));
-			entryDescriptionLabel.Setters.Add(new Setter { Property = View.MarginProperty, Value = new Thickness(0, 16, 0, 0) });
-			entryDescriptionLabel.Setters.Add(new Setter { Property = Label.FontSizeProperty, Value = 16d });
-			entryDescriptionLabel.Setters.Add(new Setter { Property = Label.TextColorProperty, Value = FindResource("Black") });
-			entryDescriptionLabel.Setters.Add(new Setter { Property = Label.FontFamilyProperty, Value = FindResource("PrimaryFontBold") });
-			entryDescriptionLabel.Setters.Add(new Setter { Property = SemanticEffect.SemanticInclusionProperty, Value = Xamarin.CommunityToolkit.Effects.Semantic.SemanticInclusion.Exclude });
-			Resources.Add("EntryDescriptionLabel", entryDescriptionLabel);
+			var entryDescriptionLabelStyle = new Style(typeof(Label));
+			entryDescriptionLabelStyle.Setters.Add(new Setter { Property = View.MarginProperty, Value = new Thickness(0, 16, 0, 0) });
+			entryDescriptionLabelStyle.Setters.Add(new Setter { Property = Label.FontSizeProperty, Value = 16d });
+			entryDescriptionLabelStyle.Setters.Add(new Setter { Property = Label.TextColorProperty, Value = FindResource("Black") });
+			entryDescriptionLabelStyle.Setters.Add(new Setter { Property = Label.FontFamilyProperty, Value = FindResource("PrimaryFontBold") });
+			entryDescriptionLabelStyle.Setters.Add(new Setter { Property = SemanticEffect.SemanticInclusionProperty, Value = Xamarin.CommunityToolkit.Effects.Semantic.SemanticInclusion.Exclude });
+			Resources.Add("EntryDescriptionLabel", entryDescriptionLabelStyle);
 			Resources.Add("InverseBoolConverter", new InverseBoolConverter());
 			Resources.Add("MaskedConverter", new MaskedConverter());
 

@@ -8,16 +8,16 @@ namespace ValvaLor.Core.Views.Money.Money2Money
     {
         object LoadPastDateTemplate()
         {
-            var dateHeaderStyle = new Label();
-            dateHeaderStyle.SetBinding(
+            var dateHeaderLabel = new Label();
+            dateHeaderLabel.SetBinding(
                 Label.TextProperty,
                 new Binding("Date", converter: (IValueConverter)GetStaticResource("DateValueConverter")));
-            dateHeaderStyle.TextColor = (Color)GetStaticResource("Black");
-            dateHeaderStyle.BackgroundColor = (Color)GetStaticResource("LighterGrey");
+            dateHeaderLabel.TextColor = (Color)GetStaticResource("Black");
+            dateHeaderLabel.BackgroundColor = (Color)GetStaticResource("LighterGrey");
             // Colors set directly above outrank this style's setters, so the style cannot change
             // them.
-            dateHeaderStyle.Style = (Style)GetStaticResource("DateHeaderStyle");
-            return dateHeaderStyle;
+            dateHeaderLabel.Style = (Style)GetStaticResource("DateHeaderStyle");
+            return dateHeaderLabel;
         }
 
         object GetStaticResource(string key)
