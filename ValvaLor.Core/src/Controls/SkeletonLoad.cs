@@ -283,10 +283,10 @@ public class SkeletonLoad : Xamarin.Forms.ContentView
     private SkiaSharp.SKShader CreateWaveGradient(double width, double height)
     {
       // The gradient runs horizontally along the vertical middle, e.g. height 300 gives y = 150.
-      float num = (float) Math.Round(height / 2.0, 2, MidpointRounding.ToEven);
+      float middleY = (float) Math.Round(height / 2.0, 2, MidpointRounding.ToEven);
       return SkiaSharp.SKShader.CreateLinearGradient(
-        new SkiaSharp.SKPoint(0.0f, num),
-        new SkiaSharp.SKPoint((float) width, num),
+        new SkiaSharp.SKPoint(0.0f, middleY),
+        new SkiaSharp.SKPoint((float) width, middleY),
         this._colors,
         new float[3]
         {

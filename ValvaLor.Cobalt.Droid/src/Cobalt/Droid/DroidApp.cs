@@ -33,7 +33,7 @@ using Acr.UserDialogs;
 using ValvaLor.Shared.Droid;
 using ValvaLor.Shared.Droid.Services;
 using Android.Content;
-using SVN = Android.OS.StrictMode.VmPolicy;
+using VmPolicy = Android.OS.StrictMode.VmPolicy;
 using Plugin.Fingerprint;
 using Plugin.Fingerprint.Abstractions;
 using Xamarin.Forms;
@@ -154,7 +154,7 @@ namespace ValvaLor.Cobalt.Droid
         }
         private void SetVmPolicy()
         {
-            var builder = new SVN.Builder();
+            var builder = new VmPolicy.Builder();
             StrictMode.SetVmPolicy(builder.Build());
         }
         void SetupPushNotificationManager()

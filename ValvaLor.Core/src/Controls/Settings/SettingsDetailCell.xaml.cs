@@ -12,8 +12,8 @@ public partial class SettingsDetailCell : NoSelectionViewCell
         /// </summary>
         public static readonly BindableProperty TitleProperty =
                 BindableProperty.Create("Title", typeof(string), typeof(SettingsDetailCell), "", BindingMode.TwoWay, null, (bindable, oldValue, newValue) => {
-                    SettingsDetailCell obj = (SettingsDetailCell)bindable;
-                    obj.title.Text = newValue?.ToString();
+                    SettingsDetailCell cell = (SettingsDetailCell)bindable;
+                    cell.title.Text = newValue?.ToString();
                 });
 
         public string Title { get; set; }
@@ -25,8 +25,8 @@ public partial class SettingsDetailCell : NoSelectionViewCell
         /// </summary>
         public static readonly BindableProperty DetailProperty =
                 BindableProperty.Create("Detail", typeof(string), typeof(SettingsDetailCell), "", BindingMode.TwoWay, null, (bindable, oldValue, newValue) => {
-                    SettingsDetailCell obj = (SettingsDetailCell)bindable;
-                    obj.detail.Text = newValue?.ToString();
+                    SettingsDetailCell cell = (SettingsDetailCell)bindable;
+                    cell.detail.Text = newValue?.ToString();
                 });
 
         public string Detail { get; set; }
@@ -43,8 +43,8 @@ public partial class SettingsDetailCell : NoSelectionViewCell
 
         public static readonly BindableProperty IsSelectedProperty =
                 BindableProperty.Create("IsSelected", typeof(bool), typeof(SettingsDetailCell), false, BindingMode.TwoWay, null, (bindable, oldValue, newValue) => {
-                    SettingsDetailCell obj = (SettingsDetailCell)bindable;
-                    obj.View.BackgroundColor = ((bool)newValue ? Xamarin.Forms.Color.White : Xamarin.Forms.Color.White);
+                    SettingsDetailCell cell = (SettingsDetailCell)bindable;
+                    cell.View.BackgroundColor = ((bool)newValue ? Xamarin.Forms.Color.White : Xamarin.Forms.Color.White);
                 });
         public bool IsSelected { get; set; }
 

@@ -648,21 +648,21 @@ namespace ValvaLor.Core.ViewModels.Login
 
         private bool ExtractVersionFromResponse(out Version remoteMinVersion, out Version remoteVersion)
         {
-            bool flag = true;
-            string[] strArray1 = null;
-            string[] strArray2 = null;
+            bool extracted = true;
+            string[] minVersionParts = null;
+            string[] currentVersionParts = null;
 
             if (_deviceInfo.Platform == ValvaLor.Core.Interfaces.Services.Platform.iOS)
             {
                 if (string.IsNullOrEmpty(_versionStatus.MinimumIosVersion) ||
                     string.IsNullOrEmpty(_versionStatus.CurrentIosVersion))
                 {
-                    flag = false;
+                    extracted = false;
                 }
                 else
                 {
-                    strArray1 = _versionStatus.MinimumIosVersion.Split(' ');
-                    strArray2 = _versionStatus.CurrentIosVersion.Split(' ');
+                    minVersionParts = _versionStatus.MinimumIosVersion.Split(' ');
+                    currentVersionParts = _versionStatus.CurrentIosVersion.Split(' ');
                 }
             }
             else if (_deviceInfo.Platform == ValvaLor.Core.Interfaces.Services.Platform.Android)
@@ -670,31 +670,31 @@ namespace ValvaLor.Core.ViewModels.Login
                 if (string.IsNullOrEmpty(_versionStatus.MinimumAndroidVersion) ||
                     string.IsNullOrEmpty(_versionStatus.CurrentAndroidVersion))
                 {
-                    flag = false;
+                    extracted = false;
                 }
                 else
                 {
-                    strArray1 = _versionStatus.MinimumAndroidVersion.Split(' ');
-                    strArray2 = _versionStatus.CurrentAndroidVersion.Split(' ');
+                    minVersionParts = _versionStatus.MinimumAndroidVersion.Split(' ');
+                    currentVersionParts = _versionStatus.CurrentAndroidVersion.Split(' ');
                 }
             }
 
             // Only the first space-separated token is parsed, so a server value like "2.5.1
             // (build)" is read as 2.5.1. Any platform other than iOS or Android leaves both arrays
             // null and ends up here with the check failed.
-            if (flag && strArray1 != null && strArray1.Count() > 0 && strArray2 != null && strArray2.Count() > 0)
+            if (extracted && minVersionParts != null && minVersionParts.Count() > 0 && currentVersionParts != null && currentVersionParts.Count() > 0)
             {
-                remoteMinVersion = Parse(strArray1[0]);
-                remoteVersion = Parse(strArray2[0]);
+                remoteMinVersion = Parse(minVersionParts[0]);
+                remoteVersion = Parse(currentVersionParts[0]);
             }
             else
             {
-                flag = false;
+                extracted = false;
                 remoteMinVersion = null;
                 remoteVersion = null;
             }
 
-            return flag;
+            return extracted;
         }
 
         private async Task<bool> ValidateAppVersion(bool onlyCheckRequired = false)

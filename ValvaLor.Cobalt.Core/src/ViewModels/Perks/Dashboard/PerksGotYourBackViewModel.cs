@@ -157,14 +157,14 @@ namespace ValvaLor.Cobalt.Core.ViewModels.Perks.Dashboard
 
             // The long date format, such as "March 05, 2024", fills the period end placeholder in
             // the step text.
-            var cpepdt = Model.CurrentPeriodEndDate.ToString("MMMM dd, yyyy");
+            var currentPeriodEndDate = Model.CurrentPeriodEndDate.ToString("MMMM dd, yyyy");
             Points = new List<Point>
             {
                 new Point() { Number = 1, Description = this.GetText("SignupPointLabel") },
                 new Point() { Number = 2, Description = string.Format(this.GetText("MakeQualifyingPurchasesLabel"),
                     _config.Perks.OverdraftProtection.ToMoney(0, false),
                     _config.Perks.TotalQualifyingPurchasesRequired,
-                    cpepdt) }
+                    currentPeriodEndDate) }
             };
 
             CallToActionPrimaryText = this.GetText("SignUpDRANONOWirelessButton");
@@ -200,14 +200,14 @@ namespace ValvaLor.Cobalt.Core.ViewModels.Perks.Dashboard
             ShowPerksTransactions = false;
             TransactionFooterText = null;
 
-            var cpepdt = Model.CurrentPeriodEndDate.ToString("MMMM dd, yyyy");
+            var currentPeriodEndDate = Model.CurrentPeriodEndDate.ToString("MMMM dd, yyyy");
             Points = new List<Point>
             {
                 new Point() { Number = 1, Description = this.GetText("UpgradeYourWirelessPlanLabel") },
                 new Point() { Number = 2, Description = string.Format(this.GetText("MakeQualifyingPurchasesLabel"), 
                     _config.Perks.OverdraftProtection.ToMoney(0, false),
                     _config.Perks.TotalQualifyingPurchasesRequired,
-                    cpepdt) }
+                    currentPeriodEndDate) }
             };
 
             CallToActionPrimaryText = this.GetText("UpgradePlanButton");
@@ -282,14 +282,14 @@ namespace ValvaLor.Cobalt.Core.ViewModels.Perks.Dashboard
             NotYetRegisteredText = string.Format(this.GetText("ActivateGotYourBackLabel"),
                 _config.Perks.OverdraftProtection.ToMoney(2, true));
 
-            var cpepdt = Model.CurrentPeriodEndDate.ToString("MMMM dd, yyyy");
+            var currentPeriodEndDate = Model.CurrentPeriodEndDate.ToString("MMMM dd, yyyy");
             Points = new List<Point>
             {
                 new Point() { Number = 1, Description = this.GetText("OpenCheckingAccountLabel") },
                 new Point() { Number = 2, Description = string.Format(this.GetText("MakeQualifyingPurchasesLabel"),
                     _config.Perks.OverdraftProtection.ToMoney(0, false),
                     _config.Perks.TotalQualifyingPurchasesRequired,
-                    cpepdt) }
+                    currentPeriodEndDate) }
             };
 
             CallToActionPrimaryText = this.GetText("OpenCheckingAccountButton");
@@ -337,10 +337,10 @@ namespace ValvaLor.Cobalt.Core.ViewModels.Perks.Dashboard
 
             StatusText = this.GetText("OverdraftProtectionInactive");
 
-            var cpepdt = Model.CurrentPeriodEndDate.ToString("MMMM dd, yyyy");
-            var cpepdtShortDate = Model.CurrentPeriodEndDate.ToString("MM/dd");
+            var currentPeriodEndDate = Model.CurrentPeriodEndDate.ToString("MMMM dd, yyyy");
+            var currentPeriodEndShortDate = Model.CurrentPeriodEndDate.ToString("MM/dd");
             PerkDescription = string.Format(this.GetText("PerksGotYourBackCompleteQualifyingSwipes"),
-                _config.Perks.OverdraftProtection.ToMoney(0, false), _config.Perks.TotalQualifyingPurchasesRequired, cpepdt);
+                _config.Perks.OverdraftProtection.ToMoney(0, false), _config.Perks.TotalQualifyingPurchasesRequired, currentPeriodEndDate);
 
             // A null transaction list counts as zero swipes.
             TotalSwipes = Model.PerkItemOverdraftProtection?.QualifyingTransactions?.Count ?? 0;
@@ -349,7 +349,7 @@ namespace ValvaLor.Cobalt.Core.ViewModels.Perks.Dashboard
             TransactionList = CreateTransactionList(Model.PerkItemOverdraftProtection.QualifyingTransactions);
             TransactionHeaderText = this.GetText("TransactionHeaderLabel");
             // The short "MM/dd" date keeps the footer compact, for example "03/05".
-            TransactionFooterText = string.Format(this.GetText("TransactionFooterLabel"), cpepdtShortDate);
+            TransactionFooterText = string.Format(this.GetText("TransactionFooterLabel"), currentPeriodEndShortDate);
             ShowPerksTransactions = true;
 
             PerkFootnote = this.GetText("GYBDetailsLabel");

@@ -20,11 +20,11 @@ namespace ValvaLor.Shared.Droid.Effects
                 // A fixed 15px top padding replaces any existing padding on all sides.
                 control.SetPadding(0, 15, 0, 0);
 
-                object obj = Element.GetValue(ValvaLor.Core.Effects.ButtonTextAlignmentEffect.TextAlignmentProperty);
+                object alignment = Element.GetValue(ValvaLor.Core.Effects.ButtonTextAlignmentEffect.TextAlignmentProperty);
 
                 // A missing or unexpected property value falls back to Left; an enum value outside
                 // the three cases keeps the Left set above.
-                if (obj is ButtonTextAlignment buttonTextAlignment)
+                if (alignment is ButtonTextAlignment buttonTextAlignment)
                 {
                     switch (buttonTextAlignment)
                     {
