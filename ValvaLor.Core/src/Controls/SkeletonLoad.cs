@@ -19,14 +19,14 @@ public class SkeletonLoad : Xamarin.Forms.ContentView
         "WaveColor",
         typeof (Xamarin.Forms.Color),
         typeof (SkeletonLoad),
-        (object) null,
+        null,
         Xamarin.Forms.BindingMode.OneWay);
   
     public static Xamarin.Forms.BindableProperty IsBusyProperty = Xamarin.Forms.BindableProperty.Create(
         "IsBusy",
         typeof(bool),
         typeof (SkeletonLoad),
-        (object) false,
+        false,
         Xamarin.Forms.BindingMode.OneWay,
         propertyChanged: new Xamarin.Forms.BindableProperty.BindingPropertyChangedDelegate(SkeletonLoad.IsBusyPropertyChanged));
 
@@ -55,21 +55,21 @@ public class SkeletonLoad : Xamarin.Forms.ContentView
 
     private void SetupTemplateRepeat(Xamarin.Forms.DataTemplate template)
     {
-      ((System.Collections.Generic.ICollection<Xamarin.Forms.View>) this.SkeletonContainer.Children).Clear();
-      ((Xamarin.Forms.DefinitionCollection<Xamarin.Forms.RowDefinition>) this.SkeletonContainer.RowDefinitions).Clear();
+      this.SkeletonContainer.Children.Clear();
+      this.SkeletonContainer.RowDefinitions.Clear();
       this._skeletonImplementation.Clear();
       // Repeat copies of the template are stacked; a Repeat of 0 or less yields an empty
       // container.
       for (int repeat = 1; repeat <= this.Repeat; ++repeat)
       {
-        ((Xamarin.Forms.DefinitionCollection<Xamarin.Forms.RowDefinition>) this.SkeletonContainer.RowDefinitions).Add(new Xamarin.Forms.RowDefinition()
+        this.SkeletonContainer.RowDefinitions.Add(new Xamarin.Forms.RowDefinition()
         {
           Height = Xamarin.Forms.GridLength.Auto
         });
         Xamarin.Forms.View content = (Xamarin.Forms.View) template.CreateContent();
         // Rows are added from index 0 but content is placed from row 1, one row per repeat.
-        Xamarin.Forms.Grid.SetRow((Xamarin.Forms.BindableObject) content, repeat);
-        ((System.Collections.Generic.ICollection<Xamarin.Forms.View>) this.SkeletonContainer.Children).Add(content);
+        Xamarin.Forms.Grid.SetRow(content, repeat);
+        this.SkeletonContainer.Children.Add(content);
         this._skeletonImplementation.Add(repeat, content);
       }
     }
@@ -89,13 +89,13 @@ public class SkeletonLoad : Xamarin.Forms.ContentView
     public Xamarin.Forms.Color WaveColor
     {
       get => (Xamarin.Forms.Color) this.GetValue(SkeletonLoad.WaveColorProperty);
-      set => this.SetValue(SkeletonLoad.WaveColorProperty, (object) value);
+      set => this.SetValue(SkeletonLoad.WaveColorProperty, value);
     }
 
     public bool IsBusy
     {
       get => (bool) this.GetValue(SkeletonLoad.IsBusyProperty);
-      set => this.SetValue(SkeletonLoad.IsBusyProperty, (object) value);
+      set => this.SetValue(SkeletonLoad.IsBusyProperty, value);
     }
 
     /// <summary>
@@ -120,7 +120,7 @@ public class SkeletonLoad : Xamarin.Forms.ContentView
             // IsDelay holds the skeleton up for MinimumLoadingTime even if IsBusy turns false
             // sooner.
             control.IsDelay = true;
-            _ = System.Threading.Tasks.Task.Run((System.Func<System.Threading.Tasks.Task>) (async () =>
+            _ = System.Threading.Tasks.Task.Run(async () =>
             {
                 await System.Threading.Tasks.Task.Delay(control.MinimumLoadingTime);
                 control.IsDelay = false;
@@ -128,11 +128,11 @@ public class SkeletonLoad : Xamarin.Forms.ContentView
                 // swap has not happened yet.
                 if (!control.IsBusy && control.Content != control.View)
                     control.SwitchToContent();
-            }));
+            });
             // Layers are built before the container is shown and the timer starts, so the first
             // ticks have canvases to invalidate.
             control.SetupLayers();
-            control.Content = (Xamarin.Forms.View) control.SkeletonContainer;
+            control.Content = control.SkeletonContainer;
             control.StartAnimation();
         }
         else
@@ -148,13 +148,13 @@ public class SkeletonLoad : Xamarin.Forms.ContentView
     {
       // SwitchToContent may be called from the delay task on a pool thread, so UI changes are
       // marshalled to the main thread.
-      Xamarin.Forms.Device.BeginInvokeOnMainThread((System.Action) (() =>
+      Xamarin.Forms.Device.BeginInvokeOnMainThread(() =>
       {
         this.Content = this.View;
         foreach ((int index, Xamarin.Forms.View val) in this._skeletonImplementation)
           this.CanvasDispose(index, this.FindCanvasEntryPoint(val));
         this._canvasView.Clear();
-      }));
+      });
     }
 
     private readonly float _waveWidth = 0.1f;
@@ -164,11 +164,11 @@ public class SkeletonLoad : Xamarin.Forms.ContentView
     /// <summary>
     /// Each channel is raised by 20 for the wave highlight, capped at 255.
     /// </summary>
-    private SkiaSharp.SKColor RgbMid => this.SkewColor(this.RgbBack, (byte) 20);
+    private SkiaSharp.SKColor RgbMid => this.SkewColor(this.RgbBack, 20);
 
     private SkiaSharp.SKColor RgbBack => SkiaSharp.SKColor.Parse(this.WaveColor.ToHex());
 
-    private SkiaSharp.SKColor SkewColor(SkiaSharp.SKColor color, byte skew) => new SkiaSharp.SKColor((byte) Math.Min(255, (int) color.Red + (int) skew), (byte) Math.Min(255, (int) color.Green + (int) skew), (byte) Math.Min(255, (int) color.Blue + (int) skew));
+    private SkiaSharp.SKColor SkewColor(SkiaSharp.SKColor color, byte skew) => new SkiaSharp.SKColor((byte) Math.Min(255, color.Red + skew), (byte) Math.Min(255, color.Green + skew), (byte) Math.Min(255, color.Blue + skew));
 
     public SkeletonLoad() => this.BackgroundColor = Xamarin.Forms.Color.Transparent;
 
@@ -186,9 +186,9 @@ public class SkeletonLoad : Xamarin.Forms.ContentView
           skCanvasView.PaintSurface += new System.EventHandler<SkiaSharp.Views.Forms.SKPaintSurfaceEventArgs>(this.CanvasView_PaintSurface);
           Xamarin.Forms.Grid canvasEntryPoint = this.FindCanvasEntryPoint(val);
           // The canvas spans every row and column so it covers the whole template grid.
-          Xamarin.Forms.Grid.SetColumnSpan((Xamarin.Forms.BindableObject) skCanvasView, ((Xamarin.Forms.DefinitionCollection<Xamarin.Forms.ColumnDefinition>) canvasEntryPoint.ColumnDefinitions).Count);
-          Xamarin.Forms.Grid.SetRowSpan((Xamarin.Forms.BindableObject) skCanvasView, ((Xamarin.Forms.DefinitionCollection<Xamarin.Forms.RowDefinition>) canvasEntryPoint.RowDefinitions).Count);
-          ((System.Collections.Generic.ICollection<Xamarin.Forms.View>) canvasEntryPoint.Children).Add((Xamarin.Forms.View) skCanvasView);
+          Xamarin.Forms.Grid.SetColumnSpan(skCanvasView, canvasEntryPoint.ColumnDefinitions.Count);
+          Xamarin.Forms.Grid.SetRowSpan(skCanvasView, canvasEntryPoint.RowDefinitions.Count);
+          canvasEntryPoint.Children.Add(skCanvasView);
         }
       }
     }
@@ -202,7 +202,7 @@ public class SkeletonLoad : Xamarin.Forms.ContentView
       if (skCanvasView == null)
         return;
       skCanvasView.PaintSurface -= new System.EventHandler<SkiaSharp.Views.Forms.SKPaintSurfaceEventArgs>(this.CanvasView_PaintSurface);
-      ((System.Collections.Generic.ICollection<Xamarin.Forms.View>) template.Children).Remove((Xamarin.Forms.View) skCanvasView);
+      template.Children.Remove(skCanvasView);
       this._canvasView.Remove(index);
     }
 
@@ -250,7 +250,7 @@ public class SkeletonLoad : Xamarin.Forms.ContentView
       
       // The sender is mapped back to its template index; First throws if the canvas has already
       // been removed from the dictionary.
-      int templateId = this._canvasView.First<System.Collections.Generic.KeyValuePair<int, SkiaSharp.Views.Forms.SKCanvasView>>((System.Func<System.Collections.Generic.KeyValuePair<int, SkiaSharp.Views.Forms.SKCanvasView>, bool>) (x => x.Value == canvasView)).Key;
+      int templateId = this._canvasView.First<System.Collections.Generic.KeyValuePair<int, SkiaSharp.Views.Forms.SKCanvasView>>(x => x.Value == canvasView).Key;
       using (SkiaSharp.SKPath path = new SkiaSharp.SKPath())
       {
         if (this._templateElements[templateId] is { } templateElements)
@@ -269,7 +269,7 @@ public class SkeletonLoad : Xamarin.Forms.ContentView
           // paint only inside the grey shapes.
           canvas?.ClipPath(path, SkiaSharp.SKClipOperation.Intersect);
           path.Reset();
-          SkiaSharp.SKRect rectangle = new SkiaSharp.SKRect(0.0f, 0.0f, (float) e.Info.Width, (float) e.Info.Height);
+          SkiaSharp.SKRect rectangle = new SkiaSharp.SKRect(0.0f, 0.0f, e.Info.Width, e.Info.Height);
           path.AddRect(rectangle, SkiaSharp.SKPathDirection.Clockwise);
           using (SkiaSharp.SKPaint paint = new SkiaSharp.SKPaint()
           {
@@ -306,9 +306,9 @@ public class SkeletonLoad : Xamarin.Forms.ContentView
         foreach (Xamarin.Forms.View child in layout.Children)
         {
           if (child is Xamarin.Forms.Layout<Xamarin.Forms.View> childLayout)
-            canvasViews.AddRange((System.Collections.Generic.IEnumerable<Xamarin.Forms.VisualElement>) this.FindTemplateElements(childLayout));
+            canvasViews.AddRange(this.FindTemplateElements(childLayout));
           else if (child is Xamarin.Forms.BoxView || child is Xamarin.Forms.Shapes.Ellipse)
-            canvasViews.Add((Xamarin.Forms.VisualElement) child);
+            canvasViews.Add(child);
         }
         return canvasViews;
       }
@@ -332,10 +332,10 @@ public class SkeletonLoad : Xamarin.Forms.ContentView
       {
         foreach (Xamarin.Forms.View child in layout.Children)
         {
-          if (this.FindCanvasEntryPoint((Xamarin.Forms.VisualElement) child) is { } grid)
+          if (this.FindCanvasEntryPoint(child) is { } grid)
             return grid;
         }
-        return (Xamarin.Forms.Grid) null;
+        return null;
       }
       return start is Xamarin.Forms.ContentView contentView ? this.FindCanvasEntryPoint(contentView.Content) : null;
     }
@@ -345,7 +345,7 @@ public class SkeletonLoad : Xamarin.Forms.ContentView
       if (!this.IsBusy && !this.IsDelay)
         return;
       this._offset = 0.0f;
-      Xamarin.Forms.Device.StartTimer(TimeSpan.FromMilliseconds((double) this.AnimationStep), (System.Func<bool>) (() =>
+      Xamarin.Forms.Device.StartTimer(TimeSpan.FromMilliseconds((double) this.AnimationStep), () =>
       {
         // The offset runs past 1 by one wave width so the bright band fully leaves the right edge
         // before restarting at 0.
@@ -355,12 +355,12 @@ public class SkeletonLoad : Xamarin.Forms.ContentView
         // defaults 2000/15 is 133 in integer division, so about 0.0075 per 15 ms tick. If
         // AnimationStep exceeds AnimationLength the quotient is 0 and the float division gives
         // infinity.
-        this._offset += 1f / (float) (this.AnimationLength / this.AnimationStep);
+        this._offset += 1f / (this.AnimationLength / this.AnimationStep);
         foreach ((int _, SkiaSharp.Views.Forms.SKCanvasView skCanvasView) in this._canvasView)
           skCanvasView?.InvalidateSurface();
         // The timer keeps running while loading or while the minimum time has not elapsed;
         // returning false stops it.
         return this.IsBusy || this.IsDelay;
-      }));
+      });
     }
 }
