@@ -58,7 +58,7 @@ namespace Xamarin.Essentials
             var intent = new Intent(Intent.ActionSendto, global::Android.Net.Uri.Parse("smsto:" + recipients));
             if (!string.IsNullOrEmpty(message?.Body))
                 intent.PutExtra("sms_body", message.Body);
-            Platform.BeginInvokeOnMainThread(() => (Platform.CurrentActivity ?? (Context)Application.Context).StartActivity(intent));
+            Platform.BeginInvokeOnMainThread(() => (Platform.CurrentActivity ?? Application.Context).StartActivity(intent));
             return Task.CompletedTask;
         }
     }

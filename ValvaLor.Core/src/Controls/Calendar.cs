@@ -15,7 +15,7 @@ namespace ValvaLor.Core.Controls
         /// the month.
         /// </summary>
         readonly DayOfWeek _firstDayOfWeek = default(DayOfWeek);
-        readonly int _daysInMonth = (int)default(int);
+        readonly int _daysInMonth = default(int);
 
         public DateTime DateTime { get; }
         IEnumerable<DateTime> _holidays = default(IEnumerable<DateTime>);

@@ -43,7 +43,7 @@ namespace ValvaLor.Core.Controls
             var outsideContainerView = control.OutsideContainerView = (View)newValue;
 
             if (outsideContainerView != null)
-                ((BindableObject)outsideContainerView).PropertyChanged += (s, a) =>
+                outsideContainerView.PropertyChanged += (s, a) =>
                 {
                     // Bounds depend on the laid-out height, so they are computed when it changes,
                     // using the panel's requested height as the closed height.

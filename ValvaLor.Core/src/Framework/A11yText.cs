@@ -80,7 +80,7 @@ namespace ValvaLor.Core.Framework
 
                 // ??= keeps an explicit TextSourceFile, so only the source is replaced. By
                 // default, texts come from the file named after the view model type.
-                TextSourceFile ??= (string)Source.GetType().Name;
+                TextSourceFile ??= Source.GetType().Name;
             }
             else
             {

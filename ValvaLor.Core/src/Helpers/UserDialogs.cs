@@ -355,7 +355,7 @@ namespace ValvaLor.Core.Helpers
         /// Cancels every tracked dialog on the UI thread. Each cancelled alert then leaves through
         /// its own finally block, and Remove on the already cleared list does nothing.
         /// </summary>
-        public void CloseAll() => ThreadHelper.RunOnUIThread((Action)(() =>
+        public void CloseAll() => ThreadHelper.RunOnUIThread(() =>
         {
             lock (_lock)
             {
@@ -376,7 +376,7 @@ namespace ValvaLor.Core.Helpers
 
                 _cancellationTokens.Clear();
             }
-        }));
+        });
 
         /// <summary>
         /// Matches message fragments that appear when a window is added to an Android activity that

@@ -302,11 +302,11 @@ namespace ValvaLor.Cobalt.Droid
             {
                 if (resultCode == Result.Ok && data != null)
                 {
-                    ((IAndroidCheckCameraService)CheckCameraServiceImpl).OnCaptureResult(resultCode, data);
+                    CheckCameraServiceImpl.OnCaptureResult(resultCode, data);
                 }
                 else
                 {
-                    ((IAndroidCheckCameraService)CheckCameraServiceImpl).OnCaptureCancel();
+                    CheckCameraServiceImpl.OnCaptureCancel();
                 }
             }
         }

@@ -48,7 +48,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
                         {
                            await _logService.ShowError(this,
                                     "directDeposit.deleteInProgessSwitch.error",
-                                   response as IResponseBase,
+                                   response,
                                    ErrorType.ClickSwitchDeleteDirectDeposit,
                                    "Shared",
                                    "GenericAPIError");

@@ -404,7 +404,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
                     if (depositorInfoFields[mailingAddressKey] is JContainer container)
                     {
                         var o = depositorInfoFields[mailingAddressKey] as JObject;
-                        address = ((JObject) o).ToObject<Dictionary<string,object>>();
+                        address = o.ToObject<Dictionary<string,object>>();
                     }
                     else
                     {

@@ -151,7 +151,7 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
         {
             LogCommand("directDeposit.percentageSplit.splitEvenly", $"{{\"numberLocked\": {SelectedAccounts.Where(x => x.IsLocked).Count()}, \"numberTotal\": {SelectedAccounts.Count()}}}");
             var unlockedAccounts = SelectedAccounts.Where(x => !x.IsLocked).Count();
-            var sumLeftOver = SelectedAccounts.Where(x => x.IsLocked).Sum(x => (decimal?)x.SplitAmount);
+            var sumLeftOver = SelectedAccounts.Where(x => x.IsLocked).Sum(x => x.SplitAmount);
             // Each unlocked account gets the whole-percent share, and what truncation leaves goes
             // to the first unlocked account. Zero unlocked accounts divides by
             // zero.

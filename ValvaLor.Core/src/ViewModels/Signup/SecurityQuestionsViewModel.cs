@@ -182,7 +182,7 @@ namespace ValvaLor.Core.ViewModels.Signup
 
             if (authResponse?.StatusCode is HttpStatusCode.OK && !string.IsNullOrEmpty(authResponse.AccessToken))
             {
-                await _loginState.DataProcess(data => Task.FromResult((LoginData)data.SetSession(new SessionModel
+                await _loginState.DataProcess(data => Task.FromResult(data.SetSession(new SessionModel
                 {
                     AccessToken = authResponse.AccessToken,
                     RefreshToken = authResponse.RefreshToken

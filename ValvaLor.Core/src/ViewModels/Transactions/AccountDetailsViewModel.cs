@@ -447,7 +447,7 @@ namespace ValvaLor.Core.ViewModels.Transactions
                         Color = magentaSKColor,
                         AxisTopColor = (monthlyBalances.Count == balanceIndex + 1) ? magentaSKColor : greySKColor,
                         AxisBottomColor = blackSKColor,
-                        AnnotationLabel = (string)new ToMoneyValueConverter().Convert((double)Math.Ceiling(monthlyBalance.Value), null, 0, null),
+                        AnnotationLabel = (string)new ToMoneyValueConverter().Convert(Math.Ceiling(monthlyBalance.Value), null, 0, null),
                         AnnotationHeadingLabel = monthlyBalance.Tooltip ?? string.Empty
                     });
                     balanceIndex++;

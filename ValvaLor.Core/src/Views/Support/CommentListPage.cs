@@ -19,7 +19,7 @@ namespace ValvaLor.Core.Views.Support
         public CommentListPage()
         {
             Label Bound(string path) { var l = new Label(); l.SetBinding(Label.TextProperty, path); return l; }
-            string Text(string key) => (string)((IMarkupExtension)new MvvmCross.Forms.Bindings.MvxLang { Source = key }).ProvideValue(null);
+            string Text(string key) => (string)new MvvmCross.Forms.Bindings.MvxLang { Source = key }.ProvideValue(null);
             // The styles the comment template (CommentListPage.3.xaml.cs) looks up in the page's own resources.
             Resources = new ResourceDictionary { { "LocalNameStyle", new Style(typeof(Label)) }, { "LocalMessageStyle", new Style(typeof(Label)) }, { "LighterMagenta", Color.FromHex("#FCE8F3") } };
             var comments = new ListView { HasUnevenRows = true, ItemTemplate = CreateCommentTemplate() };

@@ -493,8 +493,7 @@ namespace ValvaLor.Cobalt.Droid.Services
             {
                 // Values that are not an ASDKException are ignored, so other errors never reach
                 // the handler.
-                var obj = p0 as Java.Lang.Object;
-                if (obj is ASDKException e)
+                if (p0 is ASDKException e)
                     OnErrorImpl?.Invoke(e);
             }
         }

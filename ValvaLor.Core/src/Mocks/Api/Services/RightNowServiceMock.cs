@@ -438,7 +438,7 @@ namespace ValvaLor.Core.Mocks.Api.Services
             {
                 StatusCode = HttpStatusCode.OK,
                 RightNowId = 1
-            } as GetContactResponse;
+            };
             
             return Task.FromResult(response);
         }

@@ -148,7 +148,7 @@ namespace ValvaLor.Core.ViewModels.Perks.Modal
             if (sendResponse?.StatusCode == System.Net.HttpStatusCode.OK)
             {
                 // The confirmation screen ignores this value.
-                await _navigationService.Navigate<SprintConfirmationSentViewModel, int, bool>((int)0);
+                await _navigationService.Navigate<SprintConfirmationSentViewModel, int, bool>(0);
                 return true;
             }
             else

@@ -135,7 +135,7 @@ namespace ValvaLor.Core.Views.Money.ManagePaymentStatus
 			var serviceProvider = new XamlServiceProvider();
 			serviceProvider.Add(typeof(IProvideValueTarget), new SimpleValueTargetProvider(targets, Label.TextProperty, NameScope.GetNameScope(this)));
 
-			return (string)((IMarkupExtension)new MvxLang { Source = source }).ProvideValue(serviceProvider);
+			return (string)new MvxLang { Source = source }.ProvideValue(serviceProvider);
 		}
 
 		/// <summary>
