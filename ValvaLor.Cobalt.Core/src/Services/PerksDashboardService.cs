@@ -5,6 +5,7 @@ using ValvaLor.Core.Controls;
 using ValvaLor.Core.Interfaces.Services;
 using ValvaLor.Core.Interfaces.ModelLayer;
 using ValvaLor.Core.Models.Perks;
+using ValvaLor.Core.Models.Transactions;
 using ValvaLor.Core.ViewModels;
 using ValvaLor.Cobalt.Core.Views.Perks.Dashboard;
 using MvvmCross.Forms.Views;
@@ -139,23 +140,23 @@ namespace ValvaLor.Cobalt.Core.Services
         /// </summary>
         public Type GetViewTypeForPerkType(int perkType)
         {
-            if (perkType == 0)
+            if (perkType == (int)PerkType.APY)
             {
                 return typeof(PerksAPYView);
             }
-            if (perkType == 1)
+            if (perkType == (int)PerkType.GYB)
             {
                 return typeof(PerksGotYourBackView);
             }
-            if (perkType == 3)
+            if (perkType == (int)PerkType.EarlyDirectDeposit)
             {
                 return typeof(PerksEarlyDirectDepositView);
             }
-            if (perkType == 2)
+            if (perkType == (int)PerkType.AutoPay)
             {
                 return typeof(PerksBillAutoPayView);
             }
-            if (perkType == 4)
+            if (perkType == (int)PerkType.CLO)
             {
                 return typeof(PerksCardLinkedOfferView);
             }

@@ -90,7 +90,7 @@ namespace ValvaLor.Core.ModelLayer
                 return 0;
 
             // A ticket counts as unread when its status is not 2 and it is not marked read.
-            var count = response.Count(x => x.Status != 2 && !x.IsRead);
+            var count = response.Count(x => x.Status != (int)IncidentStatus.Closed && !x.IsRead);
             NotificationCountEvent?.Invoke(Title, count);
 
             return count;

@@ -354,7 +354,7 @@ namespace ValvaLor.Core.ViewModels.Cards
             if (card == null) return;
             // Status 2 goes to the disable confirmation. A card marked "Lost" goes to the enable
             // confirmation. Any other card is enabled directly.
-            if (card.CardStatusId == 2)
+            if (card.CardStatusId == (int)CardStatus.Active)
             {
                await NavigationService.Navigate<DisableCardConfirmationViewModel, Card>(card);
             }
@@ -414,7 +414,7 @@ namespace ValvaLor.Core.ViewModels.Cards
               {
                   Card cardForPaymentOnFile;
                   //Check to see if Physical card is active, if it is active than use that else use virtual card (the physical one when there is none)
-                  if (CardsData.PhysicalCard?.CardStatusId == 2)
+                  if (CardsData.PhysicalCard?.CardStatusId == (int)CardStatus.Active)
                   {
                       cardForPaymentOnFile = CardsData.PhysicalCard;
                   }

@@ -63,7 +63,7 @@ namespace ValvaLor.Core.ViewModels.Cards
         /// Status ids 6 and 9 cannot be disabled; ReportDamaged uses the same pair for its
         /// inactive-card text. With no card this is true.
         /// </summary>
-        public bool CanDisable => (_card?.CardStatusId != 6) && (_card?.CardStatusId != 9);
+        public bool CanDisable => (_card?.CardStatusId != (int)CardStatus.Issued) && (_card?.CardStatusId != (int)CardStatus.IssuedReady);
 
         public IMvxAsyncCommand ConfirmCommand => _confirmCommand ??
                                                   (_confirmCommand = new MvxAsyncCommand(async () =>
@@ -237,7 +237,7 @@ namespace ValvaLor.Core.ViewModels.Cards
             var data = new ReplaceCardConfirmationData
             {
                 Card = _card,
-                BodyText = (_card.CardStatusId == 6 || _card.CardStatusId == 9) ? this["DamagedInactiveConfirmBody"] : this["DamagedConfirmBody"],
+                BodyText = (_card.CardStatusId == (int)CardStatus.Issued || _card.CardStatusId == (int)CardStatus.IssuedReady) ? this["DamagedInactiveConfirmBody"] : this["DamagedConfirmBody"],
                 ButtonText = this["DamagedConfirmButton"],
                 ConfirmAction = async c =>
                 {

@@ -1356,8 +1356,8 @@ namespace ValvaLor.Core.ViewModels.Dashboard
 
             // Newest cards come first. Virtual cards are excluded, and only the listed status ids
             // are kept.
-            var cards = cardsList.OrderByDescending(c => c.IssueDate).Where(c => !c.IsVirtual && (c.CardStatusId == 2
-            || c.CardStatusId == 6 || c.CardStatusId == 9 || c.CardStatusId == 1)).ToList();
+            var cards = cardsList.OrderByDescending(c => c.IssueDate).Where(c => !c.IsVirtual && (c.CardStatusId == (int)CardStatus.Active
+            || c.CardStatusId == (int)CardStatus.Issued || c.CardStatusId == (int)CardStatus.IssuedReady || c.CardStatusId == (int)CardStatus.Deactivated)).ToList();
 
             if (cards.Count == 0)
                 return;

@@ -91,7 +91,7 @@ namespace ValvaLor.Core.ViewModels.Settings
         {            
             var cards = await _cardModel.GetCards();
             // Looks for the first physical card with status 2.
-            var activeCard = cards.FirstOrDefault(card => card.CardStatusId == 2 && card.IsVirtual == false);            
+            var activeCard = cards.FirstOrDefault(card => card.CardStatusId == (int)CardStatus.Active && card.IsVirtual == false);            
             var issuedTrueNameCard = cards.FirstOrDefault(card => card.CardReason == "TrueNameChange");
             // Editing needs an active card that is not the card issued for the name change and is
             // newer than it; with no such issued card any active card qualifies.

@@ -114,7 +114,7 @@ namespace ValvaLor.Core.ViewModels.Settings
             var cards = cardsList
                 .OrderByDescending(c => c.IssueDate)
                 .Where(c => !c.IsVirtual &&
-                    (c.CardStatusId == 2 || c.CardStatusId == 6 || c.CardStatusId == 9 || c.CardStatusId == 1))
+                    (c.CardStatusId == (int)CardStatus.Active || c.CardStatusId == (int)CardStatus.Issued || c.CardStatusId == (int)CardStatus.IssuedReady || c.CardStatusId == (int)CardStatus.Deactivated))
                 .ToList();
 
             // With one card its own id is used; otherwise the PIN goes to the oldest card and

@@ -465,7 +465,7 @@ namespace ValvaLor.Core.Mocks.Api.Services
                 CurrentBalance = 0,
                 DisplayOrder = 1,
                 Group = 1,
-                Id = 100,
+                Id = _primaryDdaAccountId,
                 Name = "TalvoZo MONEY Checking",
                 PersonId = 100,
                 RoutingNumber = "123123123",
@@ -589,7 +589,7 @@ namespace ValvaLor.Core.Mocks.Api.Services
                 CurrentBalance = 2300,
                 DisplayOrder = 6,
                 Group = 1,
-                Id = 500,
+                Id = _savingsAccountId,
                 Name = "Savings",
                 PersonId = 100,
                 RoutingNumber = "0",
@@ -704,9 +704,9 @@ namespace ValvaLor.Core.Mocks.Api.Services
                 {
                     // These Ids are above int.MaxValue, so AccountTransferId has to hold a long.
                     AccountTransferId = 3977907250,
-                    ToAccountId = 100,
+                    ToAccountId = _primaryDdaAccountId,
                     ToAccountName = "Checking",
-                    FromAccountId = 500,
+                    FromAccountId = _savingsAccountId,
                     FromAccountName = "Savings",
                     Amount = 1000,
                     TransferStatusId = 3,
@@ -716,9 +716,9 @@ namespace ValvaLor.Core.Mocks.Api.Services
                 new Transfer
                 {
                     AccountTransferId = 3977907251,
-                    ToAccountId = 500,
+                    ToAccountId = _savingsAccountId,
                     ToAccountName = "Savings",
-                    FromAccountId = 100,
+                    FromAccountId = _primaryDdaAccountId,
                     FromAccountName = "Checking",
                     Amount = 2000,
                     TransferStatusId = 3,

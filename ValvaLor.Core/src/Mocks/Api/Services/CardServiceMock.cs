@@ -82,7 +82,7 @@ namespace ValvaLor.Core.Mocks.Api.Services
                 IsPinSet = true,
                 IsVirtual = true,
                 CardReason = "",
-                CardStatusId = 1,
+                CardStatusId = (short)CardStatus.Deactivated,
 			};
 
 			// card1, card2 and card3 all share CardId 2, so lookups by id 2 find only the first
@@ -106,7 +106,7 @@ namespace ValvaLor.Core.Mocks.Api.Services
 				IsPinSet = false,
 				IsVirtual = false,
                 CardReason = "",
-                CardStatusId = 2,
+                CardStatusId = (short)CardStatus.Active,
                 ShipmentAddress = new ShipmentAddress
                 {
                     ZipCode = "11111",
@@ -137,7 +137,7 @@ namespace ValvaLor.Core.Mocks.Api.Services
                 IsPinSet = false,
                 IsVirtual = false,
                 CardReason = "TrueNameChange",
-                CardStatusId = 6,
+                CardStatusId = (short)CardStatus.Issued,
                 ShipmentAddress = new ShipmentAddress
                 {
                     ZipCode = "11111",
@@ -169,7 +169,7 @@ namespace ValvaLor.Core.Mocks.Api.Services
 				IsPinSet = false,
 				IsVirtual = false,
 				CardReason = "",
-				CardStatusId = 2,
+				CardStatusId = (short)CardStatus.Active,
 				ShipmentAddress = new ShipmentAddress
 				{
 					ZipCode = "11111",
@@ -236,15 +236,15 @@ namespace ValvaLor.Core.Mocks.Api.Services
             // The request text and the numeric status go in opposite directions. "Active" is
             // accepted only from status 1 and sets 2, and "Deactivated" is accepted only from 2
             // and sets 1.
-            if (request.CardStatusId == "Active" && card.CardStatusId == 1)
+            if (request.CardStatusId == "Active" && card.CardStatusId == (int)CardStatus.Deactivated)
             {
-                card.CardStatusId = 2;
+                card.CardStatusId = (short)CardStatus.Active;
                 response.StatusCode = HttpStatusCode.OK;;
                 return response;
             }
-            if (request.CardStatusId == "Deactivated" && card.CardStatusId == 2)
+            if (request.CardStatusId == "Deactivated" && card.CardStatusId == (int)CardStatus.Active)
             {
-                card.CardStatusId = 1;
+                card.CardStatusId = (short)CardStatus.Deactivated;
                 response.StatusCode = HttpStatusCode.OK;;
                 return response;
             }
@@ -267,13 +267,13 @@ namespace ValvaLor.Core.Mocks.Api.Services
 
             // EnableCard moves a card only from 1 to 2; a card already at 2 or in any other state
             // is rejected.
-            if (card.CardStatusId != 1)
+            if (card.CardStatusId != (int)CardStatus.Deactivated)
             {
                 response.StatusCode = HttpStatusCode.BadRequest;
                 return response;
             }
 
-            card.CardStatusId = 2;
+            card.CardStatusId = (short)CardStatus.Active;
             response.StatusCode = HttpStatusCode.OK;
             return response;
         }
@@ -291,13 +291,13 @@ namespace ValvaLor.Core.Mocks.Api.Services
             }
 
             // DisableCard moves a card only from 2 to 1, the reverse of EnableCard.
-            if (card.CardStatusId != 2)
+            if (card.CardStatusId != (int)CardStatus.Active)
             {
                 response.StatusCode = HttpStatusCode.BadRequest;
                 return response;
             }
 
-            card.CardStatusId = 1;
+            card.CardStatusId = (short)CardStatus.Deactivated;
             response.StatusCode = HttpStatusCode.OK;
             return response;
         }
@@ -315,13 +315,13 @@ namespace ValvaLor.Core.Mocks.Api.Services
 
             // Reporting lost uses the same 2 to 1 transition as DisableCard, so a lost card can be
             // enabled again afterwards.
-            if (card.CardStatusId != 2)
+            if (card.CardStatusId != (int)CardStatus.Active)
             {
                 response.StatusCode = HttpStatusCode.BadRequest;
                 return response;
             }
 
-            card.CardStatusId = 1;
+            card.CardStatusId = (short)CardStatus.Deactivated;
             response.StatusCode = HttpStatusCode.OK;
             return response;
 
@@ -348,7 +348,7 @@ namespace ValvaLor.Core.Mocks.Api.Services
         // as a replacement that Activate then accepts. It throws if the list is empty.
         private ResponseBase Reissue(string reason)
         {
-            _cards[0].CardStatusId = 6;
+            _cards[0].CardStatusId = (short)CardStatus.Issued;
             _cards[0].CardReason = reason;
             return CreateSuccess();
         }
@@ -369,7 +369,7 @@ namespace ValvaLor.Core.Mocks.Api.Services
                 return response;
             }
             //Replaced
-            if (card.CardStatusId != 6 && card.CardStatusId != 9)
+            if (card.CardStatusId != (int)CardStatus.Issued && card.CardStatusId != (int)CardStatus.IssuedReady)
             {
                 response.StatusCode = HttpStatusCode.BadRequest;
                 return response;
@@ -380,7 +380,7 @@ namespace ValvaLor.Core.Mocks.Api.Services
             if (!string.IsNullOrEmpty(request.Pin))
                 card.IsPinSet = true;
 
-            card.CardStatusId = 2;
+            card.CardStatusId = (short)CardStatus.Active;
             response.StatusCode = HttpStatusCode.OK;
             return response;
         }

@@ -16,7 +16,7 @@ namespace Xamarin.Forms.GoogleMaps.Internals
         /// <summary>
         /// One mile is 1.609344 km, so 1609.344 metres.
         /// </summary>
-        public const double MetersPerMile = 1.609344 * 1000;
+        public const double MetersPerMile = 1.609344 * MetersPerKilometer;
         public const double MetersPerKilometer = 1000;
     }
 
