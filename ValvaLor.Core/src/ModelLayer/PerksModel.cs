@@ -586,9 +586,8 @@ namespace ValvaLor.Core.ModelLayer
         }
         public APYPerkStatus GetAPYPerkStatus()
         {
-            // Despite its name, this is true when the interest plan item is missing.
-            bool perkItemExists = PerkItemInterestPlan == null;
-            if (perkItemExists) // this should never happen! we should have a perk item for each perk the api might possibly return.
+            bool perkItemMissing = PerkItemInterestPlan == null;
+            if (perkItemMissing) // this should never happen! we should have a perk item for each perk the api might possibly return.
             {
                 return APYPerkStatus.NotRegistered;
             }
@@ -629,8 +628,7 @@ namespace ValvaLor.Core.ModelLayer
 
         public GYBPerkStatus GetGYBPerkStatus()
         {
-            // Despite its name, this is true when the overdraft item is missing.
-            bool isPerkItemGYBAvailable = PerkItemOverdraftProtection == null;
+            bool isPerkItemGYBMissing = PerkItemOverdraftProtection == null;
             bool isBalanceNegative = PerkItemOverdraftProtection?.State == OverdraftProtectionStatuses.Balance;
 
             // The plan reason and the display mode are checked before the item exists, so these
@@ -643,7 +641,7 @@ namespace ValvaLor.Core.ModelLayer
             {
                 return GYBPerkStatus.Registered_PlanUpgrade;
             }
-            else if (isPerkItemGYBAvailable || !IsRegistered)
+            else if (isPerkItemGYBMissing || !IsRegistered)
             {
                 return GYBPerkStatus.NotRegistered;
             }

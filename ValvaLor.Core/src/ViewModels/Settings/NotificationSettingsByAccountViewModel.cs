@@ -272,9 +272,9 @@ namespace ValvaLor.Core.ViewModels.Settings
                 if (UseCasesByCategory != null)
                 {
                     NotificationUseCaseGroupModel useCaseGroup = new NotificationUseCaseGroupModel() { Heading = category.CategoryName.ToUpper() };
-                    // Despite the name, this is true only when the push feature status is Yes or
+                    // This is true only when the push feature status is Yes or
                     // YesSilent, and it gates every channel below.
-                    var enableEmail = _pushService.PushFeatureStatus == CCEPushEnabledStatus.Yes || _pushService.PushFeatureStatus == CCEPushEnabledStatus.YesSilent;
+                    var pushFeatureEnabled = _pushService.PushFeatureStatus == CCEPushEnabledStatus.Yes || _pushService.PushFeatureStatus == CCEPushEnabledStatus.YesSilent;
                     var enablePush = _permissionCheckerService.ArePushNotificationsEnabled();
                     foreach (CCESettingsUseCase item in UseCasesByCategory.OrderBy(c => c.Order))
                     {
@@ -292,11 +292,11 @@ namespace ValvaLor.Core.ViewModels.Settings
                             UseCaseDescription = item.DisplaySubCaption,
                             UseCaseFieldName = item.ConfigurableField,
                             //do not enable push if the permission is not granted
-                            EnableEmailForUseCase = enableEmail && item.EmailEnabled,
-                            EnablePushForUseCase = enableEmail && item.PushEnabled && enablePush,
+                            EnableEmailForUseCase = pushFeatureEnabled && item.EmailEnabled,
+                            EnablePushForUseCase = pushFeatureEnabled && item.PushEnabled && enablePush,
                             UseCaseValue = item.ConfigurableValue,
-                            EnableUseCase = enableEmail && (item.EmailEnabled || item.PushEnabled),
-                            UseCaseNotificationTypesVisible = enableEmail && (item.EmailEnabled || item.PushEnabled),
+                            EnableUseCase = pushFeatureEnabled && (item.EmailEnabled || item.PushEnabled),
+                            UseCaseNotificationTypesVisible = pushFeatureEnabled && (item.EmailEnabled || item.PushEnabled),
                             UseCaseId = item.Id,
                             MinValue = item.ConfigurableValueMin,
                             MaxValue = item.ConfigurableValueMax,
