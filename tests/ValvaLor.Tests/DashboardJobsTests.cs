@@ -102,7 +102,7 @@ namespace ValvaLor.Tests
         [Fact]
         public void NotificationSettingsByAccountAndByUseCase()
         {
-            var text = Run("tap 5\nwait 800\nMy settings\nwait 1000\ntap 5\nwait 2000\ntap 2\nwait 2000\ntap 2\nwait 2000\ntap 3\nwait 1500\ntap 5\nwait 1000\ntype 3 = 5000\ntap Save\ntype 3 = 250\ntap Save");
+            var text = Run("tap 5\nwait 800\nMy settings\nwait 1000\ntap 5\nwait 2000\ntap 2\nwait 2000\ntap 2\nwait 2000\ntap 3\nwait 1500\ntap 5\nwait 1000\ntype 3 = 5000\ntap Save\ntype 3 = 250\ntap Save\nwait 2500");
 
             Assert.Contains("══ NotificationSettingsByAccountPage ══", text);
             Assert.Contains("BALANCE & CARD\n[3] Low balance", text);
