@@ -14,7 +14,7 @@ namespace ValvaLor.Core.Effects
         {
          
         }
-        public static void SetCustomReturnType(Element view, string fontName) => view.SetValue(CustomReturnTypeProperty, (ReturnKeyTypes)System.Enum.Parse(typeof(ReturnKeyTypes), fontName, true));
+        public static void SetCustomReturnType(Element view, string returnType) => view.SetValue(CustomReturnTypeProperty, (ReturnKeyTypes)System.Enum.Parse(typeof(ReturnKeyTypes), returnType, true));
 
         public static ReturnKeyTypes GetCustomReturnType(Element view) =>  (ReturnKeyTypes)view.GetValue(CustomReturnTypeProperty);
 

@@ -17,8 +17,8 @@ using ValvaLor.Shared.Contracts.Helpers;
 namespace ValvaLor.Core.ModelLayer
 {
     /// <summary>
-    /// Caches tax form responses per account id and serializes API fetches through a lock, so
-    /// concurrent callers do not issue overlapping requests.
+    /// Caches tax form responses per account id and form type, and serializes API fetches
+    /// through a lock, so concurrent callers do not issue overlapping requests.
     /// </summary>
     public class TaxFormsModel : BaseModel, ITaxFormsModel
     {
@@ -58,7 +58,7 @@ namespace ValvaLor.Core.ModelLayer
                 }
             }
 
-            // Runs when caching was not requested or the cache held no entry for this account.
+            // Runs when caching was not requested or the cache held no entry for this account and form type.
             if (tryApi || response == null)
             {
                 response = await _taxFormsLock.Process(async () =>

@@ -171,7 +171,7 @@ namespace ValvaLor.Core.ModelLayer
         }
 
         /// <summary>
-        /// Writes "TRUE" or "FALSE" to setting 14, which bool.Parse reads back case-insensitively.
+        /// Writes "TRUE" or "FALSE" to setting 14, which bool.TryParse reads back case-insensitively.
         /// </summary>
         public Task<ResponseBase> UpdateTrueNameEnabledStatus(bool isEnabled)
         {

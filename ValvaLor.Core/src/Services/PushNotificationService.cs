@@ -316,7 +316,7 @@ namespace ValvaLor.Core.Services
         {
             _deviceStore.SaveValue(_deviceStore.Keys.HasRegisteredForPushNotifications, registrationActive.ToString());
             // A null token is stored as an empty string.
-            _deviceStore.SaveValue(_deviceStore.Keys.PushNotificaitonToken, (pushNotificationToken ?? string.Empty).ToString());
+            _deviceStore.SaveValue(_deviceStore.Keys.PushNotificaitonToken, pushNotificationToken ?? string.Empty);
         }
 
         /// <summary>

@@ -232,10 +232,7 @@ namespace ValvaLor.Core.ViewModels.Cards
             loadingTask.ContinueWith(t =>
             {
                 if (t.Exception != null)
-                {
-                    System.Diagnostics.Debug.WriteLine(t.Exception);
                     Device.BeginInvokeOnMainThread(() => StopSkeletonLoading());
-                }
             });
         }
 

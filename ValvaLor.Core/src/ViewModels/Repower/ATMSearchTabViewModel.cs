@@ -1,4 +1,5 @@
 using ValvaLor.Api.Responses;
+using ValvaLor.Api.Enums;
 using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.Models;
 using ValvaLor.Core.Interfaces.Services;
@@ -204,7 +205,7 @@ namespace ValvaLor.Core.ViewModels.Repower
                 locationSearchResults = response.Locations;
                 ContainsNoResults = false;
             }
-            else if (response?.Code == 180000)
+            else if (response?.Code == (int)AtmLocationsResponseStatus.Unavailable)
             {
                 await NavigationService.Navigate<ATMLocationsUnavailableViewModel, string>(response.Message);
                 NavigationService.RemovePreviousPage(null);

@@ -24,7 +24,7 @@ namespace ValvaLor.Core.ViewModels.Repower
 			LogCommand("allpointATM.gotit", null, FunctionalLoggingEventType.clicked);
 			// The flag is written only once and stored as the text "True". Later taps only log the
 			// event and close the screen.
-			if (this.DeviceStore.DidAlreadyShowAllPointATMDisclosure != true)
+			if (this.DeviceStore.DidAlreadyShowAllPointATMDisclosure == false)
 				this.DeviceStore.SaveValue(this.DeviceStore.Keys.DidAlreadyShowAllPointATMDisclosure, true.ToString());
 			await NavigationService.Close();
 		}));

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Net;
 using System.Threading.Tasks;
 using Acr.UserDialogs;
+using ValvaLor.Api.Enums;
 using ValvaLor.Api.Models;
 using ValvaLor.Api.Requests;
 using ValvaLor.Api.Responses;
@@ -239,7 +240,7 @@ namespace ValvaLor.Core.ViewModels.Repower
                 locationSearchResults = response.Locations.Take(15);
                 ContainsNoResults = false;
             }
-            else if (response?.Code == 180000)
+            else if (response?.Code == (int)AtmLocationsResponseStatus.Unavailable)
             {
                 await NavigationService.Navigate<ATMLocationsUnavailableViewModel, string>(response.Message);
                 NavigationService.RemovePreviousPage();

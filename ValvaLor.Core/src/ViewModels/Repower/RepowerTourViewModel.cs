@@ -26,7 +26,7 @@ namespace ValvaLor.Core.ViewModels.Repower
             LogCommand("repowerTour.dontShowAgain");
             // Writes only when the flag is not already true, so repeat taps leave the stored value
             // alone.
-            if (DeviceStore.DidAlreadyShowRepowerTour != true)
+            if (DeviceStore.DidAlreadyShowRepowerTour == false)
                 DeviceStore.SaveValue(DeviceStore.Keys.DidAlreadyShowRepowerTour, true.ToString());
             await NavigationService.Close();
         });

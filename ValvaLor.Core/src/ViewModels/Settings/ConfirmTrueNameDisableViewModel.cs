@@ -1,7 +1,6 @@
 using ValvaLor.Core.Helpers;
 using MvvmCross.Commands;
 using MvvmCross.ViewModels;
-using System.Threading.Tasks;
 
 namespace ValvaLor.Core.ViewModels.Settings
 {
@@ -9,13 +8,11 @@ namespace ValvaLor.Core.ViewModels.Settings
     /// Asks the user to confirm or cancel turning the display name off, closing with true to
     /// disable or false to cancel.
     /// </summary>
-    public class ConfirmTrueNameDisableViewModel : BaseViewModel, IMvxViewModelResult<bool>
+    public class ConfirmTrueNameDisableViewModel : BaseViewModelResult<bool>
     {
         public ConfirmTrueNameDisableViewModel() : base()
         {
         }
-
-        public TaskCompletionSource<object> CloseCompletionSource { get; set; }
 
         protected override string CaptureId => string.Empty;
 

@@ -149,15 +149,11 @@ namespace ValvaLor.Core.ViewModels.Settings
             }
         }
         /// <summary>
-        /// With useCaseOnlyReload false the list is emptied first. With true the existing groups
-        /// stay and the reload appends to them.
+        /// The list is emptied first.
         /// </summary>
-        private async Task RefreshDataFromHub(bool useCaseOnlyReload = false)
+        private async Task RefreshDataFromHub()
         {
-            if (!useCaseOnlyReload)
-            {
-                UseCases.Clear();
-            }
+            UseCases.Clear();
             try
             {
                 StartSkeletonLoading();

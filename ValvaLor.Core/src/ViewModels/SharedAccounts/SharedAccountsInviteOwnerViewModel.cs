@@ -139,7 +139,7 @@ namespace ValvaLor.Core.ViewModels.SharedAccounts
                     {
                         await NavigationService.Navigate<SharedAccountsInviteSuccessViewModel, string>(ContactName);
                     }
-                    else if (invitationResponse?.Code == 210005)
+                    else if (invitationResponse?.Code == (int)SharedAccountCodes.AddInvitationFailed)
                     {
                         // Counts the refused attempt: a remaining count of 3 is shown as 2, and it
                         // never goes below 0.

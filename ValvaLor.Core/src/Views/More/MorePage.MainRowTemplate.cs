@@ -4,7 +4,6 @@ using ValvaLor.Core.ViewModels.More;
 using FFImageLoading.Forms;
 using Xamarin.CommunityToolkit.Effects;
 using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
 
 namespace ValvaLor.Core.Views.More
 {

@@ -6,7 +6,6 @@ using FFImageLoading.Forms;
 using MvvmCross.Forms.Views;
 using Xamarin.CommunityToolkit.Effects;
 using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
 
 namespace ValvaLor.Core.Views.More
 {

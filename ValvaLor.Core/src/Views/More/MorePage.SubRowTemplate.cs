@@ -5,7 +5,6 @@ using MvvmCross.Forms.Bindings;
 using Xamarin.CommunityToolkit.Effects;
 using Xamarin.CommunityToolkit.Effects.Semantic;
 using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
 
 namespace ValvaLor.Core.Views.More
 {

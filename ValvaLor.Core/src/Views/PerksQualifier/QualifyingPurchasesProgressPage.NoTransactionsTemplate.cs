@@ -3,7 +3,6 @@ using ValvaLor.Core.ViewModels.PerksQualifier;
 using MvvmCross.Forms.Bindings;
 using MvvmCross.Forms.Views;
 using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
 
 namespace ValvaLor.Core.Views.PerksQualifier
 {

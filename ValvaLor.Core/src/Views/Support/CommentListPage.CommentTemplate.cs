@@ -3,7 +3,6 @@ using Xamarin.Forms;
 using FFImageLoading.Forms;
 using MvvmCross.Forms.Bindings;
 using MvvmCross.Forms.Views;
-using Xamarin.Forms.Xaml;
 using ValvaLor.Core.Behaviors;
 using ValvaLor.Core.Controls;
 using ValvaLor.Core.ViewModels.Support;

@@ -60,7 +60,7 @@ namespace ValvaLor.Core.Mocks.Api.Services
             Friend GetRandomFriend()
             {
                 int randomIndex = rnd.Next(_personFriendsResponse.Count);
-                return _personFriendsResponse.ElementAt(randomIndex);
+                return _personFriendsResponse[randomIndex];
             }
 
             await Task.Run(() =>

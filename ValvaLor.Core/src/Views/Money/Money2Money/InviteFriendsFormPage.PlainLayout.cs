@@ -1,5 +1,4 @@
 using ValvaLor.Core.ViewModels.Money.Money2Money;
-using MvvmCross.Commands;
 using MvvmCross.Forms.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

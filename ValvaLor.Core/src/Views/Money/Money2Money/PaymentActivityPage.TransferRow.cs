@@ -12,7 +12,6 @@ using MvvmCross.Forms.Views;
 using Xamarin.CommunityToolkit.Converters;
 using Xamarin.CommunityToolkit.Effects;
 using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
 
 namespace ValvaLor.Core.Views.Money.Money2Money
 {
