@@ -18,19 +18,21 @@ namespace ValvaLor.Tests
             return Phone.Run(Login + script);
         }
 
-        // Between own accounts, the keypad's "2" shows as typed and makes $2.00, slide to confirm reaches the
-        // congratulations page.
+        // Between own accounts, the keypad's "2" shows as typed, three "0"s bring in one comma after the 2 and make
+        // $2,000.00, slide to confirm reaches the congratulations page.
         [Fact]
         public void MoveMoneyBetweenOwnAccounts()
         {
-            var screen = Run(string.Format(Transfer, 4) + "tap 3\nwait 800\nContinue\nwait 500\nSlide to confirm\nwait 1000\n");
+            var screen = Run(string.Format(Transfer, 4) + "tap 3\nwait 800\ntap 12\ntap 12\ntap 12\nwait 800\nContinue\nwait 500\nSlide to confirm\nwait 1000\n");
 
             var typed = screen.Substring(screen.LastIndexOf("> tap 3", StringComparison.Ordinal));
             Assert.Contains("══ AmountSelectionPage ══", typed);
-            Assert.Contains("$\n2\n", typed.Substring(0, typed.IndexOf("> Continue", StringComparison.Ordinal)));
+            Assert.Contains("$\n2\n", typed.Substring(0, typed.IndexOf("> tap 12", StringComparison.Ordinal)));
+            var thousands = screen.Substring(screen.LastIndexOf("> tap 12", StringComparison.Ordinal));
+            Assert.Contains("$\n2\n,\n,\n0\n0\n0\n", thousands.Substring(0, thousands.IndexOf("> Continue", StringComparison.Ordinal)));
             var end = screen.Substring(screen.LastIndexOf("> Slide to confirm", StringComparison.Ordinal));
             Assert.Contains("══ ExternalTransferCongratulationsPage ══", end);
-            Assert.Contains("$2.00", end);
+            Assert.Contains("$2,000.00", end);
         }
 
         // The rules in the amount modal: an empty amount can't be continued, and to an external account an

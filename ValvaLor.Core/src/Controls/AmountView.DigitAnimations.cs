@@ -98,9 +98,9 @@ namespace ValvaLor.Core.Controls
                     a.Add(0.32, 1.0, new Animation(v => commaFloatInOut.TranslationX = v, offset + _labelList[0].Width + _labelList[1].Width - 30, offset + _labelList[0].Width + _labelList[1].Width));
                     a.Add(0.32, 1.0, new Animation(v => commaFloatInOut.TranslationY = v, placeHolderComma.Bounds.Height / 2, 0));
                     var commaWidth = commaFloat.Width;
-                    // Interpolated from 0 to 1, this gives commaWidth - v*commaWidth. The width
-                    // goes from full down to 0 as v rises.
-                    a.Add(0, 1.0, new Animation(v => placeHolderComma.WidthRequest = commaWidth - (v * commaWidth), 0, 1));
+                    // Interpolated from 0 to 1, this gives v*commaWidth. The width goes from 0 up
+                    // to full as v rises.
+                    a.Add(0, 1.0, new Animation(v => placeHolderComma.WidthRequest = v * commaWidth, 0, 1));
                 }
                 if (moveComma)
                 {
@@ -108,11 +108,11 @@ namespace ValvaLor.Core.Controls
                     // previous show-comma step.
                     a.Add(0.32, 1.0, new Animation(v => commaFloatInOut.TranslationX = v, commaFloatInOut.TranslationX, offset + _labelList[0].Width + _labelList[1].Width + _labelList[2].Width));
                     var commaWidth = commaFloat2.Width;
-                    // The two slots swap widths during the move (comma2 from full to 0, comma1
-                    // from 0 to full), so the total row width stays roughly constant during the
+                    // The two slots swap widths during the move (comma2 from 0 to full, comma1
+                    // from full to 0), so the total row width stays roughly constant during the
                     // move.
-                    a.Add(0, 1.0, new Animation(v => placeHolderComma2.WidthRequest = v * commaWidth, 1, 0));
-                    a.Add(0, 1.0, new Animation(v => placeHolderComma.WidthRequest = v * commaWidth, 0, 1));
+                    a.Add(0, 1.0, new Animation(v => placeHolderComma2.WidthRequest = v * commaWidth, 0, 1));
+                    a.Add(0, 1.0, new Animation(v => placeHolderComma.WidthRequest = v * commaWidth, 1, 0));
                 }
                 // The whole row slides from the last centred offset to the new one, so _prevOffset
                 // must always hold the offset the layout was left at.
@@ -129,16 +129,16 @@ namespace ValvaLor.Core.Controls
                     // Once it lands, the real comma label is put back into slot 2 in black and the
                     // float comma is parked at its centre. moveComma relies on these steps running
                     // before the next key.
-                    if (moveComma)
+                    if (showComma)
                     {
-                        //dollar and cent comma
+                        //dollar comma
                         amountStackLayout.Children.Remove(placeHolderComma);
                         amountStackLayout.Children.Insert(2, placeHolderComma);
                         placeHolderCommaLabel.Text = ",";
                         placeHolderCommaLabel.TextColor = Color.Black;
                         commaFloatInOut.TranslationX = offset + _labelList[0].Width + _labelList[1].Width - commaFloat.Width / 2;
                     }
-                    if (showComma)
+                    if (moveComma)
                     {
                         amountStackLayout.Children.Remove(placeHolderComma2);
                         amountStackLayout.Children.Insert(4, placeHolderComma2);
