@@ -93,5 +93,19 @@ namespace ValvaLor.Tests
             Assert.Equal("bad name", result.Message);
             Assert.IsType<ApiException>(result.HandledException);
         }
+
+        [Fact]
+        public async Task ReloadLocationsSearchPointKeepsItsFractionalDegrees()
+        {
+            var handler = new ReplyHandler(HttpStatusCode.OK, "{\"Lat\":47.578626,\"Lon\":-122.165462,\"Locations\":[{\"Id\":1,\"Latitude\":47.578126}]}");
+            var config = new HttpConfig { Api = new ApiConfig { NativeClientHandler = handler } };
+
+            var response = await new RepowerService(config, config).GetLocationsByGeo(new ValvaLor.Api.Requests.RepowerLocationsRequest { lat = "47.578626", lon = "-122.165462" });
+
+            Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+            Assert.Equal(47.578626, response.Latitude);
+            Assert.Equal(-122.165462, response.Longitude);
+            Assert.Equal(47.578126, Assert.Single(response.Locations).Latitude);
+        }
     }
 }

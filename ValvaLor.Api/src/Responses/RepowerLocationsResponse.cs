@@ -7,14 +7,13 @@ namespace ValvaLor.Api.Responses
     public class RepowerLocationsResponse : ResponseBase
     {
         /// <summary>
-        /// Declared as long, so any fractional part of the coordinate cannot be held. The JSON keys
-        /// are "Lat" and "Lon".
+        /// The JSON keys are "Lat" and "Lon".
         /// </summary>
         [JsonProperty(PropertyName = "Lat")]
-        public long Latitude { get; set; }
+        public double Latitude { get; set; }
 
         [JsonProperty(PropertyName = "Lon")]
-        public long Longitude { get; set; }
+        public double Longitude { get; set; }
 
         public IEnumerable<RepowerLocation> Locations { get; set; }
     }

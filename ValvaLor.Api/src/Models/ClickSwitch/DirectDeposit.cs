@@ -35,9 +35,8 @@ namespace ValvaLor.Api.Models.ClickSwitch
             DirectDepositDocumentId      = apiResponse.DirectDepositDocumentId;
             DirectDepositMessage         = apiResponse.Message;
             this.ENRContent              = !string.IsNullOrEmpty(ENRContent) ? ENRContent : "";
-            // With ENRContent empty, Contains("") is true, so any non-empty message marks the
-            // deposit as ENR; a null or empty message always gives false.
-            if (!string.IsNullOrEmpty(DirectDepositMessage))
+            // A null or empty message, or no ENR content to search for, always gives false.
+            if (!string.IsNullOrEmpty(DirectDepositMessage) && !string.IsNullOrEmpty(this.ENRContent))
                 DirectDepositIsEnr = DirectDepositMessage.Contains(this.ENRContent);
             else
                 DirectDepositIsEnr = false;

@@ -17,7 +17,7 @@ namespace MvvmCross.Binding.Extensions
                 result++;
             }
 
-            enumerator.Reset();
+            (enumerator as System.IDisposable)?.Dispose();
 
             return result;
         }
