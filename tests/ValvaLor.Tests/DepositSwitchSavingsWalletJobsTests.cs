@@ -56,6 +56,18 @@ namespace ValvaLor.Tests
             Assert.Contains("══ SubmittedDepositPage ══", After(screen, "Submit"));
         }
 
+        // An account added for the switch as savings for ongoing use is saved, found among the listed
+        // accounts (the mock lists its shared savings by that name and number) and joins the switch's accounts.
+        [Fact]
+        public void SwitchDirectDepositSavesOngoingSavingsAccount()
+        {
+            var screen = After(Run("Direct deposit\nStart new\ntype 2 ugs\ntap Ubiquity\ntype 2 12345\nContinue\ntap External account\n"
+                + "type 2 = Shared Savings\ntype 3 = 067092886\ntype 4 = 999999987\ntap 6\ntap 8\ntap Continue\ntap Certify\n"), "tap Certify");
+
+            Assert.DoesNotContain("Could not find account", screen);
+            Assert.Contains("QUICK SPLIT ACCOUNTS HEADING\n  [7] › AccountIconImage Shared Savings - #9987 Savings", screen);
+        }
+
         // The APY disclosure, then the savings account opened with the agreement to congratulations.
         [Fact]
         public void OpenSavings()

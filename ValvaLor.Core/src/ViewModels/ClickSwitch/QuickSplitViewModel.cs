@@ -304,9 +304,9 @@ namespace ValvaLor.Core.ViewModels.ClickSwitch
                         // The account list is searched for the saved account because the add
                         // call's response does not carry an id here. The number is compared with
                         // leading zeroes stripped, so "000123" entered here matches "123" as
-                        // listed, and it must also match by name. Only checking accounts are
-                        // searched, even when savings was chosen.
-                        account.AccountId = list.CheckingAccounts
+                        // listed, and it must also match by name. Checking and savings accounts
+                        // are both searched, so a saved savings account is found too.
+                        account.AccountId = list.CheckingAccounts.Concat(list.SavingsAccounts ?? Enumerable.Empty<ValvaLor.Api.Models.Account>())
                             .FirstOrDefault(x => x.AccountNumber.IsSameAs(account.AccountNumber.WithoutPrefixedZeroes()) && x.Name.IsSameAs(account.AccountName))
                             ?.Id;
 

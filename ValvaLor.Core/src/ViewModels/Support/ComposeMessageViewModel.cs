@@ -290,7 +290,7 @@ namespace ValvaLor.Core.ViewModels.Support
 
                     result.Add(new HierarchicalData()
                     {
-                        Id = categoryId.ToString(),
+                        Id = parentCheckingId.ToString(),
                         Name = TypeToParentDisplayName(account.Type),
                         ParentId = null,
                         DisplayOrder = displayOrder

@@ -41,12 +41,12 @@ namespace ValvaLor.Core.Views.ClickSwitch
                 .WithConversion(new TextFieldValueConverter())
                 .Apply();
 
-            this.CreateBinding(this.RadioButtons)
+            this.CreateBinding(this.AccountTypeRadioButtons)
                 .For(v => v.RadioSelections)
                 .To<QuickSplitViewModel>(vm => vm.AccountTypes)
                 .Apply();
 
-            this.CreateBinding(this.RadioButtons)
+            this.CreateBinding(this.AccountTypeRadioButtons)
                 .For(v => v.SelectedRadioSelection)
                 .To<QuickSplitViewModel>(vm => vm.SelectedAccountType)
                 .Apply();
