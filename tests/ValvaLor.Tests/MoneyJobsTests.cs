@@ -33,6 +33,19 @@ namespace ValvaLor.Tests
             Assert.Contains("$2.00", end);
         }
 
+        // An outside source picked after two own accounts loads the outside start date (in a time zone where today differs
+        // from the day in UTC, the mock's outside start date), where the own accounts' was today.
+        [Fact]
+        public void OutsideSourceAfterOwnAccountsLoadsItsStartDate()
+        {
+            var zone = DateTime.UtcNow.Hour < 11 ? "Etc/GMT+12" : "Etc/GMT-14";
+            var screen = Phone.Run(Login + "tap 3\nwait 1000\ntap 6\nwait 500\ntap 2\nwait 500\ntap 3\nwait 500\ntap 3\nwait 500\ntap 4\nwait 500\ntap 2\nwait 800\ntap 6\nwait 1500\n", null, ("TZ", zone));
+
+            var end = screen.Substring(screen.LastIndexOf("> tap 6", StringComparison.Ordinal));
+            Assert.Contains("From mock verified ex", end);
+            Assert.DoesNotContain("When As soon as possible", end);
+        }
+
         // The rules in the amount modal: an empty amount can't be continued, and to an external account an
         // amount over the daily limit is refused and the keypad stays.
         [Fact]

@@ -69,5 +69,18 @@ namespace ValvaLor.Tests
             await note.ContinueCommand.ExecuteAsync();
             Assert.Contains(Recorder.Calls, c => c.Name == nameof(IMvxNavigationService.Close) && Equals(c.Args[0], note.Note));
         }
+
+        // Opening a savings account that the server did not open (no response here) shows the error, not the congratulations.
+        [Fact]
+        public async Task SavingsAccountNotOpenedShowsTheError()
+        {
+            Fake<ValvaLor.Core.Interfaces.ModelLayer.IAccountModel>();
+            var agreement = new ValvaLor.Core.ViewModels.Savings.SavingsAgreementViewModel(null, IoCProvider.Resolve<ValvaLor.Core.Interfaces.ModelLayer.IAccountModel>());
+
+            await agreement.OpenAccountCommand.ExecuteAsync();
+
+            Assert.Contains(Recorder.Calls, c => c.Name == nameof(ILogService.ShowError));
+            Assert.DoesNotContain(Recorder.Calls, c => c.Name == nameof(IMvxNavigationService.Navigate));
+        }
     }
 }

@@ -612,11 +612,12 @@ namespace ValvaLor.Core.ViewModels.Dashboard
                     if (!retry)
                     {
                         _loginState.Trigger(LoginTrigger.Logout);
+                        return null;
                     }
                 }
 
                 // The first failure is retried once with no dialog. After that, every failure
-                // shows the retry dialog before trying again. Declining triggers logout.
+                // shows the retry dialog before trying again. Declining triggers logout and stops.
                 return await MakeInitialCalls(false);
             }
 

@@ -69,8 +69,7 @@ namespace ValvaLor.Core.ViewModels.DepositCheck
         public IMvxAsyncCommand ConfirmDepositCommand => _confirmDepositCommand ?? (_confirmDepositCommand = new MvxAsyncCommand(async () =>
         {
             ProcessingSpinner.Show();
-            // The account number is converted to text here, but the request built in
-            // DoDepositTransaction carries only the amount, both images and the device id.
+            // The account number is sent as text, the deposit's destination account id.
             var doDepositSuccess = await DoDepositTransaction(DepositCheckDetails.Amount, DepositCheckDetails.Base64ImageFront, DepositCheckDetails.Base64ImageBack, DepositCheckDetails.DestinationAccountNumber.ToString());
             if (doDepositSuccess == RDCControlFlow.CONTINUE)
             {
@@ -119,6 +118,7 @@ namespace ValvaLor.Core.ViewModels.DepositCheck
                     FrontImage = frontCheckImage,
                     RearImage = rearCheckImages
                 },
+                DepositAccountId = AccountId,
                 SourceDevice = new ValvaLor.Api.Models.DepositCheckSource
                 {
                     Id = _deviceStore.ApiDeviceId

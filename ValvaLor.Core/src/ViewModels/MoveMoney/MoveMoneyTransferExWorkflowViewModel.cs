@@ -289,9 +289,9 @@ namespace ValvaLor.Core.ViewModels.MoveMoney
 
                 AccountTransactionSettings.IsSourceAccountShared = sourceAccount.IsShared;
                 
-                await UpdateBasedOnSourceSelection(true);
-
                 _workflowHelper.LoadSourceAccount(sourceAccount, AccountTransactionSettings);
+
+                await UpdateBasedOnSourceSelection(true);
                 AnySharedAccount();
 
                 // A destination from the picker is loaded only when it differs from the new

@@ -1,4 +1,5 @@
 using System;
+using System.Net;
 using ValvaLor.Api.Enums;
 using ValvaLor.Api.Requests;
 using ValvaLor.Api.Responses;
@@ -91,8 +92,8 @@ namespace ValvaLor.Core.ViewModels.Savings
                                                                LogCommand("savings.onboarding.confirmAndOpenAccount");
                                                                var response = await _accountModel.AddAccount(addAccountRequest);
                                                                // These limit and eligibility codes show the
-                                                               // unavailable screen; every other result, null
-                                                               // included, is treated as success.
+                                                               // unavailable screen; any other result but OK,
+                                                               // null included, shows the error.
                                                                if (response?.Code == (int)ResponseStatus.ExceededMaximumNumberOfAccounts ||
                                                                    response?.Code == (int)ResponseStatus.ExceededMaximumNumberOfAccountsOfOneType ||
                                                                    response?.Code == (int)ResponseStatus.AccountNotSupportedForUser
@@ -101,7 +102,7 @@ namespace ValvaLor.Core.ViewModels.Savings
                                                                    _logService.LogError(this, CaptureId, ErrorType.SavingsAccount_AddAccountFailed, $"{response?.Code} - {response?.Message}");
                                                                    await NavigationService.Navigate<SavingsFeatureUnavailableViewModel>();
                                                                }
-                                                               else
+                                                               else if (response?.StatusCode == HttpStatusCode.OK)
                                                                {
                                                                    // Navigate first, then drop this agreement page and
                                                                    // the entry page, so Back from congratulations skips
@@ -110,6 +111,10 @@ namespace ValvaLor.Core.ViewModels.Savings
                                                                    await NavigationService.Navigate<SavingsCongratulationsViewModel>();
                                                                    NavigationService.RemovePreviousPage();
                                                                    NavigationService.RemovePreviousPage(typeof(GetMoreMoneyViewModel));
+                                                               }
+                                                               else
+                                                               {
+                                                                   await _logService.ShowError(this, CaptureId, response, ErrorType.SavingsAccount_AddAccount, "Shared", "GenericAPIError");
                                                                }
                                                            });
 
