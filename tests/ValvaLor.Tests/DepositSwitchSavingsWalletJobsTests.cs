@@ -118,13 +118,16 @@ namespace ValvaLor.Tests
             Assert.Contains("The card could not be added to Google Pay", After(Run(AddToGooglePay + "Cancel\n"), "Cancel"));
 
         // An amount over what is left of the deposit limit is not taken; the keypad offers the deposit slip.
+        // The slip's download failing (its address is not reachable here) leaves no spinner behind.
         [Fact]
         public void DepositCheckOverTheLimitIsRefused()
         {
-            var screen = After(Run(Capture + "tap 6\ntap 12\n"), "tap 12");
+            var run = Run(Capture + "tap 6\ntap 12\ntap Download deposit slip\n");
+            var screen = After(run, "tap 12");
 
             Assert.Contains("══ AmountSelectionPage ══", screen);
             Assert.Contains("(Download deposit slip)", screen);
+            Assert.DoesNotContain("Please wait", After(run, "tap Download deposit slip"));
         }
     }
 }

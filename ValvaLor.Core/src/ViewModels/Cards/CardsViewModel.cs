@@ -363,13 +363,20 @@ namespace ValvaLor.Core.ViewModels.Cards
             else
             {
                 _userDialogs.ShowLoading();
-                var request = new CardStatusRequest { CardId = card.CardId };
+                ResponseBase response;
+                try
+                {
+                    var request = new CardStatusRequest { CardId = card.CardId };
 
-                var response = await _cardsService.EnableCard(request);
-                // The card data is reloaded even when enabling fails, and the error is shown
-                // afterwards.
-                CardsData = await _cardsService.GetCardsDisplayData(_deviceInfo.Id);
-                _userDialogs.HideLoading();
+                    response = await _cardsService.EnableCard(request);
+                    // The card data is reloaded even when enabling fails, and the error is shown
+                    // afterwards.
+                    CardsData = await _cardsService.GetCardsDisplayData(_deviceInfo.Id);
+                }
+                finally
+                {
+                    _userDialogs.HideLoading();
+                }
                 if (response.StatusCode != HttpStatusCode.OK)
                     await _logService.ShowError(this, CaptureId, response, ErrorType.Card_EnableCard, "Shared");
             }
@@ -476,9 +483,16 @@ namespace ValvaLor.Core.ViewModels.Cards
                     LogCommand("mycard.activateCardFlow", JsonConvert.SerializeObject( new { actionType = "userConfirmedCvv", cardId = CardsData?.PhysicalCard?.CardId} ), FunctionalLoggingEventType.clicked);
                     var req = new ActivateCardRequest { Cvv = cvv };
                     _userDialogs.ShowLoading();
-                    // Activate card
-                    var resp = await _cardsService.Activate(req, CardsData.PhysicalCard.CardId);
-                    _userDialogs.HideLoading();
+                    ResponseBase resp;
+                    try
+                    {
+                        // Activate card
+                        resp = await _cardsService.Activate(req, CardsData.PhysicalCard.CardId);
+                    }
+                    finally
+                    {
+                        _userDialogs.HideLoading();
+                    }
                     if (resp.StatusCode != HttpStatusCode.OK)
                     {
                         LogCommand("mycard.activateCardFlow", JsonConvert.SerializeObject( new { actionType = "failedActivationCvv", cardId = CardsData?.PhysicalCard?.CardId} ), FunctionalLoggingEventType.clicked);
@@ -494,8 +508,14 @@ namespace ValvaLor.Core.ViewModels.Cards
                 }
                 else {
                     _userDialogs.ShowLoading();
-                    CardsData = await _cardsService.GetCardsDisplayData(_deviceInfo.Id);
-                    _userDialogs.HideLoading();
+                    try
+                    {
+                        CardsData = await _cardsService.GetCardsDisplayData(_deviceInfo.Id);
+                    }
+                    finally
+                    {
+                        _userDialogs.HideLoading();
+                    }
                     // A cancelled CVV prompt is reported as not possessing the card.
                     possessCard = false;
                 }

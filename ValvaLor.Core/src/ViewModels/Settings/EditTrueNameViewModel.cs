@@ -17,6 +17,7 @@ namespace ValvaLor.Core.ViewModels.Settings
         private string _originalTrueName;
         private bool _originalShowLastName;
         private bool _originalIsTrueNameEnabled;
+        private bool _loadFailed;
         private readonly IUserModel _userModel;
         private readonly IAccountModel _accountModel;
         private bool _isTrueNameEnabled;
@@ -43,7 +44,10 @@ namespace ValvaLor.Core.ViewModels.Settings
             var person = await _userModel.GetPerson();
             if (person.StatusCode != HttpStatusCode.OK)
             {
+                // Set before the error is shown, so ViewAppeared closes the screen once it appears.
+                _loadFailed = true;
                 await _logService.ShowError(this, string.Empty, person, ErrorType.TrueName_GetPersonFail, "Shared", "GenericAPIError");
+                return;
             }
             _firstName = person.FirstName;
             _lastName = person.LastName;
@@ -56,6 +60,13 @@ namespace ValvaLor.Core.ViewModels.Settings
             _originalShowLastName = _showLastName;
             _originalIsTrueNameEnabled = _isTrueNameEnabled;
             CheckIfCTAsAreEnabled();
+        }
+
+        public override void ViewAppeared()
+        {
+            base.ViewAppeared();
+            // Closed here and not in Initialize, which runs before the screen is pushed.
+            if (_loadFailed) NavigationService.Close();
         }
 
         protected override string CaptureId => string.Empty;
