@@ -366,12 +366,12 @@ namespace ValvaLor.Core.ViewModels.Cards
                 ResponseBase response;
                 try
                 {
-                    var request = new CardStatusRequest { CardId = card.CardId };
+                var request = new CardStatusRequest { CardId = card.CardId };
 
-                    response = await _cardsService.EnableCard(request);
-                    // The card data is reloaded even when enabling fails, and the error is shown
-                    // afterwards.
-                    CardsData = await _cardsService.GetCardsDisplayData(_deviceInfo.Id);
+                response = await _cardsService.EnableCard(request);
+                // The card data is reloaded even when enabling fails, and the error is shown
+                // afterwards.
+                CardsData = await _cardsService.GetCardsDisplayData(_deviceInfo.Id);
                 }
                 finally
                 {
@@ -486,8 +486,8 @@ namespace ValvaLor.Core.ViewModels.Cards
                     ResponseBase resp;
                     try
                     {
-                        // Activate card
-                        resp = await _cardsService.Activate(req, CardsData.PhysicalCard.CardId);
+                    // Activate card
+                    resp = await _cardsService.Activate(req, CardsData.PhysicalCard.CardId);
                     }
                     finally
                     {
@@ -510,7 +510,7 @@ namespace ValvaLor.Core.ViewModels.Cards
                     _userDialogs.ShowLoading();
                     try
                     {
-                        CardsData = await _cardsService.GetCardsDisplayData(_deviceInfo.Id);
+                    CardsData = await _cardsService.GetCardsDisplayData(_deviceInfo.Id);
                     }
                     finally
                     {

@@ -201,40 +201,40 @@ namespace ValvaLor.Core.ViewModels.Modals
             _userDialogs.ShowLoading();
             try
             {
-                // Single throws unless exactly one configured document has Id 1.
-                var document = _config.Documents.Single(x => x.Id == 1);
+            // Single throws unless exactly one configured document has Id 1.
+            var document = _config.Documents.Single(x => x.Id == 1);
 
-                using (var httpClient = new HttpClient())
+            using (var httpClient = new HttpClient())
+            {
+                // Currently assumes Document option is a link to a PDF.
+                // If we use other document types elsewhere - will need upgrading.
+                var bytes = await httpClient.GetByteArrayAsync(document.Url);
+
+                var options = new StorageOptions
                 {
-                    // Currently assumes Document option is a link to a PDF.
-                    // If we use other document types elsewhere - will need upgrading.
-                    var bytes = await httpClient.GetByteArrayAsync(document.Url);
+                    DirectoryType = DirectoryType.Temporary,
+                };
 
-                    var options = new StorageOptions
-                    {
-                        DirectoryType = DirectoryType.Temporary,
-                    };
+                // The timestamp keeps repeated downloads from overwriting each other; "hh" is a
+                // 12-hour clock, so a morning and an evening download in the same minute and
+                // second share a name.
+                var filename = "DepositSlip" + DateTime.Now.ToString("ddMMyyyyhhmmss") + ".pdf";
+                var filenameAndPath = _fileStorage.WriteAsBytes(filename, bytes, options);
 
-                    // The timestamp keeps repeated downloads from overwriting each other; "hh" is a
-                    // 12-hour clock, so a morning and an evening download in the same minute and
-                    // second share a name.
-                    var filename = "DepositSlip" + DateTime.Now.ToString("ddMMyyyyhhmmss") + ".pdf";
-                    var filenameAndPath = _fileStorage.WriteAsBytes(filename, bytes, options);
+                // Hidden before the modal closes; finally hides it too when anything above
+                // throws.
+                _userDialogs.HideLoading();
 
-                    // Hidden before the modal closes; finally hides it too when anything above
-                    // throws.
-                    _userDialogs.HideLoading();
+                // This modal is closed first so the PDF viewer opens on the page beneath it rather
+                // than stacking on the keypad.
+                await NavigationService.Close(decimal.MinValue);
+                await NavigationService.Navigate<PDFViewModel, PDFFileView>(new PDFFileView
+                {
+                    Uri = filenameAndPath,
+                    Title = GetText("ViewDepositSlipTitle"),
+                });
 
-                    // This modal is closed first so the PDF viewer opens on the page beneath it rather
-                    // than stacking on the keypad.
-                    await NavigationService.Close(decimal.MinValue);
-                    await NavigationService.Navigate<PDFViewModel, PDFFileView>(new PDFFileView
-                    {
-                        Uri = filenameAndPath,
-                        Title = GetText("ViewDepositSlipTitle"),
-                    });
-
-                }
+            }
             }
             finally
             {

@@ -273,7 +273,6 @@ namespace ValvaLor.Core.ViewModels.Support
         private List<HierarchicalData> TransformAccountsToHierarchicalData()
         {
             int displayOrder = 0;
-            int categoryId = 0;
             int parentCheckingId = 0;
             AccountType previousAccountType = ValvaLor.Api.Enums.AccountType.Demand;
 
@@ -296,7 +295,6 @@ namespace ValvaLor.Core.ViewModels.Support
                         DisplayOrder = displayOrder
                     });
 
-                    categoryId++;
                     displayOrder++;
                 }
 
@@ -307,8 +305,6 @@ namespace ValvaLor.Core.ViewModels.Support
                     ParentId = parentCheckingId.ToString(),
                     DisplayOrder = displayOrder
                 });
-
-                categoryId++;
             }
 
             return result;
