@@ -378,11 +378,14 @@ namespace ValvaLor.Core.ViewModels.Dashboard
         public override Task TabAppeared()
         {
             // Refreshes only after the first load has finished. The refresh is not awaited, so the
-            // tab appears without waiting for it.
+            // tab appears without waiting for it. An account load that throws ends the refresh, and
+            // its exception, like one from the rest of the refresh, reaches HandleException.
             if (IsLoadedTask?.IsCompleted ?? false)
                 ErrorMessageHandler.HandleException(Task.Run(LoadAccounts)
                     .ContinueWith(async t =>
                     {
+                        await t;
+
                         // Checks again after the retry, because the customer may have declined and
                         // logged out.
                         if (await DidAccountsFailToLoad(_filter))
@@ -398,7 +401,7 @@ namespace ValvaLor.Core.ViewModels.Dashboard
 
                         if (_reloadCUI)
                             await LoadCUIQuestion();
-                    }));
+                    }).Unwrap());
             
             return base.TabAppeared();
         }
@@ -1304,6 +1307,7 @@ namespace ValvaLor.Core.ViewModels.Dashboard
 
             if (accountsResponse?.StatusCode != HttpStatusCode.OK)
             {
+                _userDialogs.HideLoading();
                 await _logService.ShowError(this, CaptureId, accountsResponse, ErrorType.RefreshAccountFailed_AccountMore);
                 return;
             }
