@@ -80,6 +80,17 @@ namespace ValvaLor.Tests
             Assert.Contains(".pdf]", text);
         }
 
+        // A document the server lists without a link shows the loading error and takes the wait away.
+        [Fact]
+        public void DocumentWithoutLinkShowsTheError()
+        {
+            var text = Run("tap 9\nwait 1500\ntap Statements and documents\nwait 1500\ntap Document title\nwait 2000\ntap Account Disclosures / Terms and Conditions Document\nwait 1500");
+
+            Assert.Contains("  Document loading error", text);
+            Assert.DoesNotContain("Please wait", text.Substring(text.LastIndexOf("> wait", StringComparison.Ordinal)));
+            Assert.DoesNotContain("!! ", text);
+        }
+
         // A PIN update from an account's settings (the card reissued, the device trusted at log in) asks the
         // security answer, then the new PIN twice on the number entry, and confirms; a second entry that differs is refused.
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
 using Mvx;
@@ -81,6 +82,44 @@ namespace ValvaLor.Tests
 
             Assert.Contains(Recorder.Calls, c => c.Name == nameof(ILogService.ShowError));
             Assert.DoesNotContain(Recorder.Calls, c => c.Name == nameof(IMvxNavigationService.Navigate));
+        }
+
+        // Answers every document model call with Response.
+        public class Documents : DispatchProxy
+        {
+            public static ValvaLor.Api.Responses.StatementsDocumentsResponse Response;
+            protected override object Invoke(MethodInfo method, object[] args) => Task.FromResult(Response);
+        }
+
+        // Notices of two types are listed once each, under one notices group.
+        [Fact]
+        public void NoticesOfTwoTypesAreListedOnce()
+        {
+            Documents.Response = new ValvaLor.Api.Responses.StatementsDocumentsResponse
+            {
+                Notices = new List<ValvaLor.Api.Models.Notice>
+                {
+                    new() { NoticeId = 1, Name = "Rate change", HasBeenViewed = true },
+                    new() { NoticeId = 2, Name = "Fee change", HasBeenViewed = true, Type = ValvaLor.Api.Enums.StaticDocumentType.Manual },
+                }
+            };
+            var documents = new ValvaLor.Core.ViewModels.Transactions.DocumentsViewModel(null, DispatchProxy.Create<ValvaLor.Core.Interfaces.ModelLayer.IDocumentModel, Documents>(), null);
+            documents.SelectedAccount = new ValvaLor.Core.Models.Transactions.StatementAccountModel { Id = 1 };
+
+            documents.ViewAppearing();
+
+            Assert.Equal(new long?[] { 1, 2 }, documents.DocumentList.SelectMany(g => g).Select(d => d.Id));
+        }
+
+        // A scheduled transfer the server returns without its next date is read as not recurring.
+        [Fact]
+        public void ScheduledTransferWithoutNextDateIsNotRecurring()
+        {
+            var transfer = new ValvaLor.Api.Models.Transfer { NextTransferDate = null };
+
+            var data = new ValvaLor.Core.Helpers.WorkFlowHelper().GetTransferMetaData(transfer, null, null, true, (file, key) => key);
+
+            Assert.Equal("TransactionStatusTransfer", data.TransactionType);
         }
     }
 }

@@ -425,9 +425,9 @@ namespace ValvaLor.Core.Helpers
 
         private DateTime GetTransactionDate(Transfer transfer, bool isScheduled)
         {
-            // Scheduled rows read NextTransferDate and history rows read TransferStatusDate; Value
-            // throws if the chosen date is null.
-            return isScheduled ? transfer.NextTransferDate.Value : transfer.TransferStatusDate.Value;
+            // Scheduled rows read NextTransferDate, a missing one as DateTime.MinValue (so not the
+            // recurring marker); history rows read TransferStatusDate but never reach here.
+            return isScheduled ? transfer.NextTransferDate.GetValueOrDefault() : transfer.TransferStatusDate.Value;
         }
 
         private bool IsTransactionRecurring(Transfer transfer, bool isScheduled)

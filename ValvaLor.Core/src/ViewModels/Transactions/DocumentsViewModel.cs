@@ -114,7 +114,7 @@ namespace ValvaLor.Core.ViewModels.Transactions
                         await OpenFile(filename, document.PromissoryNote.Stream);
                     }
                 }
-                catch (HttpRequestException ex)
+                catch (Exception ex) when (ex is HttpRequestException || ex is InvalidOperationException)
                 {
                     _userDialogs.HideLoading();
                     await _logService.ShowError(this, CaptureId, GetText("DocumentLoadingError"), ErrorType.Document_Load, "Shared", "GenericAPIError");
@@ -187,8 +187,8 @@ namespace ValvaLor.Core.ViewModels.Transactions
                     HasBeenViewed = x.HasBeenViewed,
                 }).ToList();
 
-                // Each distinct notice type makes a group, and every group holds the full list of
-                // notices. Two notice types therefore give two identical "Notices" groups.
+                // All notices go under the one "Notices" group: the grouping only supplies a single
+                // group object, which holds the full list of notices whatever their types.
                 noticesDocumentsGrouping = res.Notices
                     .GroupBy(x => x.Type)
                     .Select(grp => new DocumentGroupModel
@@ -196,6 +196,7 @@ namespace ValvaLor.Core.ViewModels.Transactions
                         Heading = GetText("NoticesHeading"),
                         NoticesDocuments = notices,
                     })
+                    .Take(1)
                     .ToList();
             }
 
