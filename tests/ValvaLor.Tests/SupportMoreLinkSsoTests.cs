@@ -56,6 +56,11 @@ namespace ValvaLor.Tests
             Assert.Contains("══ ComposeMessageSuccessPage ══", shown);
         }
 
+        // A loan topic picked by a user with no loan account is taken, with no related account, instead of throwing.
+        [Fact]
+        public void LoanTopicWithoutLoansIsTaken() =>
+            Assert.DoesNotContain("!! ", Phone.Run(Login + "Not now\nMore\nSupport\nNew message\ntap 2\ntap eDocuments\n"));
+
         const string Sso = "{\"ValvaLor\":{\"Api\":{\"EnableSso\":true}}}";
 
         // With EnableSso set on the app's Config, Log in opens the sign-in SDK's screen; its token signs in to the dashboard.

@@ -66,10 +66,11 @@ namespace ValvaLor.Core.ViewModels.Dashboard
 				FromAccountId = _account.Id,
 				ToAccountId = _primaryAccount.Id
 			});
-			// On a failed transfer the account is not closed and the method returns before
-			// HideLoading, so only the error path clears the screen.
+			// On a failed transfer the account is not closed: the loading is hidden and the error
+			// shown.
 			if (response.StatusCode != HttpStatusCode.OK)
             {
+				_userDialogs.HideLoading();
 				await _logService.ShowError(this, CaptureId, response, ErrorType.Account_AddInternalTransfer);
 				return;
             }

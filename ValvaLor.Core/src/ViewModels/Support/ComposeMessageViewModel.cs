@@ -212,9 +212,8 @@ namespace ValvaLor.Core.ViewModels.Support
             // with neither marker leave SelectedAccount unchanged.
             if (selectedCategoryText.Contains("accountType:Loan"))
             {
-                // Assumes Accounts holds at least one Loan, because First throws when there is
-                // none.
-                SelectedAccount = Accounts.First(x => x.Type == ValvaLor.Api.Enums.AccountType.Loan);
+                // Takes the first Loan, or null if there are none.
+                SelectedAccount = Accounts.FirstOrDefault(x => x.Type == ValvaLor.Api.Enums.AccountType.Loan);
 
             }
             else if (selectedCategoryText.Contains("accountType:DDA"))
@@ -230,6 +229,10 @@ namespace ValvaLor.Core.ViewModels.Support
 
         public IMvxAsyncCommand SelectCategoryCommand => _selectCategoryCommand ?? (_selectCategoryCommand = new MvxAsyncCommand(async () =>
         {
+            // Categories stay unset when Initialize's requests failed, so there is nothing to pick.
+            if (Categories == null)
+                return;
+
             var result = await NavigationService.Navigate<CustomPickerViewModel, OverlayPicker, HierarchicalData>(new OverlayPicker() { Data = Categories.Select(x => ToHierarchicalData(x)).ToList(), Title = GetText("CategoryPickerPlaceholder") });
             if (result == null)
                 return;
@@ -243,6 +246,10 @@ namespace ValvaLor.Core.ViewModels.Support
 
         public IMvxAsyncCommand SelectAccountCommand => _selectAccountCommand ?? (_selectAccountCommand = new MvxAsyncCommand(async () =>
         {
+            // Accounts stay unset when Initialize's accounts request failed.
+            if (Accounts == null)
+                return;
+
             var hierarchicalAccountsData = TransformAccountsToHierarchicalData();
 
             var result = await NavigationService.Navigate<CustomPickerViewModel, OverlayPicker, HierarchicalData>(new OverlayPicker() { Data = hierarchicalAccountsData, Title = GetText("AccountPickerPlaceholder") });
