@@ -80,14 +80,14 @@ namespace AndroidHost
             for (var end = DateTime.UtcNow.AddSeconds(4); Timer.ActiveCount > timersAtRest && DateTime.UtcNow < end; waited = true) Thread.Sleep(50);
             if (waited) ui.WaitIdle(quietMs, 10000, busy);
             timersAtRest = Timer.ActiveCount;
-            // A page still loading (its spinner running) gets a few seconds more, as its user would give it.
+            // A page still loading (its spinner running), or the first page not yet shown, gets a few seconds more, as its user would give it.
             for (var end = DateTime.UtcNow.AddSeconds(3); Loading() && DateTime.UtcNow < end;) ui.WaitIdle(quietMs, 10000, busy);
         }
 
         static bool Loading()
         {
             var loading = false;
-            ui.Run(() => { if (launcher.Top is FormsAppCompatActivity && !launcher.InBackground) { var s = new Screen(); s.Page(); loading = s.ToString().Contains("(loading…)"); } });
+            ui.Run(() => { if (launcher.Top is FormsAppCompatActivity && !launcher.InBackground) { var s = new Screen(); s.Page(); loading = s.ToString().Contains("(loading…)") || Platform.ShownPages().LastOrDefault() is Xamarin.Forms.NavigationPage { CurrentPage: null }; } });
             return loading;
         }
 
