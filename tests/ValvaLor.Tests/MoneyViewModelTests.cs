@@ -103,7 +103,7 @@ namespace ValvaLor.Tests
         [Fact]
         public async Task SavingsAccountNotOpenedShowsTheError()
         {
-            var agreement = new ValvaLor.Core.ViewModels.Savings.SavingsAgreementViewModel(null, Fake<ValvaLor.Core.Interfaces.ModelLayer.IAccountModel>());
+            var agreement = new ValvaLor.Core.ViewModels.Savings.SavingsAgreementViewModel(null, Fake<IAccountModel>());
 
             await agreement.OpenAccountCommand.ExecuteAsync();
 
@@ -115,15 +115,15 @@ namespace ValvaLor.Tests
         [Fact]
         public void NoticesOfTwoTypesAreListedOnce()
         {
-            Answers.Given[nameof(ValvaLor.Core.Interfaces.ModelLayer.IDocumentModel.GetStatementsAndDocuments)] = new ValvaLor.Api.Responses.StatementsDocumentsResponse
+            Answers.Given[nameof(IDocumentModel.GetStatementsAndDocuments)] = new StatementsDocumentsResponse
             {
-                Notices = new List<ValvaLor.Api.Models.Notice>
+                Notices = new List<Notice>
                 {
                     new() { NoticeId = 1, Name = "Rate change", HasBeenViewed = true },
-                    new() { NoticeId = 2, Name = "Fee change", HasBeenViewed = true, Type = ValvaLor.Api.Enums.StaticDocumentType.Manual },
+                    new() { NoticeId = 2, Name = "Fee change", HasBeenViewed = true, Type = StaticDocumentType.Manual },
                 }
             };
-            var documents = new ValvaLor.Core.ViewModels.Transactions.DocumentsViewModel(null, Fake<ValvaLor.Core.Interfaces.ModelLayer.IDocumentModel>(), null);
+            var documents = new ValvaLor.Core.ViewModels.Transactions.DocumentsViewModel(null, Fake<IDocumentModel>(), null);
             documents.SelectedAccount = new ValvaLor.Core.Models.Transactions.StatementAccountModel { Id = 1 };
 
             documents.ViewAppearing();
@@ -135,9 +135,9 @@ namespace ValvaLor.Tests
         [Fact]
         public void ScheduledTransferWithoutNextDateIsNotRecurring()
         {
-            var transfer = new ValvaLor.Api.Models.Transfer { NextTransferDate = null };
+            var transfer = new Transfer { NextTransferDate = null };
 
-            var data = new ValvaLor.Core.Helpers.WorkFlowHelper().GetTransferMetaData(transfer, null, null, true, (file, key) => key);
+            var data = new WorkFlowHelper().GetTransferMetaData(transfer, null, null, true, (file, key) => key);
 
             Assert.Equal("TransactionStatusTransfer", data.TransactionType);
         }
