@@ -33,15 +33,16 @@ namespace ValvaLor.Tests
             Assert.DoesNotContain("!! ", text);
         }
 
-        // More opens the settings, and the settings the contact info held by the mock; an account renamed
+        // More opens the settings, and the settings the contact info held by the mock, whose new zip alone can be saved (and is typed back); an account renamed
         // reaches its congratulations, and returns to its settings under the new name.
         [Fact]
         public void SettingsFromMoreShowContactInfo()
         {
-            var text = Run("tap 5\nwait 800\nMy settings\nwait 1000\nMy contact info title\nwait 1000\nback\nwait 800\ntap 4\nwait 1000\ntap 2\nwait 1000\ntype 2 = Bills\ntap 3\nwait 1500\nReturn\nwait 1000");
+            var text = Run("tap 5\nwait 800\nMy settings\nwait 1000\nMy contact info title\nwait 1000\ntype 8 = 17602\ntype 8 = 17601\nback\nwait 800\ntap 4\nwait 1000\ntap 2\nwait 1000\ntype 2 = Bills\ntap 3\nwait 1500\nReturn\nwait 1000");
 
             Assert.Contains("══ MainSettingsPage ══", text);
             Assert.Contains("entry \"City\": Lancaster", text);
+            Assert.Contains("entry \"Zip\": 17602\n[9] (Save)\n", text);
             Assert.Contains("══ AccountUpdateCongratulationsPage ══", text);
             Assert.Contains("══ AccountSettingsPage ══\n[1] (image button NavigationButton)\nBillsHeader suffix", text);
         }

@@ -38,8 +38,7 @@ namespace ValvaLor.Core.Views.Settings
             stateValidation.SetBinding(EventToCommandBehavior.CommandProperty, nameof(ContactInfoViewModel.ValidatePhysicalAddressCommand));
             statePicker.Behaviors.Add(stateValidation);
 
-            var zipEntry = new Entry { Placeholder = "Zip", Keyboard = Keyboard.Numeric };
-            zipEntry.SetBinding(Entry.TextProperty, "Zip.Value", BindingMode.TwoWay);
+            var zipEntry = Field("Zip", nameof(ContactInfoViewModel.Zip), nameof(ContactInfoViewModel.ValidatePhysicalAddressCommand), Keyboard.Numeric);
 
             var complianceErrorLabel = new Label { TextColor = Color.Red };
             complianceErrorLabel.SetBinding(Label.TextProperty, nameof(ContactInfoViewModel.PhysicalComplianceErrorText));
